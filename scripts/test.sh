@@ -5,6 +5,7 @@
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+mkdir -p .run
 dotnet build Secretary.sln -nologo -v q 2>&1 | grep -E "error|Build succeeded|Warn.*\(s\)|Error\(s\)" | grep -v "warning" | sort -u | tail -40
 [ "${PIPESTATUS[0]}" -eq 0 ] || { echo "build failed"; exit 1; }
 
