@@ -14,7 +14,7 @@ namespace Secretary.Tests.SqlServer
 
 		public TestDatabase()
 		{
-			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "SqlServer", "TestDatabase.sql");
+			string script = Path.Combine(Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location), "..", "..", "SqlServer", "TestDatabase.sql");
 			Run("-e \"DROP DATABASE IF EXISTS SecretaryTest; CREATE DATABASE SecretaryTest\"", null);
 			Run("SecretaryTest", File.ReadAllText(script));
 		}
