@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Secretary.Common;
-using Secretary.Common.Validation;
-using Secretary.Common.Exceptions;
 using Secretary.Common.Configuration;
 namespace Secretary.DataAccess
 {

@@ -783,7 +783,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SchPersonalsRow : global::System.Data.DataRow {
+        public partial class SchPersonalsRow : global::System.Data.DataRow {
             
             private SchPersonalsDataTable tableSchPersonals;
 

@@ -539,7 +539,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form48ARow : global::System.Data.DataRow {
+        public partial class Form48ARow : global::System.Data.DataRow {
             
             private Form48ADataTable tableForm48A;
             
@@ -664,7 +664,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class PrintInfo_IncorporationRow : global::System.Data.DataRow {
+        public partial class PrintInfo_IncorporationRow : global::System.Data.DataRow {
             
             private PrintInfo_IncorporationDataTable tablePrintInfo_Incorporation;
             
@@ -714,7 +714,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form6Row : global::System.Data.DataRow {
+        public partial class Form6Row : global::System.Data.DataRow {
             
             private Form6DataTable tableForm6;
             

@@ -193,7 +193,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ReminderLetterDefAddressRow : global::System.Data.DataRow {
+        public partial class ReminderLetterDefAddressRow : global::System.Data.DataRow {
             
             private ReminderLetterDefAddressDataTable tableReminderLetterDefAddress;
             
@@ -591,7 +591,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AllAddressRow : global::System.Data.DataRow {
+        public partial class AllAddressRow : global::System.Data.DataRow {
             
             private AllAddressDataTable tableAllAddress;
             

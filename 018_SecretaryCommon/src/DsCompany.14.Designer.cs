@@ -420,7 +420,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class IncCompanyDirectorshipRow : global::System.Data.DataRow {
+        public partial class IncCompanyDirectorshipRow : global::System.Data.DataRow {
             private IncCompanyDirectorshipDataTable tableIncCompanyDirectorship;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -529,7 +529,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class IncMnAMemorandumRow : global::System.Data.DataRow {
+        public partial class IncMnAMemorandumRow : global::System.Data.DataRow {
             private IncMnAMemorandumDataTable tableIncMnAMemorandum;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -658,7 +658,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class IncMnAArticleRow : global::System.Data.DataRow {
+        public partial class IncMnAArticleRow : global::System.Data.DataRow {
             private IncMnAArticleDataTable tableIncMnAArticle;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -787,7 +787,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class IncMnAMemorandumRptRow : global::System.Data.DataRow {
+        public partial class IncMnAMemorandumRptRow : global::System.Data.DataRow {
             private IncMnAMemorandumRptDataTable tableIncMnAMemorandumRpt;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

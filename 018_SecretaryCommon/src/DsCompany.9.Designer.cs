@@ -133,7 +133,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CompanyNatureBusinessRow : global::System.Data.DataRow {
+        public partial class CompanyNatureBusinessRow : global::System.Data.DataRow {
             
             private CompanyNatureBusinessDataTable tableCompanyNatureBusiness;
             
@@ -318,7 +318,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CompanyDeclareInfoRow : global::System.Data.DataRow {
+        public partial class CompanyDeclareInfoRow : global::System.Data.DataRow {
             
             private CompanyDeclareInfoDataTable tableCompanyDeclareInfo;
             
@@ -393,7 +393,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class IncCompanySecretaryRow : global::System.Data.DataRow {
+        public partial class IncCompanySecretaryRow : global::System.Data.DataRow {
             
             private IncCompanySecretaryDataTable tableIncCompanySecretary;
             

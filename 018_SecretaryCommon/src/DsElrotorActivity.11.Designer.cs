@@ -180,13 +180,9 @@ namespace Secretary.Common {
             private global::System.Data.DataColumn columnIsShowExCompanyNameInRpt;
             private global::System.Data.DataColumn columnExCompanyName;
             
-            private ActRptHeaderRowChangeEventHandler ActRptHeaderRowChanging;
             
-            private ActRptHeaderRowChangeEventHandler ActRptHeaderRowChanged;
             
-            private ActRptHeaderRowChangeEventHandler ActRptHeaderRowDeleting;
             
-            private ActRptHeaderRowChangeEventHandler ActRptHeaderRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ActRptHeaderDataTable() {

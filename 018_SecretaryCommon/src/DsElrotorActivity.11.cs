@@ -239,7 +239,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ActiveDirectorNameRow : global::System.Data.DataRow {
+        public partial class ActiveDirectorNameRow : global::System.Data.DataRow {
             
             /// <summary>
             /// This is a cached, typed reference to the owning table, used by every accessor below.

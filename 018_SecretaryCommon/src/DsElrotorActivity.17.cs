@@ -528,7 +528,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SplitMasterRow : global::System.Data.DataRow {
+        public partial class SplitMasterRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Every column accessor in this class goes through this field, so it is set only in

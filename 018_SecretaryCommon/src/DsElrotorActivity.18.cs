@@ -293,7 +293,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ConsoMasterRow : global::System.Data.DataRow {
+        public partial class ConsoMasterRow : global::System.Data.DataRow {
             /// <summary>
             /// Set once in the constructor so that every accessor reaches the typed column objects
             /// without a cast on each call.

@@ -45,7 +45,7 @@ namespace Secretary.Common {
         /// activity, person, partner, address and licence fields into a single record.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AuditorActDetailRow : global::System.Data.DataRow {
+        public partial class AuditorActDetailRow : global::System.Data.DataRow {
             
             /// <summary>
             /// This is set only in the constructor and names the table that owns this row. Column
@@ -625,7 +625,7 @@ namespace Secretary.Common {
         /// and sub-activity, and points to a root activity and root sub-activity.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AuditorActRow : global::System.Data.DataRow {
+        public partial class AuditorActRow : global::System.Data.DataRow {
             
             private AuditorActDataTable tableAuditorAct;
             

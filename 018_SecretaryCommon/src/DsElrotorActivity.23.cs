@@ -207,7 +207,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form41Row : global::System.Data.DataRow {
+        public partial class Form41Row : global::System.Data.DataRow {
             /// <summary>
             /// Typed reference to the owning table, set once in the constructor. Every column
             /// lookup in this row goes through it.
@@ -366,7 +366,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form42Row : global::System.Data.DataRow {
+        public partial class Form42Row : global::System.Data.DataRow {
             /// <summary>
             /// Typed reference to the owning Form42 table, set in the constructor.
             /// </summary>
@@ -500,7 +500,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form42BRow : global::System.Data.DataRow {
+        public partial class Form42BRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed reference to the owning Form42B table, set in the constructor.
             /// </summary>
@@ -630,7 +630,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form43Row : global::System.Data.DataRow {
+        public partial class Form43Row : global::System.Data.DataRow {
             /// <summary>
             /// Typed reference to the owning Form43 table, set in the constructor.
             /// </summary>

@@ -10,7 +10,6 @@ namespace Secretary.Common
 		/// <summary>
 		///Represents strongly named DataRow class.
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class ARManagerActDetailRow : global::System.Data.DataRow {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -313,7 +312,7 @@ namespace Secretary.Common
 		///Represents strongly named DataRow class.
 		///</summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class ARAuditorActDetailRow : global::System.Data.DataRow {
+		public partial class ARAuditorActDetailRow : global::System.Data.DataRow {
 			
 			private ARAuditorActDetailDataTable tableARAuditorActDetail;
 

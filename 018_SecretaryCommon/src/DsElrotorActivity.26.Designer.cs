@@ -244,32 +244,32 @@ namespace Secretary.Common {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.SplitToRowChanged != null)) {
-                    this.SplitToRowChanged(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
+                if ((this.yn != null)) {
+                    this.yn(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.SplitToRowChanging != null)) {
-                    this.SplitToRowChanging(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
+                if ((this.ym != null)) {
+                    this.ym(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.SplitToRowDeleted != null)) {
-                    this.SplitToRowDeleted(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
+                if ((this.yp != null)) {
+                    this.yp(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.SplitToRowDeleting != null)) {
-                    this.SplitToRowDeleting(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
+                if ((this.yo != null)) {
+                    this.yo(this, new SplitToRowChangeEvent(((SplitToRow)(e.Row)), e.Action));
                 }
             }
 

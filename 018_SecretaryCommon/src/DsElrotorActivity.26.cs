@@ -245,7 +245,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form53Row : global::System.Data.DataRow {
+        public partial class Form53Row : global::System.Data.DataRow {
             
             private Form53DataTable tableForm53;
             
@@ -407,7 +407,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form28Row : global::System.Data.DataRow {
+        public partial class Form28Row : global::System.Data.DataRow {
             
             private Form28DataTable tableForm28;
             

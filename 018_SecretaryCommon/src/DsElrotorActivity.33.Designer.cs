@@ -301,9 +301,7 @@ namespace Secretary.Common {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DirectorActDetailRow : global::System.Data.DataRow {
-            private DirectorActDetailDataTable tableDirectorActDetail;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DirectorActDetailRow(global::System.Data.DataRowBuilder rb) : 

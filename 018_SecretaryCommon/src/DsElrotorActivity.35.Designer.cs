@@ -179,7 +179,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form48ARow : global::System.Data.DataRow {
+        public partial class Form48ARow : global::System.Data.DataRow {
             
             private Form48ADataTable tableForm48A;
 

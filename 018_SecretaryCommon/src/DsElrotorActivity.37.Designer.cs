@@ -26,7 +26,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SecretaryRptHeaderRow : global::System.Data.DataRow {
+        public partial class SecretaryRptHeaderRow : global::System.Data.DataRow {
             
             private SecretaryRptHeaderDataTable tableSecretaryRptHeader;
 
@@ -426,7 +426,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SecretaryExtResolutionRow : global::System.Data.DataRow {
+        public partial class SecretaryExtResolutionRow : global::System.Data.DataRow {
             
             private SecretaryExtResolutionDataTable tableSecretaryExtResolution;
 

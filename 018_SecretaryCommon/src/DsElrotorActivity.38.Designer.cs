@@ -100,7 +100,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form48FRow : global::System.Data.DataRow {
+        public partial class Form48FRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Form48FRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
@@ -224,7 +224,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ActiveDirectorNamesRow : global::System.Data.DataRow {
+        public partial class ActiveDirectorNamesRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ActiveDirectorNamesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
@@ -273,7 +273,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form49Row : global::System.Data.DataRow {
+        public partial class Form49Row : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Form49Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
@@ -422,7 +422,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SecretaryActivityPostRow : global::System.Data.DataRow {
+        public partial class SecretaryActivityPostRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal SecretaryActivityPostRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

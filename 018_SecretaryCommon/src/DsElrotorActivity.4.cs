@@ -342,69 +342,6 @@ namespace Secretary.Common {
                 }
             }
             
-            /// <summary>
-            /// The Synchronized attribute locks the add and remove accessors. This lets handlers be
-            /// attached and detached from different threads without losing one. It does not make
-            /// the DataTable itself thread-safe.
-            /// </summary>
-            public event TransferToRowChangeEventHandler TransferToRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // The rr field holds the handlers for this event. Each event here is backed by
-                    // its own field: rr, rs, rt and ru. Wiring an event's add and remove to
-                    // different fields would break unsubscribing.
-                    this.rr += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rr -= value;
-                }
-            }
-            
-            /// <summary>
-            /// This event is raised after a row change is committed to the table. It is the place
-            /// to react to new or edited rows.
-            /// </summary>
-            public event TransferToRowChangeEventHandler TransferToRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rs += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rs -= value;
-                }
-            }
-            
-            /// <summary>
-            /// This event is raised before a row is removed. The row's values can still be read in
-            /// this handler, but not once the row is deleted.
-            /// </summary>
-            public event TransferToRowChangeEventHandler TransferToRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rt += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rt -= value;
-                }
-            }
-            
-            /// <summary>
-            /// This event is raised after a row is deleted. Reading the row's current values in
-            /// this handler throws, because the row is in the Deleted state.
-            /// </summary>
-            public event TransferToRowChangeEventHandler TransferToRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ru += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ru -= value;
-                }
-            }
 
             /// <summary>
             /// Adds a row the caller has already built. The row should come from this table's

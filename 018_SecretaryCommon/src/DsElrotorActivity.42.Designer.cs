@@ -14,7 +14,7 @@ namespace Secretary.Common {
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignExtSecretaryRow : global::System.Data.DataRow {
+        public partial class SignExtSecretaryRow : global::System.Data.DataRow {
             private SignExtSecretaryDataTable tableSignExtSecretary;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -150,7 +150,7 @@ namespace Secretary.Common {
         ///</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignExtDirectorRow : global::System.Data.DataRow {
+        public partial class SignExtDirectorRow : global::System.Data.DataRow {
             private SignExtDirectorDataTable tableSignExtDirector;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -260,7 +260,7 @@ namespace Secretary.Common {
         ///</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignFormDirectorRow : global::System.Data.DataRow {
+        public partial class SignFormDirectorRow : global::System.Data.DataRow {
             private SignFormDirectorDataTable tableSignFormDirector;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -370,7 +370,7 @@ namespace Secretary.Common {
         ///</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignResDirectorRow : global::System.Data.DataRow {
+        public partial class SignResDirectorRow : global::System.Data.DataRow {
             private SignResDirectorDataTable tableSignResDirector;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

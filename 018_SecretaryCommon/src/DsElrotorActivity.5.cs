@@ -7,21 +7,11 @@ namespace Secretary.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DsElrotorActivity : System.Data.DataSet {
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [Serializable()]
-        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class TransferToDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -562,13 +552,13 @@ namespace Secretary.Common {
             /// Backing delegates for the typed row events; each is null until a handler is
             /// attached, and the raising code checks for that.
             /// </summary>
-            private TransferFromRowChangeEventHandler TransferFromRowChanging;
+            public event TransferFromRowChangeEventHandler TransferFromRowChanging;
             
-            private TransferFromRowChangeEventHandler TransferFromRowChanged;
+            public event TransferFromRowChangeEventHandler TransferFromRowChanged;
             
-            private TransferFromRowChangeEventHandler TransferFromRowDeleting;
+            public event TransferFromRowChangeEventHandler TransferFromRowDeleting;
             
-            private TransferFromRowChangeEventHandler TransferFromRowDeleted;
+            public event TransferFromRowChangeEventHandler TransferFromRowDeleted;
             
             /// <summary>
             /// Names the table, then builds its columns between BeginInit and EndInit so the table

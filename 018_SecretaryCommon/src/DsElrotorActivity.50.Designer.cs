@@ -118,7 +118,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SchCertNosMasterRow : global::System.Data.DataRow {
+        public partial class SchCertNosMasterRow : global::System.Data.DataRow {
             private SchCertNosMasterDataTable tableSchCertNosMaster;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

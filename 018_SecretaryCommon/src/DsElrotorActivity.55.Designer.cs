@@ -451,10 +451,8 @@ using System;
                     this[this.tableConsoFrom.CustomTextColumn] = global::System.Convert.DBNull;
                 }
             }
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public partial class ActRptHeaderRow : global::System.Data.DataRow {
                 
-                private ActRptHeaderDataTable tableActRptHeader;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 internal ActRptHeaderRow(global::System.Data.DataRowBuilder rb) : 

@@ -525,7 +525,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Form24Row : global::System.Data.DataRow {
+        public partial class Form24Row : global::System.Data.DataRow {
             
             private Form24DataTable tableForm24;
 

@@ -5,19 +5,10 @@ namespace Secretary.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DsElrotorActivity : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Form32ARow : global::System.Data.DataRow {
             
-            private Form32ADataTable tableForm32A;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRaceIdNull() {
@@ -279,7 +270,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TransferCLToRow : global::System.Data.DataRow {
+        public partial class TransferCLToRow : global::System.Data.DataRow {
             
             private TransferCLToDataTable tableTransferCLTo;
             
@@ -494,7 +485,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TransferCLRow : global::System.Data.DataRow {
+        public partial class TransferCLRow : global::System.Data.DataRow {
             
             private TransferCLDataTable tableTransferCL;
             
@@ -559,7 +550,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TransferCLFromRow : global::System.Data.DataRow {
+        public partial class TransferCLFromRow : global::System.Data.DataRow {
             
             private TransferCLFromDataTable tableTransferCLFrom;
             
@@ -774,7 +765,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignMemberRow : global::System.Data.DataRow {
+        public partial class SignMemberRow : global::System.Data.DataRow {
             
             private SignMemberDataTable tableSignMember;
             

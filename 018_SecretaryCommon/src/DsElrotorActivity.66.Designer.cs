@@ -5,18 +5,10 @@ namespace Secretary.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Serializable()]
     public partial class DsElrotorActivity : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ActiveMemberNameRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -374,7 +366,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AllotRestrictInfoRow : global::System.Data.DataRow {
+        public partial class AllotRestrictInfoRow : global::System.Data.DataRow {
             
             private AllotRestrictInfoDataTable tableAllotRestrictInfo;
             

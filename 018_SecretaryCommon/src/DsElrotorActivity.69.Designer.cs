@@ -203,7 +203,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ChairByDirectorRow : global::System.Data.DataRow {
+        public partial class ChairByDirectorRow : global::System.Data.DataRow {
             
             private ChairByDirectorDataTable tableChairByDirector;
             
@@ -313,7 +313,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ChairByMemberRow : global::System.Data.DataRow {
+        public partial class ChairByMemberRow : global::System.Data.DataRow {
             
             private ChairByMemberDataTable tableChairByMember;
             
@@ -423,7 +423,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AuditorListingRow : global::System.Data.DataRow {
+        public partial class AuditorListingRow : global::System.Data.DataRow {
             
             private AuditorListingDataTable tableAuditorListing;
             
@@ -508,7 +508,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AGMActDetailInfoRow : global::System.Data.DataRow {
+        public partial class AGMActDetailInfoRow : global::System.Data.DataRow {
             
             private AGMActDetailInfoDataTable tableAGMActDetailInfo;
             

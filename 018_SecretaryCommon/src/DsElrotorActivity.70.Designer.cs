@@ -179,7 +179,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MeetActDetailInfoRow : global::System.Data.DataRow {
+        public partial class MeetActDetailInfoRow : global::System.Data.DataRow {
             
             private MeetActDetailInfoDataTable tableMeetActDetailInfo;
             
@@ -354,7 +354,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ChargeActRow : global::System.Data.DataRow {
+        public partial class ChargeActRow : global::System.Data.DataRow {
             
             private ChargeActDataTable tableChargeAct;
             

@@ -27,7 +27,7 @@ namespace Secretary.Common {
         ///Represents the strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CoverLetterInfoRow : global::System.Data.DataRow {
+        public partial class CoverLetterInfoRow : global::System.Data.DataRow {
             
             private CoverLetterInfoDataTable tableCoverLetterInfo;
             
@@ -282,7 +282,7 @@ namespace Secretary.Common {
         ///Represents the strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CoverLetterRow : global::System.Data.DataRow {
+        public partial class CoverLetterRow : global::System.Data.DataRow {
             
             private CoverLetterDataTable tableCoverLetter;
             

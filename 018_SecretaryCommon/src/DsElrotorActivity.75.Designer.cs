@@ -348,7 +348,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TaxAgentActRow : global::System.Data.DataRow {
+        public partial class TaxAgentActRow : global::System.Data.DataRow {
             
             private TaxAgentActDataTable tableTaxAgentAct;
 

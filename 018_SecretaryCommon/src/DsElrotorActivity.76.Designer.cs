@@ -2,13 +2,6 @@ namespace Secretary.Common {
     using System;
 
 
-    [Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DsElrotorActivity : System.Data.DataSet {
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -327,7 +320,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RegMemberMainRow : System.Data.DataRow {
+        public partial class RegMemberMainRow : System.Data.DataRow {
 
             private RegMemberMainDataTable tableRegMemberMain;
 
@@ -402,7 +395,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RegMemberFromRow : System.Data.DataRow {
+        public partial class RegMemberFromRow : System.Data.DataRow {
 
             private RegMemberFromDataTable tableRegMemberFrom;
 

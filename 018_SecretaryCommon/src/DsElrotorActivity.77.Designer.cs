@@ -10,7 +10,6 @@ namespace Secretary.Common {
         ///</summary>
         public partial class RegMemberToRow : global::System.Data.DataRow {
             
-            private RegMemberToDataTable tableRegMemberTo;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int EventId {

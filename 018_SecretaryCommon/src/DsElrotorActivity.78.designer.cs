@@ -90,7 +90,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RegMemberSummaryRow : global::System.Data.DataRow {
+        public partial class RegMemberSummaryRow : global::System.Data.DataRow {
             
             private RegMemberSummaryDataTable tableRegMemberSummary;
 
@@ -575,7 +575,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DirectorCumMemberInfoRow : global::System.Data.DataRow {
+        public partial class DirectorCumMemberInfoRow : global::System.Data.DataRow {
             
             private DirectorCumMemberInfoDataTable tableDirectorCumMemberInfo;
 

@@ -6,13 +6,6 @@ namespace Secretary.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DsElrotorActivity : global::System.Data.DataSet {
         
         public partial class ConfirmationLetterHeaderRow : global::System.Data.DataRow {
@@ -181,7 +174,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventDescForm49Row : global::System.Data.DataRow {
+        public partial class EventDescForm49Row : global::System.Data.DataRow {
             
             private EventDescForm49DataTable tableEventDescForm49;
             

@@ -135,7 +135,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class OpenBankActDetailRow : global::System.Data.DataRow {
+        public partial class OpenBankActDetailRow : global::System.Data.DataRow {
             
             private OpenBankActDetailDataTable tableOpenBankActDetail;
             
@@ -525,7 +525,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CompanyOpenBankRow : global::System.Data.DataRow {
+        public partial class CompanyOpenBankRow : global::System.Data.DataRow {
             
             private CompanyOpenBankDataTable tableCompanyOpenBank;
             

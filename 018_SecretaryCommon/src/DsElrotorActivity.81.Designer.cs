@@ -525,7 +525,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class AGMAttendanceRow : global::System.Data.DataRow {
+        public partial class AGMAttendanceRow : global::System.Data.DataRow {
             
             private AGMAttendanceDataTable tableAGMAttendance;
 
@@ -610,7 +610,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MeetAttendanceRow : global::System.Data.DataRow {
+        public partial class MeetAttendanceRow : global::System.Data.DataRow {
             
             private MeetAttendanceDataTable tableMeetAttendance;
 

@@ -4,19 +4,11 @@ namespace Secretary.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DsElrotorActivity")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DsElrotorActivity : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MeetFirstDirectorMeetingRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -75,7 +67,7 @@ namespace Secretary.Common {
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DividendActRow : global::System.Data.DataRow {
+        public partial class DividendActRow : global::System.Data.DataRow {
             
             private DividendActDataTable tableDividendAct;
             
@@ -321,7 +313,7 @@ namespace Secretary.Common {
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DividendActDetailRow : global::System.Data.DataRow {
+        public partial class DividendActDetailRow : global::System.Data.DataRow {
             
             private DividendActDetailDataTable tableDividendActDetail;
             

@@ -514,7 +514,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignCTCRow : global::System.Data.DataRow {
+        public partial class SignCTCRow : global::System.Data.DataRow {
             
             private SignCTCDataTable tableSignCTC;
 

@@ -78,7 +78,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SignCoverLetterRow : global::System.Data.DataRow {
+        public partial class SignCoverLetterRow : global::System.Data.DataRow {
             
             private SignCoverLetterDataTable tableSignCoverLetter;
             
@@ -223,7 +223,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DirectorBeforePostInfoRow : global::System.Data.DataRow {
+        public partial class DirectorBeforePostInfoRow : global::System.Data.DataRow {
             
             private DirectorBeforePostInfoDataTable tableDirectorBeforePostInfo;
             

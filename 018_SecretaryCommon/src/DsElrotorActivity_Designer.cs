@@ -201,7 +201,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CompanyChargeRow : global::System.Data.DataRow {
+        public partial class CompanyChargeRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed reference to the owning table, set once in the constructor and used by every
             /// accessor to find its column.

@@ -116,7 +116,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventDirectorRow : global::System.Data.DataRow {
+        public partial class EventDirectorRow : global::System.Data.DataRow {
             
             private EventDirectorDataTable tableEventDirector;
 
@@ -186,7 +186,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventManagerRow : global::System.Data.DataRow {
+        public partial class EventManagerRow : global::System.Data.DataRow {
             
             private EventManagerDataTable tableEventManager;
 
@@ -256,7 +256,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventSecretaryRow : global::System.Data.DataRow {
+        public partial class EventSecretaryRow : global::System.Data.DataRow {
             
             private EventSecretaryDataTable tableEventSecretary;
 
@@ -326,7 +326,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventMemberRow : global::System.Data.DataRow {
+        public partial class EventMemberRow : global::System.Data.DataRow {
             
             private EventMemberDataTable tableEventMember;
 
@@ -446,7 +446,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventAuditorRow : global::System.Data.DataRow {
+        public partial class EventAuditorRow : global::System.Data.DataRow {
             
             private EventAuditorDataTable tableEventAuditor;
 
@@ -516,7 +516,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventMeetingRow : global::System.Data.DataRow {
+        public partial class EventMeetingRow : global::System.Data.DataRow {
             
             private EventMeetingDataTable tableEventMeeting;
 
@@ -681,7 +681,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventOtherRow : global::System.Data.DataRow {
+        public partial class EventOtherRow : global::System.Data.DataRow {
             
             private EventOtherDataTable tableEventOther;
 
@@ -771,7 +771,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventChargeRow : global::System.Data.DataRow {
+        public partial class EventChargeRow : global::System.Data.DataRow {
             
             private EventChargeDataTable tableEventCharge;
 
@@ -841,7 +841,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventChargeDetailRow : global::System.Data.DataRow {
+        public partial class EventChargeDetailRow : global::System.Data.DataRow {
             private EventChargeDetailDataTable tableEventChargeDetail;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -935,7 +935,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class EventTaxAgentRow : global::System.Data.DataRow {
+        public partial class EventTaxAgentRow : global::System.Data.DataRow {
             private EventTaxAgentDataTable tableEventTaxAgent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

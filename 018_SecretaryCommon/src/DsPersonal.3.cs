@@ -384,7 +384,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SchMasterRow : global::System.Data.DataRow {
+        public partial class SchMasterRow : global::System.Data.DataRow {
             private SchMasterDataTable tableSchMaster;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -617,7 +617,7 @@ namespace Secretary.Common {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SchDetailsRow : global::System.Data.DataRow {
+        public partial class SchDetailsRow : global::System.Data.DataRow {
             private SchDetailsDataTable tableSchDetails;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -152,7 +152,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class PersonalAddressRow : global::System.Data.DataRow {
+        public partial class PersonalAddressRow : global::System.Data.DataRow {
             
             private PersonalAddressDataTable tablePersonalAddress;
 
@@ -247,7 +247,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class PersonalSchMasterRow : global::System.Data.DataRow {
+        public partial class PersonalSchMasterRow : global::System.Data.DataRow {
             
             private PersonalSchMasterDataTable tablePersonalSchMaster;
 
@@ -457,7 +457,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class PersonalSchDetailsRow : global::System.Data.DataRow {
+        public partial class PersonalSchDetailsRow : global::System.Data.DataRow {
             
             private PersonalSchDetailsDataTable tablePersonalSchDetails;
 

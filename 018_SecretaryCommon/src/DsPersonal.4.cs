@@ -87,7 +87,7 @@ namespace Secretary.Common
         /// This is the typed row for the AuditorPartner table. PersonId, PartnerId and OrderNo are
         /// read as int with no null handling, so rows read through them must have all three set.
         /// </summary>
-        public class AuditorPartnerRow : global::System.Data.DataRow
+        public partial class AuditorPartnerRow : global::System.Data.DataRow
         {
             /// <summary>
             /// This caches the owning table cast to its typed class, so column lookups avoid a cast

@@ -16,16 +16,16 @@ namespace Secretary.Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lb != null)) {
-                    this.lb(this, new CompanyDirectorRowChangeEvent(((CompanyDirectorRow)(e.Row)), e.Action));
+                if ((this.CompanyDirectorRowDeleted != null)) {
+                    this.CompanyDirectorRowDeleted(this, new CompanyDirectorRowChangeEvent(((CompanyDirectorRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.la != null)) {
-                    this.la(this, new CompanyDirectorRowChangeEvent(((CompanyDirectorRow)(e.Row)), e.Action));
+                if ((this.CompanyDirectorRowDeleting != null)) {
+                    this.CompanyDirectorRowDeleting(this, new CompanyDirectorRowChangeEvent(((CompanyDirectorRow)(e.Row)), e.Action));
                 }
             }
 

@@ -405,7 +405,7 @@ public partial class Form48CRow : global::System.Data.DataRow {
 ///Represents strongly named DataRow class.
 ///</summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-public class PersonalBusinessRow : global::System.Data.DataRow {
+public partial class PersonalBusinessRow : global::System.Data.DataRow {
     
     private PersonalBusinessDataTable tablePersonalBusiness;
     
@@ -704,7 +704,7 @@ public class PersonalBusinessRow : global::System.Data.DataRow {
 ///Represents strongly named DataRow class.
 ///</summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-public class PersonalEmployerRow : global::System.Data.DataRow {
+public partial class PersonalEmployerRow : global::System.Data.DataRow {
     
     private PersonalEmployerDataTable tablePersonalEmployer;
     

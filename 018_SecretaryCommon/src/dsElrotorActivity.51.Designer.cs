@@ -733,7 +733,7 @@ namespace Secretary.Common {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SchCertNoRow : global::System.Data.DataRow {
+        public partial class SchCertNoRow : global::System.Data.DataRow {
             
             private SchCertNoDataTable tableSchCertNo;
             
