@@ -18,7 +18,7 @@ fi
 if [ -x scripts/db.sh ]; then scripts/db.sh start || { echo "database did not start"; exit 1; }; fi
 
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mono "$runner" tests/Secretary.Tests/bin/Debug/Secretary.Tests.dll -noappdomain -parallel none -xml .run/tests.xml "$@" 2>&1 | tee .run/tests.log | grep -vE "^\s+(at |\[xUnit)" | tail -60
+mono "$runner" tests/Secretary.Tests/bin/Debug/Secretary.Tests.dll -noshadow -parallel none -xml .run/tests.xml "$@" 2>&1 | tee .run/tests.log | grep -vE "^\s+(at |\[xUnit)" | tail -60
 rc=${PIPESTATUS[0]}
 
 [ -x scripts/db.sh ] && scripts/db.sh stop >/dev/null 2>&1
