@@ -43,7 +43,6 @@ namespace StiReports
 		#endregion
 
 		#region DataSources
-		public StiReports.Report.MultipleExtResolutionDataSource MultipleExtResolution;
 		public StiReports.Report.MemberActDetailDataSource MemberActDetail;
 		public StiReports.Report.MemberActDetailLossDataSource MemberActDetailLoss;
 		public StiReports.Report.SplitFromDataSource SplitFrom;

@@ -43,10 +43,6 @@ namespace StiReports
         /// MultipleExtResolution supplies the Have flags, and the four detail sources supply the
         /// person rows.
         /// </summary>
-        public Report.ManagerActDetailDataSource ManagerActDetail;
-		public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-		public Report.AuditorActDetailDataSource AuditorActDetail;
-		public Report.OtherActDetailDataSource OtherActDetail;
 		public Report.TaxAgentActDetailDataSource TaxAgentActDetail;
 
 		#endregion

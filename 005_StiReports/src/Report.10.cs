@@ -25,8 +25,6 @@ namespace StiReports
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text652_Sum3;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text652_Sum4;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text652_Sum5;
-        public ManagerActDetailDataSource ManagerActDetail;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
         public ActRptHeaderDataSource ActRptHeader;
         public TransferCLToDataSource TransferCLTo;
         public TransferCLDataSource TransferCL;

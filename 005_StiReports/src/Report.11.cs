@@ -253,7 +253,6 @@ namespace StiReports
         public StiSumDecimalFunctionService Text1454_Sum1;
         public StiSumDecimalFunctionService Text1454_Sum2;
         public ActiveDirectorNameDataSource ActiveDirectorName;
-        public ActRptHeaderDataSource ActRptHeader;
         public AGMActDataSource AGMAct;
         public AGMActDetailDataSource AGMActDetail;
         public AGMActDetailInfoDataSource AGMActDetailInfo;

@@ -15,10 +15,6 @@ namespace StiReports
         /// The four data source fields are read by the UnitShare methods below. Each method touches
         /// only its own field.
         /// </summary>
-        public MemberActDetailDataSource MemberActDetail;
-        public MemberActDetailLossDataSource MemberActDetailLoss;
-        public SplitFromDataSource SplitFrom;
-        public SplitToDataSource SplitTo;
         #endregion
 
         #region DataSourceTypes

@@ -15,13 +15,7 @@ namespace StiReports
 		/// Each rendered row bumps its counter by one.
 		/// </summary>
 		public int AGMBodyOrderNo;
-		public int AGMAgendaOrderNo;
 		public int AGMAttendanceOrderNo;		public SignExtSecretaryDataSource SignExtSecretary;
-		public MultipleExtResolutionDataSource MultipleExtResolution;
-		public ActRptHeaderDataSource ActRptHeader;
-		public AGMActDataSource AGMAct;
-		public AGMActDetailDataSource AGMActDetail;
-		public AGMActDetailInfoDataSource AGMActDetailInfo;
 		public StiDataBand DataAGMActDetailInfo;
 		public AttendanceListDataSource AttendanceList;
 		public AGMAttendanceDataSource AGMAttendance;

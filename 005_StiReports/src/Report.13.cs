@@ -16,14 +16,8 @@ namespace StiReports
     public partial class Report : Stimulsoft.Report.StiReport
     {	
 		public Report.DirectorActDetailDataSource DirectorActDetail;
-		public Report.SecretaryActDetailDataSource SecretaryActDetail;
-		public Report.ManagerActDetailDataSource ManagerActDetail;
-		public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-		public Report.ActRptHeaderDataSource ActRptHeader;
 
-		public Report.AGMAttendanceDataSource AGMAttendance;
 
-		public int AGMAttendanceOrderNo;
 
         public void Text433__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {

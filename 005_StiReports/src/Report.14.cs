@@ -14,13 +14,11 @@ namespace StiReports
         /// Supplies the per-return flags that decide which change sections are shown. Every
         /// Conditions handler reads it.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
         /// <summary>
         /// The current row used by the filters and the text methods. Its fields are read as each
         /// row is processed, so the values always belong to the row being printed.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
 
         private void Header85_Conditions(object sender, EventArgs e)
         {

@@ -12,9 +12,6 @@ namespace StiReports
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public Report.DirectorActDetailDataSource DirectorActDetail;
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
         private void Data131_Conditions(object sender, System.EventArgs e)
         {
             // The Data131 band, Header and Footer for this section all test the same

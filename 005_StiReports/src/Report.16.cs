@@ -18,8 +18,6 @@ namespace StiReports
     
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public StiReports.Report.SecretaryActDetailDataSource SecretaryActDetail;
-        public StiReports.Report.MultipleExtResolutionDataSource MultipleExtResolution;
         public void Text1521__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {   
             // Builds one secretary line as name, an optional "(f)" marker and an optional licence
@@ -123,7 +121,6 @@ namespace StiReports
             // appointments.
             e.Value = ManagerActDetail.EventId == 11;
         }
-        public StiReports.Report.ManagerActDetailDataSource ManagerActDetail;
         public void Text1523__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Both Switch calls test the same three conditions in the same order (ICNo0, then
@@ -359,7 +356,6 @@ namespace StiReports
             // Filters this band to auditor rows with EventId 20, the code used for resignations.
             e.Value = AuditorActDetail.EventId == 20;
         }
-        public StiReports.Report.AuditorActDetailDataSource AuditorActDetail;
         public void Text1527__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Auditor lines carry no female marker or identity number, only the name and, when

@@ -37,13 +37,6 @@ namespace StiReports
 		public StiSumDecimalFunctionService Text1548_Sum3;
 		public StiSumDecimalFunctionService Text1548_Sum4;
 		public StiSumDecimalFunctionService Text1548_Sum5;
-		public MultipleExtResolutionDataSource MultipleExtResolution;
-		public TransferCLToDataSource TransferCLTo;
-		public TransferCLDataSource TransferCL;
-		public TransferCLFromDataSource TransferCLFrom;
-		public AuditorActDetailDataSource AuditorActDetail;
-		public OtherActDetailDataSource OtherActDetail;
-		public TaxAgentActDetailDataSource TaxAgentActDetail;
 
 
         #endregion

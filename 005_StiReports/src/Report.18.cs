@@ -24,7 +24,7 @@ namespace StiReports
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Dictionary;
 
-    public class Report : StiReport
+    public partial class Report : StiReport
     {
         public StiDataBand Data158;
         public StiText Text1558;
@@ -42,43 +42,6 @@ namespace StiReports
         public StiSumDecimalFunctionService Text1578_Sum5;
         public StiDataBand Data201;
         public StiDataBand Data200;
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public Report.MemberActDetailDataSource MemberActDetail;
-        public Report.MemberActDetailLossDataSource MemberActDetailLoss;
-        public Report.SplitFromDataSource SplitFrom;
-        public Report.SplitMasterDataSource SplitMaster;
-        public Report.SplitToDataSource SplitTo;
-        public Report.OtherActDetailDataSource OtherActDetail;
-
-        /// <summary>
-        /// Returns system variable - Info.
-        /// </summary>
-        public virtual string Loss_ICNumber
-        {
-            get
-            {
-                Report _this = this;
-                // Prints "-" when ICNo0 is null or empty, and otherwise "A (NEW) / B/C (OLD)"
-                // built from ICNo0, ICNo1 and ICNo2. ICNo1 and ICNo2 are appended as they are, so
-                // when both are empty the result is "A (NEW) / / (OLD)".
-                return StiFunctions.IIF(MemberActDetailLoss.ICNo0 == null || StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) == 0L, "-", (MemberActDetailLoss.ICNo0 + " (NEW) / " + MemberActDetailLoss.ICNo1) + "/" + MemberActDetailLoss.ICNo2 + " (OLD)");
-
-            }
-        }
-
-        /// <summary>
-        /// Returns system variable - Info.
-        /// </summary>
-        public virtual string Loss_BusRegisterNumber
-        {
-            get
-            {
-                Report _this = this;
-                // Gives the registration number, or "-" when it is null or empty.
-                return StiFunctions.IIF(MemberActDetailLoss.BusRegisterNumber == null || StiFunctionsStrings.Length(MemberActDetailLoss.BusRegisterNumber) == 0L, "-", MemberActDetailLoss.BusRegisterNumber);
-
-            }
-        }
 
         #region Script
 

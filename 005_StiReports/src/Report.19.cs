@@ -78,14 +78,7 @@ namespace StiReports
         
 		public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text1595_Sum1;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text1595_Sum2;
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public Report.ActRptHeaderDataSource ActRptHeader;
-        public Report.ActiveMemberNameDataSource ActiveMemberName;
-        public Report.OtherActDetailDataSource OtherActDetail;
-        public Report.MeetActDetailDataSource MeetActDetail;
-        public Report.MeetActDetailInfoDataSource MeetActDetailInfo;
         public Report.ChargeActDetailDataSource ChargeActDetail;
-        public Report.OpenBankActDetailDataSource OpenBankActDetail;
 
         #region Events
         public string Text1588_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)

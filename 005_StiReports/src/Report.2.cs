@@ -18,15 +18,11 @@ namespace StiReports
         /// The properties below dereference these data sources, so each one must be set before any
         /// getter that reads it runs.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
         
-        public Report.ActRptHeaderDataSource ActRptHeader;
         
         public Report.Form11DataSource Form11;
         
-        public Report.AGMActDataSource AGMAct;
         
-        public Report.OtherActDetailDataSource OtherActDetail;
         
         public Report.AnnualReturnRptCertDataSource AnnualReturnRptCert;
         

@@ -16,12 +16,6 @@ namespace StiReports
         /// Each handler reads the current row of these data sources. A filter or condition sees
         /// only the row being processed.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
-        public Report.ManagerActDetailDataSource ManagerActDetail;
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public Report.ActRptHeaderDataSource ActRptHeader;
-        public Report.ActiveMemberNameDataSource ActiveMemberName;
         private void TextMemberName3Line3_Conditions(object sender, System.EventArgs e)
         {
             // Disables the text when ActiveMemberName.ThreePersonId is 0. The border is cloned

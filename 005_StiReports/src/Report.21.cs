@@ -18,13 +18,11 @@ namespace StiReports
         /// Holds the per-resolution flags, such as HaveRemovalDir, that decide which sections are
         /// shown at all.
         /// </summary>
-        public MultipleExtResolutionDataSource MultipleExtResolution;
         
         /// <summary>
         /// The current director row. The filters read its EventId and the entry text reads its
         /// name, gender, race and identity fields.
         /// </summary>
-        public DirectorActDetailDataSource DirectorActDetail;
         
         private void Header76_Conditions(object sender, System.EventArgs e)
         {

@@ -11,11 +11,8 @@ namespace StiReports
     /// </summary>
     public partial class Report : StiReport
     {
-        public Report.DirectorActDetailDataSource DirectorActDetail;
 
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
 
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
         public void Data103__GetFilter(object sender, StiFilterEventArgs e)
         {

@@ -51,13 +51,6 @@ namespace StiReports
         /// Carries the Have flags that decide which sections print. Every Conditions handler reads
         /// it.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public Report.TransferCLToDataSource TransferCLTo;
-        public Report.TransferCLDataSource TransferCL;
-        public Report.TransferCLFromDataSource TransferCLFrom;
-        public Report.AuditorActDetailDataSource AuditorActDetail;
-        public Report.OtherActDetailDataSource OtherActDetail;
-        public Report.TaxAgentActDetailDataSource TaxAgentActDetail;
         /// <summary>
         /// Hides this band when the resolution has no deceased-auditor event. The brush is cleared
         /// as well as the band disabled, so no background colour is left where the band would have

@@ -5,17 +5,11 @@ namespace StiReports
     
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public Report.DirectorActDetailDataSource DirectorActDetail;
 
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
 
-        public Report.ManagerActDetailDataSource ManagerActDetail;
 
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
-        public Report.ActRptHeaderDataSource ActRptHeader;
 
-        public Report.ActiveMemberNameDataSource ActiveMemberName;
 
         /// <summary>
         /// Turns off the second signature line when no second person is set (TwoPersonId is 0). The

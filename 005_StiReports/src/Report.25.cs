@@ -16,11 +16,9 @@ namespace StiReports
 		/// <summary>
 		/// Current row of the director event detail data, read by every filter and line expression.
 		/// </summary>
-		public Report.DirectorActDetailDataSource DirectorActDetail;
 		/// <summary>
 		/// Holds the Have* flags that decide which sections are shown.
 		/// </summary>
-		public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
 		public void Data229__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
 		{

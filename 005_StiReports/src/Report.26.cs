@@ -29,15 +29,12 @@ namespace StiReports
         /// Current row of the director events. Every director line and filter reads it, so the
         /// values always belong to the row being rendered.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
         /// <summary>
         /// Current row of the secretary events, read by Data240 and Text1799.
         /// </summary>
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
         /// <summary>
         /// Holds the Have… flags that decide which sections are shown.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
         public void Text458__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {

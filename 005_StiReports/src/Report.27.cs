@@ -15,18 +15,15 @@ namespace StiReports {
         /// This is the row source for the secretary bands. Its EventId, name, gender, RaceId and
         /// licence fields drive the filters and the row text.
         /// </summary>
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
         
         /// <summary>
         /// This is the row source for the manager bands. Its id fields feed the label and value
         /// chains in the manager row text.
         /// </summary>
-        public Report.ManagerActDetailDataSource ManagerActDetail;
         
         /// <summary>
         /// This holds the Have* flags that decide which header, data and footer bands print.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
         
         /// <summary>
         /// Each band on this page is hidden the same way: if the flag for its kind of change is

@@ -27,13 +27,6 @@ namespace StiReports
         /// after the band has finished, not while each row prints.
         /// </summary>
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text1828_Sum_ExcelValue;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
-        public TransferCLToDataSource TransferCLTo;
-        public TransferCLDataSource TransferCL;
-        public TransferCLFromDataSource TransferCLFrom;
-        public AuditorActDetailDataSource AuditorActDetail;
-        public OtherActDetailDataSource OtherActDetail;
-        public TaxAgentActDetailDataSource TaxAgentActDetail;
         /// <summary>
         /// Event handler.
         /// </summary>

@@ -23,11 +23,6 @@ namespace StiReports
 
         #region Внешние источники данных
 
-        public StiReports.Report.ActiveDirectorNameDataSource ActiveDirectorName;
-        public StiReports.Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public StiReports.Report.ActRptHeaderDataSource ActRptHeader;
-        public StiReports.Report.OtherActDetailDataSource OtherActDetail;
-        public StiReports.Report.MeetActDetailDataSource MeetActDetail;
         public StiReports.Report.ActiveCTCNameDataSource ActiveCTCName;
 
         #endregion Внешние источники данных

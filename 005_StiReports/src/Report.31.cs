@@ -36,11 +36,6 @@ namespace StiReports
 		public  Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService  Text285_Sum8;
 		public  Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService  Text285_Sum9;
 		public  Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService  Text285_Sum10;
-		public  Report.MultipleExtResolutionDataSource  MultipleExtResolution;
-		public  Report.MemberActDetailDataSource  MemberActDetail;
-		public  Report.ActRptHeaderDataSource  ActRptHeader;
-		public  Report.TransferCLDataSource  TransferCL;
-		public  Report.OtherActDetailDataSource  OtherActDetail;
 
 		private void Footer214_Conditions(Object sender, EventArgs e)
 		{

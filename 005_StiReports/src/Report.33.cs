@@ -23,7 +23,6 @@ namespace StiReports
 
 	public partial class Report : Stimulsoft.Report.StiReport
 	{		
-        public int MeetBodyOrderNo;
 
         public StiDataBand Data300;
         public StiSumDecimalFunctionService Text686_Sum1;
@@ -34,13 +33,7 @@ namespace StiReports
         public StiDataBand Data277;
         public StiSumDecimalFunctionService Text1910_Sum1;
         public StiSumDecimalFunctionService Text1910_Sum2;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
-        public MemberActDetailLossDataSource MemberActDetailLoss;
-        public ActRptHeaderDataSource ActRptHeader;
-        public AttendanceListDataSource AttendanceList;
         public MeetActDataSource MeetAct;
-        public MeetActDetailDataSource MeetActDetail;
-        public MeetActDetailInfoDataSource MeetActDetailInfo;
 
         private void Header234_Conditions(object sender, EventArgs e)
         {

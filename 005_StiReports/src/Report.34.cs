@@ -103,21 +103,13 @@ namespace StiReports
             MeetAttendanceOrderNo++;
         }
 
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
 
-        public Report.ManagerActDetailDataSource ManagerActDetail;
 
-        public Report.SignExtSecretaryDataSource SignExtSecretary;
 
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
-        public Report.ActRptHeaderDataSource ActRptHeader;
 
-        public Report.AuditorActDetailDataSource AuditorActDetail;
 
-        public Report.MeetActDataSource MeetAct;
 
-        public Report.TaxAgentActDetailDataSource TaxAgentActDetail;
 
         public Report.MeetAttendanceDataSource MeetAttendance;
 

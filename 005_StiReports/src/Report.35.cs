@@ -22,9 +22,6 @@ namespace StiReports
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public DirectorActDetailDataSource DirectorActDetail;
-        public SecretaryActDetailDataSource SecretaryActDetail;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
 
         #region Data7_Filter
         public void Data7__GetFilter(object sender, StiFilterEventArgs e)

@@ -19,8 +19,6 @@ namespace StiReports
         #region StiReport Designer generated code - do not modify
 
         #region Ado.Net DataSources
-        public Report.DirectorActDetailDataSource DirectorActDetail;
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
         #endregion
         #region Variables
 

@@ -24,14 +24,10 @@ namespace StiReports
         /// These data sources start out null, and the handlers below read them without checks, so
         /// the handlers rely on the report having bound them first.
         /// </summary>
-        public DirectorActDetailDataSource DirectorActDetail = null;
-        public SecretaryActDetailDataSource SecretaryActDetail = null;
-        public ManagerActDetailDataSource ManagerActDetail = null;
         /// <summary>
         /// MultipleExtResolution supplies the Have... flags that the band conditions use to show or
         /// hide whole sections.
         /// </summary>
-        public MultipleExtResolutionDataSource MultipleExtResolution = null;
         
         //Text139__GetValue
         public void Text139__GetValue(object sender, StiGetValueEventArgs e)

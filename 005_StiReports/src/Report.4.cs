@@ -18,8 +18,6 @@ namespace StiReports
         /// The data band filters and text expressions read the current DirectorActDetail row.
         /// ActRptHeader supplies the company details, the letter date and the per-page flags.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
-        public Report.ActRptHeaderDataSource ActRptHeader;
 
         private void AppointDirPage_Conditions(object sender, System.EventArgs e)
         {

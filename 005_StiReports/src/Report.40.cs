@@ -26,13 +26,6 @@ namespace StiReports
         /// These are the data sources bound to the report. Their current row supplies the fields
         /// read by the event handlers below.
         /// </summary>
-        public ActiveDirectorNameDataSource ActiveDirectorName;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
-        public ActRptHeaderDataSource ActRptHeader;
-        public AGMActDataSource AGMAct;
-        public MeetActDetailInfoDataSource MeetActDetailInfo;
-        public OpenBankActDetailDataSource OpenBankActDetail;
-        public ActiveCTCNameDataSource ActiveCTCName;
         #endregion
 
         #region StiReport.Events

@@ -26,9 +26,6 @@ namespace StiReports
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum8;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum9;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum10;
-        public Report.MemberActDetailDataSource MemberActDetail;
-        public Report.ActRptHeaderDataSource ActRptHeader;
-        public Report.ActiveMemberNameDataSource ActiveMemberName;
 
 
         #endregion Declarations

@@ -22,15 +22,6 @@ namespace StiReports
         /// Each formatter below reads the current values of one of these data sources, so a field
         /// is meaningful only while its band is iterating that source.
         /// </summary>
-        public DirectorActDetailDataSource DirectorActDetail;
-        public SecretaryActDetailDataSource SecretaryActDetail;
-        public ManagerActDetailDataSource ManagerActDetail;
-        public MultipleExtResolutionDataSource MultipleExtResolution;
-        public MemberActDetailDataSource MemberActDetail;
-        public MemberActDetailLossDataSource MemberActDetailLoss;
-        public ActRptHeaderDataSource ActRptHeader;
-        public AGMActDataSource AGMAct;
-        public ChargeActDetailDataSource ChargeActDetail;
         public ARDirectorActDetailDataSource ARDirectorActDetail;
         public ARSecretaryActDetailDataSource ARSecretaryActDetail;
         public ARManagerActDetailDataSource ARManagerActDetail;

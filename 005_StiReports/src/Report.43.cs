@@ -35,7 +35,6 @@ namespace StiReports
         /// <summary>
         /// Variable to store Meeting Attendance Report Order No.
         /// </summary>
-        public int MeetAttendanceOrderNo;
         
         /// <summary>
         /// Variable to store First Director Meeting Agenda Report Order No.
@@ -70,27 +69,22 @@ namespace StiReports
         /// <summary>
         /// Variable to store Sign Ext Secretary data.
         /// </summary>
-        public StiReports.Report.SignExtSecretaryDataSource SignExtSecretary;
         
         /// <summary>
         /// Variable to store Multiple Ext Resolution data.
         /// </summary>
-        public StiReports.Report.MultipleExtResolutionDataSource MultipleExtResolution;
         
         /// <summary>
         /// Variable to store Act Rpt Header data.
         /// </summary>
-        public StiReports.Report.ActRptHeaderDataSource ActRptHeader;
         
         /// <summary>
         /// Variable to store Attendance List data.
         /// </summary>
-        public StiReports.Report.AttendanceListDataSource AttendanceList;
         
         /// <summary>
         /// Variable to store Meet Act data.
         /// </summary>
-        public StiReports.Report.MeetActDataSource MeetAct;
         
         /// <summary>
         /// Variable to store First Director Meeting data.
@@ -100,12 +94,10 @@ namespace StiReports
         /// <summary>
         /// Variable to store Meet Attendance data.
         /// </summary>
-        public StiReports.Report.MeetAttendanceDataSource MeetAttendance;
         
         /// <summary>
         /// Variable to store Meet First Director Meeting data.
         /// </summary>
-        public StiReports.Report.MeetFirstDirectorMeetingDataSource MeetFirstDirectorMeeting;
         #endregion
         #region Methods
         /// <summary>

@@ -28,10 +28,6 @@ namespace StiReports
 		public StiSumDecimalFunctionService Text655_Sum3;
 		public StiSumDecimalFunctionService Text655_Sum4;
 		public StiSumDecimalFunctionService Text655_Sum5;
-		public Report.ActiveDirectorNameDataSource ActiveDirectorName;
-		public Report.MemberActDetailDataSource MemberActDetail;
-		public Report.ActRptHeaderDataSource ActRptHeader;
-		public Report.MeetFirstDirectorMeetingDataSource MeetFirstDirectorMeeting;
         public void Text620__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = "Share Allotted";

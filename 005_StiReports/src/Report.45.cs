@@ -18,49 +18,9 @@ namespace StiReports
     public partial class Report : Stimulsoft.Report.StiReport
     {
         #region DataSetCaseFunction
-        public StiReports.Report.DirectorActDetailDataSource DirectorActDetail;
-        public StiReports.Report.ActiveDirectorNameDataSource ActiveDirectorName;
-        public StiReports.Report.MultipleExtResolutionDataSource MultipleExtResolution;
-        public StiReports.Report.ActRptHeaderDataSource ActRptHeader;
-        public StiReports.Report.AuditorActDetailDataSource AuditorActDetail;
         #endregion Data
 
         #region Variables
-        /// <summary>
-        /// These getters cast the stored variable to string. A non-string value throws
-        /// InvalidCastException, while null passes through. The address variables are used with
-        /// EndsWith, so callers need them non-null.
-        /// </summary>
-        public virtual string ICNumber
-        {
-            get
-            {
-                return ((string)(this["ICNumber"]));
-            }
-        }
-        public virtual string RegAddressInfo
-        {
-            get
-            {
-                return ((string)(this["RegAddressInfo"]));
-            }
-        }
-        public virtual string DirectorActDetailAddress
-        {
-            get
-            {
-                return ((string)(this["DirectorActDetailAddress"]));
-            }
-        }
-
-        public virtual string AuditorActDetailAddress
-        {
-            get
-            {
-                return ((string)(this["AuditorActDetailAddress"]));
-            }
-        }
-
         #endregion Variables
         #region Conditions Text
         private void TextCirDirResoFDM1Name1_Conditions(object sender, System.EventArgs e)
@@ -138,7 +98,7 @@ namespace StiReports
             if ((this.ActRptHeader.DirectorSignInThree == false))
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
             }
@@ -214,7 +174,7 @@ namespace StiReports
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8.00f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
             }
@@ -237,7 +197,7 @@ namespace StiReports
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8.00f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
             }

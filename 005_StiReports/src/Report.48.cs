@@ -13,8 +13,6 @@ namespace StiReports
 {
     public partial class Report : Stimulsoft.Report.StiReport
     {
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text1910_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text1910_Sum2;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text208_Sum_ExcelValue;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text208_Sum1;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text208_Sum2;
@@ -41,38 +39,6 @@ namespace StiReports
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text274_Sum8;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text274_Sum9;
         public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text274_Sum10;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text307_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text307_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum4;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum5;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum6;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum7;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum8;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum9;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text461_Sum10;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text576_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text576_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text576_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text576_Sum4;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text576_Sum5;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text626_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text626_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text626_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text626_Sum4;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text626_Sum5;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text655_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text655_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text655_Sum3;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text655_Sum4;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text655_Sum5;
-        public Report.MemberActDetailDataSource MemberActDetail;
-        public Report.MemberActDetailLossDataSource MemberActDetailLoss;
-        public Report.SplitToDataSource SplitTo;
-        public Report.TransferCLToDataSource TransferCLTo;
-        public Report.MeetActDetailInfoDataSource MeetActDetailInfo;
 
         /// <summary>
         /// Each CalcItem call adds the current row's value to one running total. The call runs once

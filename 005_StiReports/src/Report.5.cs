@@ -19,9 +19,6 @@ namespace StiReports
 				/// The event handlers below read the current row of these sources each time the
 				/// engine asks for a value or a filter result.
 				/// </summary>
-				public Report.DirectorActDetailDataSource DirectorActDetail;		
-				public Report.SecretaryActDetailDataSource SecretaryActDetail;		
-				public Report.ActRptHeaderDataSource ActRptHeader;		
 				#endregion //Fields
 			
 				#region Components

@@ -12,9 +12,6 @@ namespace StiReports
         /// The GetValue and GetFilter handlers below read the current row through these sources, so
         /// each value reflects whatever row the band is on at that moment.
         /// </summary>
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
-        public Report.ManagerActDetailDataSource ManagerActDetail;
-        public Report.ActRptHeaderDataSource ActRptHeader;
         
         public void RichText230__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {

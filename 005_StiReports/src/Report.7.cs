@@ -11,11 +11,9 @@ namespace StiReports
         /// This is the current row source, read by the filter and text events. Its values are only
         /// valid while a data band is iterating over it.
         /// </summary>
-        public DirectorActDetailDataSource DirectorActDetail;
         /// <summary>
         /// Holds the per-resolution Have… flags that decide which sections are shown.
         /// </summary>
-        public MultipleExtResolutionDataSource MultipleExtResolution;
 
         /// <summary>
         /// Supplies fixed RTF containing a single empty paragraph in 8.5 pt Microsoft Sans Serif

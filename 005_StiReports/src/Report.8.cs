@@ -7,12 +7,10 @@ namespace StiReports
         /// filters pick out its rows for each section by EventId, and the text handlers read the
         /// current row's fields.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
         /// <summary>
         /// This source holds the resolution-level flags that decide which director sections appear
         /// on the printed resolution.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
 
         /// <summary>
         /// Each section has a header, a data band and a footer, and each part checks the same

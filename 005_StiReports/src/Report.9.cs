@@ -10,14 +10,10 @@ namespace StiReports
         /// Each of the three detail sources feeds several bands. Each band takes just one event
         /// type by its GetFilter handler.
         /// </summary>
-        public Report.DirectorActDetailDataSource DirectorActDetail;
-        public Report.SecretaryActDetailDataSource SecretaryActDetail;
-        public Report.ManagerActDetailDataSource ManagerActDetail;
         /// <summary>
         /// This holds the Have* flags that decide which event sections appear. Its value is read
         /// again for every header, data band and footer.
         /// </summary>
-        public Report.MultipleExtResolutionDataSource MultipleExtResolution;
         #endregion
 
         #region Event Handlers

@@ -498,8 +498,6 @@ namespace StiReports
         }
         public StiText Text499;
         public StiDataBand Data208;
-        public MemberActDetailDataSource MemberActDetail;
-        public ActRptHeaderDataSource ActRptHeader;
         public MeetFirstDirectorMeetingDataSource MeetFirstDirectorMeeting;
     }
 }

@@ -542,7 +542,11 @@ namespace Reports
             // All three sources are joined only by the data given to the report. Nothing here sets
             // up a relation between them on CompId.
             this.DataSources.Add(this.RptCoverLetter);
+            this.InitializeComponent3();
 		}
+
+        // The fee-total variant of this letter (CoverLetterWithEventDateNFee) adds its columns here.
+        partial void InitializeComponent3();
 
     }
 }

@@ -4,11 +4,6 @@ namespace Reports
     public partial class Incorporation : Stimulsoft.Report.StiReport
     {
 
-        /// <summary>
-        /// Report expressions read the current allotment row through this field, so it must be
-        /// assigned before any expression uses it.
-        /// </summary>
-        public Incorporation.IncCompanyAllotmentDataSource IncCompanyAllotment;
 		/// <summary>
 		/// Gives a shareholder's total allotted shares across both ways of payment, so the report
 		/// can print one figure. Example: UnitShareCash 1000 plus UnitShareOtherwise 250 returns

@@ -1,0 +1,715 @@
+namespace StiReports
+{
+    using Stimulsoft.Base.Drawing;
+    using Stimulsoft.Report;
+    using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Events;
+    using System;
+    using System.Drawing;
+
+    public partial class Report : Stimulsoft.Report.StiReport
+    {
+        public void CirResAGMPage_Conditions(object sender, System.EventArgs e)
+        {
+            if (!ActRptHeader.HaveReportId24)
+            {
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void Data109__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void Data160__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void Data191_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Data193_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Data201__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void Data306__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void Data308_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void DataAGMActDetailInfo__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void DataCirMemberResoMember3_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void DataCirMemberResoMember_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void DataCirRes3AGM1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void DataCirResAGM1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void DataConsentLet3_Conditions(object sender, System.EventArgs e)
+        {
+            // As DataConsentLet_Conditions, the band beside it in its header, data and footer set.
+            if (ActRptHeader.MemberSignInThree)
+            {
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
+                ((IStiBorder)sender).Border.Side = StiBorderSides.None;
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void DataMultipleExtResolution3_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Footer157_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Footer158_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Footer225_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void GroupHeader17__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void GroupHeader20__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void GroupHeader28__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
+        {
+            // Groups as GroupHeader46__GetValue over the same data.
+            e.Value = MeetActDetail.OrderNo;
+        }
+
+        public void GroupHeader29__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
+        {
+            // Groups as GroupHeader46__GetValue over the same data.
+            e.Value = MeetActDetail.OrderNo;
+        }
+
+        public void GroupHeader5__BeginRender(object sender, System.EventArgs e)
+        {
+            // Nothing of this band is counted or totalled: it starts as it is.
+        }
+
+        public void Header160_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Header161_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void Header237_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void RichText111__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText135__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__" +
+            "\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText115__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void RichText129__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText337__GetValue, its twin in the same place over the same data.
+                        e.Value = @"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+            \viewkind4\uc1\pard\b\f0\fs24\par
+            }
+             ";
+        }
+
+        public void RichText130__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText114__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\view" +
+                "kind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText131__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText267__GetValue, its twin in the same place over the same data.
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\f0\\fs22\\par\r\n}" +
+                     "\r\n ";
+        }
+
+        public void RichText138__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText141__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText139__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText142__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText140__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText143__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText172__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void RichText201__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void RichText226__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText102__GetValue, its twin in the same place over the same data.
+                        e.Value = @"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+            \viewkind4\uc1\pard\b\f0\fs24\par
+            }
+             ";
+        }
+
+        public void RichText240__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText187__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Microsoft Sans Serif;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs17\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText265__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void RichText266__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void RichText272__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText271__GetValue, its twin in the same place over the same data.
+                        e.Value = @"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+            \viewkind4\uc1\pard\b\f0\fs24\par
+            }
+             ";
+        }
+
+        public void Text1393__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text441__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1584__GetValue, the text in the same column of the same kind of band.
+            e.Value = "Name of Allottees";
+        }
+
+        public void Text442__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1585__GetValue, the text in the same column of the same kind of band.
+            e.Value = "Share Allotted";
+        }
+
+        public void Text443__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1592__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, MeetActDetailInfo.PersonName, true) + " " + ToString(sender, IIF(!MeetActDetailInfo.PersonIsMale && MeetActDetailInfo.PersonRaceId != 1 && MeetActDetailInfo.PersonRaceId != 3, "(f)", ""), true);
+        }
+
+        public void Text444__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1593__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, IIF(MeetActDetailInfo.Fee == 0, "", MeetActDetailInfo.Fee.ToString("#,###,##0.00")), true);
+        }
+
+        public void Text445__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1594__GetValue, its twin in the same place over the same data.
+            e.Value = "Total";
+        }
+
+        public void Text446__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1595__GetValue, its twin in the same place over the same data.
+            e.Value = "#%#{IIF(Sum(Data166,MeetActDetailInfo.Fee) == 0,\"\",Sum(Data166,MeetActDetailInfo.Fee).ToString(\"#,###,##0.00\"))}";
+            e.StoreToPrinted = true;
+        }
+
+        public void Text447__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1596__GetValue, its twin in the same place over the same data.
+            e.Value = "Dated this : " + ToString(sender, ActRptHeader.LetterDateDayStr, true) + " " + ToString(sender, ActRptHeader.LetterDateMonthStr, true) + " " + ToString(sender, ActRptHeader.LetterDateYearStr, true);
+        }
+
+        public void Text449__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1601__GetValue, its twin in the same place over the same data.
+            e.Value = "ALL MEMBERS AT DATE OF RESOLUTIONS";
+        }
+
+        public void Text704__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text705__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text706__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text707__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text708__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text709__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text710__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text712__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text713__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text137__GetValue, the text in the same column of the same kind of band.
+            e.Value = "Yours faithfully,";
+        }
+
+        public void Text816__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As Text1398__GetValue, its twin in the same place over the same data.
+            e.Value = "Circular Resolution";
+        }
+
+        public void Text818__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As RichText135__GetValue, its twin in the same place over the same data.
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__" +
+            "\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
+        }
+
+        public void Text819__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text820__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text822__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text824__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void Text849__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        public void TextCirMMember3Name1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMember3Name1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaive3Name1__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.OneRepresentBy.Length > 0, ActiveMemberName.OneRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.OneMemberName + ")", ActiveMemberName.OneRepresentBy.Length == 0, ActiveMemberName.OneMemberName + IIF(!ActiveMemberName.OneIsMale && ActiveMemberName.OneRaceId != 1 && !(ActiveMemberName.OneRaceId == 3), " (f)", "")));
+        }
+
+        public void TextCirMMember3Name2_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMember3Name2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaive3Name2__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.TwoRepresentBy.Length > 0, ActiveMemberName.TwoRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.TwoMemberName + ")", ActiveMemberName.TwoRepresentBy.Length == 0, ActiveMemberName.TwoMemberName + IIF(!ActiveMemberName.TwoIsMale && ActiveMemberName.TwoRaceId != 1 && !(ActiveMemberName.TwoRaceId == 3), " (f)", "")));
+        }
+
+        public void TextCirMMember3Name3_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMember3Name3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaive3Name3__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.ThreeRepresentBy.Length > 0, ActiveMemberName.ThreeRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.ThreeMemberName + ")", ActiveMemberName.ThreeRepresentBy.Length == 0, ActiveMemberName.ThreeMemberName + IIF(!ActiveMemberName.ThreeIsMale && ActiveMemberName.ThreeRaceId != 1 && !(ActiveMemberName.ThreeRaceId == 3), " (f)", "")));
+        }
+
+        public void TextCirMMemberName1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMemberName1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaiveName1__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.OneRepresentBy.Length > 0, ActiveMemberName.OneRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.OneMemberName + ")", ActiveMemberName.OneRepresentBy.Length == 0, ActiveMemberName.OneMemberName + IIF(!ActiveMemberName.OneIsMale && ActiveMemberName.OneRaceId != 1 && !(ActiveMemberName.OneRaceId == 3), " (f)", "")));
+        }
+
+        public void TextCirMMemberName2_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMemberName2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaiveName2__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.TwoRepresentBy.Length > 0, ActiveMemberName.TwoRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.TwoMemberName + ")", ActiveMemberName.TwoRepresentBy.Length == 0, ActiveMemberName.TwoMemberName + IIF(!ActiveMemberName.TwoIsMale && ActiveMemberName.TwoRaceId != 1 && !(ActiveMemberName.TwoRaceId == 3), " (f)", "")));
+        }
+
+        public void TextCirMMemberName3Line1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMemberNameLine1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextCirMMemberNameLine2_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirMMemberName3Line2_Conditions, its counterpart of the same name but for the inner number.
+            if ((ActiveMemberName.TwoPersonId == 0))
+            {
+                ((IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
+                ((IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                ((IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
+                ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
+            }
+        }
+
+        public void TextCirRes3AGM1Name1_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirResAGM2Name1_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.OnePersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirRes3AGM1Name1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextCirDirReso3FDM1Name1__GetValue, its twin in the same place over the same data.
+            e.Value = ((("Director\r\n" 
+                        + this.ToString(sender, this.IIF((ActiveDirectorName.OnePersonId > 0), ActiveDirectorName.OneDirectorName, "               "), true)) 
+                        + " " 
+                        + this.ToString(sender, this.IIF(((ActiveDirectorName.OneIsMale == false) 
+                                        && ((ActiveDirectorName.OneRaceId != 1) 
+                                        && (ActiveDirectorName.OneRaceId != 3))), "(f)", ""), true)));
+        }
+
+        public void TextCirRes3AGM1Name2_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirResAGM2Name2_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.TwoPersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirResAGM1Line1_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirRes3AGM1Line1_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.OnePersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirResAGM1Line2_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirRes3AGM1Line2_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.TwoPersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirResAGM1Name1_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirResAGM2Name1_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.OnePersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirResAGM1Name1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextCirDirResoFDM1Name1__GetValue, its twin in the same place over the same data.
+            e.Value = ((("Director\r\n" 
+                        + this.ToString(sender, this.IIF((ActiveDirectorName.OnePersonId > 0), ActiveDirectorName.OneDirectorName, "               "), true)) 
+                        + " " 
+                        + this.ToString(sender, this.IIF(((ActiveDirectorName.OneIsMale == false) 
+                                        && ((ActiveDirectorName.OneRaceId != 1) 
+                                        && (ActiveDirectorName.OneRaceId != 3))), "(f)", ""), true)));
+        }
+
+        public void TextCirResAGM1Name2_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextCirResAGM2Name2_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveDirectorName.TwoPersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextCirResAGM1Name2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextCirDirResoFDM1Name2__GetValue, its twin in the same place over the same data.
+            e.Value = ((("Director\r\n" 
+                        + this.ToString(sender, this.IIF((ActiveDirectorName.TwoPersonId > 0), ActiveDirectorName.TwoDirectorName, "               "), true)) 
+                        + " " 
+                        + this.ToString(sender, this.IIF(((ActiveDirectorName.TwoIsMale == false) 
+                                        && ((ActiveDirectorName.TwoRaceId != 1) 
+                                        && (ActiveDirectorName.TwoRaceId != 3))), "(f)", ""), true)));
+        }
+
+        public void TextConsentLet3Line1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLet3Line2_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLet3Line3_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLet3Name1_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextConsentLetName1_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveMemberName.OnePersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextConsentLet3Name1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentLetName1__GetValue, its counterpart of the same name but for the inner number.
+            e.Value = base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.OneRepresentBy.Length > 0, ActiveMemberName.OneRepresentBy + System.Environment.NewLine + "(Authorised Representative of" + System.Environment.NewLine + ActiveMemberName.OneMemberName + ")", ActiveMemberName.OneRepresentBy.Length == 0, ActiveMemberName.OneMemberName + base.IIF(!ActiveMemberName.OneIsMale && ActiveMemberName.OneRaceId != 1 && !(ActiveMemberName.OneRaceId == 3), " (f)", "")), true);
+        }
+
+        public void TextConsentLet3Name2_Conditions(object sender, System.EventArgs e)
+        {
+            // As TextConsentLetName2_Conditions, its counterpart of the same name but for the inner number.
+            if (ActiveMemberName.TwoPersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
+        }
+
+        public void TextConsentLet3Name2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaive3Name2__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.TwoRepresentBy.Length > 0, ActiveMemberName.TwoRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.TwoMemberName + ")", ActiveMemberName.TwoRepresentBy.Length == 0, ActiveMemberName.TwoMemberName + IIF(!ActiveMemberName.TwoIsMale && ActiveMemberName.TwoRaceId != 1 && !(ActiveMemberName.TwoRaceId == 3), " (f)", "")));
+        }
+
+        public void TextConsentLet3Name3_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLet3Name3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // As TextConsentWaive3Name3__GetValue, its twin in the same place over the same data.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.ThreeRepresentBy.Length > 0, ActiveMemberName.ThreeRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.ThreeMemberName + ")", ActiveMemberName.ThreeRepresentBy.Length == 0, ActiveMemberName.ThreeMemberName + IIF(!ActiveMemberName.ThreeIsMale && ActiveMemberName.ThreeRaceId != 1 && !(ActiveMemberName.ThreeRaceId == 3), " (f)", "")));
+        }
+
+        public void TextConsentLetLine1_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLetLine2_Conditions(object sender, System.EventArgs e)
+        {
+            // No neighbour shows a condition for it: it always prints.
+        }
+
+        public void TextConsentLetName2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // No neighbour shows its content: it prints blank.
+            e.Value = "";
+        }
+
+        /// <summary>
+        /// All the shares the members took, in cash (odd totals) and otherwise (even totals); "-" for none.
+        /// </summary>
+        public string Text439_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            decimal total = (decimal)ChangeType(Text439_Sum1.GetValue(), typeof(decimal), true) + (decimal)ChangeType(Text439_Sum2.GetValue(), typeof(decimal), true);
+            return ToString(sender, IIF(total == 0, "-", total.ToString("#,###,##0")), true);
+        }
+
+        /// <summary>
+        /// The fees of the meeting's items, as Text1595_GetValue_End totals its own.
+        /// </summary>
+        public string Text446_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return ToString(sender, IIF(((decimal)ChangeType(Text446_Sum1.GetValue(), typeof(decimal), true) == 0), "", ((decimal)ChangeType(Text446_Sum2.GetValue(), typeof(decimal), true)).ToString("#,###,##0.00")), true);
+        }
+
+        /// <summary>
+        /// The letter of indemnity and the statutory declaration go with a lost certificate: the page
+        /// prints only when the activities hold one (its band runs over MemberActDetailLoss).
+        /// </summary>
+        private void IndemnityPage_Conditions(object sender, System.EventArgs e)
+        {
+            if (MemberActDetailLoss.Count == 0)
+            {
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// The letter of indemnity and the statutory declaration go with a lost certificate: the page
+        /// prints only when the activities hold one (its band runs over MemberActDetailLoss).
+        /// </summary>
+        private void StatutoryDecPage_Conditions(object sender, System.EventArgs e)
+        {
+            if (MemberActDetailLoss.Count == 0)
+            {
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+    }
+}
