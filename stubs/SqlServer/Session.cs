@@ -262,6 +262,8 @@ namespace SqlServer
 				return;
 			}
 			string procedure = Encoding.Unicode.GetString(r.ReadBytes(nameLength * 2)).Split('.').Last().Trim('[', ']');
+			// MariaDB names stop at 64 characters; a longer procedure name is stored cut to that length.
+			if (procedure.Length > 64) procedure = procedure.Substring(0, 64);
 			r.ReadUInt16();
 			int affected = 0;
 			try

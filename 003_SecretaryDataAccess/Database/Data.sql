@@ -1,0 +1,192 @@
+-- The first rows a new installation needs. Loaded after Schema.sql.
+
+-- Privilege 2 is the administrator (Main shows it as "Administrator"), every other id a plain user.
+INSERT INTO Privilege (PrivilegeId, Name) VALUES (1, 'User'), (2, 'Administrator');
+
+-- The first administrator: login admin, password admin, stored as GlobalFunction.Encryption stores it
+-- (with the program's CryptoKey, nimda, the same as without one: the reversed password).
+INSERT INTO `User` (UserId, Name, Password, PrivilegeId) VALUES (1, 'admin', '50555D585E', 2);
+
+-- The menu items and nav-bar entries of the main window, by their Tag (a user's restrictions name them).
+-- The administrator has no restriction rows in EMainMenu / EMainNavBar.
+INSERT INTO MainMenu (MenuId, MenuName, ParentId, ParentName, LevelId) VALUES
+    (1, 'System', 0, '', 0),
+    (2, 'User Profile', 1, 'System', 1),
+    (3, 'Change User Password', 1, 'System', 1),
+    (4, 'Switch User', 1, 'System', 1),
+    (5, 'Reload From Server', 1, 'System', 1),
+    (6, 'Connection To Tax Server', 1, 'System', 1),
+    (7, 'About', 1, 'System', 1),
+    (8, 'Exit', 1, 'System', 1),
+    (9, 'Setting', 0, '', 0),
+    (10, 'CALDAVIO Profile', 9, 'Setting', 1),
+    (11, 'Company Profile', 9, 'Setting', 1),
+    (12, 'Personal Master', 9, 'Setting', 1),
+    (13, 'Company Master', 9, 'Setting', 1),
+    (14, 'Tax Agent Master', 9, 'Setting', 1),
+    (15, 'Nature of Business', 9, 'Setting', 1),
+    (16, 'Occupation', 9, 'Setting', 1),
+    (17, 'Race', 9, 'Setting', 1),
+    (18, 'Identifier', 9, 'Setting', 1),
+    (19, 'State', 9, 'Setting', 1),
+    (20, 'Country', 9, 'Setting', 1),
+    (21, 'Bank Name', 9, 'Setting', 1),
+    (22, 'Bank Branch', 9, 'Setting', 1),
+    (23, 'Condition', 9, 'Setting', 1),
+    (24, 'Resolution Format', 9, 'Setting', 1),
+    (25, 'Director', 24, 'Resolution Format', 2),
+    (26, 'Secretary', 24, 'Resolution Format', 2),
+    (27, 'Manager', 24, 'Resolution Format', 2),
+    (28, 'Auditor', 24, 'Resolution Format', 2),
+    (29, 'Tax Agent', 24, 'Resolution Format', 2),
+    (30, 'Member', 24, 'Resolution Format', 2),
+    (31, 'Charge', 24, 'Resolution Format', 2),
+    (32, 'Meeting', 24, 'Resolution Format', 2),
+    (33, 'First Director Meeting', 24, 'Resolution Format', 2),
+    (34, 'Dividend', 24, 'Resolution Format', 2),
+    (35, 'Open Bank', 24, 'Resolution Format', 2),
+    (36, 'M  A', 24, 'Resolution Format', 2),
+    (37, 'Other', 24, 'Resolution Format', 2),
+    (38, 'Header  Footer', 24, 'Resolution Format', 2),
+    (39, 'Report Setting', 9, 'Setting', 1),
+    (40, 'Form Setting', 39, 'Report Setting', 2),
+    (41, 'Report Setting', 39, 'Report Setting', 2),
+    (42, 'Certified True Copy', 39, 'Report Setting', 2),
+    (43, 'Confirmation Letter Company', 39, 'Report Setting', 2),
+    (44, 'Event Description', 39, 'Report Setting', 2),
+    (45, 'Form 49', 44, 'Event Description', 3),
+    (46, 'Working Hour', 9, 'Setting', 1),
+    (47, 'Due Date', 9, 'Setting', 1),
+    (48, 'Report', 0, '', 0),
+    (49, 'Pending Activity', 48, 'Report', 1),
+    (50, 'Reminder Letter', 48, 'Report', 1),
+    (51, 'Master Listing', 48, 'Report', 1),
+    (52, 'Company Profile', 48, 'Report', 1),
+    (53, 'Personal Listing', 48, 'Report', 1),
+    (54, 'Blank Form, Letter etc.', 48, 'Report', 1),
+    (55, 'Certificate', 54, 'Blank Form, Letter etc.', 2),
+    (56, 'Windows', 0, '', 0),
+    (57, 'Close All Forms', 56, 'Windows', 1),
+    (58, 'Close All Reports', 56, 'Windows', 1),
+    (59, 'Close All Bar Items', 56, 'Windows', 1);
+INSERT INTO MainNavBar (NavBarId, NavBarName, ParentId, ParentName) VALUES
+    (1, 'Company Info', 0, ''),
+    (2, 'Company Info', 1, 'Company Info'),
+    (3, 'Incorporation', 0, ''),
+    (4, 'Director', 3, 'Incorporation'),
+    (5, 'Secretary', 3, 'Incorporation'),
+    (6, 'Authorise Capital', 3, 'Incorporation'),
+    (7, 'Allotment', 3, 'Incorporation'),
+    (8, 'Nature of Business', 3, 'Incorporation'),
+    (9, 'Multiple Activity', 0, ''),
+    (10, 'Multiple Post', 9, 'Multiple Activity'),
+    (11, 'Register', 0, ''),
+    (12, 'Director', 11, 'Register'),
+    (13, 'Secretary', 11, 'Register'),
+    (14, 'Manager', 11, 'Register'),
+    (15, 'Member', 11, 'Register'),
+    (16, 'Charge', 11, 'Register'),
+    (17, 'Other', 0, ''),
+    (18, 'Print Certificate', 17, 'Other'),
+    (19, 'Certificate No Cancel', 17, 'Other'),
+    (20, 'Attachment', 0, ''),
+    (21, 'Attach Document', 20, 'Attachment'),
+    (22, 'Reports', 0, ''),
+    (23, 'Tools', 0, ''),
+    (24, 'Document Viewer', 23, 'Tools');
+
+-- The row SupportData / Main.LoadVersion read.
+INSERT INTO SecretaryCompVersion (Major, Minor, Build, Revision) VALUES (2007, 0, 0, 0);
+
+-- Remind periods: TypeStr d / m / y and TypeValue, as frmReminder adds them to the start date.
+INSERT INTO RemindType (RemindType, RemindTypeName, TypeStr, TypeValue) VALUES
+    (1, '1 Day', 'd', 1), (2, '1 Week', 'd', 7), (3, '2 Weeks', 'd', 14), (4, '1 Month', 'm', 1),
+    (5, '3 Months', 'm', 3), (6, '6 Months', 'm', 6), (7, '1 Year', 'y', 1);
+
+-- Share lists the code names by id (Form 24: CTypeId 1 cash / 2 otherwise than cash; SCatId 1-3).
+INSERT INTO CertificateType (CTypeId, Name) VALUES (1, 'Cash'), (2, 'Otherwise Than Cash');
+INSERT INTO ShareCategory (SCatId, Name) VALUES (1, 'Ordinary'), (2, 'Preference'), (3, 'Others');
+INSERT INTO ShareType (STypeId, Name) VALUES (1, 'Fully Paid'), (2, 'Partly Paid');
+INSERT INTO ShareHeld (SHeldId, Name) VALUES (1, 'Beneficially'), (2, 'As Nominee');
+
+-- The defaults the working-hour and due-date settings edit (UniqueId 1) and copy to every company.
+INSERT INTO WorkingHour (UniqueId, WorkingHourDesc, UseWorkingHourDesc, FromWorkDay, ToWorkDay, FromWorkHour, ToWorkHour,
+                         UseSecondWorkDate, ElrotorFromWorkDay, ElrotorToWorkDay, ElrotorFromWorkHour, ElrotorToWorkHour)
+    VALUES (1, '', 0, 1, 5, '1900-01-01 09:00:00', '1900-01-01 17:00:00', 0, 1, 5, '1900-01-01 09:00:00', '1900-01-01 17:00:00');
+INSERT INTO DueDate (UniqueId, AccountDuePlusMonth, AnnualReturnDuePlusMonth) VALUES (1, 6, 1);
+
+-- The forms (IsForm 1) and letters the report screens offer, by the ids the code names; ForDirector /
+-- ForSecretary / ForManager give the officer screens' lists and IsResolution the resolution list.
+INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
+    (1, 'Letter of Appointment of Director', 0, 1, 0, 0, 0, 0),
+    (2, 'Letter of Appointment of Secretary', 0, 0, 1, 0, 0, 0),
+    (3, 'Letter of Appointment of Manager', 0, 0, 0, 1, 0, 0),
+    (4, 'Letter of Appointment of Alternate Director', 0, 1, 0, 0, 0, 0),
+    (5, 'Letter of Appointment of Managing Director', 0, 1, 0, 0, 0, 0),
+    (6, 'Letter of Resignation of Director', 0, 1, 0, 0, 0, 0),
+    (7, 'Letter of Resignation of Secretary', 0, 0, 1, 0, 0, 0),
+    (8, 'Letter of Resignation of Manager', 0, 0, 0, 1, 0, 0),
+    (9, 'Letter of Resignation of Managing Director', 0, 1, 0, 0, 0, 0),
+    (10, 'Letter of Resignation of Alternate Director', 0, 1, 0, 0, 0, 0),
+    (11, 'Letter of Revocation of Alternate Director', 0, 1, 0, 0, 0, 0),
+    (12, 'Resolution', 1, 1, 1, 1, 1, 1),
+    (13, 'Extract of Resolution', 1, 1, 1, 1, 1, 1),
+    (14, 'Form 48E', 1, 0, 1, 0, 0, 0),
+    (15, 'Form 48F', 1, 0, 1, 0, 0, 1),
+    (16, 'Form 49', 1, 1, 1, 1, 1, 1),
+    (17, 'Form 48A', 1, 1, 0, 0, 0, 1),
+    (18, 'Form 11', 1, 0, 0, 0, 0, 0),
+    (19, 'Form 24', 1, 0, 0, 0, 0, 0),
+    (20, 'Form 32A', 1, 0, 0, 0, 0, 0),
+    (21, 'Letter of Transfer of Shares', 0, 0, 0, 0, 0, 0),
+    (22, 'Letter of Appointment of Auditor', 0, 0, 0, 0, 0, 0),
+    (23, 'Letter of Resignation of Auditor', 0, 0, 0, 0, 0, 0),
+    (24, 'Form 25', 1, 0, 0, 0, 0, 0),
+    (32, 'Form 41', 1, 0, 0, 0, 0, 0),
+    (33, 'Form 42', 1, 0, 0, 0, 0, 0),
+    (34, 'Form 42B', 1, 0, 0, 0, 0, 0),
+    (35, 'Form 43', 1, 0, 0, 0, 0, 0),
+    (36, 'Notice of Annual General Meeting', 1, 0, 0, 0, 0, 0),
+    (37, 'Letter of Appointment of Tax Agent', 0, 0, 0, 0, 0, 0),
+    (38, 'Letter of Resignation of Tax Agent', 0, 0, 0, 0, 0, 0),
+    (44, 'Minutes of Annual General Meeting', 1, 0, 0, 0, 0, 0),
+    (45, 'Letter of Allotment', 0, 0, 0, 0, 0, 0),
+    (46, 'Letter of Acceptance of Allotment', 0, 0, 0, 0, 0, 0),
+    (47, 'Annual Return', 1, 0, 0, 0, 0, 0),
+    (51, 'Dividend Voucher', 1, 0, 0, 0, 0, 0),
+    (52, 'Dividend Warrant', 1, 0, 0, 0, 0, 0),
+    (53, 'Letter to Directors', 0, 1, 0, 0, 0, 0),
+    (54, 'Statutory Declaration of Loss of Certificate', 0, 0, 0, 0, 0, 0),
+    (55, 'Letter of Indemnity for Loss of Certificate', 0, 0, 0, 0, 0, 0);
+
+-- The tax computation program's server (no link until set on the settings screen) and the report settings row.
+INSERT INTO JALRATOServerName (ServerName, HaveLink) VALUES ('127.0.0.1,1433', 0);
+INSERT INTO ReportSetting (SignatureHeight) VALUES (0);
+
+-- The events the activity screens name by id (bodies are filled in on the resolution-format screens).
+INSERT INTO EventDirector (EventId, EventName, Body) VALUES
+    (1, 'Change of Particulars', ''), (10, 'Appointment of First Director', ''), (11, 'Appointment of Director', ''),
+    (12, 'Appointment of Alternate Director', ''), (13, 'Appointment as Managing Director', ''),
+    (14, 'Appointment of New Managing Director', ''), (20, 'Resignation of Director', ''), (21, 'Removal of Director', ''),
+    (22, 'Retirement of Director', ''), (23, 'Revocation of Alternate Director', ''), (24, 'Resignation as Managing Director', ''),
+    (25, 'Removal as Managing Director', ''), (26, 'Resignation of Alternate Director', ''), (27, 'Decease of Director', ''),
+    (28, 'Decease of Alternate Director', ''), (29, 'Cessation of Alternate Director', '');
+INSERT INTO EventSecretary (EventId, EventName, Body) VALUES
+    (1, 'Change of Particulars', ''), (11, 'Appointment of Secretary', ''), (20, 'Resignation of Secretary', ''),
+    (21, 'Removal of Secretary', ''), (22, 'Decease of Secretary', '');
+INSERT INTO EventManager (EventId, EventName, Body) VALUES
+    (1, 'Change of Particulars', ''), (11, 'Appointment of Manager', ''), (20, 'Resignation of Manager', ''),
+    (21, 'Removal of Manager', ''), (22, 'Decease of Manager', '');
+INSERT INTO EventAuditor (EventId, EventName, Body) VALUES
+    (11, 'Appointment of Auditor', ''), (20, 'Resignation of Auditor', ''), (21, 'Removal of Auditor', ''), (22, 'Decease of Auditor', '');
+INSERT INTO EventTaxAgent (EventId, EventName, Body) VALUES
+    (11, 'Appointment of Tax Agent', ''), (20, 'Resignation of Tax Agent', ''), (21, 'Removal of Tax Agent', ''),
+    (22, 'Decease of Tax Agent', '');
+INSERT INTO EventMember (EventId, EventName, Body, Agenda, ResoBody) VALUES
+    (1, 'Allotment of Shares', '', '', ''), (2, 'Transfer of Shares', '', '', ''), (3, 'Split of Share Certificate', '', '', ''),
+    (4, 'Consolidation of Share Certificates', '', '', ''), (5, 'Loss of Share Certificate', '', '', '');
+INSERT INTO EventCharge (EventId, EventName, Body) VALUES (1, 'Creation of Charge', ''), (2, 'Discharge of Charge', '');
+
+-- The descriptions Form 49 prints for each event (edited on the Form 49 settings screen).
+INSERT INTO EventDescForm49 (FirstDirector, FirstSecretary, FirstManager, ElrotorChangeLicenseNo, DirAlternateDirector, DirAppointment, ElrotorAppointment, ManAppointment, DirChangeAddress, ElrotorChangeAddress, ManChangeAddress, DirChangePassportNo, ElrotorChangePassportNo, ManChangePassportNo, DirOtherChange, ElrotorOtherChange, ManOtherChange, DirDecease, ElrotorDecease, ManDecease, DirAltDecease, DirAltCease, DirRemoval, ElrotorRemoval, ManRemoval, DirManageRemoval, DirResignation, ElrotorResignation, ManResignation, DirAltResignation, DirManageResignation, DirNoChange, ElrotorNoChange, ManNoChange, DirRetirement, DirRevoke, DirOtherDirectorship, DirAltAppointment, DirManageAppointment, DirNewManageAppointment)
+    VALUES ('First Director', 'First Secretary', 'First Manager', 'Change Licence Number', 'Alternate Director', 'Appointment', 'Appointment', 'Appointment', 'Change Address', 'Change Address', 'Change Address', 'Change Passport Number', 'Change Passport Number', 'Change Passport Number', 'Other Change', 'Other Change', 'Other Change', 'Decease', 'Decease', 'Decease', 'Alternate Director Decease', 'Alternate Director Cease', 'Removal', 'Removal', 'Removal', 'Managing Director Removal', 'Resignation', 'Resignation', 'Resignation', 'Alternate Director Resignation', 'Managing Director Resignation', 'No Change', 'No Change', 'No Change', 'Retirement', 'Revoke', 'Other Directorship', 'Alternate Director Appointment', 'Managing Director Appointment', 'New Managing Director Appointment');
