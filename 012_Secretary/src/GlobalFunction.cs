@@ -17,7 +17,7 @@ namespace Secretary
     /// <summary>
     /// GlobalFunction (General Functions and Methods)
     /// </summary>
-    public class GlobalFunction
+    public partial class GlobalFunction
     {
         public class SpellCheckerHelper
         {

@@ -5,8 +5,12 @@ using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraSpellChecker;
-using Secretary.ClientAutELROTOR;
 using Secretary.BusinessFacade;
+using frmFunction = Secretary;
+using PopFrm = Secretary;
+using frmTools = Secretary;
+using frmStiForm = Secretary;
+using FrmAdMin = Secretary;
 
 namespace Secretary
 {

@@ -7,12 +7,8 @@ using Microsoft.Win32;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 
-using Secretary.UIComponent;
-using Secretary.DataConstant;
 using Secretary.Common;
-using Secretary.BusinessProcess.RegisterOffice;
 using DevExpress.XtraBars;
-using Secretary.BusinessProcess.SearchProcess;
 
 namespace Secretary
 {
@@ -39,28 +35,5 @@ namespace Secretary
 		public static string gCompanyName = null;
 		public static string gBusRegisterNo0 = null;
 		public static string gBusRegisterNo1 = null;
-		/// <summary>
-		/// None is the default value of the enum.
-		/// </summary>
-		private enum ActionCode
-		{
-			None,
-			FromCompanyInfo,
-			FromIncorporation_Director,
-            FromIncorporation_Secretary,
-            FromIncorporation_Allotment,
-            FromIncorporation_AuthoriseCapital,
-            FromIncorporation_NatureBusiness,
-			FromFormSetting,
-			FromMultiplePost,
-			FromCertficateNoCancel,
-            FromRegDirector,
-            FromRegSecretary,
-            FromRegManager,
-            FromRegMember,
-            FromRegCharge,
-            FromPrintCertificate,
-            FromAttachDocument
-		}
 	}
 }

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using GuiGestioneFile;
-using HRInfo;
-using ManageFiles;
-using Common;
 using Secretary;
 using Secretary.Global;
 using DevExpress.Utils;

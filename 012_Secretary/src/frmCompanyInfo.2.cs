@@ -4,14 +4,12 @@ using System.Windows.Forms;
 
 using Secretary.BusinessFacade;
 using Secretary.Common;
-using Secretary.Classes;
 #endregion
 
 namespace Secretary
 {
 	public partial class frmCompanyInfo : System.Windows.Forms.Form
 	{
-		public enum Selection {Add, Edit};
 		public Selection Package
 		{
 			get { return dSelected; }

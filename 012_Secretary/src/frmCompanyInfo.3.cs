@@ -2,10 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Secretary.Common;
-using BusinessFacade;
 using DevExpress.XtraEditors;
 using Stimulsoft.Report;
-using ClientElrotor;
 using System.Drawing.Imaging;
 using DevExpress.XtraBars;
 

@@ -8,9 +8,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraSpellChecker;
 
 
-using BusinessFacade;
-using Common;
-using Common.CustomException;
 using FilteredTextBox;
 using TDataGrid;
 using ComboPlus;

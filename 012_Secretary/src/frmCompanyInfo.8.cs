@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
-using Secretary.Info;
 using Secretary.Common;
 using Secretary;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using SecretarialCommonUI;
 
 namespace Secretary
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using Secretary.Common;
 using Secretary.BusinessFacade;
-using Common;
 using System.Data;
 
 namespace Secretary

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
-using GlobalFunction;
 using Secretary.Common;
 using Secretary.BusinessFacade;
 

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using ComboPlus;
-using Common;
-using Common.Libs;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -3,7 +3,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Secretary.Common;
-using BusinessFacade;
 
 namespace Secretary
 {
@@ -136,9 +135,9 @@ namespace Secretary
 				// Users with privilege 10 see the back button unless the main form forbids rolling
 				// back. Other users keep the button only if the company came from a name search
 				// and has no postmaster entry.
-				if (this.Main.dsCurrentUser.User[0].PrivilegeId == 10)
+				if (Main.dsCurrentUser.User[0].PrivilegeId == 10)
 				{
-					this.btnBackToSearchName.Visible	= !this.Main.notAllowRollBackToSearchName;
+					this.btnBackToSearchName.Visible	= !Main.notAllowRollBackToSearchName;
 				}
 				else
 				{

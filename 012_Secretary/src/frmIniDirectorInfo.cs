@@ -7,7 +7,6 @@ using Secretary;
 using Common = Secretary.Common;
 using BusinessFacade = Secretary.BusinessFacade;
 using ComboPlus;
-using TS;
 using FilteredTextBox;
 using DevExpress.XtraEditors;
 

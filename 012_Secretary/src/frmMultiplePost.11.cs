@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Secretary.Common;
 using Secretary.BusinessFacade;
-using Secretary.ClientAut;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Secretary

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Xml.Schema;
 using Secretary.Common;
 using Secretary.BusinessFacade;
-using BusinessFacade;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

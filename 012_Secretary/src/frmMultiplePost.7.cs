@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BusinessFacade;
-using Secretary.Common.DsElrotorActivityTableAdapters;
 using Secretary.Common;
 using System.Data;
 using DevExpress.XtraSpellChecker;

@@ -1,14 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Secretary.Common.RptClientInfoTableAdapters;
-using Secretary.Common.RptCompanyInfoTableAdapters;
 using Stimulsoft.Base.Design;
 using Stimulsoft.Report;
 using Secretary.Common;
-using Secretary.Common.ReportInfoTableAdapters;
-using Secretary.Common.ElrotorActivityTableAdapters;
-using Secretary.Common.TableAdapter;
 
 namespace Secretary
 {

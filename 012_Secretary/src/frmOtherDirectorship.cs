@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CyveVan;
 using Secretary.Common;
 namespace Secretary
 {

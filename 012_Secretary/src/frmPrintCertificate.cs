@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BusinessFacade;
 using Secretary.Common;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;

@@ -18,7 +18,6 @@ namespace Secretary
     using Common;
 
     using System.Data.SqlClient;
-    using AccPlus;
     using BusinessFacade;
 
     #endregion

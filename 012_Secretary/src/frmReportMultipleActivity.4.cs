@@ -3,11 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Common;
-using Model;
-using Model.Core;
 
-using BusinessFacade;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraRichEdit.API.Word;
 

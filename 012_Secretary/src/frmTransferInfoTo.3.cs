@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using Secretary.Common;
-using BusinessFacade;
 
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;

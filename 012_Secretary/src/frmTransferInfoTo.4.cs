@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using BusinessFacade;
-using Common;
 
 using ClientAutELROTOR;
 

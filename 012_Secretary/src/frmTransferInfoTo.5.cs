@@ -2,12 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using Common;
-using Common.Constant;
-using Common.UFCException;
-using Common.UFCUtil;
-using Common.UIUtil;
-using BusinessFacade;
 using TDataGrid;
 using System.Data.SqlClient;
 

@@ -11,6 +11,7 @@ namespace Secretary
         {
             Add = 0,
             Edit,
+            View,
         }
     }
 }

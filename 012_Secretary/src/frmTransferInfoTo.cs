@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Secretary.Common;
 using Secretary.BusinessFacade;
-using Secretary.SeReport;
 
 namespace Secretary
 {

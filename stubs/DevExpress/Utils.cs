@@ -68,6 +68,11 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container.Add(this); }
 
+        public void ShowHint(string toolTip, Point cursorPosition)
+        {
+            ShowHint(toolTip, null, cursorPosition);
+        }
+
         public void ShowHint(string toolTip, object toolTipTitle, Point cursorPosition)
         {
             if (hint == null)

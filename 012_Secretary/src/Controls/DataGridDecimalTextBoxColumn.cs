@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
-using FilteredTextBoxClass;
 namespace Secretary.Controls
 {
     /// <summary>

@@ -1,0 +1,30 @@
+// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Secretary.Common;
+
+namespace Secretary
+{
+    public class frmAbout : System.Windows.Forms.Form
+    {
+
+        public frmAbout()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // frmAbout
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Name = "frmAbout";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "About";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Secretary.Common;
+
+namespace Secretary
+{
+    public class frmEventHeader : System.Windows.Forms.Form
+    {
+        private BackgroundWorker myBackgroundWorker;
+        public BackgroundWorker MyBackgroundWorker
+        {
+            get { return myBackgroundWorker; }
+            set { myBackgroundWorker = value; }
+        }
+
+        public frmEventHeader()
+        {
+            InitializeComponent();
+        }
+
+        private void frmEventHeader_Load(object sender, EventArgs e)
+        {
+            if (myBackgroundWorker != null)
+                myBackgroundWorker.CancelAsync();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // frmEventHeader
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Name = "frmEventHeader";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Event Header";
+            this.Load += new System.EventHandler(this.frmEventHeader_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Secretary.Common;
+
+namespace Secretary
+{
+    public class frmIdentifier : System.Windows.Forms.Form
+    {
+
+        public frmIdentifier()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // frmIdentifier
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Name = "frmIdentifier";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Identifier";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Secretary.Common;
+
+namespace Secretary
+{
+    public class frmPersonal : System.Windows.Forms.Form
+    {
+        public int privilegeId;
+
+        public frmPersonal()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // frmPersonal
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Name = "frmPersonal";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Personal";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+// Progress window shown while a screen loads: it closes once the screen cancels the worker (MyBackgroundWorker.CancelAsync).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Secretary
+{
+    public class frmProgressBar2 : System.Windows.Forms.Form
+    {
+        public BackgroundWorker MyBackgroundWorker;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.Timer timer1;
+
+        public frmProgressBar2()
+        {
+            InitializeComponent();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (MyBackgroundWorker == null || MyBackgroundWorker.CancellationPending)
+            {
+                timer1.Enabled = false;
+                this.Close();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.SuspendLayout();
+            // progressBar1
+            this.progressBar1.Location = new System.Drawing.Point(12, 12);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(268, 20);
+            this.progressBar1.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
+            // timer1
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 100;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // frmProgressBar2
+            this.ClientSize = new System.Drawing.Size(292, 44);
+            this.ControlBox = false;
+            this.Controls.Add(this.progressBar1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "frmProgressBar2";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Loading...";
+            this.TopMost = true;
+            this.ResumeLayout(false);
+        }
+    }
+}

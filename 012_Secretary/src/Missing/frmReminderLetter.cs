@@ -1,0 +1,29 @@
+// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Secretary.Common;
+
+namespace Secretary
+{
+    public class frmReminderLetter : System.Windows.Forms.Form
+    {
+
+        public frmReminderLetter()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // frmReminderLetter
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Name = "frmReminderLetter";
+            this.Text = "Reminder Letter";
+            this.ResumeLayout(false);
+        }
+    }
+}

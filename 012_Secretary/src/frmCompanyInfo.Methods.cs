@@ -1,0 +1,11 @@
+// The one name frmCompanyInfo.4.cs compares dSelected with that no file defined: a new company is Selection.Add.
+namespace Secretary
+{
+    public partial class frmCompanyInfo : System.Windows.Forms.Form
+    {
+        private static class DialogSelected
+        {
+            public const Selection New = Selection.Add;
+        }
+    }
+}
