@@ -1819,6 +1819,13 @@ BEGIN
     FROM `ArticleNo` t;
 END$$
 
+DROP PROCEDURE IF EXISTS sp_get_SecretaryCompVersion_All$$
+CREATE PROCEDURE sp_get_SecretaryCompVersion_All()
+BEGIN
+    SELECT t.`Major`, t.`Minor`, t.`Build`, t.`Revision`
+    FROM `SecretaryCompVersion` t;
+END$$
+
 DROP PROCEDURE IF EXISTS sp_get_AuditorPartner_PartnerId$$
 CREATE PROCEDURE sp_get_AuditorPartner_PartnerId(
     IN `PersonId` INT,

@@ -17,6 +17,7 @@ namespace Secretary
 
         public static void Load()
         {
+            AllSupportDatas = new SecretaryCompVersionInfo().GetAll();
             AllCountries = new CountryInfo().GetAllCountries();
             AllRaces = new RaceInfo().GetAll(false);
             AllIdentifiers = new IdentifierInfo().GetAll();
