@@ -1,12 +1,12 @@
 using System;
 using Secretary.Common;
-using Secretary.DataAccess;
+using Secretary.BusinessFacade;
 using Xunit;
 
 namespace Secretary.Tests.Database
 {
-	// The data access classes of the company, the login and a master list against the database of
-	// scripts/db.sh, through the SQL Server stand-in (connection string from Secretary.Settings.xml).
+	// The facade classes of the company, the login and a master list, as the screens call them, against
+	// the database of scripts/db.sh through the SQL Server stand-in (connection string from Secretary.Settings.xml).
 	public class CompanyAndUserTests
 	{
 		// A new company as the company screen fills it before Add_Company.
@@ -39,7 +39,7 @@ namespace Secretary.Tests.Database
 		public void CompanyIsAddedReadEditedAndDeleted()
 		{
 			string name = "Test Company " + Guid.NewGuid().ToString("N").Substring(0, 8);
-			// One Companies per call, as the facade uses it: a call closes the connection the object keeps.
+			var companies = new CompanyInfo();
 			DsCompany ds = NewCompany(name);
 			DsCompany.CompanyNatureBusinessRow nb = ds.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
 			nb.CompId = -1;
@@ -48,65 +48,58 @@ namespace Secretary.Tests.Database
 			nb.Description = nb.SummaryDesc = "";
 			nb.ShowInMandA = nb.ShowInAnnualReturn = true;
 			ds.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nb);
-			using (var companies = new Companies())
-				companies.Add_Company(ds);
+			companies.Add_Company(ds);
 			int compId = ds.Company[0].CompId;
 			Assert.True(compId > 0);
-			using (var companies = new Companies())
-				Assert.True(companies.Exist_CompanyNatureBusiness(compId, "Trading"));
+			Assert.True(companies.Exist_CompanyNatureBusiness(compId, "Trading"));
 
-			DsCompany read;
-			using (var companies = new Companies())
-				read = companies.GetCompany(compId);
+			DsCompany read = companies.GetCompany(compId);
 			Assert.Equal(name, read.Company[0].Name);
 
 			read.Company[0].Name = name + " Bhd";
-			using (var companies = new Companies())
-				companies.Edit_Company(read);
-			using (var companies = new Companies())
-				Assert.Equal(name + " Bhd", companies.GetCompany(compId).Company[0].Name);
+			companies.Edit_Company(read);
+			Assert.Equal(name + " Bhd", companies.GetCompany(compId).Company[0].Name);
 
-			using (var companies = new Companies())
-				Assert.True(companies.Delete_Company(compId, read.Company[0].TrackId));
-			using (var companies = new Companies())
-				Assert.Equal(0, companies.GetCompany(compId).Company.Count);
+			Assert.True(companies.Delete_Company(compId, read.Company[0].TrackId));
+			Assert.Equal(0, companies.GetCompany(compId).Company.Count);
 			// the company's other records go with it
-			using (var companies = new Companies())
-				Assert.False(companies.Exist_CompanyNatureBusiness(compId, "Trading"));
+			Assert.False(companies.Exist_CompanyNatureBusiness(compId, "Trading"));
 		}
 
 		[Fact]
 		public void AdministratorLogsInWithTheRightPasswordOnly()
 		{
-			using (var users = new Users())
-			{
-				// 50555D585E is how GlobalFunction.Encryption stores the password "admin".
-				var ds = new DsUser();
-				Assert.True(users.IsValidUser(ds, "admin", "50555D585E"));
-				Assert.Equal(2, ds.User[0].PrivilegeId);
-				Assert.False(users.IsValidUser(new DsUser(), "admin", "50555D5850"));
-			}
+			var users = new UserInfo();
+			// the password goes in as the login screen sends it, through GlobalFunction.Encryption
+			var ds = new DsUser();
+			Assert.True(users.IsValidUser(ds, "admin", GlobalFunction.Encryption("admin")));
+			Assert.Equal(2, ds.User[0].PrivilegeId);
+			Assert.False(users.IsValidUser(new DsUser(), "admin", GlobalFunction.Encryption("admin1")));
 		}
 
 		[Fact]
 		public void CountryAddedIsFoundWithItsCode()
 		{
 			string name = "Country " + Guid.NewGuid().ToString("N").Substring(0, 8);
-			using (var countries = new Countries())
-			{
-				Assert.False(countries.Exists(name));
-				DsCountry ds = countries.GetAllCountries();
-				DsCountry.CountryRow row = ds.Country.NewCountryRow();
-				row.CountryId = -1;
-				row.Name = name;
-				row.CountryCode = "ZZ";
-				ds.Country.AddCountryRow(row);
-				countries.Update(ds);
+			var countries = new CountryInfo();
+			Assert.False(countries.Exist(name));
+			DsCountry ds = countries.GetAllCountries();
+			DsCountry.CountryRow row = ds.Country.NewCountryRow();
+			row.CountryId = -1;
+			row.Name = name;
+			row.CountryCode = "ZZ";
+			ds.Country.AddCountryRow(row);
+			countries.Update(ds);
 
-				Assert.True(countries.Exists(name));
-				Assert.Equal("ZZ", countries.GetCountryCode(name));
-				Assert.True(countries.GetCountryId(name) > 0);
-			}
+			Assert.True(countries.Exist(name));
+			Assert.Equal("ZZ", countries.GetCountryCode(name));
+			Assert.True(countries.GetCountryId(name) > 0);
+
+			// the master list is left as it was
+			ds = countries.GetAllCountries();
+			ds.Country.Select("Name = '" + name + "'")[0].Delete();
+			countries.Update(ds);
+			Assert.False(countries.Exist(name));
 		}
 	}
 }

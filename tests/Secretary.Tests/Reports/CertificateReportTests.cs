@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using Stimulsoft.Report;
 using Xunit;
 
@@ -21,7 +20,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void CertificateShowsMemberSharesAndNumberOnePerPage()
         {
-            StiReport report = ReportRun.Load("sysCertificate.dll");
+            StiReport report = ReportRun.Embedded("sysCertificate.dll");
             string text = ReportRun.Render(report, Certificates(true));
 
             Assert.Equal(2, report.RenderedPages.Count);
@@ -34,7 +33,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void PrePrintedFormGetsTheValuesAlone()
         {
-            string text = ReportRun.Render(ReportRun.Load("sysCertificate.dll"), Certificates(false));
+            string text = ReportRun.Render(ReportRun.Embedded("sysCertificate.dll"), Certificates(false));
 
             Assert.Contains("Lim Mei Ling", text);
             Assert.DoesNotContain("SHARE CERTIFICATE", text);
@@ -43,7 +42,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void BlankCertificateLeavesTheHolderBlank()
         {
-            string text = ReportRun.Render(ReportRun.Load("BlankCertificate.dll"), Certificates(true));
+            string text = ReportRun.Render(ReportRun.Embedded("BlankCertificate.dll"), Certificates(true));
 
             Assert.Contains("Alpha Sdn. Bhd.", text);
             Assert.DoesNotContain("Tan Ah Kow", text);
@@ -53,8 +52,9 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void UserTemplateLoadsAndRendersTheCertificate()
         {
+            // the template the program ships embedded and copies out for the designer
             var report = new StiReport();
-            report.Load(Path.Combine(ReportRun.RepositoryFolder("reports"), "templates", "udCertificate.mrt"));
+            report.Load(typeof(Main).Assembly.GetManifestResourceStream("Secretary.udCertificate.mrt"));
             string text = ReportRun.Render(report, Certificates(true));
 
             Assert.Contains("Certificate No. : 0012", text);

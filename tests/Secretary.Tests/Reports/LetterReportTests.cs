@@ -20,7 +20,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void CoverLetterListsEachDocument()
         {
-            string text = ReportRun.Render(ReportRun.Load("CoverLetter.dll"), CoverLetterData(
+            string text = ReportRun.Render(ReportRun.Embedded("CoverLetter.dll"), CoverLetterData(
                 new object[] { "Form 49", new DateTime(2024, 3, 1), 1, new DateTime(2024, 2, 20), 50m, true },
                 new object[] { "Form 24", new DateTime(2024, 3, 2), 2, new DateTime(2024, 2, 21), 30m, true }));
 
@@ -34,7 +34,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void CoverLetterWithFeesTotalsTheFees()
         {
-            string text = ReportRun.Render(ReportRun.Load("CoverLetterWithEventDateNFee.dll"), CoverLetterData(
+            string text = ReportRun.Render(ReportRun.Embedded("CoverLetterWithEventDateNFee.dll"), CoverLetterData(
                 new object[] { "Form 49", new DateTime(2024, 3, 1), 1, new DateTime(2024, 2, 20), 50m, true },
                 new object[] { "Form 24", new DateTime(2024, 3, 2), 2, new DateTime(2024, 2, 21), 1234.5m, true }));
 
@@ -54,7 +54,7 @@ namespace Secretary.Tests.Reports
             ReportRun.Table(data, "AnnualReturnRptCert", new object[] { "MemberName", typeof(string), "TotalUnitShare", typeof(decimal), "TotalUnitSharePercentage", typeof(decimal), "PassportNo", typeof(string) },
                 new object[] { "Tan Ah Kow", 60000m, 60m, "A1234567" }, new object[] { "Ahmad bin Ali", 40000m, 40m, "B7654321" });
 
-            string text = ReportRun.Render(ReportRun.Load("sysConfirmationLetter.dll"), data);
+            string text = ReportRun.Render(ReportRun.Embedded("sysConfirmationLetter.dll"), data);
 
             Assert.Contains("RM500,000.00", text);
             Assert.Contains("800101-14-5555", text);

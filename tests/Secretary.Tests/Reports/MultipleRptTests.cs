@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Text.RegularExpressions;
+using System.Linq;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
 using Xunit;
 
 namespace Secretary.Tests.Reports
@@ -19,7 +19,10 @@ namespace Secretary.Tests.Reports
             ReportRun.Table(data, "AttendanceList", new object[] { "PersonName", typeof(string) }, new object[] { "Ahmad bin Ali" }, new object[] { "Tan Ah Kow" });
             ReportRun.Table(data, "DirectorActDetail", new object[] { "DirectorName", typeof(string), "EventId", typeof(short), "PersonId", typeof(int) },
                 new object[] { "Ahmad bin Ali", (short)11, 7 });
+            // the activity screen's print path: load, resize pages and signature bands, then the data and variables
             StiReport report = ReportRun.Load("MultipleRpt.dll");
+            GlobalFunction.Resize_StimulReport_Page_Size(report);
+            GlobalFunction.Resize_StimulReport_Signature_Height(report, 3.0);
             report["TotalAllotCTypeId1"] = 0;
 
             string text = ReportRun.Render(report, data);
@@ -33,15 +36,17 @@ namespace Secretary.Tests.Reports
         }
 
         [Fact]
-        public void EveryComponentTheResizeHelpersLookUpIsThere()
+        public void ResizeHelpersFindEveryComponentTheyLookUp()
         {
             StiReport report = ReportRun.Load("MultipleRpt.dll");
-            string helpers = File.ReadAllText(Path.Combine(ReportRun.RepositoryFolder("012_Secretary"), "src", "GlobalFunction.cs"));
-            var names = Regex.Matches(helpers, "GetComponentByName\\(\"(\\w+)\"\\)|GetComponents\\(\\)\\[\"(\\w+)\"\\]");
 
-            Assert.Equal(186, names.Count);
-            foreach (Match name in names)
-                Assert.True(report.GetComponentByName(name.Groups[1].Success ? name.Groups[1].Value : name.Groups[2].Value) != null, name.Value);
+            // any component the helpers look up and the report lacks makes them throw
+            GlobalFunction.Resize_StimulReport_Page_Size(report);
+            GlobalFunction.Resize_StimulReport_Signature_Height(report, 3.0);
+
+            Assert.All(report.Pages.Cast<StiPage>(), page => Assert.Equal(26.2, page.Height));
+            Assert.Equal(3.0, report.GetComponentByName("DataMemberResoMember").Height);
+            Assert.Equal(4.0, report.GetComponentByName("FooterConSentAsDirector").Height);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Secretary.Tests.Reports
                 new object[] { 1, "Ahmad bin Ali", "800101", "14", "5555", new DateTime(2010, 2, 1) });
             ReportRun.Table(data, "CompanyCharge", new object[] { "CompId", typeof(int), "NameOfChargee", typeof(string), "ChargeAmt", typeof(decimal) }, new object[] { 1, "Bank Satu Berhad", 250000m });
 
-            string text = ReportRun.Render(ReportRun.Load("CompanyProfile.dll"), data);
+            string text = ReportRun.Render(ReportRun.Embedded("CompanyProfile.dll"), data);
 
             Assert.Contains("Alpha Sdn. Bhd.", text);
             Assert.Contains("Date of Incorporation", text);
@@ -35,7 +35,7 @@ namespace Secretary.Tests.Reports
                 new object[] { "Beta Bhd.", true, new DateTime(2024, 10, 31), "Registered", "2 Jalan Dua" },
                 new object[] { "Gamma Bhd.", false, new DateTime(2024, 11, 30), "Registered", "3 Jalan Tiga" });
 
-            string text = ReportRun.Render(ReportRun.Load("sysReminderLetter.dll"), data);
+            string text = ReportRun.Render(ReportRun.Embedded("sysReminderLetter.dll"), data);
 
             Assert.Contains("Alpha Sdn. Bhd.", text);
             Assert.Contains("2 Jalan Dua", text);

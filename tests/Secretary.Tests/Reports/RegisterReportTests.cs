@@ -14,7 +14,7 @@ namespace Secretary.Tests.Reports
                 new object[] { "C1", new DateTime(2023, 5, 2), 250000m, "Bank Satu Berhad", true, new DateTime(2024, 1, 15) },
                 new object[] { "C2", new DateTime(2024, 2, 1), 80000m, "Bank Dua Berhad", false, DBNull.Value });
 
-            string text = ReportRun.Render(ReportRun.Load("RegisterCharge.dll"), data);
+            string text = ReportRun.Render(ReportRun.Embedded("RegisterCharge.dll"), data);
 
             Assert.Contains("Bank Satu Berhad", text);
             Assert.Contains("250,000.00", text);
@@ -29,7 +29,7 @@ namespace Secretary.Tests.Reports
             ReportRun.Table(data, "DirectorShareHoldingInfo", new object[] { "MemberName", typeof(string), "CertNumber", typeof(string), "UnitShare", typeof(decimal), "DateIn", typeof(DateTime), "IsBlankDateOut", typeof(bool), "DateOut", typeof(DateTime) },
                 new object[] { "Ahmad bin Ali", "0007", 5000m, new DateTime(2022, 3, 1), false, new DateTime(2024, 4, 30) });
 
-            string text = ReportRun.Render(ReportRun.Load("RegisterDirectorShareHolding.dll"), data);
+            string text = ReportRun.Render(ReportRun.Embedded("RegisterDirectorShareHolding.dll"), data);
 
             Assert.Contains("Ahmad bin Ali", text);
             Assert.Contains("0007", text);
@@ -43,12 +43,12 @@ namespace Secretary.Tests.Reports
             var companies = new DataSet("DsCompany");
             ReportRun.Table(companies, "MasterListingInfo", new object[] { "CompanyName", typeof(string), "BusRegisterNo0", typeof(string) },
                 new object[] { "Alpha Sdn. Bhd.", "123456" }, new object[] { "Beta Bhd.", "654321" });
-            string listing = ReportRun.Render(ReportRun.Load("MasterListing.dll"), companies);
+            string listing = ReportRun.Render(ReportRun.Embedded("MasterListing.dll"), companies);
 
             var transfers = new DataSet("DsElrotorActivity");
             ReportRun.Table(transfers, "RegMemberTransfer", new object[] { "FromMemberName", typeof(string), "ToMemberName", typeof(string), "FromCertNumber", typeof(string), "TransferDate", typeof(DateTime) },
                 new object[] { "Tan Ah Kow", "Lim Mei Ling", "0003", new DateTime(2024, 2, 14) });
-            string register = ReportRun.Render(ReportRun.Load("RegisterOfTransfer.dll"), transfers);
+            string register = ReportRun.Render(ReportRun.Embedded("RegisterOfTransfer.dll"), transfers);
 
             Assert.Contains("Alpha Sdn. Bhd.", listing);
             Assert.Contains("Beta Bhd.", listing);

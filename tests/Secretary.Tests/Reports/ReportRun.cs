@@ -10,9 +10,16 @@ namespace Secretary.Tests.Reports
     /// <summary>Loads a report assembly the way the program does and renders it over a data set.</summary>
     internal static class ReportRun
     {
+        /// <summary>A report the program loads from beside itself (Incorporation, MultipleRpt, MultipleRptForm).</summary>
         public static StiReport Load(string assemblyName)
         {
             return StiReport.GetReportFromAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, assemblyName));
+        }
+
+        /// <summary>A report the program loads from its embedded resource Secretary.StimulReport._2008.X.dll.</summary>
+        public static StiReport Embedded(string assemblyName)
+        {
+            return StiReport.GetReportFromAssembly(typeof(Main).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008." + assemblyName));
         }
 
         /// <summary>Registers the data, renders, and gives every printed text, one per line.</summary>
@@ -21,14 +28,6 @@ namespace Secretary.Tests.Reports
             report.RegData(data);
             report.Render(false);
             return string.Join("\n", report.RenderedPages.SelectMany(p => p.Components.OfType<StiSimpleText>()).Select(t => t.Text));
-        }
-
-        /// <summary>A top folder of the repository, found upwards from the tests' folder.</summary>
-        public static string RepositoryFolder(string name)
-        {
-            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(folder.FullName, name))) folder = folder.Parent;
-            return Path.Combine(folder.FullName, name);
         }
 
         /// <summary>A table of the data set with the given columns (name, type pairs) and rows.</summary>
