@@ -59,6 +59,75 @@ namespace Secretary.Tests.App
 			}
 		}
 
+		// Acts on the first modal window a timer finds while the caller's dialog loop runs.
+		static void WhenADialogOpens(Action<Form> act)
+		{
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+					if (open.Modal)
+					{
+						timer.Stop();
+						act(open);
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		static Main OpenMain()
+		{
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			Main.gServerName = "127.0.0.1";
+			Main.gComputerName = Environment.MachineName;
+			var main = new Main();
+			main.Show();
+			return main;
+		}
+
+		[Fact]
+		public void ExitAsksFirstAndNoKeepsTheWindowOpen()
+		{
+			Main main = OpenMain();
+			string asked = null;
+			WhenADialogOpens(f => { asked = string.Concat(f.Controls.Cast<Control>().Select(c => c.Text)); f.DialogResult = DialogResult.No; });
+			main.Close();
+			// Mono's message box draws its text itself; its buttons show a Yes/No question was asked.
+			Assert.Equal("YesNo", asked);
+			Assert.True(main.Visible);
+
+			WhenADialogOpens(f => f.DialogResult = DialogResult.Yes);
+			main.Close();
+			Assert.True(main.IsDisposed);
+		}
+
+		[Fact]
+		public void SwitchUserLogsInAgainAndDropsTheOpenCompany()
+		{
+			using (Main main = OpenMain())
+			{
+				var before = Main.dsCurrentUser;
+				Main.gCompId = 5;
+				WhenADialogOpens(f =>
+				{
+					f.Controls["txtLoginName"].Text = "admin";
+					f.Controls["txtPassword"].Text = "admin";
+					((Button)f.Controls["btnOK"]).PerformClick();
+				});
+				typeof(Main).GetMethod("SwitchLoginUser", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+
+				Assert.NotSame(before, Main.dsCurrentUser);
+				Assert.Equal("admin", Main.dsCurrentUser.User[0].Name);
+				Assert.Equal(0, Main.gCompId);
+				typeof(Main).GetField("reloadServerSoftware", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, true);
+			}
+		}
+
 		[Fact]
 		public void ChangedPasswordIsTheOneTheNextLoginTakes()
 		{
