@@ -4,6 +4,7 @@
 #   scripts/db.sh start   - start both (create the databases on first start), wait until both answer
 #   scripts/db.sh stop    - stop both
 set -e
+PATH="$PATH:/usr/sbin:/sbin"
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
 RUN="$ROOT/.run"
 DATA="$RUN/mariadb"
