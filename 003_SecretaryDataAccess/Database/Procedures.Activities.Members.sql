@@ -440,82 +440,7 @@ CREATE PROCEDURE sp_add_MemberActDetail_Allot(
     IN `CustomText` VARCHAR(100)
 )
 BEGIN
-    DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `MemberActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, v_TrackId, NOW());
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`ActId`, 0) AS `ActId`,
-        COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
-        COALESCE(t.`IsSubSet`, 0) AS `IsSubSet`,
-        COALESCE(t.`ItemNo`, 0) AS `ItemNo`,
-        COALESCE(t.`EventId`, 0) AS `EventId`,
-        COALESCE(t.`CertNo`, 0) AS `CertNo`,
-        COALESCE(t.`IsNew`, 0) AS `IsNew`,
-        COALESCE(t.`OrderNo`, 0) AS `OrderNo`,
-        COALESCE(t.`EventNo`, 0) AS `EventNo`,
-        COALESCE(t.`MemberId`, 0) AS `MemberId`,
-        COALESCE(t.`MemberName`, '') AS `MemberName`,
-        t.`IsMale`,
-        t.`UnitShareCash`,
-        t.`UnitShareOtherwise`,
-        t.`CreateBy`,
-        COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
-        COALESCE(t.`EditBy`, 0) AS `EditBy`,
-        t.`EditDateTime`,
-        t.`IsCompany`,
-        COALESCE(t.`SCatId`, 0) AS `SCatId`,
-        COALESCE(t.`STypeId`, 0) AS `STypeId`,
-        COALESCE(t.`SHeldId`, 0) AS `SHeldId`,
-        COALESCE(t.`CTypeId`, 0) AS `CTypeId`,
-        t.`FolioNo`,
-        t.`RepresentBy`,
-        t.`NominalAmt`,
-        t.`AmtPaid`,
-        t.`AmtDue`,
-        t.`PremiumAmt`,
-        t.`ConsiderAmt`,
-        t.`AddressId`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`Town`,
-        t.`State`,
-        t.`ICNo0`,
-        t.`ICNo1`,
-        t.`ICNo2`,
-        t.`PassportNo`,
-        t.`OldICNo`,
-        t.`RaceId`,
-        t.`CountryResId`,
-        t.`DateOfBirth`,
-        COALESCE(t.`Occupation`, '') AS `Occupation`,
-        t.`DateIncorporate`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`ControlByCitizen`,
-        t.`Native`,
-        t.`WithName`,
-        t.`WithAddress`,
-        t.`WithPostCode`,
-        t.`WithTown`,
-        t.`WithState`,
-        t.`WithICNo0`,
-        t.`WithICNo1`,
-        t.`WithICNo2`,
-        t.`WithPassportNo`,
-        t.`WithOldICNo`,
-        t.`WithOccupation`,
-        t.`TrackId`,
-        t.`CertNumber`,
-        t.`EventNumber`,
-        t.`LinkCertNo`,
-        t.`CountryAdjective`,
-        (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
-        (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
-        t.`UseCustomID`,
-        t.`CustomID`,
-        t.`CustomText`
-    FROM `MemberActDetail` t
-    WHERE t.`TrackId` = v_TrackId;
+    CALL sp_add_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_add_MemberActDetail_ConsoFrom$$
@@ -722,80 +647,7 @@ CREATE PROCEDURE sp_add_MemberActDetail_ConsoTo(
     IN `CustomText` VARCHAR(100)
 )
 BEGIN
-    DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `MemberActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, v_TrackId, NOW());
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`ActId`, 0) AS `ActId`,
-        COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
-        COALESCE(t.`IsSubSet`, 0) AS `IsSubSet`,
-        COALESCE(t.`ItemNo`, 0) AS `ItemNo`,
-        COALESCE(t.`EventId`, 0) AS `EventId`,
-        COALESCE(t.`MemberId`, 0) AS `MemberId`,
-        COALESCE(t.`CertNo`, 0) AS `CertNo`,
-        COALESCE(t.`EventNo`, 0) AS `EventNo`,
-        COALESCE(t.`IsNew`, 0) AS `IsNew`,
-        COALESCE(t.`MemberName`, '') AS `MemberName`,
-        t.`IsMale`,
-        t.`UnitShareCash`,
-        t.`UnitShareOtherwise`,
-        t.`CreateBy`,
-        COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
-        COALESCE(t.`EditBy`, 0) AS `EditBy`,
-        t.`EditDateTime`,
-        t.`IsCompany`,
-        COALESCE(t.`SCatId`, 0) AS `SCatId`,
-        COALESCE(t.`STypeId`, 0) AS `STypeId`,
-        COALESCE(t.`SHeldId`, 0) AS `SHeldId`,
-        COALESCE(t.`CTypeId`, 0) AS `CTypeId`,
-        t.`FolioNo`,
-        t.`RepresentBy`,
-        t.`NominalAmt`,
-        t.`AmtPaid`,
-        t.`AmtDue`,
-        t.`PremiumAmt`,
-        t.`ConsiderAmt`,
-        t.`AddressId`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`Town`,
-        t.`State`,
-        t.`ICNo0`,
-        t.`ICNo1`,
-        t.`ICNo2`,
-        t.`PassportNo`,
-        t.`OldICNo`,
-        t.`RaceId`,
-        t.`CountryResId`,
-        t.`DateOfBirth`,
-        COALESCE(t.`Occupation`, '') AS `Occupation`,
-        t.`DateIncorporate`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`ControlByCitizen`,
-        t.`Native`,
-        t.`WithName`,
-        t.`WithAddress`,
-        t.`WithPostCode`,
-        t.`WithTown`,
-        t.`WithState`,
-        t.`WithICNo0`,
-        t.`WithICNo1`,
-        t.`WithICNo2`,
-        t.`WithPassportNo`,
-        t.`WithOldICNo`,
-        t.`WithOccupation`,
-        t.`TrackId`,
-        t.`CertNumber`,
-        t.`EventNumber`,
-        (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
-        (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
-        t.`IsTemp`,
-        t.`UseCustomID`,
-        t.`CustomID`,
-        t.`CustomText`
-    FROM `MemberActDetail` t
-    WHERE t.`TrackId` = v_TrackId;
+    CALL sp_add_MemberActDetail_ConsoFrom(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `EventNo`, `MemberId`, `MemberName`, `IsMale`, `UnitShareCash`, `UnitShareOtherwise`, `IsCompany`, `SCatId`, `STypeId`, `SHeldId`, `CTypeId`, `FolioNo`, `RepresentBy`, `NominalAmt`, `AmtPaid`, `AmtDue`, `PremiumAmt`, `ConsiderAmt`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `DateIncorporate`, `BusRegisterNo0`, `BusRegisterNo1`, `ControlByCitizen`, `Native`, `WithName`, `WithAddress`, `WithPostCode`, `WithTown`, `WithState`, `WithICNo0`, `WithICNo1`, `WithICNo2`, `WithPassportNo`, `WithOldICNo`, `WithOccupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_add_MemberActDetail_Loss$$
@@ -1786,15 +1638,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_ConsoFrom(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_MemberActDetail_ConsoTo$$
@@ -1810,15 +1654,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_ConsoTo(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_MemberActDetail_Loss$$
@@ -1860,15 +1696,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_SplitFrom(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_MemberActDetail_SplitTo$$
@@ -1884,15 +1712,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_SplitTo(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_MemberActDetail_TransferFrom$$
@@ -1908,15 +1728,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_TransferFrom(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_MemberActDetail_TransferTo$$
@@ -1932,15 +1744,7 @@ CREATE PROCEDURE sp_del_MemberActDetail_TransferTo(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    DELETE t FROM `MemberActDetail` t
-    WHERE t.`CompId` <=> `CompId`
-      AND t.`ActId` <=> `ActId`
-      AND t.`ActSubId` <=> `ActSubId`
-      AND t.`IsSubSet` <=> `IsSubSet`
-      AND t.`ItemNo` <=> `ItemNo`
-      AND t.`EventId` <=> `EventId`
-      AND t.`CertNo` <=> `CertNo`
-      AND t.`IsNew` <=> `IsNew`;
+    CALL sp_del_MemberActDetail(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `CertNo`, `IsNew`, `TrackId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_AllotNo$$
@@ -2765,81 +2569,7 @@ CREATE PROCEDURE sp_get_CompanyCertificate_Initial(
     IN `CompId` INT
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`CertNo`, 0) AS `CertNo`,
-        t.`DisTotalUnitShare`,
-        t.`DisUnitShareCash`,
-        t.`DisUnitShareOtherwise`,
-        t.`DisTotalConsiderAmt`,
-        t.`EventId`,
-        t.`EventNo`,
-        t.`IsCompany`,
-        t.`PersonId`,
-        t.`MemberName`,
-        t.`DateIn`,
-        t.`DateOut`,
-        t.`SCatId`,
-        t.`STypeId`,
-        t.`SHeldId`,
-        t.`CTypeId`,
-        t.`FolioNo`,
-        t.`RepresentBy`,
-        t.`UnitShareCash`,
-        t.`UnitShareOtherwise`,
-        t.`NominalAmt`,
-        t.`AmtPaid`,
-        t.`AmtDue`,
-        t.`PremiumAmt`,
-        t.`ConsiderAmt`,
-        t.`AddressId`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`DateOfBirth`,
-        t.`Town`,
-        t.`State`,
-        t.`ICNo0`,
-        t.`ICNo1`,
-        t.`ICNo2`,
-        t.`PassportNo`,
-        t.`OldICNo`,
-        t.`RaceId`,
-        t.`CountryResId`,
-        t.`Occupation`,
-        t.`DateIncorporate`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`ControlByCitizen`,
-        t.`Native`,
-        t.`CreateBy`,
-        t.`CreateDateTime`,
-        t.`EditBy`,
-        t.`EditDateTime`,
-        t.`NoteOne`,
-        t.`NoteTwo`,
-        t.`NoteThree`,
-        t.`TrackId`,
-        t.`WithName`,
-        t.`WithAddress`,
-        t.`WithPostCode`,
-        t.`WithTown`,
-        t.`WithState`,
-        t.`WithICNo0`,
-        t.`WithICNo1`,
-        t.`WithICNo2`,
-        t.`WithPassportNo`,
-        t.`WithOldICNo`,
-        t.`WithOccupation`,
-        t.`IsInitial`,
-        t.`IsHistory`,
-        t.`IsMale`,
-        t.`CertNumber`,
-        t.`EventNumber`,
-        t.`EventName`,
-        t.`UseCustomID`,
-        t.`CustomID`,
-        t.`CustomText`
-    FROM `CompanyCertificate` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    CALL sp_get_CompanyCertificate_Active_History(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CompanyCertificate_Occupation$$
@@ -6316,183 +6046,7 @@ CREATE PROCEDURE sp_get_MemberActDetail_Transfer2(
     IN `EventNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT DISTINCT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`ActId`, 0) AS `ActId`,
-        COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
-        COALESCE(t.`IsSubSet`, 0) AS `IsSubSet`,
-        COALESCE(t.`ItemNo`, 0) AS `ItemNo`,
-        COALESCE(t.`EventId`, 0) AS `EventId`,
-        COALESCE(t.`LinkId`, 0) AS `LinkId`
-    FROM `MemberActDetail` t
-    WHERE t.`EventId` = 2
-      AND t.`IsNew` = 0
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
-      AND (`ItemNo` IS NULL OR t.`ItemNo` = `ItemNo`)
-      AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`EventNo` IS NULL OR t.`EventNo` = `EventNo`);
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`ActId`, 0) AS `ActId`,
-        COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
-        COALESCE(t.`IsSubSet`, 0) AS `IsSubSet`,
-        COALESCE(t.`ItemNo`, 0) AS `ItemNo`,
-        COALESCE(t.`EventId`, 0) AS `EventId`,
-        COALESCE(t.`LinkId`, 0) AS `LinkId`,
-        COALESCE(t.`MemberId`, 0) AS `MemberId`,
-        COALESCE(t.`CertNo`, 0) AS `CertNo`,
-        COALESCE(t.`EventNo`, 0) AS `EventNo`,
-        COALESCE(t.`IsNew`, 0) AS `IsNew`,
-        COALESCE(t.`MemberName`, '') AS `MemberName`,
-        t.`IsMale`,
-        t.`UnitShareCash`,
-        t.`UnitShareOtherwise`,
-        t.`CreateBy`,
-        COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
-        COALESCE(t.`EditBy`, 0) AS `EditBy`,
-        t.`EditDateTime`,
-        t.`IsCompany`,
-        COALESCE(t.`SCatId`, 0) AS `SCatId`,
-        COALESCE(t.`STypeId`, 0) AS `STypeId`,
-        COALESCE(t.`SHeldId`, 0) AS `SHeldId`,
-        COALESCE(t.`CTypeId`, 0) AS `CTypeId`,
-        t.`FolioNo`,
-        t.`RepresentBy`,
-        t.`NominalAmt`,
-        t.`AmtPaid`,
-        t.`AmtDue`,
-        t.`PremiumAmt`,
-        t.`ConsiderAmt`,
-        t.`AddressId`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`Town`,
-        t.`State`,
-        t.`ICNo0`,
-        t.`ICNo1`,
-        t.`ICNo2`,
-        t.`PassportNo`,
-        t.`OldICNo`,
-        t.`RaceId`,
-        t.`CountryResId`,
-        t.`DateOfBirth`,
-        COALESCE(t.`Occupation`, '') AS `Occupation`,
-        t.`DateIncorporate`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`ControlByCitizen`,
-        t.`Native`,
-        t.`WithName`,
-        t.`WithAddress`,
-        t.`WithPostCode`,
-        t.`WithTown`,
-        t.`WithState`,
-        t.`WithICNo0`,
-        t.`WithICNo1`,
-        t.`WithICNo2`,
-        t.`WithPassportNo`,
-        t.`WithOldICNo`,
-        t.`WithOccupation`,
-        t.`TrackId`,
-        t.`CertNumber`,
-        t.`EventNumber`,
-        (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
-        (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
-        t.`IsTemp`,
-        t.`UseCustomID`,
-        t.`CustomID`,
-        t.`CustomText`
-    FROM `MemberActDetail` t
-    WHERE t.`EventId` = 2
-      AND t.`IsNew` = 0
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
-      AND (`ItemNo` IS NULL OR t.`ItemNo` = `ItemNo`)
-      AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`EventNo` IS NULL OR t.`EventNo` = `EventNo`);
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`ActId`, 0) AS `ActId`,
-        COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
-        COALESCE(t.`IsSubSet`, 0) AS `IsSubSet`,
-        COALESCE(t.`ItemNo`, 0) AS `ItemNo`,
-        COALESCE(t.`EventId`, 0) AS `EventId`,
-        COALESCE(t.`LinkId`, 0) AS `LinkId`,
-        COALESCE(t.`MemberId`, 0) AS `MemberId`,
-        COALESCE(t.`CertNo`, 0) AS `CertNo`,
-        COALESCE(t.`EventNo`, 0) AS `EventNo`,
-        COALESCE(t.`IsNew`, 0) AS `IsNew`,
-        COALESCE(t.`MemberName`, '') AS `MemberName`,
-        t.`IsMale`,
-        t.`UnitShareOtherwise`,
-        t.`UnitShareCash`,
-        t.`CreateBy`,
-        COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
-        COALESCE(t.`EditBy`, 0) AS `EditBy`,
-        t.`EditDateTime`,
-        t.`IsCompany`,
-        COALESCE(t.`SCatId`, 0) AS `SCatId`,
-        COALESCE(t.`STypeId`, 0) AS `STypeId`,
-        COALESCE(t.`SHeldId`, 0) AS `SHeldId`,
-        COALESCE(t.`CTypeId`, 0) AS `CTypeId`,
-        t.`FolioNo`,
-        t.`RepresentBy`,
-        t.`NominalAmt`,
-        t.`AmtPaid`,
-        t.`AmtDue`,
-        t.`PremiumAmt`,
-        t.`ConsiderAmt`,
-        t.`AddressId`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`Town`,
-        t.`State`,
-        t.`ICNo0`,
-        t.`ICNo1`,
-        t.`ICNo2`,
-        t.`PassportNo`,
-        t.`OldICNo`,
-        t.`RaceId`,
-        t.`CountryResId`,
-        t.`DateOfBirth`,
-        COALESCE(t.`Occupation`, '') AS `Occupation`,
-        t.`DateIncorporate`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`ControlByCitizen`,
-        t.`Native`,
-        t.`WithName`,
-        t.`WithAddress`,
-        t.`WithPostCode`,
-        t.`WithTown`,
-        t.`WithState`,
-        t.`WithICNo0`,
-        t.`WithICNo1`,
-        t.`WithICNo2`,
-        t.`WithPassportNo`,
-        t.`WithOldICNo`,
-        t.`WithOccupation`,
-        t.`TrackId`,
-        t.`CertNumber`,
-        t.`EventNumber`,
-        (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
-        (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
-        t.`IsTemp`,
-        t.`UseCustomID`,
-        t.`CustomID`,
-        t.`CustomText`
-    FROM `MemberActDetail` t
-    WHERE t.`EventId` = 2
-      AND t.`IsNew` = 1
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
-      AND (`ItemNo` IS NULL OR t.`ItemNo` = `ItemNo`)
-      AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`EventNo` IS NULL OR t.`EventNo` = `EventNo`);
+    CALL sp_get_MemberActDetail_Transfer(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `ItemNo`, `EventId`, `EventNo`);
 END$$
 
 DELIMITER ;

@@ -3733,19 +3733,7 @@ CREATE PROCEDURE sp_get_SignFormDirector(
     IN `UseType` INT
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`PersonId`, 0) AS `PersonId`,
-        t.`DirectorName`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `DirectorActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    CALL sp_get_SignExtDirector(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `UseType`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignFormSecretary$$

@@ -346,41 +346,7 @@ CREATE PROCEDURE sp_get_CoverLetter(
     IN `HaveExtResolution` TINYINT(1)
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`HaveAGM`,
-        t.`MPostDate`,
-        t.`MPostId`,
-        t.`ChequeNo`,
-        t.`ChequeNo2`,
-        t.`IsShowEventDateAndFee`,
-        t.`IsShowSignName`,
-        t.`SignName`,
-        t.`SignLicenseNo`,
-        t.`PaymentType`,
-        t.`PaymentType2`,
-        t.`AmountIsNull`,
-        t.`Amount2IsNull`,
-        t.`HavePayment`,
-        t.`Amount`,
-        t.`Amount2`,
-        t.`TrackId`,
-        t.`Column`
-    FROM `CoverLetter` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
-    SELECT t.`CompId`,
-        t.`ReportId`,
-        t.`OrderNo`,
-        t.`NewOrderNo`,
-        t.`MPostDate`,
-        t.`MPostId`,
-        t.`EventDate`,
-        t.`Fee`,
-        t.`ReportName`,
-        t.`ReportDate`,
-        t.`IsSelect`,
-        t.`TrackId`
-    FROM `CoverLetterInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    CALL sp_get_CoverLetter2(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CoverLetter2$$
@@ -552,41 +518,7 @@ CREATE PROCEDURE sp_get_CoverLetterIncorporation(
     IN `HaveForm6` TINYINT(1)
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`HaveAGM`,
-        t.`MPostDate`,
-        t.`MPostId`,
-        t.`ChequeNo`,
-        t.`ChequeNo2`,
-        t.`IsShowEventDateAndFee`,
-        t.`IsShowSignName`,
-        t.`SignName`,
-        t.`SignLicenseNo`,
-        t.`PaymentType`,
-        t.`PaymentType2`,
-        t.`AmountIsNull`,
-        t.`Amount2IsNull`,
-        t.`HavePayment`,
-        t.`Amount`,
-        t.`Amount2`,
-        t.`TrackId`,
-        t.`Column`
-    FROM `CoverLetterIncorporation` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
-    SELECT t.`CompId`,
-        t.`ReportId`,
-        t.`OrderNo`,
-        t.`NewOrderNo`,
-        t.`MPostDate`,
-        t.`MPostId`,
-        t.`EventDate`,
-        t.`Fee`,
-        t.`ReportName`,
-        t.`ReportDate`,
-        t.`IsSelect`,
-        t.`TrackId`
-    FROM `CoverLetterInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    CALL sp_get_CoverLetterIncorporation2(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CoverLetterIncorporation2$$
@@ -1855,25 +1787,7 @@ CREATE PROCEDURE sp_get_PrintInfo(
     IN `CompId` INT
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        t.`CheckAllResDirector`,
-        t.`CheckAllMembers`,
-        t.`LetterDate`,
-        t.`SignatureHeight`,
-        t.`DirectorSignInThree`,
-        t.`MemberSignInThree`,
-        t.`IsEGM`,
-        t.`SignExtDirectorPersonId`,
-        t.`SignExtDirectorName`,
-        t.`SignExtSecretaryPersonId`,
-        t.`SignFormSecretaryPersonId`,
-        t.`SignFormByDirector`,
-        t.`SignFormSecretaryName`,
-        t.`SignExtSecretaryName`,
-        t.`SignFormDirectorPersonId`,
-        t.`SignFormDirectorName`
-    FROM `PrintInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    CALL sp_get_PostMaster_PrintInfo(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RptCoverLetter$$
@@ -1904,18 +1818,7 @@ CREATE PROCEDURE sp_get_RptCoverLetterIncorporation(
     IN `CompId` INT
 )
 BEGIN
-    SELECT c.CompId, DATE_FORMAT(NOW(), '%e %M %Y') AS LetterDateStr, COALESCE(c.IsShowExCompanyNameInRpt, 0) AS IsShowExCompanyNameInRpt,
-           c.ExCompanyName, c.Name AS CompanyName, CONCAT_WS('-', c.BusRegisterNo0, c.BusRegisterNo1) AS BusRegisterNo,
-           IF(c.IsCompanyLodge = 1, c.SLodgeName, p.CompName) AS LodgeCompanyName, IF(c.IsCompanyLodge = 1, c.SLodgeID, '') AS LodgeBusRegisterNo,
-           '' AS LodgeBusRegisterNo1, '' AS LodgeBusRegisterNo0, '' AS LodgeTelNo1, IF(c.IsCompanyLodge = 1, c.SLodgeTelNo, '') AS LodgeTelNo0,
-           '' AS LodgeFaxNo1, IF(c.IsCompanyLodge = 1, c.SLodgeFaxNo, '') AS LodgeFaxNo0, IF(c.IsCompanyLodge = 1, c.SLodgeEmail, '') AS LodgeEmail,
-           IF(c.IsCompanyLodge = 1, c.SLodgeState, p.State) AS LodgeState, IF(c.IsCompanyLodge = 1, c.SLodgeTown, p.Town) AS LodgeTown,
-           IF(c.IsCompanyLodge = 1, c.SLodgePostCode, p.Postcode) AS LodgePostCode, IF(c.IsCompanyLodge = 1, c.SLodgeAddress, p.Address) AS LodgeAddress,
-           s.Name AS CALDAVIOCompanyName, '' AS CALDAVIOAddress, '' AS CALDAVIOPostCode, '' AS CALDAVIOTown, '' AS CALDAVIOState
-    FROM Company c
-    LEFT JOIN CompanyProfile p ON p.ProfileId = c.ProfileId
-    LEFT JOIN CALDAVIO s ON s.CALDAVIOId = c.CALDAVIOId
-    WHERE c.CompId = CompId;
+    CALL sp_get_CALDAVIOInfo(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RptHeader$$
@@ -1999,73 +1902,7 @@ CREATE PROCEDURE sp_get_RptHeader_Posted(
     IN `MPostDate` DATETIME
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        t.`ReferenceNo`,
-        t.`ApprovalNo`,
-        CAST(NULL AS CHAR) AS `CompanyName`,
-        CAST(NULL AS CHAR) AS `CompanyNameEndsWithDot`,
-        t.`WorkingHourDesc`,
-        t.`UseWorkingHourDesc`,
-        t.`ExCompanyName`,
-        t.`IsShowExCompanyNameInRpt`,
-        t.`RegAddress`,
-        t.`RegState`,
-        t.`RegTown`,
-        t.`RegPostCode`,
-        CAST(NULL AS CHAR) AS `BusRegisterNo`,
-        t.`BusRegisterNo0`,
-        t.`BusRegisterNo1`,
-        t.`BusAddress`,
-        t.`BusState`,
-        t.`BusTown`,
-        t.`BusPostCode`,
-        t.`TelNo0`,
-        t.`TelNo1`,
-        t.`FaxNo0`,
-        t.`FaxNo1`,
-        t.`DeclareTown`,
-        t.`DeclareState`,
-        t.`FromWorkDay`,
-        t.`ToWorkHour`,
-        t.`FromWorkHour`,
-        t.`ToWorkDay`,
-        t.`UseSecondWorkDate`,
-        t.`ElrotorFromWorkDay`,
-        t.`ElrotorToWorkDay`,
-        t.`ElrotorToWorkHour`,
-        t.`ElrotorFromWorkHour`,
-        COALESCE(t.`BookKeptAddressUse`, 0) AS `BookKeptAddressUse`,
-        CAST(NULL AS SIGNED) AS `IsBlankLastARMadeDate`,
-        t.`LastARMadeDate`,
-        CAST(NULL AS SIGNED) AS `IsBlankLastAccMadeDate`,
-        t.`LastAccMadeDate`,
-        t.`SLodgeName`,
-        t.`IsCompanyLodge`,
-        t.`SLodgeFaxNo`,
-        t.`SLodgeTelNo`,
-        t.`SLodgeState`,
-        t.`SLodgeTown`,
-        t.`SLodgePostCode`,
-        t.`SLodgeAddress`,
-        t.`SLodgeID`,
-        t.`SLodgeLicenseNo`,
-        t.`SLodgeEmail`,
-        t.`SLodgeIsShowExCompanyNameInRpt`,
-        t.`SLodgeExCompanyName`,
-        t.`BookKeptAddress`,
-        t.`BookKeptPostCode`,
-        t.`BookKeptTown`,
-        t.`BookKeptState`,
-        t.`ArticleNo`,
-        t.`ParValueOrdinary`,
-        t.`ParValuePreference`,
-        t.`DateIncorporate`,
-        t.`ElectionArticleNo`,
-        t.`ExDateOfChange`,
-        CAST(NULL AS CHAR) AS `IdentifierName`,
-        t.`IdentId`
-    FROM `Company` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    CALL sp_get_RptHeader(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_post_MultipleActivity$$

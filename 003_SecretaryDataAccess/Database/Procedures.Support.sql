@@ -2318,13 +2318,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_EventMember_All2$$
 CREATE PROCEDURE sp_get_EventMember_All2()
 BEGIN
-    SELECT t.`EventId`,
-        t.`EventName`,
-        t.`Body`,
-        t.`ResoBody`,
-        t.`Agenda`,
-        t.`TrackId`
-    FROM `EventMember` t;
+    CALL sp_get_EventMember_All();
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_EventMnAArticle_All$$
