@@ -689,6 +689,7 @@ namespace Secretary
 						rowReminder.UniqueId = uniqueId;
 						rowReminder.RepeatEveryYear = repeatEveryYear;
 						rowReminder.Note = note;
+						rowReminder.RemindWord = remindWord;
 						rowReminder.CompId = compId;
 						rowReminder.StartDateTime = startDateTime;
 						// Rows added here always carry a reminder and start unacknowledged.
@@ -719,6 +720,7 @@ namespace Secretary
 						if (editRes==DialogResult.No) return;
 						if (rowReminder == null) return;
 						rowReminder.Note = note;
+						rowReminder.RemindWord = remindWord;
 						rowReminder.CompId = compId;
 						rowReminder.RepeatEveryYear = repeatEveryYear;
 						rowReminder.RemindOn = remindOn;
