@@ -2020,9 +2020,9 @@ CREATE PROCEDURE sp_get_EMainMenu(
     IN `UserId` INT
 )
 BEGIN
-    -- every menu item, ticked where the user has it (not taken away)
+    -- every menu item, ticked where it is taken away from the user (has an EMainMenu row)
     SELECT m.MenuId, m.MenuName, m.ParentId, m.LevelId,
-           IF(EXISTS(SELECT 1 FROM EMainMenu e WHERE e.UserId = UserId AND e.MenuId = m.MenuId), 0, 1) AS IsSelected
+           IF(EXISTS(SELECT 1 FROM EMainMenu e WHERE e.UserId = UserId AND e.MenuId = m.MenuId), 1, 0) AS IsSelected
     FROM MainMenu m ORDER BY m.MenuId;
 END$$
 
@@ -2032,7 +2032,7 @@ CREATE PROCEDURE sp_get_EMainNavBar(
 )
 BEGIN
     SELECT n.NavBarId, n.NavBarName, n.ParentId,
-           IF(EXISTS(SELECT 1 FROM EMainNavBar e WHERE e.UserId = UserId AND e.NavBarId = n.NavBarId), 0, 1) AS IsSelected
+           IF(EXISTS(SELECT 1 FROM EMainNavBar e WHERE e.UserId = UserId AND e.NavBarId = n.NavBarId), 1, 0) AS IsSelected
     FROM MainNavBar n ORDER BY n.NavBarId;
 END$$
 
