@@ -177,7 +177,6 @@ namespace Secretary
         private void btnNoted_Click(object sender, EventArgs e)
         {
             errorProvider.SetError(btnNoted, string.Empty);
-            this.Validate();
             // Only the ticked rows go to the update command; rows are never added or deleted.
             int ticked = 0;
             foreach (DataRow row in ds.NextAccDueReminder.Rows)
