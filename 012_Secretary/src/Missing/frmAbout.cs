@@ -52,6 +52,7 @@ namespace Secretary
             // lblProgram
             // 
             this.lblProgram.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.lblProgram.Appearance.Options.UseFont = true;
             this.lblProgram.Location = new System.Drawing.Point(16, 14);
             this.lblProgram.Name = "lblProgram";
             this.lblProgram.Size = new System.Drawing.Size(360, 20);

@@ -179,10 +179,12 @@ namespace Secretary
             }
             catch (System.Data.DBConcurrencyException)
             {
+                row.RejectChanges();
                 MessageBox.Show(this, "Error updating the record since the underlying data has been modified by others since the last time you retrieve it", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception err)
             {
+                row.RejectChanges();
                 MessageBox.Show(this, err.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
