@@ -190,3 +190,17 @@ INSERT INTO EventCharge (EventId, EventName, Body) VALUES (1, 'Creation of Charg
 -- The descriptions Form 49 prints for each event (edited on the Form 49 settings screen).
 INSERT INTO EventDescForm49 (FirstDirector, FirstSecretary, FirstManager, ElrotorChangeLicenseNo, DirAlternateDirector, DirAppointment, ElrotorAppointment, ManAppointment, DirChangeAddress, ElrotorChangeAddress, ManChangeAddress, DirChangePassportNo, ElrotorChangePassportNo, ManChangePassportNo, DirOtherChange, ElrotorOtherChange, ManOtherChange, DirDecease, ElrotorDecease, ManDecease, DirAltDecease, DirAltCease, DirRemoval, ElrotorRemoval, ManRemoval, DirManageRemoval, DirResignation, ElrotorResignation, ManResignation, DirAltResignation, DirManageResignation, DirNoChange, ElrotorNoChange, ManNoChange, DirRetirement, DirRevoke, DirOtherDirectorship, DirAltAppointment, DirManageAppointment, DirNewManageAppointment)
     VALUES ('First Director', 'First Secretary', 'First Manager', 'Change Licence Number', 'Alternate Director', 'Appointment', 'Appointment', 'Appointment', 'Change Address', 'Change Address', 'Change Address', 'Change Passport Number', 'Change Passport Number', 'Change Passport Number', 'Other Change', 'Other Change', 'Other Change', 'Decease', 'Decease', 'Decease', 'Alternate Director Decease', 'Alternate Director Cease', 'Removal', 'Removal', 'Removal', 'Managing Director Removal', 'Resignation', 'Resignation', 'Resignation', 'Alternate Director Resignation', 'Managing Director Resignation', 'No Change', 'No Change', 'No Change', 'Retirement', 'Revoke', 'Other Directorship', 'Alternate Director Appointment', 'Managing Director Appointment', 'New Managing Director Appointment');
+
+-- Issue #22: the memorandum and articles clauses the incorporation screen offers (system events).
+INSERT INTO EventMnAMemorandum (EventId, EventName, Body, IsSystem, OrderNo, NotUse) VALUES
+    (1, 'Name', '{\\rtf1\\ansi The name of the company is the name on its certificate of incorporation.\\par}', 1, 1, 0),
+    (2, 'Registered Office', '{\\rtf1\\ansi The registered office of the company will be situated in Malaysia.\\par}', 1, 2, 0),
+    (3, 'Objects', '{\\rtf1\\ansi The objects of the company are to carry on any lawful business.\\par}', 1, 3, 0),
+    (4, 'Liability', '{\\rtf1\\ansi The liability of the members is limited.\\par}', 1, 4, 0),
+    (5, 'Share Capital', '{\\rtf1\\ansi The share capital of the company is divided into shares of a par value each.\\par}', 1, 5, 0);
+INSERT INTO EventMnAArticle (EventId, EventName, Body, IsSystem, OrderNo, NotUse) VALUES
+    (1, 'Interpretation', '{\\rtf1\\ansi In these articles the Act means the Companies Act in force.\\par}', 1, 1, 0),
+    (2, 'Shares', '{\\rtf1\\ansi The shares shall be under the control of the directors.\\par}', 1, 2, 0),
+    (3, 'General Meetings', '{\\rtf1\\ansi A general meeting shall be held once in every calendar year.\\par}', 1, 3, 0),
+    (4, 'Directors', '{\\rtf1\\ansi The number of directors shall not be less than two.\\par}', 1, 4, 0),
+    (5, 'Secretary', '{\\rtf1\\ansi The secretary shall be appointed by the directors.\\par}', 1, 5, 0);

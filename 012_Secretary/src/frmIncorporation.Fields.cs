@@ -69,7 +69,7 @@ namespace Secretary
         private string curWithPostCode;
         private string curWithState;
         private string curWithTown;
-        private System.Data.DataView dViewDirector;
+        private System.Data.DataView dViewDirector = new System.Data.DataView();
         private DevExpress.XtraGrid.GridControl dgArticles;
         private DevExpress.XtraGrid.GridControl dgCompanyNatureBusiness;
         private DevExpress.XtraGrid.GridControl dgDirectors;

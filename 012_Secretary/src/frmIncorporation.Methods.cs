@@ -15,10 +15,27 @@ namespace Secretary
 
         public Selection Package;
 
-        /// <summary>Main calls this when the open form is asked for again: the company is read anew.</summary>
+        public frmIncorporation()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            LoadAllEvents_Memo();
+            LoadAllEvents_Article();
+            ReLoad();
+        }
+
+        /// <summary>
+        /// Main calls this when the open form is asked for again: the company is read anew and the
+        /// page of Package shown (the pages stand in Selection's order: 2 capital, 3 members).
+        /// </summary>
         public void ReLoad()
         {
             LoadItems2Fields();
+            this.xtraTabControl1.SelectedTabPageIndex = (int)Package;
         }
 
         /// <summary>An empty message clears the status bar caption.</summary>
@@ -97,12 +114,16 @@ namespace Secretary
         {
             this.dsEventMemo.Merge(new SEventInfo().GetAll_MnAMemorandum());
             this.cmEventMemo = (CurrencyManager)this.BindingContext[this.dsEventMemo, "EventMnAMemorandum"];
+            this.dgEventMemos.DataSource = this.dsEventMemo;
+            this.dgEventMemos.DataMember = "EventMnAMemorandum";
         }
 
         private void LoadAllEvents_Article()
         {
             this.dsEventArticle.Merge(new SEventInfo().GetAll_MnAArticle());
             this.cmEventArticle = (CurrencyManager)this.BindingContext[this.dsEventArticle, "EventMnAArticle"];
+            this.dgEventArticles.DataSource = this.dsEventArticle;
+            this.dgEventArticles.DataMember = "EventMnAArticle";
         }
     }
 }
