@@ -3191,15 +3191,21 @@ CREATE PROCEDURE sp_get_CoverLetter_AllSignBy(
     IN `IsIncorporationStatus` TINYINT(1)
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`Title`,
-        t.`PersonName`,
-        t.`LicenseNo`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignCTC` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the company's secretaries sign its cover letter (Title 1, as in SignCTC): the proposed ones
+    -- before incorporation, the ones in office after it
+    IF `IsIncorporationStatus` THEN
+        SELECT t.`CompId`, t.`PersonId`, 1 AS `Title`, t.`SecretaryName` AS `PersonName`,
+            t.`SecretaryLicenseNo` AS `LicenseNo`, t.`IsMale`, t.`RaceId`
+        FROM `IncCompanySecretary` t
+        WHERE t.`CompId` = `CompId`
+        ORDER BY t.`OrderNo`;
+    ELSE
+        SELECT t.`CompId`, t.`PersonId`, 1 AS `Title`, t.`SecretaryName` AS `PersonName`,
+            t.`SecretaryLicenseNo` AS `LicenseNo`, t.`IsMale`, t.`RaceId`
+        FROM `CompanySecretary` t
+        WHERE t.`CompId` = `CompId` AND COALESCE(t.`IsRR`, 0) = 0
+        ORDER BY t.`OrderNo`;
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_DirectorAct_IsSubSet$$

@@ -1314,6 +1314,7 @@ namespace Secretary
 			using(frmDialog5 dlg = new frmDialog5())
 			{
 				dlg.isIncorporationStatus=isIncorporationStatus;
+				dlg.compId=compId;
 				dlg.Package=frmDialog5.Selection.CoverLetterSignBy;
 				if(dlg.ShowDialog(this)==DialogResult.OK)
 				{
