@@ -204,3 +204,6 @@ INSERT INTO EventMnAArticle (EventId, EventName, Body, IsSystem, OrderNo, NotUse
     (3, 'General Meetings', '{\\rtf1\\ansi A general meeting shall be held once in every calendar year.\\par}', 1, 3, 0),
     (4, 'Directors', '{\\rtf1\\ansi The number of directors shall not be less than two.\\par}', 1, 4, 0),
     (5, 'Secretary', '{\\rtf1\\ansi The secretary shall be appointed by the directors.\\par}', 1, 5, 0);
+-- The country the person screens preselect (CountryId 131) and the races they list.
+INSERT INTO Country (CountryId, Name, CountryCode) VALUES (131, 'Malaysia', 'MY');
+INSERT INTO Race (RaceId, Name, IsSystemCreate) VALUES (1, 'Malay', 1), (2, 'Chinese', 1), (3, 'Indian', 1), (4, 'Others', 1);

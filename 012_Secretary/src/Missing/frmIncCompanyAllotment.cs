@@ -455,9 +455,9 @@ namespace Secretary
             // 
             // cbSCatId
             // 
-            this.cbSCatId.Location = new System.Drawing.Point(150, 21);
+            this.cbSCatId.Location = new System.Drawing.Point(164, 21);
             this.cbSCatId.Name = "cbSCatId";
-            this.cbSCatId.Size = new System.Drawing.Size(170, 21);
+            this.cbSCatId.Size = new System.Drawing.Size(156, 21);
             this.cbSCatId.TabIndex = 1;
             this.cbSCatId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
@@ -472,9 +472,9 @@ namespace Secretary
             // 
             // cbSTypeId
             // 
-            this.cbSTypeId.Location = new System.Drawing.Point(150, 48);
+            this.cbSTypeId.Location = new System.Drawing.Point(164, 48);
             this.cbSTypeId.Name = "cbSTypeId";
-            this.cbSTypeId.Size = new System.Drawing.Size(170, 21);
+            this.cbSTypeId.Size = new System.Drawing.Size(156, 21);
             this.cbSTypeId.TabIndex = 3;
             this.cbSTypeId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
@@ -489,9 +489,9 @@ namespace Secretary
             // 
             // cbSHeldId
             // 
-            this.cbSHeldId.Location = new System.Drawing.Point(150, 75);
+            this.cbSHeldId.Location = new System.Drawing.Point(164, 75);
             this.cbSHeldId.Name = "cbSHeldId";
-            this.cbSHeldId.Size = new System.Drawing.Size(170, 21);
+            this.cbSHeldId.Size = new System.Drawing.Size(156, 21);
             this.cbSHeldId.TabIndex = 5;
             this.cbSHeldId.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
@@ -506,9 +506,9 @@ namespace Secretary
             // 
             // txtFolioNo
             // 
-            this.txtFolioNo.Location = new System.Drawing.Point(150, 102);
+            this.txtFolioNo.Location = new System.Drawing.Point(164, 102);
             this.txtFolioNo.Name = "txtFolioNo";
-            this.txtFolioNo.Size = new System.Drawing.Size(170, 21);
+            this.txtFolioNo.Size = new System.Drawing.Size(156, 21);
             this.txtFolioNo.TabIndex = 7;
             this.txtFolioNo.MaxLength = 30;
             // 
@@ -523,9 +523,9 @@ namespace Secretary
             // 
             // txtUnitShareCash
             // 
-            this.txtUnitShareCash.Location = new System.Drawing.Point(150, 129);
+            this.txtUnitShareCash.Location = new System.Drawing.Point(164, 129);
             this.txtUnitShareCash.Name = "txtUnitShareCash";
-            this.txtUnitShareCash.Size = new System.Drawing.Size(170, 21);
+            this.txtUnitShareCash.Size = new System.Drawing.Size(156, 21);
             this.txtUnitShareCash.TabIndex = 9;
             this.txtUnitShareCash.EditValueChanged += new System.EventHandler(this.txtUnitShare_EditValueChanged);
             // 
@@ -540,9 +540,9 @@ namespace Secretary
             // 
             // txtUnitShareOtherwise
             // 
-            this.txtUnitShareOtherwise.Location = new System.Drawing.Point(150, 156);
+            this.txtUnitShareOtherwise.Location = new System.Drawing.Point(164, 156);
             this.txtUnitShareOtherwise.Name = "txtUnitShareOtherwise";
-            this.txtUnitShareOtherwise.Size = new System.Drawing.Size(170, 21);
+            this.txtUnitShareOtherwise.Size = new System.Drawing.Size(156, 21);
             this.txtUnitShareOtherwise.TabIndex = 11;
             this.txtUnitShareOtherwise.EditValueChanged += new System.EventHandler(this.txtUnitShare_EditValueChanged);
             // 
@@ -557,9 +557,9 @@ namespace Secretary
             // 
             // txtTotalUnitShare
             // 
-            this.txtTotalUnitShare.Location = new System.Drawing.Point(150, 183);
+            this.txtTotalUnitShare.Location = new System.Drawing.Point(164, 183);
             this.txtTotalUnitShare.Name = "txtTotalUnitShare";
-            this.txtTotalUnitShare.Size = new System.Drawing.Size(170, 21);
+            this.txtTotalUnitShare.Size = new System.Drawing.Size(156, 21);
             this.txtTotalUnitShare.TabIndex = 13;
             this.txtTotalUnitShare.ReadOnly = true;
             // 
@@ -574,9 +574,9 @@ namespace Secretary
             // 
             // txtNominalAmt
             // 
-            this.txtNominalAmt.Location = new System.Drawing.Point(150, 210);
+            this.txtNominalAmt.Location = new System.Drawing.Point(164, 210);
             this.txtNominalAmt.Name = "txtNominalAmt";
-            this.txtNominalAmt.Size = new System.Drawing.Size(170, 21);
+            this.txtNominalAmt.Size = new System.Drawing.Size(156, 21);
             this.txtNominalAmt.TabIndex = 15;
             // 
             // lblAmtPaid
@@ -590,9 +590,9 @@ namespace Secretary
             // 
             // txtAmtPaid
             // 
-            this.txtAmtPaid.Location = new System.Drawing.Point(150, 237);
+            this.txtAmtPaid.Location = new System.Drawing.Point(164, 237);
             this.txtAmtPaid.Name = "txtAmtPaid";
-            this.txtAmtPaid.Size = new System.Drawing.Size(170, 21);
+            this.txtAmtPaid.Size = new System.Drawing.Size(156, 21);
             this.txtAmtPaid.TabIndex = 17;
             // 
             // lblAmtDue
@@ -606,9 +606,9 @@ namespace Secretary
             // 
             // txtAmtDue
             // 
-            this.txtAmtDue.Location = new System.Drawing.Point(150, 264);
+            this.txtAmtDue.Location = new System.Drawing.Point(164, 264);
             this.txtAmtDue.Name = "txtAmtDue";
-            this.txtAmtDue.Size = new System.Drawing.Size(170, 21);
+            this.txtAmtDue.Size = new System.Drawing.Size(156, 21);
             this.txtAmtDue.TabIndex = 19;
             // 
             // lblPremiumAmt
@@ -647,7 +647,7 @@ namespace Secretary
             // 
             this.chkIsArticleOfAssociation.Location = new System.Drawing.Point(464, 370);
             this.chkIsArticleOfAssociation.Name = "chkIsArticleOfAssociation";
-            this.chkIsArticleOfAssociation.Size = new System.Drawing.Size(250, 19);
+            this.chkIsArticleOfAssociation.Size = new System.Drawing.Size(320, 19);
             this.chkIsArticleOfAssociation.TabIndex = 6;
             this.chkIsArticleOfAssociation.Properties.Caption = "Subscriber to the Articles of Association";
             // 
@@ -839,20 +839,22 @@ namespace Secretary
         /// <summary>As frmIniMemberInfo: category, type and held, with its defaults on Add.</summary>
         private void LoadShareLists()
         {
-            cbSCatId.DataSource = sInfo.GetAll_ShareCategory();
-            cbSCatId.DisplayMember = "ShareCategory.Name";
-            cbSCatId.ValueMember = "ShareCategory.SCatId";
-            cbSTypeId.DataSource = sInfo.GetAll_ShareType();
-            cbSTypeId.DisplayMember = "ShareType.Name";
-            cbSTypeId.ValueMember = "ShareType.STypeId";
-            cbSHeldId.DataSource = sInfo.GetAll_ShareHeld();
-            cbSHeldId.DisplayMember = "ShareHeld.Name";
-            cbSHeldId.ValueMember = "ShareHeld.SHeldId";
+            // Bound to the tables themselves: Mono's ComboBox cannot select a value through a
+            // "Table.Column" member.
+            cbSCatId.DataSource = sInfo.GetAll_ShareCategory().ShareCategory;
+            cbSCatId.DisplayMember = "Name";
+            cbSCatId.ValueMember = "SCatId";
+            cbSTypeId.DataSource = sInfo.GetAll_ShareType().ShareType;
+            cbSTypeId.DisplayMember = "Name";
+            cbSTypeId.ValueMember = "STypeId";
+            cbSHeldId.DataSource = sInfo.GetAll_ShareHeld().ShareHeld;
+            cbSHeldId.DisplayMember = "Name";
+            cbSHeldId.ValueMember = "SHeldId";
             if (Package == ActionCode.Add)
             {
-                cbSCatId.SelectedValue = "2";
-                cbSTypeId.SelectedValue = "2";
-                cbSHeldId.SelectedValue = "1";
+                cbSCatId.SelectedValue = 2;
+                cbSTypeId.SelectedValue = 2;
+                cbSHeldId.SelectedValue = 1;
             }
         }
 
