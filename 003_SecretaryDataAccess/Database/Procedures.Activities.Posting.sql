@@ -526,6 +526,12 @@ CREATE PROCEDURE sp_get_CoverLetterIncorporation2(
     IN `CompId` INT
 )
 BEGIN
+    -- a company's incorporation cover letter starts blank the first time it is opened
+    IF NOT EXISTS(SELECT 1 FROM `CoverLetterIncorporation` t WHERE t.`CompId` = `CompId`) THEN
+        INSERT INTO `CoverLetterIncorporation` (`CompId`, `HaveAGM`, `IsShowEventDateAndFee`, `IsShowSignName`, `PaymentType`,
+            `PaymentType2`, `AmountIsNull`, `Amount2IsNull`, `HavePayment`)
+        VALUES (`CompId`, 0, 0, 0, 0, 0, 1, 1, 0);
+    END IF;
     SELECT t.`CompId`,
         t.`HaveAGM`,
         t.`MPostDate`,
@@ -559,8 +565,9 @@ BEGIN
         t.`ReportDate`,
         t.`IsSelect`,
         t.`TrackId`
-    FROM `CoverLetterInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    FROM `CoverLetterInfoIncorporation` t
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    ORDER BY t.`OrderNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CoverLetterInfo_MaxOrderNo$$
