@@ -81,9 +81,9 @@ namespace Secretary
             // 
             // txtReportName
             // 
-            this.txtReportName.Location = new System.Drawing.Point(110, 12);
+            this.txtReportName.Location = new System.Drawing.Point(124, 12);
             this.txtReportName.Name = "txtReportName";
-            this.txtReportName.Size = new System.Drawing.Size(420, 21);
+            this.txtReportName.Size = new System.Drawing.Size(406, 21);
             this.txtReportName.TabIndex = 1;
             this.txtReportName.MaxLength = 300;
             this.txtReportName.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
@@ -100,14 +100,14 @@ namespace Secretary
             // 
             // dtReportDate
             // 
-            this.dtReportDate.Location = new System.Drawing.Point(110, 39);
+            this.dtReportDate.Location = new System.Drawing.Point(124, 39);
             this.dtReportDate.Name = "dtReportDate";
             this.dtReportDate.Size = new System.Drawing.Size(135, 21);
             this.dtReportDate.TabIndex = 3;
             // 
             // chkIsSelect
             // 
-            this.chkIsSelect.Location = new System.Drawing.Point(260, 40);
+            this.chkIsSelect.Location = new System.Drawing.Point(274, 40);
             this.chkIsSelect.Name = "chkIsSelect";
             this.chkIsSelect.Size = new System.Drawing.Size(120, 19);
             this.chkIsSelect.TabIndex = 4;
@@ -124,7 +124,7 @@ namespace Secretary
             // 
             // dtEventDate
             // 
-            this.dtEventDate.Location = new System.Drawing.Point(110, 66);
+            this.dtEventDate.Location = new System.Drawing.Point(124, 66);
             this.dtEventDate.Name = "dtEventDate";
             this.dtEventDate.Size = new System.Drawing.Size(135, 21);
             this.dtEventDate.TabIndex = 6;
@@ -140,14 +140,14 @@ namespace Secretary
             // 
             // txtFee
             // 
-            this.txtFee.Location = new System.Drawing.Point(110, 93);
+            this.txtFee.Location = new System.Drawing.Point(124, 93);
             this.txtFee.Name = "txtFee";
             this.txtFee.Size = new System.Drawing.Size(135, 21);
             this.txtFee.TabIndex = 8;
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(110, 126);
+            this.btnSave.Location = new System.Drawing.Point(124, 126);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.TabIndex = 9;
@@ -156,7 +156,7 @@ namespace Secretary
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(191, 126);
+            this.btnCancel.Location = new System.Drawing.Point(205, 126);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 10;

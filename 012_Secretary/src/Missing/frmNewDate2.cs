@@ -53,14 +53,14 @@ namespace Secretary
             // 
             // dtDate
             // 
-            this.dtDate.Location = new System.Drawing.Point(110, 12);
+            this.dtDate.Location = new System.Drawing.Point(124, 12);
             this.dtDate.Name = "dtDate";
             this.dtDate.Size = new System.Drawing.Size(135, 21);
             this.dtDate.TabIndex = 1;
             // 
             // chkIsBlankDate
             // 
-            this.chkIsBlankDate.Location = new System.Drawing.Point(110, 40);
+            this.chkIsBlankDate.Location = new System.Drawing.Point(124, 40);
             this.chkIsBlankDate.Name = "chkIsBlankDate";
             this.chkIsBlankDate.Size = new System.Drawing.Size(150, 19);
             this.chkIsBlankDate.TabIndex = 2;
@@ -68,7 +68,7 @@ namespace Secretary
             // 
             // btnOK
             // 
-            this.btnOK.Location = new System.Drawing.Point(110, 70);
+            this.btnOK.Location = new System.Drawing.Point(124, 70);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 3;
@@ -77,7 +77,7 @@ namespace Secretary
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(191, 70);
+            this.btnCancel.Location = new System.Drawing.Point(205, 70);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 4;
@@ -95,20 +95,20 @@ namespace Secretary
             this.statusBar.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] {
             this.statusBarPanel1});
             this.statusBar.ShowPanels = true;
-            this.statusBar.Size = new System.Drawing.Size(290, 22);
+            this.statusBar.Size = new System.Drawing.Size(300, 22);
             this.statusBar.SizingGrip = false;
             // 
             // statusBarPanel1
             // 
             this.statusBarPanel1.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
             this.statusBarPanel1.Name = "statusBarPanel1";
-            this.statusBarPanel1.Width = 290;
+            this.statusBarPanel1.Width = 300;
             // 
             // frmNewDate2
             // 
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(290, 125);
+            this.ClientSize = new System.Drawing.Size(300, 125);
             this.Controls.Add(this.lblDate);
             this.Controls.Add(this.dtDate);
             this.Controls.Add(this.chkIsBlankDate);
