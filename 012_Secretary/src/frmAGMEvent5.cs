@@ -145,11 +145,11 @@ namespace Secretary
 				dsAuditorList.AuditorListing.Clear();
 				actInfo.Get_Auditor_Listing(dsAuditorList, compId, actIdAud, actSubIdAud, isSubSetAud, 1);
 				
-				this.cbAuditorName.DataSource = dsAuditorList;
-				// The paths are table-qualified because the data source is the whole DataSet, not
-				// the AuditorListing table.
-				this.cbAuditorName.DisplayMember = "AuditorListing.AuditorName";
-				this.cbAuditorName.ValueMember = "AuditorListing.PersonId";
+				this.cbAuditorName.DataSource = dsAuditorList.AuditorListing;
+				// Bound to the AuditorListing table itself: Mono's ComboBox does not follow a
+				// table-qualified member path into a DataSet.
+				this.cbAuditorName.DisplayMember = "AuditorName";
+				this.cbAuditorName.ValueMember = "PersonId";
 			}
 			catch
 			{}

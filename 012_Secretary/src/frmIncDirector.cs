@@ -170,17 +170,17 @@ namespace Secretary
         {
             // Default selection for a new entry. Edit and the person-loading paths set their own
             // value afterwards.
-            this.cbCountryResId.DataSource = SupportData.AllCountries;
-            this.cbCountryResId.DisplayMember = "Country.Name";
-            this.cbCountryResId.ValueMember = "Country.CountryId";
+            this.cbCountryResId.DataSource = SupportData.AllCountries.Country;
+            this.cbCountryResId.DisplayMember = "Name";
+            this.cbCountryResId.ValueMember = "CountryId";
             this.cbCountryResId.SelectedValue = "131";
         }
 
         private void LoadRaces()
         {
-            this.cbRace.DataSource = SupportData.AllRaces;
-            this.cbRace.DisplayMember = "Race.Name";
-            this.cbRace.ValueMember = "Race.RaceId";
+            this.cbRace.DataSource = SupportData.AllRaces.Race;
+            this.cbRace.DisplayMember = "Name";
+            this.cbRace.ValueMember = "RaceId";
         }
 
 
@@ -210,9 +210,9 @@ namespace Secretary
             MalaysiaStateInfo stateInfo = new MalaysiaStateInfo();
             this.dsState = stateInfo.GetAll();
 
-            this.cbState.DataSource = this.dsState;
-            this.cbState.DisplayMember = "MalaysiaState.Name";
-            this.cbState.ValueMember = "MalaysiaState.Name";
+            this.cbState.DataSource = this.dsState.MalaysiaState;
+            this.cbState.DisplayMember = "Name";
+            this.cbState.ValueMember = "Name";
         }
 
         /// <summary>

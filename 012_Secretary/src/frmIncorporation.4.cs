@@ -628,11 +628,11 @@ namespace Secretary
         private void LoadWithMalaysiaState()
         {
             dsWithState = new MalaysiaStateInfo().GetAll();
-            cbWithState.DataSource = dsWithState;
+            cbWithState.DataSource = dsWithState.MalaysiaState;
             // The data source is the whole dataset, so the members are given as table.column
             // paths.
-            cbWithState.DisplayMember = "MalaysiaState.Name";
-            cbWithState.ValueMember = "MalaysiaState.Name";
+            cbWithState.DisplayMember = "Name";
+            cbWithState.ValueMember = "Name";
         }
 
         private void ReFill_WithMalaysiaState(string stateName)

@@ -1734,9 +1734,9 @@ namespace Secretary
         #region Private Method
         private void LoadCountries()
         {
-            cbCountryResId.DataSource = SupportData.AllCountries;
-            cbCountryResId.DisplayMember = "Country.Name";
-            cbCountryResId.ValueMember = "Country.CountryId";
+            cbCountryResId.DataSource = SupportData.AllCountries.Country;
+            cbCountryResId.DisplayMember = "Name";
+            cbCountryResId.ValueMember = "CountryId";
             cbCountryResId.SelectedValue = "131";
         }
         /// <summary>
@@ -1757,9 +1757,9 @@ namespace Secretary
         private void LoadShareTypes()
         {
             dsShareType = sInfo.GetAll_ShareType();
-            cbSTypeId.DataSource = dsShareType;
-            cbSTypeId.DisplayMember = "ShareType.Name";
-            cbSTypeId.ValueMember = "ShareType.STypeId";
+            cbSTypeId.DataSource = dsShareType.ShareType;
+            cbSTypeId.DisplayMember = "Name";
+            cbSTypeId.ValueMember = "STypeId";
             if (currentAction == ActionCode.Add)
             {
                 cbSTypeId.SelectedValue = "2";
@@ -1768,17 +1768,17 @@ namespace Secretary
         private void LoadEventMembers()
         {
             dsEventMember = eInfo.GetAll_Member();
-            cbEventId.DataSource = dsEventMember;
-            cbEventId.DisplayMember = "EventMember.EventName";
-            cbEventId.ValueMember = "EventMember.EventId";
+            cbEventId.DataSource = dsEventMember.EventMember;
+            cbEventId.DisplayMember = "EventName";
+            cbEventId.ValueMember = "EventId";
         }
 
         private void LoadShareHelds()
         {
             dsShareHeld = sInfo.GetAll_ShareHeld();
-            cbSHeldId.DataSource = dsShareHeld;
-            cbSHeldId.DisplayMember = "ShareHeld.Name";
-            cbSHeldId.ValueMember = "ShareHeld.SHeldId";
+            cbSHeldId.DataSource = dsShareHeld.ShareHeld;
+            cbSHeldId.DisplayMember = "Name";
+            cbSHeldId.ValueMember = "SHeldId";
             if (currentAction == ActionCode.Add)
             {
                 cbSHeldId.SelectedValue = "1";
@@ -1788,9 +1788,9 @@ namespace Secretary
         private void LoadShareCategories()
         {
             dsShareCategory = sInfo.GetAll_ShareCategory();
-            cbSCatId.DataSource = dsShareCategory;
-            cbSCatId.DisplayMember = "ShareCategory.Name";
-            cbSCatId.ValueMember = "ShareCategory.SCatId";
+            cbSCatId.DataSource = dsShareCategory.ShareCategory;
+            cbSCatId.DisplayMember = "Name";
+            cbSCatId.ValueMember = "SCatId";
             if (currentAction == ActionCode.Add)
             {
                 cbSCatId.SelectedValue = "2";
@@ -2096,9 +2096,9 @@ namespace Secretary
 
         private void LoadRaces()
         {
-            cbRace.DataSource = SupportData.AllRaces;
-            cbRace.DisplayMember = "Race.Name";
-            cbRace.ValueMember = "Race.RaceId";
+            cbRace.DataSource = SupportData.AllRaces.Race;
+            cbRace.DisplayMember = "Name";
+            cbRace.ValueMember = "RaceId";
 
         }
 
@@ -2123,9 +2123,9 @@ namespace Secretary
             MalaysiaStateInfo stInfo = new MalaysiaStateInfo();
             dsState = stInfo.GetAll();
 
-            this.cbState.DataSource = dsState;
-            this.cbState.DisplayMember = "MalaysiaState.Name";
-            this.cbState.ValueMember = "MalaysiaState.Name";
+            this.cbState.DataSource = dsState.MalaysiaState;
+            this.cbState.DisplayMember = "Name";
+            this.cbState.ValueMember = "Name";
         }
 
         #endregion

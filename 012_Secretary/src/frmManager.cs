@@ -1215,9 +1215,9 @@ namespace Secretary
 
 		private void LoadCountries()
 		{
-			cbCountryResId.DataSource = SupportData.AllCountries;
-			cbCountryResId.DisplayMember = "Country.Name";
-			cbCountryResId.ValueMember = "Country.CountryId";
+			cbCountryResId.DataSource = SupportData.AllCountries.Country;
+			cbCountryResId.DisplayMember = "Name";
+			cbCountryResId.ValueMember = "CountryId";
 			// This is the default selection. A loaded record overrides it through SelectedValue.
 			cbCountryResId.SelectedValue = "131";
 
@@ -1225,9 +1225,9 @@ namespace Secretary
 
 		private void LoadRaces()
 		{
-			cbRace.DataSource = SupportData.AllRaces;
-			cbRace.DisplayMember = "Race.Name";
-			cbRace.ValueMember = "Race.RaceId";
+			cbRace.DataSource = SupportData.AllRaces.Race;
+			cbRace.DisplayMember = "Name";
+			cbRace.ValueMember = "RaceId";
              
 		}
 

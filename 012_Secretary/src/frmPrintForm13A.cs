@@ -203,9 +203,9 @@ namespace Secretary
             MalaysiaStateInfo MalaysiaStateInfo = new MalaysiaStateInfo();
             dsSLodgeState = MalaysiaStateInfo.GetAll();
 
-            cbSLodgeState.DataSource = dsSLodgeState;
-            cbSLodgeState.DisplayMember = "MalaysiaState.Name";
-            cbSLodgeState.ValueMember = "MalaysiaState.Name";
+            cbSLodgeState.DataSource = dsSLodgeState.MalaysiaState;
+            cbSLodgeState.DisplayMember = "Name";
+            cbSLodgeState.ValueMember = "Name";
             ReFill_SLodgeMalaysiaState("");
         }
 

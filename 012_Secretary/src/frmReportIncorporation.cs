@@ -248,9 +248,9 @@ namespace Secretary
         private void LoadMalaysiaState()
         {
             this.dsState = (new MalaysiaStateInfo()).GetAll();
-            this.cbDeclareState.DataSource = this.dsState;
-            this.cbDeclareState.DisplayMember = "MalaysiaState.Name";
-            this.cbDeclareState.ValueMember = "MalaysiaState.Name";
+            this.cbDeclareState.DataSource = this.dsState.MalaysiaState;
+            this.cbDeclareState.DisplayMember = "Name";
+            this.cbDeclareState.ValueMember = "Name";
         }
         /// <summary>
         /// Only the report selection is checked. Town, state and date may all be blank.

@@ -317,17 +317,17 @@ namespace Secretary
 
         private void LoadCountries()
         {
-            this.cbCountryResId.DataSource = SupportData.AllCountries;
-            this.cbCountryResId.DisplayMember = "Country.Name";
-            this.cbCountryResId.ValueMember = "Country.CountryId";
+            this.cbCountryResId.DataSource = SupportData.AllCountries.Country;
+            this.cbCountryResId.DisplayMember = "Name";
+            this.cbCountryResId.ValueMember = "CountryId";
             this.cbCountryResId.SelectedValue = "131";
         }
 
         private void LoadRaces()
         {
-            this.cbRace.DataSource = SupportData.AllRaces;
-            this.cbRace.DisplayMember = "Race.Name";
-            this.cbRace.ValueMember = "Race.RaceId";
+            this.cbRace.DataSource = SupportData.AllRaces.Race;
+            this.cbRace.DisplayMember = "Name";
+            this.cbRace.ValueMember = "RaceId";
         }
 
         private void LoadMalaysiaState()
