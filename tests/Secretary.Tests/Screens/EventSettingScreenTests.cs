@@ -79,28 +79,40 @@ namespace Secretary.Tests.Screens
 			timer.Start();
 		}
 
-		[Fact]
-		public void DirectorSavesTheResolutionOfAnEvent()
+		// The screens of the events with fixed ids: one resolution text per event, saved by Save.
+		[Theory]
+		[InlineData(typeof(frmEventDirector), "Appointment of Director", "Removal of Director", "Director")]
+		[InlineData(typeof(frmEventSecretary), "Appointment of Secretary", "Decease of Secretary", "Secretary")]
+		[InlineData(typeof(frmEventManager), "Resignation of Manager", "Removal of Manager", "Manager")]
+		[InlineData(typeof(frmEventAuditor), "Appointment of Auditor", "Removal of Auditor", "Auditor")]
+		[InlineData(typeof(frmEventTaxAgent), "Appointment of Tax Agent", "Decease of Tax Agent", "TaxAgent")]
+		public void FixedEventScreenSavesTheResolutionOfAnEvent(Type screen, string eventName, string other, string kind)
 		{
-			string text = Unique("Resolved that the director be appointed");
-			var f = new frmEventDirector();
+			string text = Unique("Resolved that");
+			var f = (Form)Activator.CreateInstance(screen);
 			f.Show();
-			Select(f, "Appointment of Director");
+			Select(f, eventName);
 			Type(f, "richEditControlBody", text);
-			Select(f, "Removal of Director");
+			Select(f, other);
 			Click(f, "btnSave");
 			Assert.True(f.IsDisposed);
 
-			Assert.Contains(text, Saved(new SEventInfo().GetAll_Director(false).EventDirector, "Appointment of Director"));
+			var ds = (DataSet)typeof(SEventInfo).GetMethod("GetAll_" + kind, new[] { typeof(bool) }).Invoke(new SEventInfo(), new object[] { false });
+			Assert.Contains(text, Saved(ds.Tables["Event" + kind], eventName));
 		}
 
-		[Fact]
-		public void DirectorRefusesAnEmptiedResolution()
+		[Theory]
+		[InlineData(typeof(frmEventDirector), "Removal of Director")]
+		[InlineData(typeof(frmEventSecretary), "Removal of Secretary")]
+		[InlineData(typeof(frmEventManager), "Decease of Manager")]
+		[InlineData(typeof(frmEventAuditor), "Decease of Auditor")]
+		[InlineData(typeof(frmEventTaxAgent), "Removal of Tax Agent")]
+		public void FixedEventScreenRefusesAnEmptiedResolution(Type screen, string eventName)
 		{
-			using (var f = new frmEventDirector())
+			using (var f = (Form)Activator.CreateInstance(screen))
 			{
 				f.Show();
-				Select(f, "Removal of Director");
+				Select(f, eventName);
 				Type(f, "richEditControlBody", " ");
 				Click(f, "btnSave");
 				Assert.False(f.IsDisposed);
