@@ -119,5 +119,44 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Description is empty", Error(f, "richEditControlBody"));
 			}
 		}
+
+		// Member and Other: minutes, notice and resolution of each event.
+		[Theory]
+		[InlineData(typeof(frmEventMember), "Transfer of Shares", "EventMember")]
+		[InlineData(typeof(frmEventOther), "Change of Company Name", "EventOther")]
+		public void ThreeTextScreenSavesMinutesNoticeAndResolution(Type screen, string eventName, string table)
+		{
+			string minutes = Unique("Minutes"), notice = Unique("Notice"), resolution = Unique("Resolution");
+			var f = (Form)Activator.CreateInstance(screen);
+			f.Show();
+			Select(f, eventName);
+			Type(f, "richEditControlBody", minutes);
+			Type(f, "richEditControlAgenda", notice);
+			Type(f, "richEditControlResoBody", resolution);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			var ds = table == "EventMember" ? new SEventInfo().GetAll_Member2() : new SEventInfo().GetAll_Other(true);
+			Assert.Contains(minutes, Saved(ds.Tables[table], eventName, "Body"));
+			Assert.Contains(notice, Saved(ds.Tables[table], eventName, "Agenda"));
+			Assert.Contains(resolution, Saved(ds.Tables[table], eventName, "ResoBody"));
+		}
+
+		[Theory]
+		[InlineData(typeof(frmEventMember), "Split of Share Certificate")]
+		[InlineData(typeof(frmEventOther), "Fix Financial Year End")]
+		public void ThreeTextScreenRefusesAnEmptiedNotice(Type screen, string eventName)
+		{
+			using (var f = (Form)Activator.CreateInstance(screen))
+			{
+				f.Show();
+				Select(f, eventName);
+				Type(f, "richEditControlAgenda", "");
+				Click(f, "btnSave");
+				Assert.False(f.IsDisposed);
+				Assert.Equal("Description is empty", Error(f, "tabControlText"));
+				Assert.Equal("tabPageAgenda", Field<TabControl>(f, "tabControlText").SelectedTab.Name);
+			}
+		}
 	}
 }
