@@ -186,7 +186,6 @@ namespace Secretary
             // 
             // frmEventMember
             // 
-            this.AcceptButton = this.btnSave;
             this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(790, 526);
             this.Controls.Add(this.gridControlEvent);

@@ -142,7 +142,6 @@ namespace Secretary
             // 
             // frmEventSecretary
             // 
-            this.AcceptButton = this.btnSave;
             this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(790, 526);
             this.Controls.Add(this.gridControlEvent);

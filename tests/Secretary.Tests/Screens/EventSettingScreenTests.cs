@@ -158,5 +158,47 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("tabPageAgenda", Field<TabControl>(f, "tabControlText").SelectedTab.Name);
 			}
 		}
+
+		// Sets the event name box as a user's typing does.
+		static void Name(Form form, string name)
+		{
+			Field<TextBox>(form, "txtEventName").Text = name;
+		}
+
+		[Fact]
+		public void DividendAddsAnEventAndEditsAFixedOne()
+		{
+			string name = Unique("Special Dividend"), text = Unique("Resolved that a special dividend"), interim = Unique("Interim");
+			var f = new frmEventDividend();
+			f.Show();
+			Select(f, "Interim Dividend");
+			Assert.True(Field<TextBox>(f, "txtEventName").ReadOnly);
+			Type(f, "richEditControlBody", interim);
+			Click(f, "btnAdd");
+			Name(f, name);
+			Type(f, "richEditControlBody", text);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			var saved = new SEventInfo().GetAll_Dividend().EventDividend;
+			Assert.Contains(text, Saved(saved, name));
+			Assert.Contains(interim, Saved(saved, "Interim Dividend"));
+		}
+
+		[Theory]
+		[InlineData("", "Event Name is blank")]
+		[InlineData("final dividend", "Duplicate Event Name")]
+		public void DividendRefusesABlankOrDuplicateName(string name, string message)
+		{
+			using (var f = new frmEventDividend())
+			{
+				f.Show();
+				Click(f, "btnAdd");
+				Name(f, name);
+				Click(f, "btnSave");
+				Assert.False(f.IsDisposed);
+				Assert.Equal(message, Error(f, "txtEventName"));
+			}
+		}
 	}
 }
