@@ -200,5 +200,29 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(message, Error(f, "txtEventName"));
 			}
 		}
+
+		[Fact]
+		public void HeaderAddsAHeaderAndRefusesItsNameTwice()
+		{
+			string name = Unique("Letterhead"), text = Unique("Company letterhead");
+			var f = new frmEventHeader();
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, name);
+			Type(f, "richEditControlBody", text);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+			Assert.Contains(text, Saved(new SEventInfo().GetAll_Header().EventHeader, name));
+
+			using (f = new frmEventHeader())
+			{
+				f.Show();
+				Click(f, "btnAdd");
+				Name(f, name.ToLower());
+				Click(f, "btnSave");
+				Assert.False(f.IsDisposed);
+				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+			}
+		}
 	}
 }
