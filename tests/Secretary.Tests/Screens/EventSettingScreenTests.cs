@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
 using Secretary.BusinessFacade;
+using Secretary.Common;
 using Xunit;
 
 namespace Secretary.Tests.Screens
@@ -222,6 +223,79 @@ namespace Secretary.Tests.Screens
 				Click(f, "btnSave");
 				Assert.False(f.IsDisposed);
 				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+			}
+		}
+
+		// Adds an event on the screen of type screen and saves it.
+		static void AddEvent(Type screen, string name, string text)
+		{
+			var f = (Form)Activator.CreateInstance(screen);
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, name);
+			Type(f, "richEditControlBody", text);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+		}
+
+		[Fact]
+		public void OpenBankAddsAnEventAndDeletesIt()
+		{
+			string name = Unique("Change of Signatories"), text = Unique("Resolved that the signatories");
+			AddEvent(typeof(frmEventOpenBank), name, text);
+			Assert.Contains(text, Saved(new SEventInfo().GetAll_OpenBank().EventOpenBank, name));
+
+			using (var f = new frmEventOpenBank())
+			{
+				f.Show();
+				Select(f, "Open Current Account");
+				Assert.False(Field<Button>(f, "btnDelete").Enabled);
+				Select(f, name);
+				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Click(f, "btnDelete");
+			}
+			Assert.DoesNotContain(new SEventInfo().GetAll_OpenBank().EventOpenBank.Rows.Cast<DataRow>(), r => (string)r["EventName"] == name);
+		}
+
+		[Fact]
+		public void OpenBankRefusesADuplicateNameAndDeletingAnEventInUse()
+		{
+			string name = Unique("Close E-Banking");
+			AddEvent(typeof(frmEventOpenBank), name, "text");
+			int eventId = new SEventInfo().GetEventId_OpenBank(name);
+
+			var companies = new CompanyInfo();
+			DsCompany company = Secretary.Tests.Database.CompanyAndUserTests.NewCompany(Unique("Bank Event Test"));
+			companies.Add_Company(company);
+			int compId = company.Company[0].CompId;
+			try
+			{
+				var act = new DsElrotorActivity();
+				DsElrotorActivity.OpenBankActDetailRow used = act.OpenBankActDetail.NewOpenBankActDetailRow();
+				used.CompId = compId;
+				used.ActId = used.ActSubId = used.IsSubSet = 1;
+				used.EventId = eventId;
+				used.OpenType = 1;
+				act.OpenBankActDetail.AddOpenBankActDetailRow(used);
+				new ElrotorActivityInfo().Add_OpenBankActDetail(act);
+
+				using (var f = new frmEventOpenBank())
+				{
+					f.Show();
+					Select(f, name);
+					Click(f, "btnDelete");
+					Assert.Equal("Delete not allow when Activities already created", Error(f, "gridControlEvent"));
+
+					Click(f, "btnAdd");
+					Name(f, name.ToUpper());
+					Click(f, "btnSave");
+					Assert.False(f.IsDisposed);
+					Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(compId, companies.Get_TrackId(compId));
 			}
 		}
 	}
