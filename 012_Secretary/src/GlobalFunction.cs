@@ -29,6 +29,9 @@ namespace Secretary
 
                 // Specify the dictionary file name
                 string path1 = System.IO.Path.Combine(productPath, "TelneNiaApplication\\" + "american.xlg");
+                // Without the word list, neither installed nor shipped as a resource, there is no dictionary to load.
+                if (!File.Exists(path1) && typeof(GlobalFunction).Assembly.GetManifestResourceInfo("Secretary.XML.american.xlg") == null)
+                    return;
                 if (!File.Exists(path1))
                 {
                     LoadManifestResource("Secretary.XML.american.xlg", path1);
