@@ -298,5 +298,108 @@ namespace Secretary.Tests.Screens
 				companies.Delete_Company(compId, companies.Get_TrackId(compId));
 			}
 		}
+
+		// Adds a meeting event through frmEvent2Info, the dialog Add opens; gives back the error the
+		// dialog showed on its name, if it stayed open.
+		static string AddMeetingEvent(string name, string minutes)
+		{
+			string error = null;
+			using (var f = new frmEventMeeting())
+			{
+				f.Show();
+				WhenADialogOpens(d =>
+				{
+					Name(d, name);
+					Type(d, "richEditControlBody", minutes);
+					Click(d, "btnSave");
+					error = Error(d, "txtEventName");
+					if (!string.IsNullOrEmpty(error))
+						Click(d, "btnClose");
+				});
+				Click(f, "btnAdd");
+			}
+			return error;
+		}
+
+		[Fact]
+		public void MeetingAddsAnEventThroughItsDialogAndEditsIt()
+		{
+			string name = Unique("Special Business"), minutes = Unique("Minutes"), edited = Unique("Edited minutes");
+			Assert.Equal("", AddMeetingEvent(name, minutes));
+			var info = new SEventInfo();
+			var added = info.GetAll_Meeting().EventMeeting.Rows.Cast<Secretary.Common.DsEvent.EventMeetingRow>().Single(r => r.EventName == name);
+			Assert.Contains(minutes, added.Body);
+			Assert.Equal(info.GetMaxOrderNo_Meeting(), added.OrderNo);
+			Assert.False(added.NotUse);
+
+			using (var f = new frmEventMeeting())
+			{
+				f.Show();
+				Select(f, name);
+				WhenADialogOpens(d =>
+				{
+					Type(d, "richEditControlBody", edited);
+					Click(d, "btnSave");
+				});
+				Click(f, "btnEdit");
+			}
+			Assert.Contains(edited, Saved(info.GetAll_Meeting().EventMeeting, name));
+		}
+
+		[Fact]
+		public void MeetingRefusesADuplicateNameASystemEventAndAnEventInUse()
+		{
+			Assert.Equal("Duplicate Event Name", AddMeetingEvent("Election of Directors", "text"));
+
+			string name = Unique("Other Business");
+			AddMeetingEvent(name, "text");
+			int eventId = new SEventInfo().GetEventId_Meeting(name);
+			var companies = new CompanyInfo();
+			DsCompany company = Secretary.Tests.Database.CompanyAndUserTests.NewCompany(Unique("Meeting Event Test"));
+			companies.Add_Company(company);
+			int compId = company.Company[0].CompId;
+			try
+			{
+				var act = new DsElrotorActivity();
+				DsElrotorActivity.MeetActDetailRow used = act.MeetActDetail.NewMeetActDetailRow();
+				used.CompId = compId;
+				used.OrderNo = 1;
+				used.EventId = eventId;
+				used.EventName = name;
+				act.MeetActDetail.AddMeetActDetailRow(used);
+				new ElrotorActivityInfo().Add_MeetActDetail(act);
+
+				using (var f = new frmEventMeeting())
+				{
+					f.Show();
+					Select(f, "Election of Directors");
+					Assert.False(Field<Button>(f, "btnDelete").Enabled);
+					Select(f, name);
+					Click(f, "btnDelete");
+					Assert.Equal("Delete not allow when Activities already created", Error(f, "gridControlEvent"));
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(compId, companies.Get_TrackId(compId));
+			}
+		}
+
+		[Fact]
+		public void MeetingDeletesAnEventAndRenumbersTheRest()
+		{
+			string name = Unique("Any Other Business");
+			AddMeetingEvent(name, "text");
+			using (var f = new frmEventMeeting())
+			{
+				f.Show();
+				Select(f, name);
+				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Click(f, "btnDelete");
+			}
+			var left = new SEventInfo().GetAll_Meeting().EventMeeting.Rows.Cast<Secretary.Common.DsEvent.EventMeetingRow>().ToList();
+			Assert.DoesNotContain(left, r => r.EventName == name);
+			Assert.Equal(Enumerable.Range(1, left.Count), left.Select(r => r.OrderNo).OrderBy(n => n));
+		}
 	}
 }
