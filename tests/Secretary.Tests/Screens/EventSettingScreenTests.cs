@@ -327,7 +327,7 @@ namespace Secretary.Tests.Screens
 			string name = Unique("Special Business"), minutes = Unique("Minutes"), edited = Unique("Edited minutes");
 			Assert.Equal("", AddMeetingEvent(name, minutes));
 			var info = new SEventInfo();
-			var added = info.GetAll_Meeting().EventMeeting.Rows.Cast<Secretary.Common.DsEvent.EventMeetingRow>().Single(r => r.EventName == name);
+			var added = info.GetAll_Meeting().EventMeeting.Rows.Cast<DsEvent.EventMeetingRow>().Single(r => r.EventName == name);
 			Assert.Contains(minutes, added.Body);
 			Assert.Equal(info.GetMaxOrderNo_Meeting(), added.OrderNo);
 			Assert.False(added.NotUse);
@@ -397,9 +397,65 @@ namespace Secretary.Tests.Screens
 				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
 				Click(f, "btnDelete");
 			}
-			var left = new SEventInfo().GetAll_Meeting().EventMeeting.Rows.Cast<Secretary.Common.DsEvent.EventMeetingRow>().ToList();
+			var left = new SEventInfo().GetAll_Meeting().EventMeeting.Rows.Cast<DsEvent.EventMeetingRow>().ToList();
 			Assert.DoesNotContain(left, r => r.EventName == name);
 			Assert.Equal(Enumerable.Range(1, left.Count), left.Select(r => r.OrderNo).OrderBy(n => n));
+		}
+
+		[Fact]
+		public void FirstDirectorMeetingAddsAnEventWithItsTextsAndDeletesIt()
+		{
+			string name = Unique("Adoption of Common Seal"), minutes = Unique("Minutes"), notice = Unique("Notice"), resolution = Unique("Resolution");
+			var f = new frmEventFirstDirectorMeeting();
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, name);
+			Type(f, "richEditControlBody", minutes);
+			Type(f, "richEditControlAgenda", notice);
+			Type(f, "richEditControlResoBody", resolution);
+			Field<CheckBox>(f, "chkNotUse").Checked = true;
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			var info = new SEventInfo();
+			var added = info.GetAll_FirstDirectorMeeting().EventMeeting.Rows.Cast<DsEvent.EventMeetingRow>().Single(r => r.EventName == name);
+			Assert.Contains(minutes, added.Body);
+			Assert.Contains(notice, added.Agenda);
+			Assert.Contains(resolution, added.ResoBody);
+			Assert.True(added.NotUse);
+			Assert.False(added.IsSystem);
+			Assert.Equal(info.GetMaxOrderNo_FirstDirectorMeeting(), added.OrderNo);
+
+			using (f = new frmEventFirstDirectorMeeting())
+			{
+				f.Show();
+				Select(f, name);
+				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Click(f, "btnDelete");
+			}
+			Assert.False(info.Exist_EventFirstDirectorMeeting_EventName(name));
+		}
+
+		[Fact]
+		public void FirstDirectorMeetingRefusesADuplicateName()
+		{
+			string name = Unique("Bank Mandate");
+			var f = new frmEventFirstDirectorMeeting();
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, name);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			using (f = new frmEventFirstDirectorMeeting())
+			{
+				f.Show();
+				Click(f, "btnAdd");
+				Name(f, name);
+				Click(f, "btnSave");
+				Assert.False(f.IsDisposed);
+				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+			}
 		}
 	}
 }
