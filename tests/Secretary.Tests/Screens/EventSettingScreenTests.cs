@@ -457,5 +457,73 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
 			}
 		}
+
+		[Fact]
+		public void MnAAddsAMemorandumAndAnArticleClause()
+		{
+			string memo = Unique("Objects of the Company"), article = Unique("Transfer of Shares"), text = Unique("The objects");
+			var f = new frmEventMnA();
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, memo);
+			Type(f, "richEditControlBody", text);
+			Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
+			Click(f, "btnAdd");
+			Name(f, article);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			var info = new SEventInfo();
+			Assert.Contains(text, Saved(info.GetAll_MnAMemorandum().EventMnAMemorandum, memo));
+			Assert.True(info.Exist_EventMnAArticle_EventName(article));
+			Assert.False(info.Exist_EventMnAArticle_EventName(memo));
+		}
+
+		[Fact]
+		public void MnARefusesADuplicateClauseAndDeletingAClauseACompanyPicked()
+		{
+			string name = Unique("Share Capital");
+			var f = new frmEventMnA();
+			f.Show();
+			Click(f, "btnAdd");
+			Name(f, name);
+			Click(f, "btnSave");
+			int eventId = new SEventInfo().GetEventId_EventMnAMemorandum(name);
+
+			var companies = new CompanyInfo();
+			DsCompany company = Secretary.Tests.Database.CompanyAndUserTests.NewCompany(Unique("MnA Event Test"));
+			companies.Add_Company(company);
+			int compId = company.Company[0].CompId;
+			try
+			{
+				DsCompany.IncMnAMemorandumRow picked = company.IncMnAMemorandum.NewIncMnAMemorandumRow();
+				picked.CompId = compId;
+				picked.EventId = eventId;
+				picked.OrderNo = 1;
+				picked.EventName = name;
+				picked.Body = "";
+				picked.IsSystem = false;
+				company.IncMnAMemorandum.AddIncMnAMemorandumRow(picked);
+				companies.Add_IncMnAMemorandum(company);
+
+				using (f = new frmEventMnA())
+				{
+					f.Show();
+					Select(f, name, "cmMemorandum");
+					Click(f, "btnDelete");
+					Assert.Equal("Delete not allow when Activities already created", Error(f, "tabControlList"));
+
+					Click(f, "btnAdd");
+					Name(f, name);
+					Click(f, "btnSave");
+					Assert.False(f.IsDisposed);
+					Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(compId, companies.Get_TrackId(compId));
+			}
+		}
 	}
 }
