@@ -525,5 +525,39 @@ namespace Secretary.Tests.Screens
 				companies.Delete_Company(compId, companies.Get_TrackId(compId));
 			}
 		}
+
+		[Fact]
+		public void ChargeEditsAChargeEventAndAddsADetailTemplate()
+		{
+			string creation = Unique("Resolved that the charge"), name = Unique("Debenture"), body = Unique("Debenture body"), agenda = Unique("Debenture notice");
+			var f = new frmEventCharge();
+			f.Show();
+			Select(f, "Creation of Charge", "cmCharge");
+			Assert.False(Field<Button>(f, "btnAdd").Enabled);
+			Type(f, "richEditControlBody", creation);
+			Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
+			Click(f, "btnAdd");
+			Name(f, name);
+			Type(f, "richEditControlBody", body);
+			Type(f, "richEditControlAgenda", agenda);
+			Click(f, "btnSave");
+			Assert.True(f.IsDisposed);
+
+			var info = new SEventInfo();
+			Assert.Contains(creation, Saved(info.GetAll_Charge().EventCharge, "Creation of Charge"));
+			Assert.Contains(body, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name));
+			Assert.Contains(agenda, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name, "Agenda"));
+
+			using (f = new frmEventCharge())
+			{
+				f.Show();
+				Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
+				Click(f, "btnAdd");
+				Name(f, name);
+				Click(f, "btnSave");
+				Assert.False(f.IsDisposed);
+				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+			}
+		}
 	}
 }
