@@ -23,7 +23,9 @@ namespace Secretary
             if (MyBackgroundWorker == null || MyBackgroundWorker.CancellationPending)
             {
                 timer1.Enabled = false;
-                this.Close();
+                // Ends the modal loop: under Mono, Close() on this thread leaves it running while
+                // the screen's own dialog is open.
+                this.DialogResult = DialogResult.Cancel;
             }
         }
 
