@@ -559,5 +559,58 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
 			}
 		}
+
+		// Main shows its loading window on a worker while these screens load; each screen cancels
+		// the worker once loaded, which closes the window.
+		[Theory]
+		[InlineData("ShowEventDirectorForm", "frmEventDirector")]
+		[InlineData("ShowEventSecretaryForm", "frmEventSecretary")]
+		[InlineData("ShowEventManagerForm", "frmEventManager")]
+		[InlineData("ShowEventAuditorForm", "frmEventAuditor")]
+		[InlineData("ShowEventTaxAgentForm", "frmEventTaxAgent")]
+		[InlineData("ShowEventDividendForm", "frmEventDividend")]
+		[InlineData("ShowEventChargeForm", "frmEventCharge")]
+		[InlineData("ShowHeaderForm", "frmEventHeader")]
+		public void ScreenOpenedFromMainClosesTheLoadingWindow(string show, string screen)
+		{
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			Main.gServerName = "127.0.0.1";
+			Main.gComputerName = Environment.MachineName;
+			using (var main = new Main())
+			{
+				main.Show();
+				var worker = (System.ComponentModel.BackgroundWorker)typeof(Main).GetField("backgroundWorker1", Inst).GetValue(main);
+				bool loadingClosed = false;
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == screen);
+					if (open != null && !worker.IsBusy)
+					{
+						timer.Stop();
+						loadingClosed = true;
+						open.Close();
+					}
+					else if (open != null && open.Tag == null)
+					{
+						open.Tag = DateTime.Now;
+					}
+					else if (open != null && DateTime.Now - (DateTime)open.Tag > TimeSpan.FromSeconds(5))
+					{
+						timer.Stop();
+						open.Close();
+					}
+				};
+				timer.Start();
+				typeof(Main).GetMethod(show, Inst).Invoke(main, null);
+				Assert.True(loadingClosed);
+				typeof(Main).GetField("reloadServerSoftware", Inst).SetValue(main, true);
+				main.Close();
+			}
+		}
 	}
 }
