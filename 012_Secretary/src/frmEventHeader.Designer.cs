@@ -167,7 +167,7 @@ namespace Secretary
             this.MinimizeBox = false;
             this.Name = "frmEventHeader";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Resolution Format - Header && Footer";
+            this.Text = "Resolution Format - Header & Footer";
             ((System.ComponentModel.ISupportInitialize)(this.gridViewEvent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();

@@ -8,7 +8,7 @@ using Secretary.BusinessFacade;
 namespace Secretary
 {
     /// <summary>
-    /// Setting > Resolution Format > Header && Footer: named header and footer texts, added and
+    /// Setting > Resolution Format > Header & Footer: named header and footer texts, added and
     /// edited here.
     /// </summary>
     public partial class frmEventHeader : DevExpress.XtraEditors.XtraForm

@@ -7,7 +7,7 @@ using Secretary.BusinessFacade;
 namespace Secretary
 {
     /// <summary>
-    /// Setting > Resolution Format > M && A: the Memorandum and the Article clauses a company's
+    /// Setting > Resolution Format > M & A: the Memorandum and the Article clauses a company's
     /// incorporation picks from, one list on each tab. System clauses keep their names and are not
     /// deleted; a clause a company has picked is not deleted either.
     /// </summary>
