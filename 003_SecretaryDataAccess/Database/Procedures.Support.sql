@@ -70,7 +70,7 @@ BEGIN
     -- one row per certificate number of the range
     DECLARE n DECIMAL(18,0) DEFAULT FromCertNo;
     WHILE n <= ToCertNo DO
-        INSERT INTO CertificateNoCancel (CompId, CertNo, Reason, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Reason, CreateBy, UUID(), NOW());
+        INSERT INTO CertificateNoCancel (CompId, CertNo, Remark, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Remark, CreateBy, UUID(), NOW());
         SET n = n + 1;
     END WHILE;
 END$$
@@ -1361,7 +1361,7 @@ CREATE PROCEDURE sp_exists_CertificateNoCancel_Assigned(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `CertificateNoCancel` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_CompanyProfile$$
@@ -3216,13 +3216,13 @@ BEGIN
     SET t.`CertNo` = `CertNo`,
         t.`Remark` = `Remark`,
         t.`EditDateTime` = NOW()
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`CertNo`, 0) AS `CertNo`,
         t.`Remark`,
         t.`CreateBy`
     FROM `CertificateNoCancel` t
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_CompanyProfile$$
