@@ -1399,15 +1399,18 @@ CREATE PROCEDURE sp_all_DirectorCumMember(
     IN `CompId` INT
 )
 BEGIN
+    -- the company's members who are also its directors
     SELECT t.`CompId`,
-        t.`MemberId`,
-        t.`MemberName`,
-        CAST(NULL AS SIGNED) AS `IsDirector`,
-        t.`RaceId`,
-        t.`IsMale`,
-        CAST(NULL AS SIGNED) AS `IsSelect`
-    FROM `IncCompanyAllotment` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+        t.`PersonId` AS `MemberId`,
+        MAX(t.`MemberName`) AS `MemberName`,
+        1 AS `IsDirector`,
+        MAX(t.`RaceId`) AS `RaceId`,
+        MAX(t.`IsMale`) AS `IsMale`,
+        0 AS `IsSelect`
+    FROM `CompanyCertificate` t
+    WHERE t.`CompId` = `CompId`
+      AND EXISTS(SELECT 1 FROM `CompanyDirector` d WHERE d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`)
+    GROUP BY t.`CompId`, t.`PersonId`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_AllotNo_IsFirstTimeUse$$
@@ -4204,7 +4207,7 @@ CREATE PROCEDURE sp_get_RegDirector_DirectorShareHolding(
 )
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        0 AS `MemberId`,
+        COALESCE(t.`PersonId`, 0) AS `MemberId`,
         COALESCE(t.`CertNo`, 0) AS `CertNo`,
         t.`MemberName`,
         t.`IsMale`,
@@ -4212,20 +4215,21 @@ BEGIN
         t.`CertNumber`,
         t.`CTypeId`,
         t.`STypeId`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShare`,
+        COALESCE(t.`UnitShareCash`, 0) + COALESCE(t.`UnitShareOtherwise`, 0) AS `UnitShare`,
         t.`SCatId`,
-        CAST(NULL AS DECIMAL(18,2)) AS `InConsiderAmt`,
+        t.`ConsiderAmt` AS `InConsiderAmt`,
         t.`SHeldId`,
         t.`DateIn`,
         CAST(NULL AS DECIMAL(18,2)) AS `UnitShareXParValue`,
-        CAST(NULL AS SIGNED) AS `IsBlankDateOut`,
+        t.`DateOut` IS NULL AS `IsBlankDateOut`,
         CAST(NULL AS SIGNED) AS `OutEventId`,
         t.`DateOut`,
-        CAST(NULL AS DECIMAL(18,2)) AS `OutConsiderAmt`,
+        t.`DisTotalConsiderAmt` AS `OutConsiderAmt`,
         CAST(NULL AS CHAR) AS `CessationTypeStr`,
         CAST(NULL AS CHAR) AS `ResignStr`
     FROM `CompanyCertificate` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND (`MemberId` IS NULL OR `MemberId` = 0 OR t.`PersonId` = `MemberId`)
       AND (`MemberName` IS NULL OR t.`MemberName` LIKE CONCAT('%', `MemberName`, '%'))
       AND (`IsMale` IS NULL OR t.`IsMale` = `IsMale`)
       AND (`RaceId` IS NULL OR t.`RaceId` = `RaceId`);
