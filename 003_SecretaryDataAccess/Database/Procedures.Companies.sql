@@ -947,6 +947,7 @@ BEGIN
     -- the company's certificates in issue, with what a certificate prints about the company
     SELECT c.CertNo, 0 AS IsSelect, COALESCE(c.CertNumber, CAST(CAST(c.CertNo AS DECIMAL(18,0)) AS CHAR)) AS CertNumber,
            COALESCE(c.UnitShareCash, 0) + COALESCE(c.UnitShareOtherwise, 0) AS UnitShare, c.PersonId AS MemberId, c.MemberName,
+           COALESCE(c.UnitShareCash, 0) AS UnitShareCash, COALESCE(c.UnitShareOtherwise, 0) AS UnitShareOtherwise,
            COALESCE(m.AuthoriseCapitalOrdinary, 0) AS AuthoriseCapital, COALESCE(m.ParValueOrdinary, 0) AS ParValue,
            IF(COALESCE(m.ParValueOrdinary, 0) = 0, '', CAST(CAST(m.AuthoriseCapitalOrdinary / m.ParValueOrdinary AS DECIMAL(18,0)) AS CHAR))
                AS AuthoriseCapitalDivideParValue,
