@@ -2074,10 +2074,13 @@ BEGIN
     SELECT c.CompId, c.TrackId, CAST(ROW_NUMBER() OVER (ORDER BY IF(SortBy = 1, c.ReferenceNo, c.Name)) AS SIGNED) AS ItemNo,
            (SELECT MAX(a.AuditorName) FROM CompanyAuditor a WHERE a.CompId = c.CompId AND COALESCE(a.IsRR, 0) = 0) AS AuditorName,
            c.FirstAccRemindDate, c.SecondAccRemindDate, c.ThirdAccRemindDate, c.FirstARRemindDate, c.SecondARRemindDate,
-           c.ThirdARRemindDate, c.Name AS CompanyName, c.ReferenceNo, CAST(NULL AS CHAR) AS IDName
+           c.ThirdARRemindDate, c.Name AS CompanyName, c.ReferenceNo,
+           (SELECT i.Name FROM Identifier i WHERE i.IdentId = c.IdentId) AS IDName,
+           c.BusRegisterNo0, c.BusRegisterNo1, c.DateIncorporate, c.LastAccMadeDate, c.NextAccDueDate, c.LastARMadeDate, c.NextARDueDate,
+           (SELECT MAX(a.LastAGMDate) FROM AGMAct a WHERE a.CompId = c.CompId) AS AGMDate, c.Remark
     FROM Company c
     WHERE (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
       AND (ProfileId IS NULL OR ProfileId = 0 OR c.ProfileId = ProfileId)
       AND (COALESCE(ShowOnlyNonActiveCompany, 0) = 0 OR c.IsNonActive = 1)
       AND (COALESCE(LastAcMadeupMonth, 0) = 0 OR MONTH(c.LastAccMadeDate) = LastAcMadeupMonth)
@@ -2188,16 +2191,16 @@ CREATE PROCEDURE sp_get_ReminderLetter_Infos(
     IN `IncludeNonActiveCompany` TINYINT(1)
 )
 BEGIN
-    SELECT c.CompId, CAST(NULL AS CHAR) AS IDName, c.NextARDueDate, DATE_FORMAT(c.NextARDueDate, '%d/%m/%Y') AS NextARDueDateStr,
+    SELECT c.CompId, (SELECT i.Name FROM Identifier i WHERE i.IdentId = c.IdentId) AS IDName, c.NextARDueDate, DATE_FORMAT(c.NextARDueDate, '%d/%m/%Y') AS NextARDueDateStr,
            c.NextARDueDate IS NULL AS IsBlankNextARDueDate, c.LastAccMadeDate IS NULL AS IsBlankLastAccMadeDate, c.NextAccDueDate,
            DATE_FORMAT(c.NextAccDueDate, '%d/%m/%Y') AS NextAccDueDateStr, c.NextAccDueDate IS NULL AS IsBlankNextAccDueDate,
            c.LastAccMadeDate, c.DateIncorporate, c.Name, c.BusAddress AS CustomerAddress, c.BusPostCode AS CustomerPostCode,
-           c.BusTown AS CustomerTown, c.BusState AS CustomerState, c.RegAddress AS Address, COALESCE(r.UseAddress, 'Reg') AS UseAddress,
+           c.BusTown AS CustomerTown, c.BusState AS CustomerState, c.RegAddress AS Address, COALESCE(r.UseAddress, 'Registered') AS UseAddress,
            1 AS IsPrint, c.BookKeptAddress AS AccAddress, c.BookKeptPostCode AS AccPostcode, c.BookKeptState AS AccState,
            c.BookKeptTown AS AccTown, c.RegAddress, c.RegPostCode, c.RegTown, c.RegState, c.BusAddress, c.BusPostCode, c.BusState, c.BusTown
     FROM Company c LEFT JOIN ReminderLetterDefAddress r ON r.CompId = c.CompId
     WHERE (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
       AND (COALESCE(YearEnd, 0) = 0 OR YEAR(c.LastAccMadeDate) = YearEnd)
       AND (COALESCE(FilterByDateIncorporate, 0) = 0 OR c.DateIncorporate BETWEEN DateIncorFrom AND DateIncorTo)
       AND (COALESCE(IncludeNonActiveCompany, 0) = 1 OR COALESCE(c.IsNonActive, 0) = 0)
