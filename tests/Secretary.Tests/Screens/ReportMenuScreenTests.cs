@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Secretary.BusinessFacade;
+using Secretary.Common;
+using Xunit;
+using static Secretary.Tests.Screens.RegisterScreenTests;
+
+namespace Secretary.Tests.Screens
+{
+	// The Report menu's screens over a company of the test's own (two directors, two members, a charge).
+	public class ReportMenuScreenTests : IDisposable
+	{
+		readonly CompanyInfo companies = new CompanyInfo();
+		readonly ElrotorActivityInfo activities = new ElrotorActivityInfo();
+		readonly string name = "Menu Test " + Guid.NewGuid().ToString("N").Substring(0, 8);
+		readonly int compId;
+
+		public ReportMenuScreenTests()
+		{
+			compId = MakeCompany(companies, activities, name);
+		}
+
+		public void Dispose()
+		{
+			companies.Delete_Company(compId, companies.Get_TrackId(compId));
+		}
+
+		[Fact]
+		public void MasterListingPrintsTheCompanyFound()
+		{
+			using (var screen = new frmMasterListing())
+			{
+				screen.Show();
+				Field<TextBox>(screen, "txtCompanyName").Text = name;
+				Click(screen, "btnSearch");
+				string text = Preview(screen, "btnPrintListing");
+				Assert.Contains(name, text);
+				Assert.Contains("765432", text);
+				Assert.Contains("02-03-2020", text);
+			}
+		}
+
+		[Fact]
+		public void MasterListingRefusesPrintBeforeSearch()
+		{
+			using (var screen = new frmMasterListing())
+			{
+				screen.Show();
+				Click(screen, "btnPrintListing");
+				Assert.Equal("Item not select", Status(screen));
+			}
+		}
+
+		[Fact]
+		public void ReminderLetterPrintsTheChosenLevelAndKeepsTheAddressChoice()
+		{
+			var profiles = new CompanyProfileInfo();
+			var dsProfile = new DsCompanyProfile();
+			DsCompanyProfile.CompanyProfileRow profile = dsProfile.CompanyProfile.NewCompanyProfileRow();
+			profile.ProfileId = -1;
+			profile.CompName = "Lodge " + name;
+			profile.Address = "9 Jalan Sembilan";
+			dsProfile.CompanyProfile.AddCompanyProfileRow(profile);
+			profiles.Update(dsProfile);
+			using (var screen = new frmReminderLetter())
+			{
+				screen.Show();
+				try
+				{
+					Field<TextBox>(screen, "txtCompanyName").Text = name;
+					Click(screen, "btnSearch");
+					var letters = Field<DsCompany>(screen, "dsLetter");
+					letters.ReminderLetter[0].UseAddress = "Business";
+					var loaded = Field<DsCompanyProfile>(screen, "dsProfile").CompanyProfile.Select("CompName = 'Lodge " + name + "'")[0];
+					Field<ComboBox>(screen, "luProfile").SelectedIndex = Field<DsCompanyProfile>(screen, "dsProfile").CompanyProfile.Rows.IndexOf(loaded);
+					Field<ComboBox>(screen, "cbReminderLevel").SelectedIndex = 2;
+
+					string text = Preview(screen, "btnPrintLetter");
+					Assert.Contains(name, text);
+					Assert.Contains("FINAL REMINDER", text);
+
+					Click(screen, "btnSearch");
+					Assert.Equal("Business", Field<DsCompany>(screen, "dsLetter").ReminderLetter[0].UseAddress);
+				}
+				finally
+				{
+					var all = profiles.AllCompanyProfiles();
+					foreach (DataRow row in all.CompanyProfile.Select("CompName = 'Lodge " + name + "'")) row.Delete();
+					profiles.Update(all);
+				}
+			}
+		}
+
+		[Fact]
+		public void ReminderLetterRefusesPrintWithNoLodgingProfile()
+		{
+			using (var screen = new frmReminderLetter())
+			{
+				screen.Show();
+				Field<TextBox>(screen, "txtCompanyName").Text = name;
+				Click(screen, "btnSearch");
+				Click(screen, "btnPrintLetter");
+				Assert.Equal("Error : Lodge by was empty", Status(screen));
+			}
+		}
+	}
+}
