@@ -2895,7 +2895,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_ReportType_CompanyProfile$$
 CREATE PROCEDURE sp_get_ReportType_CompanyProfile()
 BEGIN
-    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r ORDER BY r.ReportId;
+    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r WHERE r.ReportId BETWEEN 101 AND 199 ORDER BY r.ReportId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ReportType_ForDirector$$

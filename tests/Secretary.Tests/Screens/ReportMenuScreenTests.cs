@@ -105,5 +105,40 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Error : Lodge by was empty", Status(screen));
 			}
 		}
+	
+		// Ticks the test's company in the screen's company list.
+		void TickCompany(Form screen)
+		{
+			Field<TextBox>(screen, "txtCompanyName").Text = name;
+			Click(screen, "btnSearch");
+			Field<DataTable>(screen, "dtCompany").Rows[0]["IsSelect"] = true;
+		}
+
+		[Fact]
+		public void CompanyProfilePrintsTheTickedCompanysDirectors()
+		{
+			using (var screen = new frmRptCompanyProfile())
+			{
+				screen.Show();
+				TickCompany(screen);
+				string text = Preview(screen, "btnPrintProfile");
+				Assert.Contains("COMPANY PROFILE AS AT", text);
+				Assert.Contains("765432-X", text);
+				Assert.Contains("Siti Aminah", text);
+			}
+		}
+
+		[Fact]
+		public void CompanyProfileRefusesPrintWithNoSection()
+		{
+			using (var screen = new frmRptCompanyProfile())
+			{
+				screen.Show();
+				TickCompany(screen);
+				foreach (DsReportType.ReportTypeRow row in Field<DsReportType>(screen, "dsSection").ReportType) row.IsSelect = false;
+				Click(screen, "btnPrintProfile");
+				Assert.Equal("At least 1 report must be select.", Status(screen));
+			}
+		}
 	}
 }
