@@ -2219,15 +2219,15 @@ CREATE PROCEDURE sp_get_Rpt_PendingActivities(
     IN `CompanyName` VARCHAR(100)
 )
 BEGIN
-    SELECT a.CompId, c.Name AS CompanyName, a.CreateBy, CAST(NULL AS CHAR) AS CreateByName, a.CreateDateTime AS CreateDate,
+    SELECT a.CompId, c.Name AS CompanyName, a.CreateBy, (SELECT u.Name FROM `User` u WHERE u.UserId = a.CreateBy) AS CreateByName, a.CreateDateTime AS CreateDate,
            a.EventType, a.ActivityType, a.ActName AS DetailsInfo
-    FROM (SELECT CompId, CreateBy, CreateDateTime, 'Director' AS EventType, 'Director' AS ActivityType, ActName FROM DirectorAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Secretary', 'Secretary', ActName FROM SecretaryAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Manager', 'Manager', ActName FROM ManagerAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Auditor', 'Auditor', ActName FROM AuditorAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Tax Agent', 'Tax Agent', ActName FROM TaxAgentAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Member', 'Member', ActName FROM MemberAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Dividend', 'Dividend', ActName FROM DividendAct WHERE COALESCE(IsPosted, 0) = 0) a
+    FROM (SELECT t.CompId, CreateBy, CreateDateTime, 'Director' AS EventType, 'Director' AS ActivityType, ActName FROM DirectorAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Secretary', 'Secretary', ActName FROM SecretaryAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Manager', 'Manager', ActName FROM ManagerAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Auditor', 'Auditor', ActName FROM AuditorAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Tax Agent', 'Tax Agent', ActName FROM TaxAgentAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Member', 'Member', ActName FROM MemberAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Dividend', 'Dividend', ActName FROM DividendAct t WHERE COALESCE(IsPosted, 0) = 0) a
     JOIN Company c ON c.CompId = a.CompId
     WHERE (CompId IS NULL OR CompId = 0 OR a.CompId = CompId)
       AND (CompanyName IS NULL OR c.Name LIKE CONCAT('%', CompanyName, '%'))

@@ -3074,9 +3074,14 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_User_All_IncludeAll$$
 CREATE PROCEDURE sp_get_User_All_IncludeAll()
 BEGIN
-    SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
+    -- an "All" row (UserId 0) first, then the users
+    SELECT 0 AS UserId, 'All' AS Name, '' AS Password, 0 AS PrivilegeId, 0 AS NotAllowPostActivity, 0 AS NotAllowRollBackToInc,
+           0 AS NotAllowRollBackToSearchName, 0 AS NotAllowUnPostActivity, 0 AS NotCreateCompany, 0 AS NotCreateSearchName,
+           0 AS NotSearchCompany, 0 AS NotSearchPersonal, 0 AS NotShowReminder
+    UNION ALL
+    SELECT * FROM (SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
            u.NotAllowUnPostActivity, u.NotCreateCompany, u.NotCreateSearchName, u.NotSearchCompany, u.NotSearchPersonal, u.NotShowReminder
-    FROM `User` u ORDER BY u.Name;
+    FROM `User` u ORDER BY u.Name LIMIT 18446744073709551615) t;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_User_Login$$

@@ -140,5 +140,34 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("At least 1 report must be select.", Status(screen));
 			}
 		}
+	
+		[Fact]
+		public void PendingActivityListsTheCompanysUnpostedActivity()
+		{
+			var ds = new DsElrotorActivity();
+			DsElrotorActivity.DirectorActRow act = ds.DirectorAct.NewDirectorActRow();
+			act.CompId = compId;
+			act.ActId = act.RootActId = 1;
+			act.ActSubId = act.IsSubSet = act.RootActSubId = 0;
+			act.CreateBy = 1;
+			ds.DirectorAct.AddDirectorActRow(act);
+			activities.Add_DirectorAct(ds);
+
+			using (var screen = new frmPendingActivity())
+			{
+				screen.Show();
+				Field<TextBox>(screen, "txtCompanyName").Text = name;
+				Click(screen, "btnSearch");
+				DataView found = Field<DataView>(screen, "dViewActivity");
+				Assert.Equal(1, found.Count);
+				Assert.Equal("Director", found[0]["ActivityType"]);
+				Assert.Equal("admin", found[0]["CreateByName"]);
+
+				Field<TextBox>(screen, "txtCompanyName").Text = name + " none";
+				Click(screen, "btnSearch");
+				Assert.Equal(0, Field<DataView>(screen, "dViewActivity").Count);
+				Assert.Equal("No record found", Status(screen));
+			}
+		}
 	}
 }
