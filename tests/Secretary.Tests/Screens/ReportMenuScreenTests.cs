@@ -169,5 +169,49 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("No record found", Status(screen));
 			}
 		}
+	
+		[Fact]
+		public void PersonalListingShowsThePersonsCompanies()
+		{
+			using (var screen = new frmRptPersonalListing())
+			{
+				screen.Show();
+				Field<TextBox>(screen, "txtName").Text = "Siti Aminah";
+				Click(screen, "btnSearch");
+				var persons = Field<DsCompany>(screen, "dsPerson").SchPersonals;
+				Field<CurrencyManager>(screen, "cmPerson").Position = persons.Rows.IndexOf(persons.Select("PersonId = 702")[0]);
+				var companies = Field<DsCompany>(screen, "dsPersonComp").SchPersonalComps;
+				DataRow company = companies.Select("CompId = " + compId).Single();
+				Assert.Equal(name, company["CompanyName"]);
+				Assert.True((bool)company["IsDirector"]);
+			}
+		}
+
+		[Fact]
+		public void PersonalListingRefusesAUserWithoutThePrivilege()
+		{
+			DsUser before = Main.dsCurrentUser;
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			Main.dsCurrentUser.User[0]["NotSearchPersonal"] = true;
+			try
+			{
+				using (var screen = new frmRptPersonalListing())
+				{
+					screen.Show();
+					Field<TextBox>(screen, "txtName").Text = "Siti Aminah";
+					WhenADialogOpens(DialogResult.OK);
+					Click(screen, "btnSearch");
+					Assert.Equal(0, Field<DsCompany>(screen, "dsPerson").SchPersonals.Count);
+				}
+			}
+			finally
+			{
+				Main.dsCurrentUser = before;
+			}
+		}
 	}
 }
