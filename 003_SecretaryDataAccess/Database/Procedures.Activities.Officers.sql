@@ -2618,7 +2618,7 @@ BEGIN
         t.`EventName`,
         t.`MainDirectorName`,
         t.`DirectorNameView`,
-        t.`DirectorNameRptView`,
+        COALESCE(t.`DirectorNameRptView`, t.`DirectorName`) AS `DirectorNameRptView`,
         t.`AltForDirectorName`,
         t.`PLCCompanyNames`,
         t.`MPostDate`,

@@ -1829,7 +1829,7 @@ BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`ReferenceNo`,
         t.`ApprovalNo`,
-        CAST(NULL AS CHAR) AS `CompanyName`,
+        t.`Name` AS `CompanyName`,
         CAST(NULL AS CHAR) AS `CompanyNameEndsWithDot`,
         t.`WorkingHourDesc`,
         t.`UseWorkingHourDesc`,

@@ -213,5 +213,51 @@ namespace Secretary.Tests.Screens
 				Main.dsCurrentUser = before;
 			}
 		}
+	
+		[Fact]
+		public void ConfirmationLetterKeepsTheAddresseeAndPrintsTheDirectors()
+		{
+			var ds = new DsElrotorActivity();
+			var sec = ds.CompanySecretary.NewCompanySecretaryRow();
+			sec.CompId = compId; sec.PersonId = 801; sec.SecretaryName = "Wong Siew Lan"; sec.AppointDate = new DateTime(2020, 3, 2);
+			sec.IsRR = sec.AddressId = sec.RaceId = sec.CountryResId = 0; sec.IsMale = false; sec.OrderNo = 1; sec.Occupation = "";
+			sec.SecretaryLicenseNo = "LS0001"; sec.CreateBy = sec.EditBy = 1; sec.CreateDateTime = DateTime.Now;
+			ds.CompanySecretary.AddCompanySecretaryRow(sec);
+			activities.Add_Person_Into_CompanySecretary(ds);
+
+			using (var dialog = new frmRptConfirmationLetter { compId = compId })
+			{
+				dialog.Show();
+				Field<TextBox>(dialog, "txtAddresseeName").Text = "Bank Ujian Berhad";
+				Click(dialog, "btnOK");
+				Assert.Equal(DialogResult.OK, dialog.DialogResult);
+				Assert.True(dialog.isUseSystemReport);
+				Assert.Equal("Bank Ujian Berhad", companies.GetCompany(compId).Company[0]["ConfirmLetterCompanyName"]);
+
+				// As frmCompanyInfo prints it.
+				var report = Stimulsoft.Report.StiReport.GetReportFromAssembly(typeof(Main).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008.sysConfirmationLetter.dll"));
+				report.RegData(dialog.dsConfirmLetter);
+				report.Render(false);
+				var viewer = new Stimulsoft.Report.Viewer.StiViewerControl { Report = report };
+				string text = viewer.Controls[0].Text;
+				Assert.Contains("Bank Ujian Berhad", text);
+				Assert.Contains(name, text);
+				Assert.Contains("Siti Aminah", text);
+				Assert.Contains("Wong Siew Lan", text);
+			}
+		}
+
+		[Fact]
+		public void ConfirmationLetterRefusesABlankAddressee()
+		{
+			using (var dialog = new frmRptConfirmationLetter { compId = compId })
+			{
+				dialog.Show();
+				Field<TextBox>(dialog, "txtAddresseeName").Text = " ";
+				Click(dialog, "btnOK");
+				Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+				Assert.Equal("Error : Invalid. Is Blank.", Status(dialog));
+			}
+		}
 	}
 }
