@@ -177,6 +177,13 @@ namespace Reports
             }
         }
 
+        /// <summary>Only the certificates ticked for printing (all of them when the data has no tick).</summary>
+        public void DataCertificateInfo__GetFilter(object sender, StiFilterEventArgs e)
+        {
+            object isSelect = CertificateInfo["IsSelect"];
+            e.Value = !(isSelect is bool) || (bool)isSelect;
+        }
+
         public void Text1__GetValue(object sender, StiGetValueEventArgs e)
         {
             e.Value = "SHARE CERTIFICATE";

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary.BusinessFacade;
+using Secretary.Common;
+using Secretary.Common.Configuration;
+using Xunit;
+using static Secretary.Tests.Screens.RegisterScreenTests;
+
+namespace Secretary.Tests.Screens
+{
+	// Other > Print Certificate (first commit) in Main, over a company of the test's own.
+	public class PrintCertificateScreenTests : IDisposable
+	{
+		readonly CompanyInfo companies = new CompanyInfo();
+		readonly int compId;
+
+		public PrintCertificateScreenTests()
+		{
+			compId = MakeCompany(companies, new ElrotorActivityInfo(), "Certificate Test " + Guid.NewGuid().ToString("N").Substring(0, 8));
+		}
+
+		public void Dispose()
+		{
+			companies.Delete_Company(compId, companies.Get_TrackId(compId));
+		}
+
+		[Fact]
+		public void TickedCertificateIsPreviewedWithItsMemberAndShares()
+		{
+			string useSys = MyConfiguration.UseSysCertificate, prePrinted = MyConfiguration.IncludePrePrinted;
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			Main.gServerName = "127.0.0.1";
+			Main.gComputerName = Environment.MachineName;
+			var main = new Main();
+			try
+			{
+				main.Show();
+				var screen = new frmPrintCertificateInfo { compId = compId, MdiParent = main };
+				screen.Show();
+				Field<DevExpress.XtraEditors.RadioGroup>(screen, "rbtnUseReport").SelectedIndex = 0;
+				var certificates = Field<DsElrotorActivity>(screen, "dsCert").CertificateInfo;
+				Assert.Equal(40000m, certificates.Cast<DsElrotorActivity.CertificateInfoRow>().Single(r => r.MemberName == "Lim Mei Ling")["UnitShareCash"]);
+				foreach (DsElrotorActivity.CertificateInfoRow row in certificates) row.IsSelect = row.MemberName == "Lim Mei Ling";
+
+				string text = Preview(screen, "btnPrintCertificate");
+				Assert.Contains("Lim Mei Ling", text);
+				Assert.Contains("40,000", text);
+				Assert.DoesNotContain("Tan Ah Kow", text);
+			}
+			finally
+			{
+				MyConfiguration.UseSysCertificate = useSys;
+				MyConfiguration.IncludePrePrinted = prePrinted;
+				MyConfiguration.Save();
+				typeof(Main).GetField("reloadServerSoftware", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, true);
+				main.Close();
+			}
+		}
+	}
+}
