@@ -70,7 +70,7 @@ BEGIN
     -- one row per certificate number of the range
     DECLARE n DECIMAL(18,0) DEFAULT FromCertNo;
     WHILE n <= ToCertNo DO
-        INSERT INTO CertificateNoCancel (CompId, CertNo, Reason, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Reason, CreateBy, UUID(), NOW());
+        INSERT INTO CertificateNoCancel (CompId, CertNo, Remark, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Remark, CreateBy, UUID(), NOW());
         SET n = n + 1;
     END WHILE;
 END$$
@@ -1361,7 +1361,7 @@ CREATE PROCEDURE sp_exists_CertificateNoCancel_Assigned(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `CertificateNoCancel` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_CompanyProfile$$
@@ -2899,7 +2899,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_ReportType_CompanyProfile$$
 CREATE PROCEDURE sp_get_ReportType_CompanyProfile()
 BEGIN
-    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r ORDER BY r.ReportId;
+    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r WHERE r.ReportId BETWEEN 101 AND 199 ORDER BY r.ReportId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ReportType_ForDirector$$
@@ -3078,9 +3078,14 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_User_All_IncludeAll$$
 CREATE PROCEDURE sp_get_User_All_IncludeAll()
 BEGIN
-    SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
+    -- an "All" row (UserId 0) first, then the users
+    SELECT 0 AS UserId, 'All' AS Name, '' AS Password, 0 AS PrivilegeId, 0 AS NotAllowPostActivity, 0 AS NotAllowRollBackToInc,
+           0 AS NotAllowRollBackToSearchName, 0 AS NotAllowUnPostActivity, 0 AS NotCreateCompany, 0 AS NotCreateSearchName,
+           0 AS NotSearchCompany, 0 AS NotSearchPersonal, 0 AS NotShowReminder
+    UNION ALL
+    SELECT * FROM (SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
            u.NotAllowUnPostActivity, u.NotCreateCompany, u.NotCreateSearchName, u.NotSearchCompany, u.NotSearchPersonal, u.NotShowReminder
-    FROM `User` u ORDER BY u.Name;
+    FROM `User` u ORDER BY u.Name LIMIT 18446744073709551615) t;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_User_Login$$
@@ -3220,13 +3225,13 @@ BEGIN
     SET t.`CertNo` = `CertNo`,
         t.`Remark` = `Remark`,
         t.`EditDateTime` = NOW()
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`CertNo`, 0) AS `CertNo`,
         t.`Remark`,
         t.`CreateBy`
     FROM `CertificateNoCancel` t
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_CompanyProfile$$
