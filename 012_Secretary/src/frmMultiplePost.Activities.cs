@@ -9,6 +9,11 @@ namespace Secretary
 {
     public partial class frmMultiplePost : Form
     {
+        public frmMultiplePost()
+        {
+            InitializeComponent();
+        }
+
         private void AddNewActivity_Director()
         {
             this.rowDirectorAct = this.dsDir_act.DirectorAct.NewDirectorActRow();
@@ -321,6 +326,62 @@ namespace Secretary
             this.rowMeetAct.TrackId = Convert.ToString(new Guid());
             this.dsMeet_act.MeetAct.AddMeetActRow(this.rowMeetAct);
             this.actInfo.Add_MeetAct(this.dsMeet_act);
+        }
+
+        /// <summary>
+        /// Loads the company's unposted activities of every kind and the event lists the pickers
+        /// show. The reload sites clear the detail tables and activity tabs and call this again.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            this.LoadData_Director();
+            this.LoadData_Secretary();
+            this.LoadData_Manager();
+            this.LoadData_Auditor();
+            this.LoadData_TaxAgent();
+            this.LoadData_OpenBank();
+            this.LoadData_Member();
+            this.LoadData_Dividend();
+            this.LoadData_AGM();
+            this.LoadData_Meet();
+            this.LoadData_Charge();
+            this.LoadData_Other();
+
+            this.cmEventDir = this.BindEvents(this.dgEventDirs, this.eInfo.GetAll_Director(true), "EventDirector");
+            this.cmEventElrotor = this.BindEvents(this.dgEventSecs, this.eInfo.GetAll_Secretary(true), "EventSecretary");
+            this.cmEventMan = this.BindEvents(this.dgEventMans, this.eInfo.GetAll_Manager(true), "EventManager");
+            this.cmEventAud = this.BindEvents(this.dgEventAuds, this.eInfo.GetAll_Auditor(true), "EventAuditor");
+            this.cmEventTAG = this.BindEvents(this.dgEventTAGs, this.eInfo.GetAll_TaxAgent(true), "EventTaxAgent");
+            this.cmEventMem = this.BindEvents(this.dgEventMems, this.eInfo.GetAll_Member(), "EventMember");
+            this.cmEventCharge = this.BindEvents(this.dgEventCharges, this.eInfo.GetAll_Charge(), "EventCharge");
+            this.cmEventOther = this.BindEvents(this.dgEventOthers, this.eInfo.GetAll_Other(false), "EventOther");
+            this.cmEventDividend = this.BindEvents(this.dgEventDividends, this.eInfo.GetAll_Dividend(), "EventDividend");
+            this.dsEventAGM.Clear();
+            this.LoadAllEvents_AGM();
+            this.BindEvents(this.dgEventAGMs, this.dsEventAGM, "EventMeeting");
+            this.dsEventMeet.Clear();
+            this.LoadAllEvents_Meet();
+            this.BindEvents(this.dgEventMeets, this.dsEventMeet, "EventMeeting");
+            this.dsEventOpenBank.Clear();
+            this.LoadAllEvents_OpenBank();
+            this.BindEvents(this.gridControlEventOpenBank, this.dsEventOpenBank, "EventOpenBank");
+
+            base.OnLoad(e);
+            if (this.MyBackgroundWorker != null)
+                this.MyBackgroundWorker.CancelAsync();
+        }
+
+        /// <summary>
+        /// Shows an event list by its names in its grid and returns the list's CurrencyManager,
+        /// which the select-event handlers read.
+        /// </summary>
+        private CurrencyManager BindEvents(DataGridView grid, System.Data.DataSet ds, string table)
+        {
+            grid.DataSource = ds;
+            grid.DataMember = table;
+            foreach (DataGridViewColumn column in grid.Columns)
+                column.Visible = column.DataPropertyName == "EventName";
+            return (CurrencyManager)this.BindingContext[ds, table];
         }
 
         private void LoadAllEvents_AGM()
