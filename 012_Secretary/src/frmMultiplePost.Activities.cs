@@ -380,7 +380,10 @@ namespace Secretary
             grid.DataSource = ds;
             grid.DataMember = table;
             foreach (DataGridViewColumn column in grid.Columns)
+            {
                 column.Visible = column.DataPropertyName == "EventName";
+                column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            }
             return (CurrencyManager)this.BindingContext[ds, table];
         }
 

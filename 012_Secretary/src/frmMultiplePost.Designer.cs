@@ -388,6 +388,50 @@ namespace Secretary
         private DevExpress.XtraGrid.GridControl dgEventMeets;
         private DevExpress.XtraEditors.SimpleButton btnAGMAttendanceList;
         private DevExpress.XtraEditors.SimpleButton btnMeetAttendanceList;
+        private DevExpress.XtraTab.XtraTabPage tabPageDirector;
+        private System.Windows.Forms.Label lblActivityDirector;
+        private System.Windows.Forms.ContextMenuStrip contextMenuDirector;
+        private System.Windows.Forms.Label lblEventsDirector;
+        private DevExpress.XtraTab.XtraTabPage tabPageSecretary;
+        private System.Windows.Forms.Label lblActivitySecretary;
+        private System.Windows.Forms.ContextMenuStrip contextMenuSecretary;
+        private System.Windows.Forms.Label lblEventsSecretary;
+        private DevExpress.XtraTab.XtraTabPage tabPageManager;
+        private System.Windows.Forms.Label lblActivityManager;
+        private System.Windows.Forms.ContextMenuStrip contextMenuManager;
+        private System.Windows.Forms.Label lblEventsManager;
+        private DevExpress.XtraTab.XtraTabPage tabPageMember;
+        private System.Windows.Forms.Label lblActivityMember;
+        private System.Windows.Forms.Label lblEventsMember;
+        private DevExpress.XtraTab.XtraTabPage tabPageAuditor;
+        private System.Windows.Forms.Label lblActivityAuditor;
+        private System.Windows.Forms.ContextMenuStrip contextMenuAuditor;
+        private System.Windows.Forms.Label lblEventsAuditor;
+        private DevExpress.XtraTab.XtraTabPage tabPageAGM;
+        private System.Windows.Forms.Label lblAGMNo;
+        private System.Windows.Forms.ContextMenuStrip contextMenuAGM;
+        private System.Windows.Forms.Label lblEventsAGM;
+        private DevExpress.XtraTab.XtraTabPage tabPageMeeting;
+        private System.Windows.Forms.Label lblActivityMeeting;
+        private System.Windows.Forms.ContextMenuStrip contextMenuMeeting;
+        private System.Windows.Forms.Label lblEventsMeeting;
+        private DevExpress.XtraTab.XtraTabPage tabPageOther;
+        private System.Windows.Forms.Label lblEventsOther;
+        private DevExpress.XtraTab.XtraTabPage tabPageCharge;
+        private System.Windows.Forms.ContextMenuStrip contextMenuCharge;
+        private System.Windows.Forms.Label lblEventsCharge;
+        private DevExpress.XtraTab.XtraTabPage tabPageTaxAgent;
+        private System.Windows.Forms.Label lblActivityTaxAgent;
+        private System.Windows.Forms.ContextMenuStrip contextMenuTaxAgent;
+        private System.Windows.Forms.Label lblEventsTaxAgent;
+        private DevExpress.XtraTab.XtraTabPage tabPageOpenBank;
+        private System.Windows.Forms.Label lblActivityOpenBank;
+        private System.Windows.Forms.ContextMenuStrip contextMenuOpenBank;
+        private System.Windows.Forms.Label lblEventsOpenBank;
+        private DevExpress.XtraTab.XtraTabPage tabPageDividend;
+        private System.Windows.Forms.Label lblActivityDividend;
+        private System.Windows.Forms.Label lblEventsDividend;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel1;
 
         private void InitializeComponent()
         {
@@ -528,712 +572,1025 @@ namespace Secretary
             this.dgEventMeets = new DevExpress.XtraGrid.GridControl();
             this.btnAGMAttendanceList = new DevExpress.XtraEditors.SimpleButton();
             this.btnMeetAttendanceList = new DevExpress.XtraEditors.SimpleButton();
+            this.tabPageDirector = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityDirector = new System.Windows.Forms.Label();
+            this.contextMenuDirector = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsDirector = new System.Windows.Forms.Label();
+            this.tabPageSecretary = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivitySecretary = new System.Windows.Forms.Label();
+            this.contextMenuSecretary = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsSecretary = new System.Windows.Forms.Label();
+            this.tabPageManager = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityManager = new System.Windows.Forms.Label();
+            this.contextMenuManager = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsManager = new System.Windows.Forms.Label();
+            this.tabPageMember = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityMember = new System.Windows.Forms.Label();
+            this.lblEventsMember = new System.Windows.Forms.Label();
+            this.tabPageAuditor = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityAuditor = new System.Windows.Forms.Label();
+            this.contextMenuAuditor = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsAuditor = new System.Windows.Forms.Label();
+            this.tabPageAGM = new DevExpress.XtraTab.XtraTabPage();
+            this.lblAGMNo = new System.Windows.Forms.Label();
+            this.contextMenuAGM = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsAGM = new System.Windows.Forms.Label();
+            this.tabPageMeeting = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityMeeting = new System.Windows.Forms.Label();
+            this.contextMenuMeeting = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsMeeting = new System.Windows.Forms.Label();
+            this.tabPageOther = new DevExpress.XtraTab.XtraTabPage();
+            this.lblEventsOther = new System.Windows.Forms.Label();
+            this.tabPageCharge = new DevExpress.XtraTab.XtraTabPage();
+            this.contextMenuCharge = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsCharge = new System.Windows.Forms.Label();
+            this.tabPageTaxAgent = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityTaxAgent = new System.Windows.Forms.Label();
+            this.contextMenuTaxAgent = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsTaxAgent = new System.Windows.Forms.Label();
+            this.tabPageOpenBank = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityOpenBank = new System.Windows.Forms.Label();
+            this.contextMenuOpenBank = new System.Windows.Forms.ContextMenuStrip();
+            this.lblEventsOpenBank = new System.Windows.Forms.Label();
+            this.tabPageDividend = new DevExpress.XtraTab.XtraTabPage();
+            this.lblActivityDividend = new System.Windows.Forms.Label();
+            this.lblEventsDividend = new System.Windows.Forms.Label();
+            this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.SuspendLayout();
             // backgroundWorker1
             this.backgroundWorker1.WorkerSupportsCancellation = true;
-            // btnAGMActInfo
-            this.btnAGMActInfo.Location = new System.Drawing.Point(8, 8);
-            this.btnAGMActInfo.Name = "btnAGMActInfo";
-            this.btnAGMActInfo.Size = new System.Drawing.Size(190, 22);
-            this.btnAGMActInfo.Text = "btnAGMActInfo";
-            this.Controls.Add(this.btnAGMActInfo);
-            // btnCombineReport
-            this.btnCombineReport.Location = new System.Drawing.Point(204, 8);
-            this.btnCombineReport.Name = "btnCombineReport";
-            this.btnCombineReport.Size = new System.Drawing.Size(190, 22);
-            this.btnCombineReport.Text = "btnCombineReport";
-            this.Controls.Add(this.btnCombineReport);
-            // btnCreateActivityAGM
-            this.btnCreateActivityAGM.Location = new System.Drawing.Point(400, 8);
-            this.btnCreateActivityAGM.Name = "btnCreateActivityAGM";
-            this.btnCreateActivityAGM.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityAGM.Text = "btnCreateActivityAGM";
-            this.Controls.Add(this.btnCreateActivityAGM);
-            // btnCreateActivityAud
-            this.btnCreateActivityAud.Location = new System.Drawing.Point(596, 8);
-            this.btnCreateActivityAud.Name = "btnCreateActivityAud";
-            this.btnCreateActivityAud.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityAud.Text = "btnCreateActivityAud";
-            this.Controls.Add(this.btnCreateActivityAud);
-            // btnCreateActivityCharge
-            this.btnCreateActivityCharge.Location = new System.Drawing.Point(8, 34);
-            this.btnCreateActivityCharge.Name = "btnCreateActivityCharge";
-            this.btnCreateActivityCharge.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityCharge.Text = "btnCreateActivityCharge";
-            this.Controls.Add(this.btnCreateActivityCharge);
-            // btnCreateActivityDir
-            this.btnCreateActivityDir.Location = new System.Drawing.Point(204, 34);
-            this.btnCreateActivityDir.Name = "btnCreateActivityDir";
-            this.btnCreateActivityDir.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityDir.Text = "btnCreateActivityDir";
-            this.Controls.Add(this.btnCreateActivityDir);
-            // btnCreateActivityDividend
-            this.btnCreateActivityDividend.Location = new System.Drawing.Point(400, 34);
-            this.btnCreateActivityDividend.Name = "btnCreateActivityDividend";
-            this.btnCreateActivityDividend.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityDividend.Text = "btnCreateActivityDividend";
-            this.Controls.Add(this.btnCreateActivityDividend);
-            // btnCreateActivityElrotor
-            this.btnCreateActivityElrotor.Location = new System.Drawing.Point(596, 34);
-            this.btnCreateActivityElrotor.Name = "btnCreateActivityElrotor";
-            this.btnCreateActivityElrotor.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityElrotor.Text = "btnCreateActivityElrotor";
-            this.Controls.Add(this.btnCreateActivityElrotor);
-            // btnCreateActivityMan
-            this.btnCreateActivityMan.Location = new System.Drawing.Point(8, 60);
-            this.btnCreateActivityMan.Name = "btnCreateActivityMan";
-            this.btnCreateActivityMan.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityMan.Text = "btnCreateActivityMan";
-            this.Controls.Add(this.btnCreateActivityMan);
-            // btnCreateActivityMeet
-            this.btnCreateActivityMeet.Location = new System.Drawing.Point(204, 60);
-            this.btnCreateActivityMeet.Name = "btnCreateActivityMeet";
-            this.btnCreateActivityMeet.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityMeet.Text = "btnCreateActivityMeet";
-            this.Controls.Add(this.btnCreateActivityMeet);
-            // btnCreateActivityMem
-            this.btnCreateActivityMem.Location = new System.Drawing.Point(400, 60);
-            this.btnCreateActivityMem.Name = "btnCreateActivityMem";
-            this.btnCreateActivityMem.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityMem.Text = "btnCreateActivityMem";
-            this.Controls.Add(this.btnCreateActivityMem);
-            // btnCreateActivityOpenBank
-            this.btnCreateActivityOpenBank.Location = new System.Drawing.Point(596, 60);
-            this.btnCreateActivityOpenBank.Name = "btnCreateActivityOpenBank";
-            this.btnCreateActivityOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityOpenBank.Text = "btnCreateActivityOpenBank";
-            this.Controls.Add(this.btnCreateActivityOpenBank);
-            // btnCreateActivityTAG
-            this.btnCreateActivityTAG.Location = new System.Drawing.Point(8, 86);
-            this.btnCreateActivityTAG.Name = "btnCreateActivityTAG";
-            this.btnCreateActivityTAG.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityTAG.Text = "btnCreateActivityTAG";
-            this.Controls.Add(this.btnCreateActivityTAG);
-            // btnCreateSubActDir
-            this.btnCreateSubActDir.Location = new System.Drawing.Point(204, 86);
-            this.btnCreateSubActDir.Name = "btnCreateSubActDir";
-            this.btnCreateSubActDir.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateSubActDir.Text = "btnCreateSubActDir";
-            this.Controls.Add(this.btnCreateSubActDir);
-            // btnCreateSubActElrotor
-            this.btnCreateSubActElrotor.Location = new System.Drawing.Point(400, 86);
-            this.btnCreateSubActElrotor.Name = "btnCreateSubActElrotor";
-            this.btnCreateSubActElrotor.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateSubActElrotor.Text = "btnCreateSubActElrotor";
-            this.Controls.Add(this.btnCreateSubActElrotor);
-            // btnCreateSubActMan
-            this.btnCreateSubActMan.Location = new System.Drawing.Point(596, 86);
-            this.btnCreateSubActMan.Name = "btnCreateSubActMan";
-            this.btnCreateSubActMan.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateSubActMan.Text = "btnCreateSubActMan";
-            this.Controls.Add(this.btnCreateSubActMan);
-            // btnCreateSubActMem
-            this.btnCreateSubActMem.Location = new System.Drawing.Point(8, 112);
-            this.btnCreateSubActMem.Name = "btnCreateSubActMem";
-            this.btnCreateSubActMem.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateSubActMem.Text = "btnCreateSubActMem";
-            this.Controls.Add(this.btnCreateSubActMem);
-            // btnDeleteAGMActDetail
-            this.btnDeleteAGMActDetail.Location = new System.Drawing.Point(204, 112);
-            this.btnDeleteAGMActDetail.Name = "btnDeleteAGMActDetail";
-            this.btnDeleteAGMActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteAGMActDetail.Text = "btnDeleteAGMActDetail";
-            this.Controls.Add(this.btnDeleteAGMActDetail);
-            // btnDeleteActivityAGM
-            this.btnDeleteActivityAGM.Location = new System.Drawing.Point(400, 112);
-            this.btnDeleteActivityAGM.Name = "btnDeleteActivityAGM";
-            this.btnDeleteActivityAGM.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityAGM.Text = "btnDeleteActivityAGM";
-            this.Controls.Add(this.btnDeleteActivityAGM);
-            // btnDeleteActivityAud
-            this.btnDeleteActivityAud.Location = new System.Drawing.Point(596, 112);
-            this.btnDeleteActivityAud.Name = "btnDeleteActivityAud";
-            this.btnDeleteActivityAud.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityAud.Text = "btnDeleteActivityAud";
-            this.Controls.Add(this.btnDeleteActivityAud);
-            // btnDeleteActivityCharge
-            this.btnDeleteActivityCharge.Location = new System.Drawing.Point(8, 138);
-            this.btnDeleteActivityCharge.Name = "btnDeleteActivityCharge";
-            this.btnDeleteActivityCharge.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityCharge.Text = "btnDeleteActivityCharge";
-            this.Controls.Add(this.btnDeleteActivityCharge);
-            // btnDeleteActivityDir
-            this.btnDeleteActivityDir.Location = new System.Drawing.Point(204, 138);
-            this.btnDeleteActivityDir.Name = "btnDeleteActivityDir";
-            this.btnDeleteActivityDir.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityDir.Text = "btnDeleteActivityDir";
-            this.Controls.Add(this.btnDeleteActivityDir);
-            // btnDeleteActivityDividend
-            this.btnDeleteActivityDividend.Location = new System.Drawing.Point(400, 138);
-            this.btnDeleteActivityDividend.Name = "btnDeleteActivityDividend";
-            this.btnDeleteActivityDividend.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityDividend.Text = "btnDeleteActivityDividend";
-            this.Controls.Add(this.btnDeleteActivityDividend);
-            // btnDeleteActivityElrotor
-            this.btnDeleteActivityElrotor.Location = new System.Drawing.Point(596, 138);
-            this.btnDeleteActivityElrotor.Name = "btnDeleteActivityElrotor";
-            this.btnDeleteActivityElrotor.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityElrotor.Text = "btnDeleteActivityElrotor";
-            this.Controls.Add(this.btnDeleteActivityElrotor);
-            // btnDeleteActivityMan
-            this.btnDeleteActivityMan.Location = new System.Drawing.Point(8, 164);
-            this.btnDeleteActivityMan.Name = "btnDeleteActivityMan";
-            this.btnDeleteActivityMan.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityMan.Text = "btnDeleteActivityMan";
-            this.Controls.Add(this.btnDeleteActivityMan);
-            // btnDeleteActivityMeet
-            this.btnDeleteActivityMeet.Location = new System.Drawing.Point(204, 164);
-            this.btnDeleteActivityMeet.Name = "btnDeleteActivityMeet";
-            this.btnDeleteActivityMeet.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityMeet.Text = "btnDeleteActivityMeet";
-            this.Controls.Add(this.btnDeleteActivityMeet);
-            // btnDeleteActivityMem
-            this.btnDeleteActivityMem.Location = new System.Drawing.Point(400, 164);
-            this.btnDeleteActivityMem.Name = "btnDeleteActivityMem";
-            this.btnDeleteActivityMem.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityMem.Text = "btnDeleteActivityMem";
-            this.Controls.Add(this.btnDeleteActivityMem);
-            // btnDeleteActivityOpenBank
-            this.btnDeleteActivityOpenBank.Location = new System.Drawing.Point(596, 164);
-            this.btnDeleteActivityOpenBank.Name = "btnDeleteActivityOpenBank";
-            this.btnDeleteActivityOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityOpenBank.Text = "btnDeleteActivityOpenBank";
-            this.Controls.Add(this.btnDeleteActivityOpenBank);
-            // btnDeleteActivityTAG
-            this.btnDeleteActivityTAG.Location = new System.Drawing.Point(8, 190);
-            this.btnDeleteActivityTAG.Name = "btnDeleteActivityTAG";
-            this.btnDeleteActivityTAG.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteActivityTAG.Text = "btnDeleteActivityTAG";
-            this.Controls.Add(this.btnDeleteActivityTAG);
-            // btnDeleteAuditorActDetail
-            this.btnDeleteAuditorActDetail.Location = new System.Drawing.Point(204, 190);
-            this.btnDeleteAuditorActDetail.Name = "btnDeleteAuditorActDetail";
-            this.btnDeleteAuditorActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteAuditorActDetail.Text = "btnDeleteAuditorActDetail";
-            this.Controls.Add(this.btnDeleteAuditorActDetail);
-            // btnDeleteChargeActDetail
-            this.btnDeleteChargeActDetail.Location = new System.Drawing.Point(400, 190);
-            this.btnDeleteChargeActDetail.Name = "btnDeleteChargeActDetail";
-            this.btnDeleteChargeActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteChargeActDetail.Text = "btnDeleteChargeActDetail";
-            this.Controls.Add(this.btnDeleteChargeActDetail);
-            // btnDeleteDirectorActDetail
-            this.btnDeleteDirectorActDetail.Location = new System.Drawing.Point(596, 190);
-            this.btnDeleteDirectorActDetail.Name = "btnDeleteDirectorActDetail";
-            this.btnDeleteDirectorActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteDirectorActDetail.Text = "btnDeleteDirectorActDetail";
-            this.Controls.Add(this.btnDeleteDirectorActDetail);
-            // btnDeleteDividendActDetail
-            this.btnDeleteDividendActDetail.Location = new System.Drawing.Point(8, 216);
-            this.btnDeleteDividendActDetail.Name = "btnDeleteDividendActDetail";
-            this.btnDeleteDividendActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteDividendActDetail.Text = "btnDeleteDividendActDetail";
-            this.Controls.Add(this.btnDeleteDividendActDetail);
-            // btnDeleteManagerActDetail
-            this.btnDeleteManagerActDetail.Location = new System.Drawing.Point(204, 216);
-            this.btnDeleteManagerActDetail.Name = "btnDeleteManagerActDetail";
-            this.btnDeleteManagerActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteManagerActDetail.Text = "btnDeleteManagerActDetail";
-            this.Controls.Add(this.btnDeleteManagerActDetail);
-            // btnDeleteMeetActDetail
-            this.btnDeleteMeetActDetail.Location = new System.Drawing.Point(400, 216);
-            this.btnDeleteMeetActDetail.Name = "btnDeleteMeetActDetail";
-            this.btnDeleteMeetActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteMeetActDetail.Text = "btnDeleteMeetActDetail";
-            this.Controls.Add(this.btnDeleteMeetActDetail);
-            // btnDeleteMemberActDetail
-            this.btnDeleteMemberActDetail.Location = new System.Drawing.Point(596, 216);
-            this.btnDeleteMemberActDetail.Name = "btnDeleteMemberActDetail";
-            this.btnDeleteMemberActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteMemberActDetail.Text = "btnDeleteMemberActDetail";
-            this.Controls.Add(this.btnDeleteMemberActDetail);
-            // btnDeleteOpenBankActDetail
-            this.btnDeleteOpenBankActDetail.Location = new System.Drawing.Point(8, 242);
-            this.btnDeleteOpenBankActDetail.Name = "btnDeleteOpenBankActDetail";
-            this.btnDeleteOpenBankActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteOpenBankActDetail.Text = "btnDeleteOpenBankActDetail";
-            this.Controls.Add(this.btnDeleteOpenBankActDetail);
-            // btnDeleteSecretaryActDetail
-            this.btnDeleteSecretaryActDetail.Location = new System.Drawing.Point(204, 242);
-            this.btnDeleteSecretaryActDetail.Name = "btnDeleteSecretaryActDetail";
-            this.btnDeleteSecretaryActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteSecretaryActDetail.Text = "btnDeleteSecretaryActDetail";
-            this.Controls.Add(this.btnDeleteSecretaryActDetail);
-            // btnDeleteTaxAgentActDetail
-            this.btnDeleteTaxAgentActDetail.Location = new System.Drawing.Point(400, 242);
-            this.btnDeleteTaxAgentActDetail.Name = "btnDeleteTaxAgentActDetail";
-            this.btnDeleteTaxAgentActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteTaxAgentActDetail.Text = "btnDeleteTaxAgentActDetail";
-            this.Controls.Add(this.btnDeleteTaxAgentActDetail);
-            // btnEditAGMActDetail
-            this.btnEditAGMActDetail.Location = new System.Drawing.Point(596, 242);
-            this.btnEditAGMActDetail.Name = "btnEditAGMActDetail";
-            this.btnEditAGMActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditAGMActDetail.Text = "btnEditAGMActDetail";
-            this.Controls.Add(this.btnEditAGMActDetail);
-            // btnEditAuditorActDetail
-            this.btnEditAuditorActDetail.Location = new System.Drawing.Point(8, 268);
-            this.btnEditAuditorActDetail.Name = "btnEditAuditorActDetail";
-            this.btnEditAuditorActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditAuditorActDetail.Text = "btnEditAuditorActDetail";
-            this.Controls.Add(this.btnEditAuditorActDetail);
-            // btnEditChargeActDetail
-            this.btnEditChargeActDetail.Location = new System.Drawing.Point(204, 268);
-            this.btnEditChargeActDetail.Name = "btnEditChargeActDetail";
-            this.btnEditChargeActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditChargeActDetail.Text = "btnEditChargeActDetail";
-            this.Controls.Add(this.btnEditChargeActDetail);
-            // btnEditDirectorActDetail
-            this.btnEditDirectorActDetail.Location = new System.Drawing.Point(400, 268);
-            this.btnEditDirectorActDetail.Name = "btnEditDirectorActDetail";
-            this.btnEditDirectorActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditDirectorActDetail.Text = "btnEditDirectorActDetail";
-            this.Controls.Add(this.btnEditDirectorActDetail);
-            // btnEditDividendActDetail
-            this.btnEditDividendActDetail.Location = new System.Drawing.Point(596, 268);
-            this.btnEditDividendActDetail.Name = "btnEditDividendActDetail";
-            this.btnEditDividendActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditDividendActDetail.Text = "btnEditDividendActDetail";
-            this.Controls.Add(this.btnEditDividendActDetail);
-            // btnEditManagerActDetail
-            this.btnEditManagerActDetail.Location = new System.Drawing.Point(8, 294);
-            this.btnEditManagerActDetail.Name = "btnEditManagerActDetail";
-            this.btnEditManagerActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditManagerActDetail.Text = "btnEditManagerActDetail";
-            this.Controls.Add(this.btnEditManagerActDetail);
-            // btnEditMeetActDetail
-            this.btnEditMeetActDetail.Location = new System.Drawing.Point(204, 294);
-            this.btnEditMeetActDetail.Name = "btnEditMeetActDetail";
-            this.btnEditMeetActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditMeetActDetail.Text = "btnEditMeetActDetail";
-            this.Controls.Add(this.btnEditMeetActDetail);
-            // btnEditMemberActDetail
-            this.btnEditMemberActDetail.Location = new System.Drawing.Point(400, 294);
-            this.btnEditMemberActDetail.Name = "btnEditMemberActDetail";
-            this.btnEditMemberActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditMemberActDetail.Text = "btnEditMemberActDetail";
-            this.Controls.Add(this.btnEditMemberActDetail);
-            // btnEditOpenBankActDetail
-            this.btnEditOpenBankActDetail.Location = new System.Drawing.Point(596, 294);
-            this.btnEditOpenBankActDetail.Name = "btnEditOpenBankActDetail";
-            this.btnEditOpenBankActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditOpenBankActDetail.Text = "btnEditOpenBankActDetail";
-            this.Controls.Add(this.btnEditOpenBankActDetail);
-            // btnEditOtherActDetail
-            this.btnEditOtherActDetail.Location = new System.Drawing.Point(8, 320);
-            this.btnEditOtherActDetail.Name = "btnEditOtherActDetail";
-            this.btnEditOtherActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditOtherActDetail.Text = "btnEditOtherActDetail";
-            this.Controls.Add(this.btnEditOtherActDetail);
-            // btnEditSecretaryActDetail
-            this.btnEditSecretaryActDetail.Location = new System.Drawing.Point(204, 320);
-            this.btnEditSecretaryActDetail.Name = "btnEditSecretaryActDetail";
-            this.btnEditSecretaryActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditSecretaryActDetail.Text = "btnEditSecretaryActDetail";
-            this.Controls.Add(this.btnEditSecretaryActDetail);
-            // btnEditTaxAgentActDetail
-            this.btnEditTaxAgentActDetail.Location = new System.Drawing.Point(400, 320);
-            this.btnEditTaxAgentActDetail.Name = "btnEditTaxAgentActDetail";
-            this.btnEditTaxAgentActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnEditTaxAgentActDetail.Text = "btnEditTaxAgentActDetail";
-            this.Controls.Add(this.btnEditTaxAgentActDetail);
-            // btnMeetActInfo
-            this.btnMeetActInfo.Location = new System.Drawing.Point(596, 320);
-            this.btnMeetActInfo.Name = "btnMeetActInfo";
-            this.btnMeetActInfo.Size = new System.Drawing.Size(190, 22);
-            this.btnMeetActInfo.Text = "btnMeetActInfo";
-            this.Controls.Add(this.btnMeetActInfo);
-            // btnPostActivity
-            this.btnPostActivity.Location = new System.Drawing.Point(8, 346);
-            this.btnPostActivity.Name = "btnPostActivity";
-            this.btnPostActivity.Size = new System.Drawing.Size(190, 22);
-            this.btnPostActivity.Text = "btnPostActivity";
-            this.Controls.Add(this.btnPostActivity);
-            // btnSelectEventAGM
-            this.btnSelectEventAGM.Location = new System.Drawing.Point(204, 346);
-            this.btnSelectEventAGM.Name = "btnSelectEventAGM";
-            this.btnSelectEventAGM.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventAGM.Text = "btnSelectEventAGM";
-            this.Controls.Add(this.btnSelectEventAGM);
-            // btnSelectEventDividend
-            this.btnSelectEventDividend.Location = new System.Drawing.Point(400, 346);
-            this.btnSelectEventDividend.Name = "btnSelectEventDividend";
-            this.btnSelectEventDividend.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventDividend.Text = "btnSelectEventDividend";
-            this.Controls.Add(this.btnSelectEventDividend);
-            // btnSelectEventMeet
-            this.btnSelectEventMeet.Location = new System.Drawing.Point(596, 346);
-            this.btnSelectEventMeet.Name = "btnSelectEventMeet";
-            this.btnSelectEventMeet.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventMeet.Text = "btnSelectEventMeet";
-            this.Controls.Add(this.btnSelectEventMeet);
-            // btnSelectEventOth
-            this.btnSelectEventOth.Location = new System.Drawing.Point(8, 372);
-            this.btnSelectEventOth.Name = "btnSelectEventOth";
-            this.btnSelectEventOth.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventOth.Text = "btnSelectEventOth";
-            this.Controls.Add(this.btnSelectEventOth);
-            // dgAGMActDetails
-            this.dgAGMActDetails.Location = new System.Drawing.Point(204, 372);
-            this.dgAGMActDetails.Name = "dgAGMActDetails";
-            this.dgAGMActDetails.Size = new System.Drawing.Size(190, 22);
-            this.dgAGMActDetails.MainView = this.gridView1;
-            this.Controls.Add(this.dgAGMActDetails);
-            // dgAuditorActDetails
-            this.dgAuditorActDetails.Location = new System.Drawing.Point(400, 372);
-            this.dgAuditorActDetails.Name = "dgAuditorActDetails";
-            this.dgAuditorActDetails.Size = new System.Drawing.Size(190, 22);
-            this.dgAuditorActDetails.MainView = this.gridViewManager;
-            this.Controls.Add(this.dgAuditorActDetails);
-            // dgChargeActDetails
-            this.dgChargeActDetails.Location = new System.Drawing.Point(596, 372);
-            this.dgChargeActDetails.Name = "dgChargeActDetails";
-            this.dgChargeActDetails.Size = new System.Drawing.Size(190, 22);
-            this.dgChargeActDetails.MainView = this.gridViewSecretary;
-            this.Controls.Add(this.dgChargeActDetails);
-            // dgDirectorActDetails
-            this.dgDirectorActDetails.Location = new System.Drawing.Point(8, 398);
-            this.dgDirectorActDetails.Name = "dgDirectorActDetails";
-            this.dgDirectorActDetails.Size = new System.Drawing.Size(190, 22);
-            this.dgDirectorActDetails.MainView = this.gridView3;
-            this.Controls.Add(this.dgDirectorActDetails);
-            // dgDividendActDetails
-            this.dgDividendActDetails.Location = new System.Drawing.Point(204, 398);
-            this.dgDividendActDetails.Name = "dgDividendActDetails";
-            this.dgDividendActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgDividendActDetails);
-            // dgManagerActDetails
-            this.dgManagerActDetails.Location = new System.Drawing.Point(400, 398);
-            this.dgManagerActDetails.Name = "dgManagerActDetails";
-            this.dgManagerActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgManagerActDetails);
-            // dgMeetActDetails
-            this.dgMeetActDetails.Location = new System.Drawing.Point(596, 398);
-            this.dgMeetActDetails.Name = "dgMeetActDetails";
-            this.dgMeetActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgMeetActDetails);
-            // dgMemberActDetailViews
-            this.dgMemberActDetailViews.Location = new System.Drawing.Point(8, 424);
-            this.dgMemberActDetailViews.Name = "dgMemberActDetailViews";
-            this.dgMemberActDetailViews.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgMemberActDetailViews);
-            // dgOtherActDetails
-            this.dgOtherActDetails.Location = new System.Drawing.Point(204, 424);
-            this.dgOtherActDetails.Name = "dgOtherActDetails";
-            this.dgOtherActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgOtherActDetails);
-            // dgSecretaryActDetails
-            this.dgSecretaryActDetails.Location = new System.Drawing.Point(400, 424);
-            this.dgSecretaryActDetails.Name = "dgSecretaryActDetails";
-            this.dgSecretaryActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgSecretaryActDetails);
-            // dgTaxAgentActDetails
-            this.dgTaxAgentActDetails.Location = new System.Drawing.Point(596, 424);
-            this.dgTaxAgentActDetails.Name = "dgTaxAgentActDetails";
-            this.dgTaxAgentActDetails.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgTaxAgentActDetails);
-            // errorProvider
-            // gridControlOpenBankAct
-            this.gridControlOpenBankAct.Location = new System.Drawing.Point(8, 450);
-            this.gridControlOpenBankAct.Name = "gridControlOpenBankAct";
-            this.gridControlOpenBankAct.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.gridControlOpenBankAct);
-            // gridView1
-            this.gridView1.Name = "gridView1";
-            this.gridView1.GridControl = this.dgAGMActDetails;
-            // gridViewManager
-            this.gridViewManager.Name = "gridViewManager";
-            this.gridViewManager.GridControl = this.dgAuditorActDetails;
-            // gridViewSecretary
-            this.gridViewSecretary.Name = "gridViewSecretary";
-            this.gridViewSecretary.GridControl = this.dgChargeActDetails;
-            // lblActNameAud
-            this.lblActNameAud.Location = new System.Drawing.Point(204, 450);
-            this.lblActNameAud.Name = "lblActNameAud";
-            this.lblActNameAud.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameAud.Text = "lblActNameAud";
-            this.Controls.Add(this.lblActNameAud);
-            // lblActNameDir
-            this.lblActNameDir.Location = new System.Drawing.Point(400, 450);
-            this.lblActNameDir.Name = "lblActNameDir";
-            this.lblActNameDir.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameDir.Text = "lblActNameDir";
-            this.Controls.Add(this.lblActNameDir);
-            // lblActNameDividend
-            this.lblActNameDividend.Location = new System.Drawing.Point(596, 450);
-            this.lblActNameDividend.Name = "lblActNameDividend";
-            this.lblActNameDividend.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameDividend.Text = "lblActNameDividend";
-            this.Controls.Add(this.lblActNameDividend);
-            // lblActNameElrotor
-            this.lblActNameElrotor.Location = new System.Drawing.Point(8, 476);
-            this.lblActNameElrotor.Name = "lblActNameElrotor";
-            this.lblActNameElrotor.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameElrotor.Text = "lblActNameElrotor";
-            this.Controls.Add(this.lblActNameElrotor);
-            // lblActNameMan
-            this.lblActNameMan.Location = new System.Drawing.Point(204, 476);
-            this.lblActNameMan.Name = "lblActNameMan";
-            this.lblActNameMan.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameMan.Text = "lblActNameMan";
-            this.Controls.Add(this.lblActNameMan);
-            // lblActNameMem
-            this.lblActNameMem.Location = new System.Drawing.Point(400, 476);
-            this.lblActNameMem.Name = "lblActNameMem";
-            this.lblActNameMem.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameMem.Text = "lblActNameMem";
-            this.Controls.Add(this.lblActNameMem);
-            // lblActNameOB
-            this.lblActNameOB.Location = new System.Drawing.Point(596, 476);
-            this.lblActNameOB.Name = "lblActNameOB";
-            this.lblActNameOB.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameOB.Text = "lblActNameOB";
-            this.Controls.Add(this.lblActNameOB);
-            // lblActNameTAG
-            this.lblActNameTAG.Location = new System.Drawing.Point(8, 502);
-            this.lblActNameTAG.Name = "lblActNameTAG";
-            this.lblActNameTAG.Size = new System.Drawing.Size(190, 22);
-            this.lblActNameTAG.Text = "lblActNameTAG";
-            this.Controls.Add(this.lblActNameTAG);
-            // lblMeetingCreate
-            this.lblMeetingCreate.Location = new System.Drawing.Point(204, 502);
-            this.lblMeetingCreate.Name = "lblMeetingCreate";
-            this.lblMeetingCreate.Size = new System.Drawing.Size(190, 22);
-            this.lblMeetingCreate.Text = "lblMeetingCreate";
-            this.Controls.Add(this.lblMeetingCreate);
-            // statusBar
-            this.statusBar.Location = new System.Drawing.Point(400, 502);
-            this.statusBar.Name = "statusBar";
-            this.statusBar.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.statusBar);
-            // tabControl3
-            this.tabControl3.Location = new System.Drawing.Point(596, 502);
-            this.tabControl3.Name = "tabControl3";
-            this.tabControl3.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabControl3);
-            // toolTipController1
-            // txtAGMNo
-            this.txtAGMNo.Location = new System.Drawing.Point(8, 528);
-            this.txtAGMNo.Name = "txtAGMNo";
-            this.txtAGMNo.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.txtAGMNo);
-            // tabActivityAuditor
-            this.tabActivityAuditor.Location = new System.Drawing.Point(204, 528);
-            this.tabActivityAuditor.Name = "tabActivityAuditor";
-            this.tabActivityAuditor.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityAuditor);
-            // tabActivityDirector
-            this.tabActivityDirector.Location = new System.Drawing.Point(400, 528);
-            this.tabActivityDirector.Name = "tabActivityDirector";
-            this.tabActivityDirector.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityDirector);
-            // tabActivityDividend
-            this.tabActivityDividend.Location = new System.Drawing.Point(596, 528);
-            this.tabActivityDividend.Name = "tabActivityDividend";
-            this.tabActivityDividend.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityDividend);
-            // tabActivityManager
-            this.tabActivityManager.Location = new System.Drawing.Point(8, 554);
-            this.tabActivityManager.Name = "tabActivityManager";
-            this.tabActivityManager.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityManager);
-            // tabActivityMember
-            this.tabActivityMember.Location = new System.Drawing.Point(204, 554);
-            this.tabActivityMember.Name = "tabActivityMember";
-            this.tabActivityMember.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityMember);
-            // tabActivityOpenBank
-            this.tabActivityOpenBank.Location = new System.Drawing.Point(400, 554);
-            this.tabActivityOpenBank.Name = "tabActivityOpenBank";
-            this.tabActivityOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityOpenBank);
-            // tabActivitySecretary
-            this.tabActivitySecretary.Location = new System.Drawing.Point(596, 554);
-            this.tabActivitySecretary.Name = "tabActivitySecretary";
-            this.tabActivitySecretary.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivitySecretary);
-            // tabActivityTaxAgent
-            this.tabActivityTaxAgent.Location = new System.Drawing.Point(8, 580);
-            this.tabActivityTaxAgent.Name = "tabActivityTaxAgent";
-            this.tabActivityTaxAgent.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabActivityTaxAgent);
             // MyBackgroundWorker
             this.MyBackgroundWorker.WorkerSupportsCancellation = true;
-            // btnSelectEventMan
-            this.btnSelectEventMan.Location = new System.Drawing.Point(204, 580);
-            this.btnSelectEventMan.Name = "btnSelectEventMan";
-            this.btnSelectEventMan.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventMan.Text = "btnSelectEventMan";
-            this.Controls.Add(this.btnSelectEventMan);
-            // btnSelectEventAud
-            this.btnSelectEventAud.Location = new System.Drawing.Point(400, 580);
-            this.btnSelectEventAud.Name = "btnSelectEventAud";
-            this.btnSelectEventAud.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventAud.Text = "btnSelectEventAud";
-            this.Controls.Add(this.btnSelectEventAud);
-            // cMenuResetAud
-            // btnCreateActivityMee
-            this.btnCreateActivityMee.Location = new System.Drawing.Point(596, 580);
-            this.btnCreateActivityMee.Name = "btnCreateActivityMee";
-            this.btnCreateActivityMee.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateActivityMee.Text = "btnCreateActivityMee";
-            this.Controls.Add(this.btnCreateActivityMee);
-            // toolStripChangeOrderNoAGM
-            // btnCreateNewEventMeeting
-            this.btnCreateNewEventMeeting.Location = new System.Drawing.Point(8, 606);
-            this.btnCreateNewEventMeeting.Name = "btnCreateNewEventMeeting";
-            this.btnCreateNewEventMeeting.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateNewEventMeeting.Text = "btnCreateNewEventMeeting";
-            this.Controls.Add(this.btnCreateNewEventMeeting);
-            // btnSelectEventDir
-            this.btnSelectEventDir.Location = new System.Drawing.Point(204, 606);
-            this.btnSelectEventDir.Name = "btnSelectEventDir";
-            this.btnSelectEventDir.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventDir.Text = "btnSelectEventDir";
-            this.Controls.Add(this.btnSelectEventDir);
-            // btnSelectEventElrotor
-            this.btnSelectEventElrotor.Location = new System.Drawing.Point(400, 606);
-            this.btnSelectEventElrotor.Name = "btnSelectEventElrotor";
-            this.btnSelectEventElrotor.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventElrotor.Text = "btnSelectEventElrotor";
-            this.Controls.Add(this.btnSelectEventElrotor);
-            // reseteventTSDirector
-            // reseteventTSSecretary
-            // reseteventTSManager
+            // btnCombineReport
+            this.btnCombineReport.Location = new System.Drawing.Point(8, 8);
+            this.btnCombineReport.Name = "btnCombineReport";
+            this.btnCombineReport.Size = new System.Drawing.Size(170, 26);
+            this.btnCombineReport.Text = "Combine Report";
+            this.Controls.Add(this.btnCombineReport);
             // btnCombineReportPosted
-            this.btnCombineReportPosted.Location = new System.Drawing.Point(596, 606);
+            this.btnCombineReportPosted.Location = new System.Drawing.Point(184, 8);
             this.btnCombineReportPosted.Name = "btnCombineReportPosted";
-            this.btnCombineReportPosted.Size = new System.Drawing.Size(190, 22);
-            this.btnCombineReportPosted.Text = "btnCombineReportPosted";
+            this.btnCombineReportPosted.Size = new System.Drawing.Size(170, 26);
+            this.btnCombineReportPosted.Text = "Combine Report (Posted)";
             this.Controls.Add(this.btnCombineReportPosted);
-            // reseteventTSTaxAgent
-            // reseteventTSAuditor
-            // dgEventDirs
-            this.dgEventDirs.Location = new System.Drawing.Point(8, 632);
-            this.dgEventDirs.Name = "dgEventDirs";
-            this.dgEventDirs.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventDirs);
-            // btnCreateNewEventMeet
-            this.btnCreateNewEventMeet.Location = new System.Drawing.Point(204, 632);
-            this.btnCreateNewEventMeet.Name = "btnCreateNewEventMeet";
-            this.btnCreateNewEventMeet.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateNewEventMeet.Text = "btnCreateNewEventMeet";
-            this.Controls.Add(this.btnCreateNewEventMeet);
-            // btnSelectEventOpenBank
-            this.btnSelectEventOpenBank.Location = new System.Drawing.Point(400, 632);
-            this.btnSelectEventOpenBank.Name = "btnSelectEventOpenBank";
-            this.btnSelectEventOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventOpenBank.Text = "btnSelectEventOpenBank";
-            this.Controls.Add(this.btnSelectEventOpenBank);
-            // gridControlEventOpenBank
-            this.gridControlEventOpenBank.Location = new System.Drawing.Point(596, 632);
-            this.gridControlEventOpenBank.Name = "gridControlEventOpenBank";
-            this.gridControlEventOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.gridControlEventOpenBank);
-            // btnSelectEventTAG
-            this.btnSelectEventTAG.Location = new System.Drawing.Point(8, 658);
-            this.btnSelectEventTAG.Name = "btnSelectEventTAG";
-            this.btnSelectEventTAG.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventTAG.Text = "btnSelectEventTAG";
-            this.Controls.Add(this.btnSelectEventTAG);
-            // btnSelectEventCharge
-            this.btnSelectEventCharge.Location = new System.Drawing.Point(204, 658);
-            this.btnSelectEventCharge.Name = "btnSelectEventCharge";
-            this.btnSelectEventCharge.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventCharge.Text = "btnSelectEventCharge";
-            this.Controls.Add(this.btnSelectEventCharge);
-            // reseteventTSCharge
-            // toolStripChangeOrderNoMeet
+            // btnPostActivity
+            this.btnPostActivity.Location = new System.Drawing.Point(360, 8);
+            this.btnPostActivity.Name = "btnPostActivity";
+            this.btnPostActivity.Size = new System.Drawing.Size(170, 26);
+            this.btnPostActivity.Text = "Post Activity";
+            this.Controls.Add(this.btnPostActivity);
             // btnUnPostMultipleActivity
-            this.btnUnPostMultipleActivity.Location = new System.Drawing.Point(400, 658);
+            this.btnUnPostMultipleActivity.Location = new System.Drawing.Point(536, 8);
             this.btnUnPostMultipleActivity.Name = "btnUnPostMultipleActivity";
-            this.btnUnPostMultipleActivity.Size = new System.Drawing.Size(190, 22);
-            this.btnUnPostMultipleActivity.Text = "btnUnPostMultipleActivity";
+            this.btnUnPostMultipleActivity.Size = new System.Drawing.Size(170, 26);
+            this.btnUnPostMultipleActivity.Text = "Un-Post Activity";
             this.Controls.Add(this.btnUnPostMultipleActivity);
+            // tabControl3
+            this.tabControl3.Location = new System.Drawing.Point(8, 40);
+            this.tabControl3.Name = "tabControl3";
+            this.tabControl3.Size = new System.Drawing.Size(770, 560);
+            this.tabControl3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.Controls.Add(this.tabControl3);
+            // tabPageDirector
+            this.tabPageDirector.Name = "tabPageDirector";
+            this.tabPageDirector.Text = "Director";
+            this.tabControl3.TabPages.Add(this.tabPageDirector);
+            // btnCreateActivityDir
+            this.btnCreateActivityDir.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityDir.Name = "btnCreateActivityDir";
+            this.btnCreateActivityDir.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityDir.Text = "Create Activity";
+            this.tabPageDirector.Controls.Add(this.btnCreateActivityDir);
+            // btnCreateSubActDir
+            this.btnCreateSubActDir.Location = new System.Drawing.Point(154, 8);
+            this.btnCreateSubActDir.Name = "btnCreateSubActDir";
+            this.btnCreateSubActDir.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateSubActDir.Text = "Create Sub Activity";
+            this.tabPageDirector.Controls.Add(this.btnCreateSubActDir);
+            // btnDeleteActivityDir
+            this.btnDeleteActivityDir.Location = new System.Drawing.Point(300, 8);
+            this.btnDeleteActivityDir.Name = "btnDeleteActivityDir";
+            this.btnDeleteActivityDir.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityDir.Text = "Delete Activity";
+            this.tabPageDirector.Controls.Add(this.btnDeleteActivityDir);
+            // lblActivityDirector
+            this.lblActivityDirector.Location = new System.Drawing.Point(452, 12);
+            this.lblActivityDirector.Name = "lblActivityDirector";
+            this.lblActivityDirector.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityDirector.Text = "Activity :";
+            this.tabPageDirector.Controls.Add(this.lblActivityDirector);
+            // lblActNameDir
+            this.lblActNameDir.Location = new System.Drawing.Point(512, 12);
+            this.lblActNameDir.Name = "lblActNameDir";
+            this.lblActNameDir.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameDir.Text = "";
+            this.tabPageDirector.Controls.Add(this.lblActNameDir);
+            // tabActivityDirector
+            this.tabActivityDirector.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityDirector.Name = "tabActivityDirector";
+            this.tabActivityDirector.Size = new System.Drawing.Size(460, 24);
+            this.tabPageDirector.Controls.Add(this.tabActivityDirector);
+            // reseteventTSDirector
+            this.reseteventTSDirector.Name = "reseteventTSDirector";
+            this.reseteventTSDirector.Text = "Reset Event";
+            this.contextMenuDirector.Items.Add(this.reseteventTSDirector);
+            // contextMenuDirector
+            this.contextMenuDirector.Name = "contextMenuDirector";
+            // dgDirectorActDetails
+            this.dgDirectorActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgDirectorActDetails.Name = "dgDirectorActDetails";
+            this.dgDirectorActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgDirectorActDetails.ReadOnly = true;
+            this.dgDirectorActDetails.ContextMenuStrip = this.contextMenuDirector;
+            this.tabPageDirector.Controls.Add(this.dgDirectorActDetails);
+            // btnEditDirectorActDetail
+            this.btnEditDirectorActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditDirectorActDetail.Name = "btnEditDirectorActDetail";
+            this.btnEditDirectorActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditDirectorActDetail.Text = "Edit Detail";
+            this.tabPageDirector.Controls.Add(this.btnEditDirectorActDetail);
+            // btnDeleteDirectorActDetail
+            this.btnDeleteDirectorActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteDirectorActDetail.Name = "btnDeleteDirectorActDetail";
+            this.btnDeleteDirectorActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteDirectorActDetail.Text = "Delete Detail";
+            this.tabPageDirector.Controls.Add(this.btnDeleteDirectorActDetail);
+            // lblEventsDirector
+            this.lblEventsDirector.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsDirector.Name = "lblEventsDirector";
+            this.lblEventsDirector.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsDirector.Text = "Events";
+            this.tabPageDirector.Controls.Add(this.lblEventsDirector);
+            // dgEventDirs
+            this.dgEventDirs.Location = new System.Drawing.Point(476, 38);
+            this.dgEventDirs.Name = "dgEventDirs";
+            this.dgEventDirs.Size = new System.Drawing.Size(270, 432);
+            this.dgEventDirs.ReadOnly = true;
+            this.dgEventDirs.AllowUserToAddRows = false;
+            this.tabPageDirector.Controls.Add(this.dgEventDirs);
+            // btnSelectEventDir
+            this.btnSelectEventDir.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventDir.Name = "btnSelectEventDir";
+            this.btnSelectEventDir.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventDir.Text = "Select Event";
+            this.tabPageDirector.Controls.Add(this.btnSelectEventDir);
+            // tabPageSecretary
+            this.tabPageSecretary.Name = "tabPageSecretary";
+            this.tabPageSecretary.Text = "Secretary";
+            this.tabControl3.TabPages.Add(this.tabPageSecretary);
+            // btnCreateActivityElrotor
+            this.btnCreateActivityElrotor.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityElrotor.Name = "btnCreateActivityElrotor";
+            this.btnCreateActivityElrotor.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityElrotor.Text = "Create Activity";
+            this.tabPageSecretary.Controls.Add(this.btnCreateActivityElrotor);
+            // btnCreateSubActElrotor
+            this.btnCreateSubActElrotor.Location = new System.Drawing.Point(154, 8);
+            this.btnCreateSubActElrotor.Name = "btnCreateSubActElrotor";
+            this.btnCreateSubActElrotor.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateSubActElrotor.Text = "Create Sub Activity";
+            this.tabPageSecretary.Controls.Add(this.btnCreateSubActElrotor);
+            // btnDeleteActivityElrotor
+            this.btnDeleteActivityElrotor.Location = new System.Drawing.Point(300, 8);
+            this.btnDeleteActivityElrotor.Name = "btnDeleteActivityElrotor";
+            this.btnDeleteActivityElrotor.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityElrotor.Text = "Delete Activity";
+            this.tabPageSecretary.Controls.Add(this.btnDeleteActivityElrotor);
+            // lblActivitySecretary
+            this.lblActivitySecretary.Location = new System.Drawing.Point(452, 12);
+            this.lblActivitySecretary.Name = "lblActivitySecretary";
+            this.lblActivitySecretary.Size = new System.Drawing.Size(60, 18);
+            this.lblActivitySecretary.Text = "Activity :";
+            this.tabPageSecretary.Controls.Add(this.lblActivitySecretary);
+            // lblActNameElrotor
+            this.lblActNameElrotor.Location = new System.Drawing.Point(512, 12);
+            this.lblActNameElrotor.Name = "lblActNameElrotor";
+            this.lblActNameElrotor.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameElrotor.Text = "";
+            this.tabPageSecretary.Controls.Add(this.lblActNameElrotor);
+            // tabActivitySecretary
+            this.tabActivitySecretary.Location = new System.Drawing.Point(8, 38);
+            this.tabActivitySecretary.Name = "tabActivitySecretary";
+            this.tabActivitySecretary.Size = new System.Drawing.Size(460, 24);
+            this.tabPageSecretary.Controls.Add(this.tabActivitySecretary);
+            // reseteventTSSecretary
+            this.reseteventTSSecretary.Name = "reseteventTSSecretary";
+            this.reseteventTSSecretary.Text = "Reset Event";
+            this.contextMenuSecretary.Items.Add(this.reseteventTSSecretary);
+            // contextMenuSecretary
+            this.contextMenuSecretary.Name = "contextMenuSecretary";
+            // dgSecretaryActDetails
+            this.dgSecretaryActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgSecretaryActDetails.Name = "dgSecretaryActDetails";
+            this.dgSecretaryActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgSecretaryActDetails.ReadOnly = true;
+            this.dgSecretaryActDetails.ContextMenuStrip = this.contextMenuSecretary;
+            this.tabPageSecretary.Controls.Add(this.dgSecretaryActDetails);
+            // btnEditSecretaryActDetail
+            this.btnEditSecretaryActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditSecretaryActDetail.Name = "btnEditSecretaryActDetail";
+            this.btnEditSecretaryActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditSecretaryActDetail.Text = "Edit Detail";
+            this.tabPageSecretary.Controls.Add(this.btnEditSecretaryActDetail);
+            // btnDeleteSecretaryActDetail
+            this.btnDeleteSecretaryActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteSecretaryActDetail.Name = "btnDeleteSecretaryActDetail";
+            this.btnDeleteSecretaryActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteSecretaryActDetail.Text = "Delete Detail";
+            this.tabPageSecretary.Controls.Add(this.btnDeleteSecretaryActDetail);
+            // lblEventsSecretary
+            this.lblEventsSecretary.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsSecretary.Name = "lblEventsSecretary";
+            this.lblEventsSecretary.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsSecretary.Text = "Events";
+            this.tabPageSecretary.Controls.Add(this.lblEventsSecretary);
+            // dgEventSecs
+            this.dgEventSecs.Location = new System.Drawing.Point(476, 38);
+            this.dgEventSecs.Name = "dgEventSecs";
+            this.dgEventSecs.Size = new System.Drawing.Size(270, 432);
+            this.dgEventSecs.ReadOnly = true;
+            this.dgEventSecs.AllowUserToAddRows = false;
+            this.tabPageSecretary.Controls.Add(this.dgEventSecs);
+            // btnSelectEventElrotor
+            this.btnSelectEventElrotor.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventElrotor.Name = "btnSelectEventElrotor";
+            this.btnSelectEventElrotor.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventElrotor.Text = "Select Event";
+            this.tabPageSecretary.Controls.Add(this.btnSelectEventElrotor);
+            // tabPageManager
+            this.tabPageManager.Name = "tabPageManager";
+            this.tabPageManager.Text = "Manager";
+            this.tabControl3.TabPages.Add(this.tabPageManager);
+            // btnCreateActivityMan
+            this.btnCreateActivityMan.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityMan.Name = "btnCreateActivityMan";
+            this.btnCreateActivityMan.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityMan.Text = "Create Activity";
+            this.tabPageManager.Controls.Add(this.btnCreateActivityMan);
+            // btnCreateSubActMan
+            this.btnCreateSubActMan.Location = new System.Drawing.Point(154, 8);
+            this.btnCreateSubActMan.Name = "btnCreateSubActMan";
+            this.btnCreateSubActMan.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateSubActMan.Text = "Create Sub Activity";
+            this.tabPageManager.Controls.Add(this.btnCreateSubActMan);
+            // btnDeleteActivityMan
+            this.btnDeleteActivityMan.Location = new System.Drawing.Point(300, 8);
+            this.btnDeleteActivityMan.Name = "btnDeleteActivityMan";
+            this.btnDeleteActivityMan.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityMan.Text = "Delete Activity";
+            this.tabPageManager.Controls.Add(this.btnDeleteActivityMan);
+            // lblActivityManager
+            this.lblActivityManager.Location = new System.Drawing.Point(452, 12);
+            this.lblActivityManager.Name = "lblActivityManager";
+            this.lblActivityManager.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityManager.Text = "Activity :";
+            this.tabPageManager.Controls.Add(this.lblActivityManager);
+            // lblActNameMan
+            this.lblActNameMan.Location = new System.Drawing.Point(512, 12);
+            this.lblActNameMan.Name = "lblActNameMan";
+            this.lblActNameMan.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameMan.Text = "";
+            this.tabPageManager.Controls.Add(this.lblActNameMan);
+            // tabActivityManager
+            this.tabActivityManager.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityManager.Name = "tabActivityManager";
+            this.tabActivityManager.Size = new System.Drawing.Size(460, 24);
+            this.tabPageManager.Controls.Add(this.tabActivityManager);
+            // reseteventTSManager
+            this.reseteventTSManager.Name = "reseteventTSManager";
+            this.reseteventTSManager.Text = "Reset Event";
+            this.contextMenuManager.Items.Add(this.reseteventTSManager);
+            // contextMenuManager
+            this.contextMenuManager.Name = "contextMenuManager";
+            // dgManagerActDetails
+            this.dgManagerActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgManagerActDetails.Name = "dgManagerActDetails";
+            this.dgManagerActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgManagerActDetails.ReadOnly = true;
+            this.dgManagerActDetails.ContextMenuStrip = this.contextMenuManager;
+            this.tabPageManager.Controls.Add(this.dgManagerActDetails);
+            // btnEditManagerActDetail
+            this.btnEditManagerActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditManagerActDetail.Name = "btnEditManagerActDetail";
+            this.btnEditManagerActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditManagerActDetail.Text = "Edit Detail";
+            this.tabPageManager.Controls.Add(this.btnEditManagerActDetail);
+            // btnDeleteManagerActDetail
+            this.btnDeleteManagerActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteManagerActDetail.Name = "btnDeleteManagerActDetail";
+            this.btnDeleteManagerActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteManagerActDetail.Text = "Delete Detail";
+            this.tabPageManager.Controls.Add(this.btnDeleteManagerActDetail);
+            // lblEventsManager
+            this.lblEventsManager.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsManager.Name = "lblEventsManager";
+            this.lblEventsManager.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsManager.Text = "Events";
+            this.tabPageManager.Controls.Add(this.lblEventsManager);
+            // dgEventMans
+            this.dgEventMans.Location = new System.Drawing.Point(476, 38);
+            this.dgEventMans.Name = "dgEventMans";
+            this.dgEventMans.Size = new System.Drawing.Size(270, 432);
+            this.dgEventMans.ReadOnly = true;
+            this.dgEventMans.AllowUserToAddRows = false;
+            this.tabPageManager.Controls.Add(this.dgEventMans);
+            // btnSelectEventMan
+            this.btnSelectEventMan.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventMan.Name = "btnSelectEventMan";
+            this.btnSelectEventMan.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventMan.Text = "Select Event";
+            this.tabPageManager.Controls.Add(this.btnSelectEventMan);
+            // tabPageMember
+            this.tabPageMember.Name = "tabPageMember";
+            this.tabPageMember.Text = "Member";
+            this.tabControl3.TabPages.Add(this.tabPageMember);
+            // btnCreateActivityMem
+            this.btnCreateActivityMem.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityMem.Name = "btnCreateActivityMem";
+            this.btnCreateActivityMem.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityMem.Text = "Create Activity";
+            this.tabPageMember.Controls.Add(this.btnCreateActivityMem);
+            // btnCreateSubActMem
+            this.btnCreateSubActMem.Location = new System.Drawing.Point(154, 8);
+            this.btnCreateSubActMem.Name = "btnCreateSubActMem";
+            this.btnCreateSubActMem.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateSubActMem.Text = "Create Sub Activity";
+            this.tabPageMember.Controls.Add(this.btnCreateSubActMem);
+            // btnDeleteActivityMem
+            this.btnDeleteActivityMem.Location = new System.Drawing.Point(300, 8);
+            this.btnDeleteActivityMem.Name = "btnDeleteActivityMem";
+            this.btnDeleteActivityMem.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityMem.Text = "Delete Activity";
+            this.tabPageMember.Controls.Add(this.btnDeleteActivityMem);
+            // lblActivityMember
+            this.lblActivityMember.Location = new System.Drawing.Point(452, 12);
+            this.lblActivityMember.Name = "lblActivityMember";
+            this.lblActivityMember.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityMember.Text = "Activity :";
+            this.tabPageMember.Controls.Add(this.lblActivityMember);
+            // lblActNameMem
+            this.lblActNameMem.Location = new System.Drawing.Point(512, 12);
+            this.lblActNameMem.Name = "lblActNameMem";
+            this.lblActNameMem.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameMem.Text = "";
+            this.tabPageMember.Controls.Add(this.lblActNameMem);
+            // tabActivityMember
+            this.tabActivityMember.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityMember.Name = "tabActivityMember";
+            this.tabActivityMember.Size = new System.Drawing.Size(460, 24);
+            this.tabPageMember.Controls.Add(this.tabActivityMember);
+            // dgMemberActDetailViews
+            this.dgMemberActDetailViews.Location = new System.Drawing.Point(8, 64);
+            this.dgMemberActDetailViews.Name = "dgMemberActDetailViews";
+            this.dgMemberActDetailViews.Size = new System.Drawing.Size(460, 406);
+            this.dgMemberActDetailViews.ReadOnly = true;
+            this.tabPageMember.Controls.Add(this.dgMemberActDetailViews);
+            // btnEditMemberActDetail
+            this.btnEditMemberActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditMemberActDetail.Name = "btnEditMemberActDetail";
+            this.btnEditMemberActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditMemberActDetail.Text = "Edit Detail";
+            this.tabPageMember.Controls.Add(this.btnEditMemberActDetail);
+            // btnDeleteMemberActDetail
+            this.btnDeleteMemberActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteMemberActDetail.Name = "btnDeleteMemberActDetail";
+            this.btnDeleteMemberActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteMemberActDetail.Text = "Delete Detail";
+            this.tabPageMember.Controls.Add(this.btnDeleteMemberActDetail);
+            // lblEventsMember
+            this.lblEventsMember.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsMember.Name = "lblEventsMember";
+            this.lblEventsMember.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsMember.Text = "Events";
+            this.tabPageMember.Controls.Add(this.lblEventsMember);
+            // dgEventMems
+            this.dgEventMems.Location = new System.Drawing.Point(476, 38);
+            this.dgEventMems.Name = "dgEventMems";
+            this.dgEventMems.Size = new System.Drawing.Size(270, 432);
+            this.dgEventMems.ReadOnly = true;
+            this.dgEventMems.AllowUserToAddRows = false;
+            this.tabPageMember.Controls.Add(this.dgEventMems);
             // btnSelectEventMem
-            this.btnSelectEventMem.Location = new System.Drawing.Point(596, 658);
+            this.btnSelectEventMem.Location = new System.Drawing.Point(476, 478);
             this.btnSelectEventMem.Name = "btnSelectEventMem";
-            this.btnSelectEventMem.Size = new System.Drawing.Size(190, 22);
-            this.btnSelectEventMem.Text = "btnSelectEventMem";
-            this.Controls.Add(this.btnSelectEventMem);
+            this.btnSelectEventMem.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventMem.Text = "Select Event";
+            this.tabPageMember.Controls.Add(this.btnSelectEventMem);
+            // tabPageAuditor
+            this.tabPageAuditor.Name = "tabPageAuditor";
+            this.tabPageAuditor.Text = "Auditor";
+            this.tabControl3.TabPages.Add(this.tabPageAuditor);
+            // btnCreateActivityAud
+            this.btnCreateActivityAud.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityAud.Name = "btnCreateActivityAud";
+            this.btnCreateActivityAud.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityAud.Text = "Create Activity";
+            this.tabPageAuditor.Controls.Add(this.btnCreateActivityAud);
+            // btnDeleteActivityAud
+            this.btnDeleteActivityAud.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityAud.Name = "btnDeleteActivityAud";
+            this.btnDeleteActivityAud.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityAud.Text = "Delete Activity";
+            this.tabPageAuditor.Controls.Add(this.btnDeleteActivityAud);
+            // lblActivityAuditor
+            this.lblActivityAuditor.Location = new System.Drawing.Point(306, 12);
+            this.lblActivityAuditor.Name = "lblActivityAuditor";
+            this.lblActivityAuditor.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityAuditor.Text = "Activity :";
+            this.tabPageAuditor.Controls.Add(this.lblActivityAuditor);
+            // lblActNameAud
+            this.lblActNameAud.Location = new System.Drawing.Point(366, 12);
+            this.lblActNameAud.Name = "lblActNameAud";
+            this.lblActNameAud.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameAud.Text = "";
+            this.tabPageAuditor.Controls.Add(this.lblActNameAud);
+            // tabActivityAuditor
+            this.tabActivityAuditor.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityAuditor.Name = "tabActivityAuditor";
+            this.tabActivityAuditor.Size = new System.Drawing.Size(460, 24);
+            this.tabPageAuditor.Controls.Add(this.tabActivityAuditor);
+            // cMenuResetAud
+            this.cMenuResetAud.Name = "cMenuResetAud";
+            this.cMenuResetAud.Text = "Reset Change Info";
+            this.contextMenuAuditor.Items.Add(this.cMenuResetAud);
+            // reseteventTSAuditor
+            this.reseteventTSAuditor.Name = "reseteventTSAuditor";
+            this.reseteventTSAuditor.Text = "Reset Event";
+            this.contextMenuAuditor.Items.Add(this.reseteventTSAuditor);
+            // contextMenuAuditor
+            this.contextMenuAuditor.Name = "contextMenuAuditor";
+            // dgAuditorActDetails
+            this.dgAuditorActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgAuditorActDetails.Name = "dgAuditorActDetails";
+            this.dgAuditorActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgAuditorActDetails.ReadOnly = true;
+            this.dgAuditorActDetails.ContextMenuStrip = this.contextMenuAuditor;
+            this.tabPageAuditor.Controls.Add(this.dgAuditorActDetails);
+            // btnEditAuditorActDetail
+            this.btnEditAuditorActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditAuditorActDetail.Name = "btnEditAuditorActDetail";
+            this.btnEditAuditorActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditAuditorActDetail.Text = "Edit Detail";
+            this.tabPageAuditor.Controls.Add(this.btnEditAuditorActDetail);
+            // btnDeleteAuditorActDetail
+            this.btnDeleteAuditorActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteAuditorActDetail.Name = "btnDeleteAuditorActDetail";
+            this.btnDeleteAuditorActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteAuditorActDetail.Text = "Delete Detail";
+            this.tabPageAuditor.Controls.Add(this.btnDeleteAuditorActDetail);
+            // lblEventsAuditor
+            this.lblEventsAuditor.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsAuditor.Name = "lblEventsAuditor";
+            this.lblEventsAuditor.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsAuditor.Text = "Events";
+            this.tabPageAuditor.Controls.Add(this.lblEventsAuditor);
+            // dgEventAuds
+            this.dgEventAuds.Location = new System.Drawing.Point(476, 38);
+            this.dgEventAuds.Name = "dgEventAuds";
+            this.dgEventAuds.Size = new System.Drawing.Size(270, 432);
+            this.dgEventAuds.ReadOnly = true;
+            this.dgEventAuds.AllowUserToAddRows = false;
+            this.tabPageAuditor.Controls.Add(this.dgEventAuds);
+            // btnSelectEventAud
+            this.btnSelectEventAud.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventAud.Name = "btnSelectEventAud";
+            this.btnSelectEventAud.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventAud.Text = "Select Event";
+            this.tabPageAuditor.Controls.Add(this.btnSelectEventAud);
+            // tabPageAGM
+            this.tabPageAGM.Name = "tabPageAGM";
+            this.tabPageAGM.Text = "AGM";
+            this.tabControl3.TabPages.Add(this.tabPageAGM);
+            // btnCreateActivityMee
+            this.btnCreateActivityMee.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityMee.Name = "btnCreateActivityMee";
+            this.btnCreateActivityMee.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityMee.Text = "Create Activity";
+            this.tabPageAGM.Controls.Add(this.btnCreateActivityMee);
+            // btnDeleteActivityAGM
+            this.btnDeleteActivityAGM.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityAGM.Name = "btnDeleteActivityAGM";
+            this.btnDeleteActivityAGM.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityAGM.Text = "Delete Activity";
+            this.tabPageAGM.Controls.Add(this.btnDeleteActivityAGM);
+            // btnAGMActInfo
+            this.btnAGMActInfo.Location = new System.Drawing.Point(300, 8);
+            this.btnAGMActInfo.Name = "btnAGMActInfo";
+            this.btnAGMActInfo.Size = new System.Drawing.Size(110, 24);
+            this.btnAGMActInfo.Text = "AGM Info";
+            this.tabPageAGM.Controls.Add(this.btnAGMActInfo);
+            // btnAGMAttendanceList
+            this.btnAGMAttendanceList.Location = new System.Drawing.Point(414, 8);
+            this.btnAGMAttendanceList.Name = "btnAGMAttendanceList";
+            this.btnAGMAttendanceList.Size = new System.Drawing.Size(110, 24);
+            this.btnAGMAttendanceList.Text = "Attendance List";
+            this.tabPageAGM.Controls.Add(this.btnAGMAttendanceList);
+            // lblAGMNo
+            this.lblAGMNo.Location = new System.Drawing.Point(528, 12);
+            this.lblAGMNo.Name = "lblAGMNo";
+            this.lblAGMNo.Size = new System.Drawing.Size(50, 18);
+            this.lblAGMNo.Text = "AGM No";
+            this.tabPageAGM.Controls.Add(this.lblAGMNo);
+            // txtAGMNo
+            this.txtAGMNo.Location = new System.Drawing.Point(580, 9);
+            this.txtAGMNo.Name = "txtAGMNo";
+            this.txtAGMNo.Size = new System.Drawing.Size(60, 20);
+            this.txtAGMNo.Properties.ReadOnly = true;
+            this.tabPageAGM.Controls.Add(this.txtAGMNo);
+            // toolStripChangeOrderNoAGM
+            this.toolStripChangeOrderNoAGM.Name = "toolStripChangeOrderNoAGM";
+            this.toolStripChangeOrderNoAGM.Text = "Change Order No";
+            this.contextMenuAGM.Items.Add(this.toolStripChangeOrderNoAGM);
+            // contextMenuAGM
+            this.contextMenuAGM.Name = "contextMenuAGM";
+            // dgAGMActDetails
+            this.dgAGMActDetails.Location = new System.Drawing.Point(8, 38);
+            this.dgAGMActDetails.Name = "dgAGMActDetails";
+            this.dgAGMActDetails.Size = new System.Drawing.Size(460, 432);
+            this.dgAGMActDetails.ReadOnly = true;
+            this.dgAGMActDetails.ContextMenuStrip = this.contextMenuAGM;
+            this.tabPageAGM.Controls.Add(this.dgAGMActDetails);
+            // btnEditAGMActDetail
+            this.btnEditAGMActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditAGMActDetail.Name = "btnEditAGMActDetail";
+            this.btnEditAGMActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditAGMActDetail.Text = "Edit Detail";
+            this.tabPageAGM.Controls.Add(this.btnEditAGMActDetail);
+            // btnDeleteAGMActDetail
+            this.btnDeleteAGMActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteAGMActDetail.Name = "btnDeleteAGMActDetail";
+            this.btnDeleteAGMActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteAGMActDetail.Text = "Delete Detail";
+            this.tabPageAGM.Controls.Add(this.btnDeleteAGMActDetail);
+            // lblEventsAGM
+            this.lblEventsAGM.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsAGM.Name = "lblEventsAGM";
+            this.lblEventsAGM.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsAGM.Text = "Events";
+            this.tabPageAGM.Controls.Add(this.lblEventsAGM);
+            // dgEventAGMs
+            this.dgEventAGMs.Location = new System.Drawing.Point(476, 38);
+            this.dgEventAGMs.Name = "dgEventAGMs";
+            this.dgEventAGMs.Size = new System.Drawing.Size(270, 432);
+            this.dgEventAGMs.ReadOnly = true;
+            this.dgEventAGMs.AllowUserToAddRows = false;
+            this.tabPageAGM.Controls.Add(this.dgEventAGMs);
+            // btnSelectEventAGM
+            this.btnSelectEventAGM.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventAGM.Name = "btnSelectEventAGM";
+            this.btnSelectEventAGM.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventAGM.Text = "Select Event";
+            this.tabPageAGM.Controls.Add(this.btnSelectEventAGM);
+            // btnCreateNewEventMeeting
+            this.btnCreateNewEventMeeting.Location = new System.Drawing.Point(612, 478);
+            this.btnCreateNewEventMeeting.Name = "btnCreateNewEventMeeting";
+            this.btnCreateNewEventMeeting.Size = new System.Drawing.Size(134, 24);
+            this.btnCreateNewEventMeeting.Text = "Create New Event";
+            this.tabPageAGM.Controls.Add(this.btnCreateNewEventMeeting);
+            // tabPageMeeting
+            this.tabPageMeeting.Name = "tabPageMeeting";
+            this.tabPageMeeting.Text = "Meeting";
+            this.tabControl3.TabPages.Add(this.tabPageMeeting);
+            // btnCreateActivityMeet
+            this.btnCreateActivityMeet.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityMeet.Name = "btnCreateActivityMeet";
+            this.btnCreateActivityMeet.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityMeet.Text = "Create Activity";
+            this.tabPageMeeting.Controls.Add(this.btnCreateActivityMeet);
+            // btnDeleteActivityMeet
+            this.btnDeleteActivityMeet.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityMeet.Name = "btnDeleteActivityMeet";
+            this.btnDeleteActivityMeet.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityMeet.Text = "Delete Activity";
+            this.tabPageMeeting.Controls.Add(this.btnDeleteActivityMeet);
+            // btnMeetActInfo
+            this.btnMeetActInfo.Location = new System.Drawing.Point(300, 8);
+            this.btnMeetActInfo.Name = "btnMeetActInfo";
+            this.btnMeetActInfo.Size = new System.Drawing.Size(110, 24);
+            this.btnMeetActInfo.Text = "Meeting Info";
+            this.tabPageMeeting.Controls.Add(this.btnMeetActInfo);
+            // btnMeetAttendanceList
+            this.btnMeetAttendanceList.Location = new System.Drawing.Point(414, 8);
+            this.btnMeetAttendanceList.Name = "btnMeetAttendanceList";
+            this.btnMeetAttendanceList.Size = new System.Drawing.Size(110, 24);
+            this.btnMeetAttendanceList.Text = "Attendance List";
+            this.tabPageMeeting.Controls.Add(this.btnMeetAttendanceList);
+            // lblActivityMeeting
+            this.lblActivityMeeting.Location = new System.Drawing.Point(534, 12);
+            this.lblActivityMeeting.Name = "lblActivityMeeting";
+            this.lblActivityMeeting.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityMeeting.Text = "Activity :";
+            this.tabPageMeeting.Controls.Add(this.lblActivityMeeting);
+            // lblMeetingCreate
+            this.lblMeetingCreate.Location = new System.Drawing.Point(594, 12);
+            this.lblMeetingCreate.Name = "lblMeetingCreate";
+            this.lblMeetingCreate.Size = new System.Drawing.Size(120, 18);
+            this.lblMeetingCreate.Text = "";
+            this.tabPageMeeting.Controls.Add(this.lblMeetingCreate);
+            // toolStripChangeOrderNoMeet
+            this.toolStripChangeOrderNoMeet.Name = "toolStripChangeOrderNoMeet";
+            this.toolStripChangeOrderNoMeet.Text = "Change Order No";
+            this.contextMenuMeeting.Items.Add(this.toolStripChangeOrderNoMeet);
+            // contextMenuMeeting
+            this.contextMenuMeeting.Name = "contextMenuMeeting";
+            // dgMeetActDetails
+            this.dgMeetActDetails.Location = new System.Drawing.Point(8, 38);
+            this.dgMeetActDetails.Name = "dgMeetActDetails";
+            this.dgMeetActDetails.Size = new System.Drawing.Size(460, 432);
+            this.dgMeetActDetails.ReadOnly = true;
+            this.dgMeetActDetails.ContextMenuStrip = this.contextMenuMeeting;
+            this.tabPageMeeting.Controls.Add(this.dgMeetActDetails);
+            // btnEditMeetActDetail
+            this.btnEditMeetActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditMeetActDetail.Name = "btnEditMeetActDetail";
+            this.btnEditMeetActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditMeetActDetail.Text = "Edit Detail";
+            this.tabPageMeeting.Controls.Add(this.btnEditMeetActDetail);
+            // btnDeleteMeetActDetail
+            this.btnDeleteMeetActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteMeetActDetail.Name = "btnDeleteMeetActDetail";
+            this.btnDeleteMeetActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteMeetActDetail.Text = "Delete Detail";
+            this.tabPageMeeting.Controls.Add(this.btnDeleteMeetActDetail);
+            // lblEventsMeeting
+            this.lblEventsMeeting.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsMeeting.Name = "lblEventsMeeting";
+            this.lblEventsMeeting.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsMeeting.Text = "Events";
+            this.tabPageMeeting.Controls.Add(this.lblEventsMeeting);
+            // dgEventMeets
+            this.dgEventMeets.Location = new System.Drawing.Point(476, 38);
+            this.dgEventMeets.Name = "dgEventMeets";
+            this.dgEventMeets.Size = new System.Drawing.Size(270, 432);
+            this.dgEventMeets.ReadOnly = true;
+            this.dgEventMeets.AllowUserToAddRows = false;
+            this.tabPageMeeting.Controls.Add(this.dgEventMeets);
+            // btnSelectEventMeet
+            this.btnSelectEventMeet.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventMeet.Name = "btnSelectEventMeet";
+            this.btnSelectEventMeet.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventMeet.Text = "Select Event";
+            this.tabPageMeeting.Controls.Add(this.btnSelectEventMeet);
+            // btnCreateNewEventMeet
+            this.btnCreateNewEventMeet.Location = new System.Drawing.Point(612, 478);
+            this.btnCreateNewEventMeet.Name = "btnCreateNewEventMeet";
+            this.btnCreateNewEventMeet.Size = new System.Drawing.Size(134, 24);
+            this.btnCreateNewEventMeet.Text = "Create New Event";
+            this.tabPageMeeting.Controls.Add(this.btnCreateNewEventMeet);
+            // tabPageOther
+            this.tabPageOther.Name = "tabPageOther";
+            this.tabPageOther.Text = "Others";
+            this.tabControl3.TabPages.Add(this.tabPageOther);
+            // dgOtherActDetails
+            this.dgOtherActDetails.Location = new System.Drawing.Point(8, 38);
+            this.dgOtherActDetails.Name = "dgOtherActDetails";
+            this.dgOtherActDetails.Size = new System.Drawing.Size(460, 432);
+            this.dgOtherActDetails.ReadOnly = true;
+            this.tabPageOther.Controls.Add(this.dgOtherActDetails);
+            // btnEditOtherActDetail
+            this.btnEditOtherActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditOtherActDetail.Name = "btnEditOtherActDetail";
+            this.btnEditOtherActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditOtherActDetail.Text = "Edit Detail";
+            this.tabPageOther.Controls.Add(this.btnEditOtherActDetail);
+            // btnDeleteOtherActDetail
+            this.btnDeleteOtherActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteOtherActDetail.Name = "btnDeleteOtherActDetail";
+            this.btnDeleteOtherActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteOtherActDetail.Text = "Delete Detail";
+            this.tabPageOther.Controls.Add(this.btnDeleteOtherActDetail);
+            // lblEventsOther
+            this.lblEventsOther.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsOther.Name = "lblEventsOther";
+            this.lblEventsOther.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsOther.Text = "Events";
+            this.tabPageOther.Controls.Add(this.lblEventsOther);
+            // dgEventOthers
+            this.dgEventOthers.Location = new System.Drawing.Point(476, 38);
+            this.dgEventOthers.Name = "dgEventOthers";
+            this.dgEventOthers.Size = new System.Drawing.Size(270, 432);
+            this.dgEventOthers.ReadOnly = true;
+            this.dgEventOthers.AllowUserToAddRows = false;
+            this.tabPageOther.Controls.Add(this.dgEventOthers);
+            // btnSelectEventOth
+            this.btnSelectEventOth.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventOth.Name = "btnSelectEventOth";
+            this.btnSelectEventOth.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventOth.Text = "Select Event";
+            this.tabPageOther.Controls.Add(this.btnSelectEventOth);
+            // tabPageCharge
+            this.tabPageCharge.Name = "tabPageCharge";
+            this.tabPageCharge.Text = "Charge";
+            this.tabControl3.TabPages.Add(this.tabPageCharge);
+            // btnCreateActivityCharge
+            this.btnCreateActivityCharge.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityCharge.Name = "btnCreateActivityCharge";
+            this.btnCreateActivityCharge.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityCharge.Text = "Create Activity";
+            this.tabPageCharge.Controls.Add(this.btnCreateActivityCharge);
+            // btnDeleteActivityCharge
+            this.btnDeleteActivityCharge.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityCharge.Name = "btnDeleteActivityCharge";
+            this.btnDeleteActivityCharge.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityCharge.Text = "Delete Activity";
+            this.tabPageCharge.Controls.Add(this.btnDeleteActivityCharge);
+            // reseteventTSCharge
+            this.reseteventTSCharge.Name = "reseteventTSCharge";
+            this.reseteventTSCharge.Text = "Reset Event";
+            this.contextMenuCharge.Items.Add(this.reseteventTSCharge);
+            // contextMenuCharge
+            this.contextMenuCharge.Name = "contextMenuCharge";
+            // dgChargeActDetails
+            this.dgChargeActDetails.Location = new System.Drawing.Point(8, 38);
+            this.dgChargeActDetails.Name = "dgChargeActDetails";
+            this.dgChargeActDetails.Size = new System.Drawing.Size(460, 432);
+            this.dgChargeActDetails.ReadOnly = true;
+            this.dgChargeActDetails.ContextMenuStrip = this.contextMenuCharge;
+            this.tabPageCharge.Controls.Add(this.dgChargeActDetails);
+            // btnEditChargeActDetail
+            this.btnEditChargeActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditChargeActDetail.Name = "btnEditChargeActDetail";
+            this.btnEditChargeActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditChargeActDetail.Text = "Edit Detail";
+            this.tabPageCharge.Controls.Add(this.btnEditChargeActDetail);
+            // btnDeleteChargeActDetail
+            this.btnDeleteChargeActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteChargeActDetail.Name = "btnDeleteChargeActDetail";
+            this.btnDeleteChargeActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteChargeActDetail.Text = "Delete Detail";
+            this.tabPageCharge.Controls.Add(this.btnDeleteChargeActDetail);
+            // lblEventsCharge
+            this.lblEventsCharge.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsCharge.Name = "lblEventsCharge";
+            this.lblEventsCharge.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsCharge.Text = "Events";
+            this.tabPageCharge.Controls.Add(this.lblEventsCharge);
+            // dgEventCharges
+            this.dgEventCharges.Location = new System.Drawing.Point(476, 38);
+            this.dgEventCharges.Name = "dgEventCharges";
+            this.dgEventCharges.Size = new System.Drawing.Size(270, 432);
+            this.dgEventCharges.ReadOnly = true;
+            this.dgEventCharges.AllowUserToAddRows = false;
+            this.tabPageCharge.Controls.Add(this.dgEventCharges);
+            // btnSelectEventCharge
+            this.btnSelectEventCharge.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventCharge.Name = "btnSelectEventCharge";
+            this.btnSelectEventCharge.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventCharge.Text = "Select Event";
+            this.tabPageCharge.Controls.Add(this.btnSelectEventCharge);
+            // tabPageTaxAgent
+            this.tabPageTaxAgent.Name = "tabPageTaxAgent";
+            this.tabPageTaxAgent.Text = "Tax Agent";
+            this.tabControl3.TabPages.Add(this.tabPageTaxAgent);
+            // btnCreateActivityTAG
+            this.btnCreateActivityTAG.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityTAG.Name = "btnCreateActivityTAG";
+            this.btnCreateActivityTAG.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityTAG.Text = "Create Activity";
+            this.tabPageTaxAgent.Controls.Add(this.btnCreateActivityTAG);
+            // btnDeleteActivityTAG
+            this.btnDeleteActivityTAG.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityTAG.Name = "btnDeleteActivityTAG";
+            this.btnDeleteActivityTAG.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityTAG.Text = "Delete Activity";
+            this.tabPageTaxAgent.Controls.Add(this.btnDeleteActivityTAG);
+            // lblActivityTaxAgent
+            this.lblActivityTaxAgent.Location = new System.Drawing.Point(306, 12);
+            this.lblActivityTaxAgent.Name = "lblActivityTaxAgent";
+            this.lblActivityTaxAgent.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityTaxAgent.Text = "Activity :";
+            this.tabPageTaxAgent.Controls.Add(this.lblActivityTaxAgent);
+            // lblActNameTAG
+            this.lblActNameTAG.Location = new System.Drawing.Point(366, 12);
+            this.lblActNameTAG.Name = "lblActNameTAG";
+            this.lblActNameTAG.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameTAG.Text = "";
+            this.tabPageTaxAgent.Controls.Add(this.lblActNameTAG);
+            // tabActivityTaxAgent
+            this.tabActivityTaxAgent.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityTaxAgent.Name = "tabActivityTaxAgent";
+            this.tabActivityTaxAgent.Size = new System.Drawing.Size(460, 24);
+            this.tabPageTaxAgent.Controls.Add(this.tabActivityTaxAgent);
+            // reseteventTSTaxAgent
+            this.reseteventTSTaxAgent.Name = "reseteventTSTaxAgent";
+            this.reseteventTSTaxAgent.Text = "Reset Event";
+            this.contextMenuTaxAgent.Items.Add(this.reseteventTSTaxAgent);
+            // contextMenuTaxAgent
+            this.contextMenuTaxAgent.Name = "contextMenuTaxAgent";
+            // dgTaxAgentActDetails
+            this.dgTaxAgentActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgTaxAgentActDetails.Name = "dgTaxAgentActDetails";
+            this.dgTaxAgentActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgTaxAgentActDetails.ReadOnly = true;
+            this.dgTaxAgentActDetails.ContextMenuStrip = this.contextMenuTaxAgent;
+            this.tabPageTaxAgent.Controls.Add(this.dgTaxAgentActDetails);
+            // btnEditTaxAgentActDetail
+            this.btnEditTaxAgentActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditTaxAgentActDetail.Name = "btnEditTaxAgentActDetail";
+            this.btnEditTaxAgentActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditTaxAgentActDetail.Text = "Edit Detail";
+            this.tabPageTaxAgent.Controls.Add(this.btnEditTaxAgentActDetail);
+            // btnDeleteTaxAgentActDetail
+            this.btnDeleteTaxAgentActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteTaxAgentActDetail.Name = "btnDeleteTaxAgentActDetail";
+            this.btnDeleteTaxAgentActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteTaxAgentActDetail.Text = "Delete Detail";
+            this.tabPageTaxAgent.Controls.Add(this.btnDeleteTaxAgentActDetail);
+            // lblEventsTaxAgent
+            this.lblEventsTaxAgent.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsTaxAgent.Name = "lblEventsTaxAgent";
+            this.lblEventsTaxAgent.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsTaxAgent.Text = "Events";
+            this.tabPageTaxAgent.Controls.Add(this.lblEventsTaxAgent);
+            // dgEventTAGs
+            this.dgEventTAGs.Location = new System.Drawing.Point(476, 38);
+            this.dgEventTAGs.Name = "dgEventTAGs";
+            this.dgEventTAGs.Size = new System.Drawing.Size(270, 432);
+            this.dgEventTAGs.ReadOnly = true;
+            this.dgEventTAGs.AllowUserToAddRows = false;
+            this.tabPageTaxAgent.Controls.Add(this.dgEventTAGs);
+            // btnSelectEventTAG
+            this.btnSelectEventTAG.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventTAG.Name = "btnSelectEventTAG";
+            this.btnSelectEventTAG.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventTAG.Text = "Select Event";
+            this.tabPageTaxAgent.Controls.Add(this.btnSelectEventTAG);
+            // tabPageOpenBank
+            this.tabPageOpenBank.Name = "tabPageOpenBank";
+            this.tabPageOpenBank.Text = "Open Bank";
+            this.tabControl3.TabPages.Add(this.tabPageOpenBank);
+            // btnCreateActivityOpenBank
+            this.btnCreateActivityOpenBank.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityOpenBank.Name = "btnCreateActivityOpenBank";
+            this.btnCreateActivityOpenBank.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityOpenBank.Text = "Create Activity";
+            this.tabPageOpenBank.Controls.Add(this.btnCreateActivityOpenBank);
+            // btnDeleteActivityOpenBank
+            this.btnDeleteActivityOpenBank.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityOpenBank.Name = "btnDeleteActivityOpenBank";
+            this.btnDeleteActivityOpenBank.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityOpenBank.Text = "Delete Activity";
+            this.tabPageOpenBank.Controls.Add(this.btnDeleteActivityOpenBank);
+            // lblActivityOpenBank
+            this.lblActivityOpenBank.Location = new System.Drawing.Point(306, 12);
+            this.lblActivityOpenBank.Name = "lblActivityOpenBank";
+            this.lblActivityOpenBank.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityOpenBank.Text = "Activity :";
+            this.tabPageOpenBank.Controls.Add(this.lblActivityOpenBank);
+            // lblActNameOB
+            this.lblActNameOB.Location = new System.Drawing.Point(366, 12);
+            this.lblActNameOB.Name = "lblActNameOB";
+            this.lblActNameOB.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameOB.Text = "";
+            this.tabPageOpenBank.Controls.Add(this.lblActNameOB);
+            // tabActivityOpenBank
+            this.tabActivityOpenBank.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityOpenBank.Name = "tabActivityOpenBank";
+            this.tabActivityOpenBank.Size = new System.Drawing.Size(460, 24);
+            this.tabPageOpenBank.Controls.Add(this.tabActivityOpenBank);
+            // reseteventTSOpenbank
+            this.reseteventTSOpenbank.Name = "reseteventTSOpenbank";
+            this.reseteventTSOpenbank.Text = "Reset Event";
+            this.contextMenuOpenBank.Items.Add(this.reseteventTSOpenbank);
+            // contextMenuOpenBank
+            this.contextMenuOpenBank.Name = "contextMenuOpenBank";
+            // gridControlOpenBankAct
+            this.gridControlOpenBankAct.Location = new System.Drawing.Point(8, 64);
+            this.gridControlOpenBankAct.Name = "gridControlOpenBankAct";
+            this.gridControlOpenBankAct.Size = new System.Drawing.Size(460, 406);
+            this.gridControlOpenBankAct.ReadOnly = true;
+            this.gridControlOpenBankAct.ContextMenuStrip = this.contextMenuOpenBank;
+            this.tabPageOpenBank.Controls.Add(this.gridControlOpenBankAct);
+            // btnEditOpenBankActDetail
+            this.btnEditOpenBankActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditOpenBankActDetail.Name = "btnEditOpenBankActDetail";
+            this.btnEditOpenBankActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditOpenBankActDetail.Text = "Edit Detail";
+            this.tabPageOpenBank.Controls.Add(this.btnEditOpenBankActDetail);
+            // btnDeleteOpenBankActDetail
+            this.btnDeleteOpenBankActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteOpenBankActDetail.Name = "btnDeleteOpenBankActDetail";
+            this.btnDeleteOpenBankActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteOpenBankActDetail.Text = "Delete Detail";
+            this.tabPageOpenBank.Controls.Add(this.btnDeleteOpenBankActDetail);
+            // lblEventsOpenBank
+            this.lblEventsOpenBank.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsOpenBank.Name = "lblEventsOpenBank";
+            this.lblEventsOpenBank.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsOpenBank.Text = "Events";
+            this.tabPageOpenBank.Controls.Add(this.lblEventsOpenBank);
+            // gridControlEventOpenBank
+            this.gridControlEventOpenBank.Location = new System.Drawing.Point(476, 38);
+            this.gridControlEventOpenBank.Name = "gridControlEventOpenBank";
+            this.gridControlEventOpenBank.Size = new System.Drawing.Size(270, 432);
+            this.gridControlEventOpenBank.ReadOnly = true;
+            this.gridControlEventOpenBank.AllowUserToAddRows = false;
+            this.tabPageOpenBank.Controls.Add(this.gridControlEventOpenBank);
+            // btnSelectEventOpenBank
+            this.btnSelectEventOpenBank.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventOpenBank.Name = "btnSelectEventOpenBank";
+            this.btnSelectEventOpenBank.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventOpenBank.Text = "Select Event";
+            this.tabPageOpenBank.Controls.Add(this.btnSelectEventOpenBank);
+            // btnCreateNewEventOpenBank
+            this.btnCreateNewEventOpenBank.Location = new System.Drawing.Point(612, 478);
+            this.btnCreateNewEventOpenBank.Name = "btnCreateNewEventOpenBank";
+            this.btnCreateNewEventOpenBank.Size = new System.Drawing.Size(134, 24);
+            this.btnCreateNewEventOpenBank.Text = "Create New Event";
+            this.tabPageOpenBank.Controls.Add(this.btnCreateNewEventOpenBank);
+            // tabPageDividend
+            this.tabPageDividend.Name = "tabPageDividend";
+            this.tabPageDividend.Text = "Dividend";
+            this.tabControl3.TabPages.Add(this.tabPageDividend);
+            // btnCreateActivityDividend
+            this.btnCreateActivityDividend.Location = new System.Drawing.Point(8, 8);
+            this.btnCreateActivityDividend.Name = "btnCreateActivityDividend";
+            this.btnCreateActivityDividend.Size = new System.Drawing.Size(140, 24);
+            this.btnCreateActivityDividend.Text = "Create Activity";
+            this.tabPageDividend.Controls.Add(this.btnCreateActivityDividend);
+            // btnDeleteActivityDividend
+            this.btnDeleteActivityDividend.Location = new System.Drawing.Point(154, 8);
+            this.btnDeleteActivityDividend.Name = "btnDeleteActivityDividend";
+            this.btnDeleteActivityDividend.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteActivityDividend.Text = "Delete Activity";
+            this.tabPageDividend.Controls.Add(this.btnDeleteActivityDividend);
+            // lblActivityDividend
+            this.lblActivityDividend.Location = new System.Drawing.Point(306, 12);
+            this.lblActivityDividend.Name = "lblActivityDividend";
+            this.lblActivityDividend.Size = new System.Drawing.Size(60, 18);
+            this.lblActivityDividend.Text = "Activity :";
+            this.tabPageDividend.Controls.Add(this.lblActivityDividend);
+            // lblActNameDividend
+            this.lblActNameDividend.Location = new System.Drawing.Point(366, 12);
+            this.lblActNameDividend.Name = "lblActNameDividend";
+            this.lblActNameDividend.Size = new System.Drawing.Size(120, 18);
+            this.lblActNameDividend.Text = "";
+            this.tabPageDividend.Controls.Add(this.lblActNameDividend);
+            // tabActivityDividend
+            this.tabActivityDividend.Location = new System.Drawing.Point(8, 38);
+            this.tabActivityDividend.Name = "tabActivityDividend";
+            this.tabActivityDividend.Size = new System.Drawing.Size(460, 24);
+            this.tabPageDividend.Controls.Add(this.tabActivityDividend);
+            // dgDividendActDetails
+            this.dgDividendActDetails.Location = new System.Drawing.Point(8, 64);
+            this.dgDividendActDetails.Name = "dgDividendActDetails";
+            this.dgDividendActDetails.Size = new System.Drawing.Size(460, 406);
+            this.dgDividendActDetails.ReadOnly = true;
+            this.tabPageDividend.Controls.Add(this.dgDividendActDetails);
+            // btnEditDividendActDetail
+            this.btnEditDividendActDetail.Location = new System.Drawing.Point(8, 478);
+            this.btnEditDividendActDetail.Name = "btnEditDividendActDetail";
+            this.btnEditDividendActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnEditDividendActDetail.Text = "Edit Detail";
+            this.tabPageDividend.Controls.Add(this.btnEditDividendActDetail);
+            // btnDeleteDividendActDetail
+            this.btnDeleteDividendActDetail.Location = new System.Drawing.Point(154, 478);
+            this.btnDeleteDividendActDetail.Name = "btnDeleteDividendActDetail";
+            this.btnDeleteDividendActDetail.Size = new System.Drawing.Size(140, 24);
+            this.btnDeleteDividendActDetail.Text = "Delete Detail";
+            this.tabPageDividend.Controls.Add(this.btnDeleteDividendActDetail);
+            // lblEventsDividend
+            this.lblEventsDividend.Location = new System.Drawing.Point(476, 18);
+            this.lblEventsDividend.Name = "lblEventsDividend";
+            this.lblEventsDividend.Size = new System.Drawing.Size(200, 18);
+            this.lblEventsDividend.Text = "Events";
+            this.tabPageDividend.Controls.Add(this.lblEventsDividend);
+            // dgEventDividends
+            this.dgEventDividends.Location = new System.Drawing.Point(476, 38);
+            this.dgEventDividends.Name = "dgEventDividends";
+            this.dgEventDividends.Size = new System.Drawing.Size(270, 432);
+            this.dgEventDividends.ReadOnly = true;
+            this.dgEventDividends.AllowUserToAddRows = false;
+            this.tabPageDividend.Controls.Add(this.dgEventDividends);
+            // btnSelectEventDividend
+            this.btnSelectEventDividend.Location = new System.Drawing.Point(476, 478);
+            this.btnSelectEventDividend.Name = "btnSelectEventDividend";
+            this.btnSelectEventDividend.Size = new System.Drawing.Size(130, 24);
+            this.btnSelectEventDividend.Text = "Select Event";
+            this.tabPageDividend.Controls.Add(this.btnSelectEventDividend);
+            // btnCreateActivityAGM
+            this.btnCreateActivityAGM.Name = "btnCreateActivityAGM";
+            this.btnCreateActivityAGM.Visible = false;
+            // gridView1
+            this.gridView1.Name = "gridView1";
+            this.gridView1.GridControl = this.dgDirectorActDetails;
+            // gridViewManager
+            this.gridViewManager.Name = "gridViewManager";
+            this.gridViewManager.GridControl = this.dgManagerActDetails;
+            // gridViewSecretary
+            this.gridViewSecretary.Name = "gridViewSecretary";
+            this.gridViewSecretary.GridControl = this.dgSecretaryActDetails;
             // gridView3
             this.gridView3.Name = "gridView3";
-            this.gridView3.GridControl = this.dgDirectorActDetails;
-            // dgEventDividends
-            this.dgEventDividends.Location = new System.Drawing.Point(8, 684);
-            this.dgEventDividends.Name = "dgEventDividends";
-            this.dgEventDividends.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventDividends);
-            // btnDeleteOtherActDetail
-            this.btnDeleteOtherActDetail.Location = new System.Drawing.Point(204, 684);
-            this.btnDeleteOtherActDetail.Name = "btnDeleteOtherActDetail";
-            this.btnDeleteOtherActDetail.Size = new System.Drawing.Size(190, 22);
-            this.btnDeleteOtherActDetail.Text = "btnDeleteOtherActDetail";
-            this.Controls.Add(this.btnDeleteOtherActDetail);
-            // btnCreateNewEventOpenBank
-            this.btnCreateNewEventOpenBank.Location = new System.Drawing.Point(400, 684);
-            this.btnCreateNewEventOpenBank.Name = "btnCreateNewEventOpenBank";
-            this.btnCreateNewEventOpenBank.Size = new System.Drawing.Size(190, 22);
-            this.btnCreateNewEventOpenBank.Text = "btnCreateNewEventOpenBank";
-            this.Controls.Add(this.btnCreateNewEventOpenBank);
-            // reseteventTSOpenbank
-            // dgEventSecs
-            this.dgEventSecs.Location = new System.Drawing.Point(596, 684);
-            this.dgEventSecs.Name = "dgEventSecs";
-            this.dgEventSecs.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventSecs);
-            // dgEventMans
-            this.dgEventMans.Location = new System.Drawing.Point(8, 710);
-            this.dgEventMans.Name = "dgEventMans";
-            this.dgEventMans.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventMans);
-            // dgEventAuds
-            this.dgEventAuds.Location = new System.Drawing.Point(204, 710);
-            this.dgEventAuds.Name = "dgEventAuds";
-            this.dgEventAuds.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventAuds);
-            // dgEventCharges
-            this.dgEventCharges.Location = new System.Drawing.Point(400, 710);
-            this.dgEventCharges.Name = "dgEventCharges";
-            this.dgEventCharges.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventCharges);
-            // dgEventOthers
-            this.dgEventOthers.Location = new System.Drawing.Point(596, 710);
-            this.dgEventOthers.Name = "dgEventOthers";
-            this.dgEventOthers.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventOthers);
-            // dgEventTAGs
-            this.dgEventTAGs.Location = new System.Drawing.Point(8, 736);
-            this.dgEventTAGs.Name = "dgEventTAGs";
-            this.dgEventTAGs.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventTAGs);
-            // dgEventMems
-            this.dgEventMems.Location = new System.Drawing.Point(204, 736);
-            this.dgEventMems.Name = "dgEventMems";
-            this.dgEventMems.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventMems);
-            // dgEventAGMs
-            this.dgEventAGMs.Location = new System.Drawing.Point(400, 736);
-            this.dgEventAGMs.Name = "dgEventAGMs";
-            this.dgEventAGMs.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventAGMs);
-            // dgEventMeets
-            this.dgEventMeets.Location = new System.Drawing.Point(596, 736);
-            this.dgEventMeets.Name = "dgEventMeets";
-            this.dgEventMeets.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgEventMeets);
-            // btnAGMAttendanceList
-            this.btnAGMAttendanceList.Location = new System.Drawing.Point(8, 762);
-            this.btnAGMAttendanceList.Name = "btnAGMAttendanceList";
-            this.btnAGMAttendanceList.Size = new System.Drawing.Size(190, 22);
-            this.btnAGMAttendanceList.Text = "btnAGMAttendanceList";
-            this.Controls.Add(this.btnAGMAttendanceList);
-            // btnMeetAttendanceList
-            this.btnMeetAttendanceList.Location = new System.Drawing.Point(204, 762);
-            this.btnMeetAttendanceList.Name = "btnMeetAttendanceList";
-            this.btnMeetAttendanceList.Size = new System.Drawing.Size(190, 22);
-            this.btnMeetAttendanceList.Text = "btnMeetAttendanceList";
-            this.Controls.Add(this.btnMeetAttendanceList);
+            this.gridView3.GridControl = this.dgSecretaryActDetails;
+            // statusBarPanel1
+            this.statusBarPanel1.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
+            this.statusBarPanel1.Name = "statusBarPanel1";
+            // statusBar
+            this.statusBar.Name = "statusBar";
+            this.statusBar.Panels.Add(this.statusBarPanel1);
+            this.statusBar.ShowPanels = true;
+            this.Controls.Add(this.statusBar);
             this.btnDeleteActivityAud.Click += new System.EventHandler(this.btnDeleteActivityAud_Click);
             this.btnCreateActivityAud.Click += new System.EventHandler(this.btnCreateActivityAud_Click);
             this.btnSelectEventMan.Click += new System.EventHandler(this.btnSelectEventMan_Click);
@@ -1369,8 +1726,9 @@ namespace Secretary
             this.dgSecretaryActDetails.GiveFeedback += this.dgSecretaryActDetails_GiveFeedback;
             // frmMultiplePost
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.ClientSize = new System.Drawing.Size(786, 630);
             this.Name = "frmMultiplePost";
+            this.Text = "Multiple Activity";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
         }
