@@ -161,8 +161,9 @@ CREATE PROCEDURE sp_add_DividendAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `DividendAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `DividendAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -5821,8 +5822,9 @@ CREATE PROCEDURE sp_add_MemberAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `MemberAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `MemberAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,

@@ -15,8 +15,9 @@ CREATE PROCEDURE sp_add_AuditorAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `AuditorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `AuditorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -491,8 +492,9 @@ CREATE PROCEDURE sp_add_DirectorAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `DirectorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `DirectorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -663,8 +665,9 @@ CREATE PROCEDURE sp_add_ManagerAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `ManagerAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `ManagerAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -784,8 +787,9 @@ CREATE PROCEDURE sp_add_SecretaryAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `SecretaryAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `SecretaryAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -906,8 +910,9 @@ CREATE PROCEDURE sp_add_TaxAgentAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `TaxAgentAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `TaxAgentAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -5549,8 +5554,9 @@ CREATE PROCEDURE sp_add_OpenBankAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `OpenBankAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `OpenBankAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
