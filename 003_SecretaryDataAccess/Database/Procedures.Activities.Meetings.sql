@@ -999,7 +999,7 @@ CREATE PROCEDURE sp_get_ActivitiesOther(
 BEGIN
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,

@@ -377,13 +377,17 @@ namespace Secretary
         /// </summary>
         private CurrencyManager BindEvents(DataGridView grid, System.Data.DataSet ds, string table)
         {
+            if (grid.Columns.Count == 0)
+            {
+                DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+                column.DataPropertyName = "EventName";
+                column.HeaderText = "Event";
+                column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grid.AutoGenerateColumns = false;
+                grid.Columns.Add(column);
+            }
             grid.DataSource = ds;
             grid.DataMember = table;
-            foreach (DataGridViewColumn column in grid.Columns)
-            {
-                column.Visible = column.DataPropertyName == "EventName";
-                column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            }
             return (CurrencyManager)this.BindingContext[ds, table];
         }
 
