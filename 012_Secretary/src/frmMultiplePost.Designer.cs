@@ -412,7 +412,6 @@ namespace Secretary
         private System.Windows.Forms.ContextMenuStrip contextMenuAGM;
         private System.Windows.Forms.Label lblEventsAGM;
         private DevExpress.XtraTab.XtraTabPage tabPageMeeting;
-        private System.Windows.Forms.Label lblActivityMeeting;
         private System.Windows.Forms.ContextMenuStrip contextMenuMeeting;
         private System.Windows.Forms.Label lblEventsMeeting;
         private DevExpress.XtraTab.XtraTabPage tabPageOther;
@@ -596,7 +595,6 @@ namespace Secretary
             this.contextMenuAGM = new System.Windows.Forms.ContextMenuStrip();
             this.lblEventsAGM = new System.Windows.Forms.Label();
             this.tabPageMeeting = new DevExpress.XtraTab.XtraTabPage();
-            this.lblActivityMeeting = new System.Windows.Forms.Label();
             this.contextMenuMeeting = new System.Windows.Forms.ContextMenuStrip();
             this.lblEventsMeeting = new System.Windows.Forms.Label();
             this.tabPageOther = new DevExpress.XtraTab.XtraTabPage();
@@ -1175,17 +1173,11 @@ namespace Secretary
             this.btnMeetAttendanceList.Size = new System.Drawing.Size(110, 24);
             this.btnMeetAttendanceList.Text = "Attendance List";
             this.tabPageMeeting.Controls.Add(this.btnMeetAttendanceList);
-            // lblActivityMeeting
-            this.lblActivityMeeting.Location = new System.Drawing.Point(534, 12);
-            this.lblActivityMeeting.Name = "lblActivityMeeting";
-            this.lblActivityMeeting.Size = new System.Drawing.Size(60, 18);
-            this.lblActivityMeeting.Text = "Activity :";
-            this.tabPageMeeting.Controls.Add(this.lblActivityMeeting);
             // lblMeetingCreate
-            this.lblMeetingCreate.Location = new System.Drawing.Point(594, 12);
+            this.lblMeetingCreate.Location = new System.Drawing.Point(534, 12);
             this.lblMeetingCreate.Name = "lblMeetingCreate";
-            this.lblMeetingCreate.Size = new System.Drawing.Size(120, 18);
-            this.lblMeetingCreate.Text = "";
+            this.lblMeetingCreate.Size = new System.Drawing.Size(200, 18);
+            this.lblMeetingCreate.Text = "Meeting activity created";
             this.tabPageMeeting.Controls.Add(this.lblMeetingCreate);
             // toolStripChangeOrderNoMeet
             this.toolStripChangeOrderNoMeet.Name = "toolStripChangeOrderNoMeet";
