@@ -280,9 +280,9 @@ namespace Secretary
         #region LoadCountriesCombo
         private void LoadCountries()
         {
-            this.cbCountryResId.DataSource = SupportData.AllCountries;
-            this.cbCountryResId.DisplayMember = "Country.Name";
-            this.cbCountryResId.ValueMember = "Country.CountryId";
+            this.cbCountryResId.DataSource = SupportData.AllCountries.Country;
+            this.cbCountryResId.DisplayMember = "Name";
+            this.cbCountryResId.ValueMember = "CountryId";
             this.cbCountryResId.SelectedValue = "131";
         }
         #endregion
@@ -290,9 +290,9 @@ namespace Secretary
         #region LoadRaceCombo
         private void LoadRaces()
         {
-            this.cbRace.DataSource = SupportData.AllRaces;
-            this.cbRace.DisplayMember = "Race.Name";
-            this.cbRace.ValueMember = "Race.RaceId";
+            this.cbRace.DataSource = SupportData.AllRaces.Race;
+            this.cbRace.DisplayMember = "Name";
+            this.cbRace.ValueMember = "RaceId";
         }
         #endregion
 
@@ -323,9 +323,9 @@ namespace Secretary
         {
             this.dsState = new MalaysiaStateInfo().GetAll();
 
-            this.cbState.DataSource = dsState;
-            this.cbState.DisplayMember = "MalaysiaState.Name";
-            this.cbState.ValueMember = "MalaysiaState.Name";
+            this.cbState.DataSource = dsState.MalaysiaState;
+            this.cbState.DisplayMember = "Name";
+            this.cbState.ValueMember = "Name";
         }
         #endregion
 

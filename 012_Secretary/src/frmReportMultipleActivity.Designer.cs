@@ -172,6 +172,25 @@ namespace Secretary
         private DevExpress.XtraEditors.SimpleButton btnCoverLetter;
         private DevExpress.XtraEditors.SimpleButton btnEGMInfo;
         private DevExpress.XtraEditors.SimpleButton btnPreview;
+        private DevExpress.XtraTab.XtraTabPage tabPageForm;
+        private DevExpress.XtraTab.XtraTabPage tabPageLetter;
+        private System.Windows.Forms.GroupBox grpSigners;
+        private System.Windows.Forms.Label lblExtDirector;
+        private System.Windows.Forms.Label lblExtSecretary;
+        private System.Windows.Forms.Label lblFormDirector;
+        private System.Windows.Forms.Label lblFormSecretary;
+        private System.Windows.Forms.Label lblSignFormBy;
+        private System.Windows.Forms.Label lblResDirectors;
+        private System.Windows.Forms.Label lblMembers;
+        private System.Windows.Forms.Label lblCTC;
+        private System.Windows.Forms.Label lblDirectorSignInThree;
+        private System.Windows.Forms.Label lblMemberSignInThree;
+        private System.Windows.Forms.Label lblLetterDate;
+        private System.Windows.Forms.Label lblDeclareTown;
+        private System.Windows.Forms.Label lblDeclareState;
+        private System.Windows.Forms.Label lblSignatureHeight;
+        private System.Windows.Forms.Label lblSignatureSetting;
+        private System.Windows.Forms.StatusBarPanel statusBarPanel1;
 
         private void InitializeComponent()
         {
@@ -215,213 +234,347 @@ namespace Secretary
             this.btnCoverLetter = new DevExpress.XtraEditors.SimpleButton();
             this.btnEGMInfo = new DevExpress.XtraEditors.SimpleButton();
             this.btnPreview = new DevExpress.XtraEditors.SimpleButton();
+            this.tabPageForm = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageLetter = new DevExpress.XtraTab.XtraTabPage();
+            this.grpSigners = new System.Windows.Forms.GroupBox();
+            this.lblExtDirector = new System.Windows.Forms.Label();
+            this.lblExtSecretary = new System.Windows.Forms.Label();
+            this.lblFormDirector = new System.Windows.Forms.Label();
+            this.lblFormSecretary = new System.Windows.Forms.Label();
+            this.lblSignFormBy = new System.Windows.Forms.Label();
+            this.lblResDirectors = new System.Windows.Forms.Label();
+            this.lblMembers = new System.Windows.Forms.Label();
+            this.lblCTC = new System.Windows.Forms.Label();
+            this.lblDirectorSignInThree = new System.Windows.Forms.Label();
+            this.lblMemberSignInThree = new System.Windows.Forms.Label();
+            this.lblLetterDate = new System.Windows.Forms.Label();
+            this.lblDeclareTown = new System.Windows.Forms.Label();
+            this.lblDeclareState = new System.Windows.Forms.Label();
+            this.lblSignatureHeight = new System.Windows.Forms.Label();
+            this.lblSignatureSetting = new System.Windows.Forms.Label();
+            this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.SuspendLayout();
-            // btnCertificate
-            this.btnCertificate.Location = new System.Drawing.Point(8, 8);
-            this.btnCertificate.Name = "btnCertificate";
-            this.btnCertificate.Size = new System.Drawing.Size(190, 22);
-            this.btnCertificate.Text = "btnCertificate";
-            this.Controls.Add(this.btnCertificate);
-            // btnClose
-            this.btnClose.Location = new System.Drawing.Point(204, 8);
-            this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new System.Drawing.Size(190, 22);
-            this.btnClose.Text = "btnClose";
-            this.Controls.Add(this.btnClose);
-            // cbDeclareState
-            this.cbDeclareState.Location = new System.Drawing.Point(400, 8);
-            this.cbDeclareState.Name = "cbDeclareState";
-            this.cbDeclareState.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.cbDeclareState);
-            // cbExtDirector
-            this.cbExtDirector.Location = new System.Drawing.Point(596, 8);
-            this.cbExtDirector.Name = "cbExtDirector";
-            this.cbExtDirector.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.cbExtDirector);
-            // cbExtSecretary
-            this.cbExtSecretary.Location = new System.Drawing.Point(8, 34);
-            this.cbExtSecretary.Name = "cbExtSecretary";
-            this.cbExtSecretary.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.cbExtSecretary);
-            // cbFormDirector
-            this.cbFormDirector.Location = new System.Drawing.Point(204, 34);
-            this.cbFormDirector.Name = "cbFormDirector";
-            this.cbFormDirector.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.cbFormDirector);
-            // cbFormSecretary
-            this.cbFormSecretary.Location = new System.Drawing.Point(400, 34);
-            this.cbFormSecretary.Name = "cbFormSecretary";
-            this.cbFormSecretary.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.cbFormSecretary);
-            // chkAllDirectorNSecretary
-            this.chkAllDirectorNSecretary.Location = new System.Drawing.Point(596, 34);
-            this.chkAllDirectorNSecretary.Name = "chkAllDirectorNSecretary";
-            this.chkAllDirectorNSecretary.Size = new System.Drawing.Size(190, 22);
-            this.chkAllDirectorNSecretary.Text = "chkAllDirectorNSecretary";
-            this.Controls.Add(this.chkAllDirectorNSecretary);
-            // chkAllMembers
-            this.chkAllMembers.Location = new System.Drawing.Point(8, 60);
-            this.chkAllMembers.Name = "chkAllMembers";
-            this.chkAllMembers.Size = new System.Drawing.Size(190, 22);
-            this.chkAllMembers.Text = "chkAllMembers";
-            this.Controls.Add(this.chkAllMembers);
-            // chkAllResDirector
-            this.chkAllResDirector.Location = new System.Drawing.Point(204, 60);
-            this.chkAllResDirector.Name = "chkAllResDirector";
-            this.chkAllResDirector.Size = new System.Drawing.Size(190, 22);
-            this.chkAllResDirector.Text = "chkAllResDirector";
-            this.Controls.Add(this.chkAllResDirector);
-            // chkIsEGM
-            this.chkIsEGM.Location = new System.Drawing.Point(400, 60);
-            this.chkIsEGM.Name = "chkIsEGM";
-            this.chkIsEGM.Size = new System.Drawing.Size(190, 22);
-            this.chkIsEGM.Text = "chkIsEGM";
-            this.Controls.Add(this.chkIsEGM);
-            // chkUnCheckAllCTC
-            this.chkUnCheckAllCTC.Location = new System.Drawing.Point(596, 60);
-            this.chkUnCheckAllCTC.Name = "chkUnCheckAllCTC";
-            this.chkUnCheckAllCTC.Size = new System.Drawing.Size(190, 22);
-            this.chkUnCheckAllCTC.Text = "chkUnCheckAllCTC";
-            this.Controls.Add(this.chkUnCheckAllCTC);
-            // chkUnCheckAllForm
-            this.chkUnCheckAllForm.Location = new System.Drawing.Point(8, 86);
-            this.chkUnCheckAllForm.Name = "chkUnCheckAllForm";
-            this.chkUnCheckAllForm.Size = new System.Drawing.Size(190, 22);
-            this.chkUnCheckAllForm.Text = "chkUnCheckAllForm";
-            this.Controls.Add(this.chkUnCheckAllForm);
-            // chkUnCheckAllLetter
-            this.chkUnCheckAllLetter.Location = new System.Drawing.Point(204, 86);
-            this.chkUnCheckAllLetter.Name = "chkUnCheckAllLetter";
-            this.chkUnCheckAllLetter.Size = new System.Drawing.Size(190, 22);
-            this.chkUnCheckAllLetter.Text = "chkUnCheckAllLetter";
-            this.Controls.Add(this.chkUnCheckAllLetter);
-            // chkUnCheckAllMembers
-            this.chkUnCheckAllMembers.Location = new System.Drawing.Point(400, 86);
-            this.chkUnCheckAllMembers.Name = "chkUnCheckAllMembers";
-            this.chkUnCheckAllMembers.Size = new System.Drawing.Size(190, 22);
-            this.chkUnCheckAllMembers.Text = "chkUnCheckAllMembers";
-            this.Controls.Add(this.chkUnCheckAllMembers);
-            // chkUnCheckAllResDirector
-            this.chkUnCheckAllResDirector.Location = new System.Drawing.Point(596, 86);
-            this.chkUnCheckAllResDirector.Name = "chkUnCheckAllResDirector";
-            this.chkUnCheckAllResDirector.Size = new System.Drawing.Size(190, 22);
-            this.chkUnCheckAllResDirector.Text = "chkUnCheckAllResDirector";
-            this.Controls.Add(this.chkUnCheckAllResDirector);
-            // dgCTC
-            this.dgCTC.Location = new System.Drawing.Point(8, 112);
-            this.dgCTC.Name = "dgCTC";
-            this.dgCTC.Size = new System.Drawing.Size(190, 22);
-            this.dgCTC.MainView = this.gridView3;
-            this.Controls.Add(this.dgCTC);
-            // dgFormTypes
-            this.dgFormTypes.Location = new System.Drawing.Point(204, 112);
-            this.dgFormTypes.Name = "dgFormTypes";
-            this.dgFormTypes.Size = new System.Drawing.Size(190, 22);
-            this.dgFormTypes.MainView = this.gridView4;
-            this.Controls.Add(this.dgFormTypes);
-            // dgLetterTypes
-            this.dgLetterTypes.Location = new System.Drawing.Point(400, 112);
-            this.dgLetterTypes.Name = "dgLetterTypes";
-            this.dgLetterTypes.Size = new System.Drawing.Size(190, 22);
-            this.dgLetterTypes.MainView = this.gridViewCTC;
-            this.Controls.Add(this.dgLetterTypes);
-            // dgMembers
-            this.dgMembers.Location = new System.Drawing.Point(596, 112);
-            this.dgMembers.Name = "dgMembers";
-            this.dgMembers.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgMembers);
-            // dgResDirectors
-            this.dgResDirectors.Location = new System.Drawing.Point(8, 138);
-            this.dgResDirectors.Name = "dgResDirectors";
-            this.dgResDirectors.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dgResDirectors);
-            // dtLetterDate
-            this.dtLetterDate.Location = new System.Drawing.Point(204, 138);
-            this.dtLetterDate.Name = "dtLetterDate";
-            this.dtLetterDate.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.dtLetterDate);
             // errorProvider
+            this.errorProvider.ContainerControl = this;
+            // tabControl1
+            this.tabControl1.Location = new System.Drawing.Point(8, 8);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Size = new System.Drawing.Size(360, 440);
+            this.Controls.Add(this.tabControl1);
+            // tabPageForm
+            this.tabPageForm.Name = "tabPageForm";
+            this.tabPageForm.Text = "Forms";
+            this.tabControl1.TabPages.Add(this.tabPageForm);
+            // chkUnCheckAllForm
+            this.chkUnCheckAllForm.Location = new System.Drawing.Point(6, 6);
+            this.chkUnCheckAllForm.Name = "chkUnCheckAllForm";
+            this.chkUnCheckAllForm.Size = new System.Drawing.Size(300, 19);
+            this.chkUnCheckAllForm.Text = "Tick / untick all forms";
+            this.tabPageForm.Controls.Add(this.chkUnCheckAllForm);
+            // dgFormTypes
+            this.dgFormTypes.Location = new System.Drawing.Point(6, 30);
+            this.dgFormTypes.Name = "dgFormTypes";
+            this.dgFormTypes.Size = new System.Drawing.Size(340, 375);
+            this.tabPageForm.Controls.Add(this.dgFormTypes);
+            // tabPageLetter
+            this.tabPageLetter.Name = "tabPageLetter";
+            this.tabPageLetter.Text = "Letters / Reports";
+            this.tabControl1.TabPages.Add(this.tabPageLetter);
+            // chkUnCheckAllLetter
+            this.chkUnCheckAllLetter.Location = new System.Drawing.Point(6, 6);
+            this.chkUnCheckAllLetter.Name = "chkUnCheckAllLetter";
+            this.chkUnCheckAllLetter.Size = new System.Drawing.Size(300, 19);
+            this.chkUnCheckAllLetter.Text = "Tick / untick all letters";
+            this.tabPageLetter.Controls.Add(this.chkUnCheckAllLetter);
+            // dgLetterTypes
+            this.dgLetterTypes.Location = new System.Drawing.Point(6, 30);
+            this.dgLetterTypes.Name = "dgLetterTypes";
+            this.dgLetterTypes.Size = new System.Drawing.Size(340, 375);
+            this.tabPageLetter.Controls.Add(this.dgLetterTypes);
+            // grpSigners
+            this.grpSigners.Location = new System.Drawing.Point(376, 8);
+            this.grpSigners.Name = "grpSigners";
+            this.grpSigners.Size = new System.Drawing.Size(500, 440);
+            this.grpSigners.Text = "Signed By";
+            this.Controls.Add(this.grpSigners);
+            // lblExtDirector
+            this.lblExtDirector.Location = new System.Drawing.Point(10, 22);
+            this.lblExtDirector.Name = "lblExtDirector";
+            this.lblExtDirector.Size = new System.Drawing.Size(140, 18);
+            this.lblExtDirector.Text = "Extract - Director";
+            this.grpSigners.Controls.Add(this.lblExtDirector);
+            // cbExtDirector
+            this.cbExtDirector.Location = new System.Drawing.Point(150, 20);
+            this.cbExtDirector.Name = "cbExtDirector";
+            this.cbExtDirector.Size = new System.Drawing.Size(200, 21);
+            this.cbExtDirector.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.grpSigners.Controls.Add(this.cbExtDirector);
+            // lblExtSecretary
+            this.lblExtSecretary.Location = new System.Drawing.Point(10, 48);
+            this.lblExtSecretary.Name = "lblExtSecretary";
+            this.lblExtSecretary.Size = new System.Drawing.Size(140, 18);
+            this.lblExtSecretary.Text = "Extract - Secretary";
+            this.grpSigners.Controls.Add(this.lblExtSecretary);
+            // cbExtSecretary
+            this.cbExtSecretary.Location = new System.Drawing.Point(150, 46);
+            this.cbExtSecretary.Name = "cbExtSecretary";
+            this.cbExtSecretary.Size = new System.Drawing.Size(200, 21);
+            this.cbExtSecretary.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.grpSigners.Controls.Add(this.cbExtSecretary);
+            // lblFormDirector
+            this.lblFormDirector.Location = new System.Drawing.Point(10, 74);
+            this.lblFormDirector.Name = "lblFormDirector";
+            this.lblFormDirector.Size = new System.Drawing.Size(140, 18);
+            this.lblFormDirector.Text = "Form - Director";
+            this.grpSigners.Controls.Add(this.lblFormDirector);
+            // cbFormDirector
+            this.cbFormDirector.Location = new System.Drawing.Point(150, 72);
+            this.cbFormDirector.Name = "cbFormDirector";
+            this.cbFormDirector.Size = new System.Drawing.Size(200, 21);
+            this.cbFormDirector.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.grpSigners.Controls.Add(this.cbFormDirector);
+            // lblFormSecretary
+            this.lblFormSecretary.Location = new System.Drawing.Point(10, 100);
+            this.lblFormSecretary.Name = "lblFormSecretary";
+            this.lblFormSecretary.Size = new System.Drawing.Size(140, 18);
+            this.lblFormSecretary.Text = "Form - Secretary";
+            this.grpSigners.Controls.Add(this.lblFormSecretary);
+            // cbFormSecretary
+            this.cbFormSecretary.Location = new System.Drawing.Point(150, 98);
+            this.cbFormSecretary.Name = "cbFormSecretary";
+            this.cbFormSecretary.Size = new System.Drawing.Size(200, 21);
+            this.cbFormSecretary.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.grpSigners.Controls.Add(this.cbFormSecretary);
+            // lblSignFormBy
+            this.lblSignFormBy.Location = new System.Drawing.Point(10, 126);
+            this.lblSignFormBy.Name = "lblSignFormBy";
+            this.lblSignFormBy.Size = new System.Drawing.Size(140, 18);
+            this.lblSignFormBy.Text = "Form signed by";
+            this.grpSigners.Controls.Add(this.lblSignFormBy);
+            // rBtnSignFormByDirector
+            this.rBtnSignFormByDirector.Location = new System.Drawing.Point(150, 124);
+            this.rBtnSignFormByDirector.Name = "rBtnSignFormByDirector";
+            this.rBtnSignFormByDirector.Size = new System.Drawing.Size(90, 20);
+            this.rBtnSignFormByDirector.Text = "Director";
+            this.grpSigners.Controls.Add(this.rBtnSignFormByDirector);
+            // rBtnSignFormBySecretary
+            this.rBtnSignFormBySecretary.Location = new System.Drawing.Point(246, 124);
+            this.rBtnSignFormBySecretary.Name = "rBtnSignFormBySecretary";
+            this.rBtnSignFormBySecretary.Size = new System.Drawing.Size(100, 20);
+            this.rBtnSignFormBySecretary.Text = "Secretary";
+            this.grpSigners.Controls.Add(this.rBtnSignFormBySecretary);
+            // chkAllDirectorNSecretary
+            this.chkAllDirectorNSecretary.Location = new System.Drawing.Point(356, 20);
+            this.chkAllDirectorNSecretary.Name = "chkAllDirectorNSecretary";
+            this.chkAllDirectorNSecretary.Size = new System.Drawing.Size(140, 19);
+            this.chkAllDirectorNSecretary.Text = "All directors && secretaries";
+            this.grpSigners.Controls.Add(this.chkAllDirectorNSecretary);
+            // lblResDirectors
+            this.lblResDirectors.Location = new System.Drawing.Point(10, 152);
+            this.lblResDirectors.Name = "lblResDirectors";
+            this.lblResDirectors.Size = new System.Drawing.Size(200, 18);
+            this.lblResDirectors.Text = "Directors signing resolutions";
+            this.grpSigners.Controls.Add(this.lblResDirectors);
+            // chkAllResDirector
+            this.chkAllResDirector.Location = new System.Drawing.Point(10, 170);
+            this.chkAllResDirector.Name = "chkAllResDirector";
+            this.chkAllResDirector.Size = new System.Drawing.Size(110, 19);
+            this.chkAllResDirector.Text = "Show all";
+            this.grpSigners.Controls.Add(this.chkAllResDirector);
+            // chkUnCheckAllResDirector
+            this.chkUnCheckAllResDirector.Location = new System.Drawing.Point(126, 170);
+            this.chkUnCheckAllResDirector.Name = "chkUnCheckAllResDirector";
+            this.chkUnCheckAllResDirector.Size = new System.Drawing.Size(120, 19);
+            this.chkUnCheckAllResDirector.Text = "Tick / untick all";
+            this.grpSigners.Controls.Add(this.chkUnCheckAllResDirector);
+            // dgResDirectors
+            this.dgResDirectors.Location = new System.Drawing.Point(10, 192);
+            this.dgResDirectors.Name = "dgResDirectors";
+            this.dgResDirectors.Size = new System.Drawing.Size(236, 120);
+            this.dgResDirectors.AllowDrop = true;
+            this.grpSigners.Controls.Add(this.dgResDirectors);
+            // lblMembers
+            this.lblMembers.Location = new System.Drawing.Point(254, 152);
+            this.lblMembers.Name = "lblMembers";
+            this.lblMembers.Size = new System.Drawing.Size(200, 18);
+            this.lblMembers.Text = "Members signing resolutions";
+            this.grpSigners.Controls.Add(this.lblMembers);
+            // chkAllMembers
+            this.chkAllMembers.Location = new System.Drawing.Point(254, 170);
+            this.chkAllMembers.Name = "chkAllMembers";
+            this.chkAllMembers.Size = new System.Drawing.Size(110, 19);
+            this.chkAllMembers.Text = "Show all";
+            this.grpSigners.Controls.Add(this.chkAllMembers);
+            // chkUnCheckAllMembers
+            this.chkUnCheckAllMembers.Location = new System.Drawing.Point(370, 170);
+            this.chkUnCheckAllMembers.Name = "chkUnCheckAllMembers";
+            this.chkUnCheckAllMembers.Size = new System.Drawing.Size(120, 19);
+            this.chkUnCheckAllMembers.Text = "Tick / untick all";
+            this.grpSigners.Controls.Add(this.chkUnCheckAllMembers);
+            // dgMembers
+            this.dgMembers.Location = new System.Drawing.Point(254, 192);
+            this.dgMembers.Name = "dgMembers";
+            this.dgMembers.Size = new System.Drawing.Size(236, 120);
+            this.dgMembers.AllowDrop = true;
+            this.grpSigners.Controls.Add(this.dgMembers);
+            // lblCTC
+            this.lblCTC.Location = new System.Drawing.Point(10, 318);
+            this.lblCTC.Name = "lblCTC";
+            this.lblCTC.Size = new System.Drawing.Size(200, 18);
+            this.lblCTC.Text = "Certified true copy by";
+            this.grpSigners.Controls.Add(this.lblCTC);
+            // chkUnCheckAllCTC
+            this.chkUnCheckAllCTC.Location = new System.Drawing.Point(126, 316);
+            this.chkUnCheckAllCTC.Name = "chkUnCheckAllCTC";
+            this.chkUnCheckAllCTC.Size = new System.Drawing.Size(120, 19);
+            this.chkUnCheckAllCTC.Text = "Tick / untick all";
+            this.grpSigners.Controls.Add(this.chkUnCheckAllCTC);
+            // dgCTC
+            this.dgCTC.Location = new System.Drawing.Point(10, 338);
+            this.dgCTC.Name = "dgCTC";
+            this.dgCTC.Size = new System.Drawing.Size(236, 92);
+            this.dgCTC.AllowDrop = true;
+            this.grpSigners.Controls.Add(this.dgCTC);
+            // lblDirectorSignInThree
+            this.lblDirectorSignInThree.Location = new System.Drawing.Point(254, 318);
+            this.lblDirectorSignInThree.Name = "lblDirectorSignInThree";
+            this.lblDirectorSignInThree.Size = new System.Drawing.Size(110, 18);
+            this.lblDirectorSignInThree.Text = "Directors sign";
+            this.grpSigners.Controls.Add(this.lblDirectorSignInThree);
+            // rGrpDirectorSignInThree
+            this.rGrpDirectorSignInThree.Location = new System.Drawing.Point(364, 316);
+            this.rGrpDirectorSignInThree.Name = "rGrpDirectorSignInThree";
+            this.rGrpDirectorSignInThree.Size = new System.Drawing.Size(130, 44);
+            this.rGrpDirectorSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "One to a line"));
+            this.rGrpDirectorSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Three to a line"));
+            this.grpSigners.Controls.Add(this.rGrpDirectorSignInThree);
+            // lblMemberSignInThree
+            this.lblMemberSignInThree.Location = new System.Drawing.Point(254, 366);
+            this.lblMemberSignInThree.Name = "lblMemberSignInThree";
+            this.lblMemberSignInThree.Size = new System.Drawing.Size(110, 18);
+            this.lblMemberSignInThree.Text = "Members sign";
+            this.grpSigners.Controls.Add(this.lblMemberSignInThree);
+            // rGrpMemberSignInThree
+            this.rGrpMemberSignInThree.Location = new System.Drawing.Point(364, 364);
+            this.rGrpMemberSignInThree.Name = "rGrpMemberSignInThree";
+            this.rGrpMemberSignInThree.Size = new System.Drawing.Size(130, 44);
+            this.rGrpMemberSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "One to a line"));
+            this.rGrpMemberSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Three to a line"));
+            this.grpSigners.Controls.Add(this.rGrpMemberSignInThree);
+            // lblLetterDate
+            this.lblLetterDate.Location = new System.Drawing.Point(8, 462);
+            this.lblLetterDate.Name = "lblLetterDate";
+            this.lblLetterDate.Size = new System.Drawing.Size(80, 18);
+            this.lblLetterDate.Text = "Letter Date";
+            this.Controls.Add(this.lblLetterDate);
+            // dtLetterDate
+            this.dtLetterDate.Location = new System.Drawing.Point(90, 459);
+            this.dtLetterDate.Name = "dtLetterDate";
+            this.dtLetterDate.Size = new System.Drawing.Size(126, 21);
+            this.Controls.Add(this.dtLetterDate);
+            // lblDeclareTown
+            this.lblDeclareTown.Location = new System.Drawing.Point(230, 462);
+            this.lblDeclareTown.Name = "lblDeclareTown";
+            this.lblDeclareTown.Size = new System.Drawing.Size(90, 18);
+            this.lblDeclareTown.Text = "Declared at";
+            this.Controls.Add(this.lblDeclareTown);
+            // txtDeclareTown
+            this.txtDeclareTown.Location = new System.Drawing.Point(320, 459);
+            this.txtDeclareTown.Name = "txtDeclareTown";
+            this.txtDeclareTown.Size = new System.Drawing.Size(140, 21);
+            this.Controls.Add(this.txtDeclareTown);
+            // lblDeclareState
+            this.lblDeclareState.Location = new System.Drawing.Point(470, 462);
+            this.lblDeclareState.Name = "lblDeclareState";
+            this.lblDeclareState.Size = new System.Drawing.Size(40, 18);
+            this.lblDeclareState.Text = "State";
+            this.Controls.Add(this.lblDeclareState);
+            // cbDeclareState
+            this.cbDeclareState.Location = new System.Drawing.Point(512, 459);
+            this.cbDeclareState.Name = "cbDeclareState";
+            this.cbDeclareState.Size = new System.Drawing.Size(160, 21);
+            this.Controls.Add(this.cbDeclareState);
+            // chkIsEGM
+            this.chkIsEGM.Location = new System.Drawing.Point(690, 460);
+            this.chkIsEGM.Name = "chkIsEGM";
+            this.chkIsEGM.Size = new System.Drawing.Size(180, 19);
+            this.chkIsEGM.Text = "Resolutions passed at an EGM";
+            this.Controls.Add(this.chkIsEGM);
+            // lblSignatureHeight
+            this.lblSignatureHeight.Location = new System.Drawing.Point(8, 492);
+            this.lblSignatureHeight.Name = "lblSignatureHeight";
+            this.lblSignatureHeight.Size = new System.Drawing.Size(110, 18);
+            this.lblSignatureHeight.Text = "Signature Height";
+            this.Controls.Add(this.lblSignatureHeight);
+            // txtSignatureHeight
+            this.txtSignatureHeight.Location = new System.Drawing.Point(120, 489);
+            this.txtSignatureHeight.Name = "txtSignatureHeight";
+            this.txtSignatureHeight.Size = new System.Drawing.Size(80, 21);
+            this.Controls.Add(this.txtSignatureHeight);
+            // lblSignatureSetting
+            this.lblSignatureSetting.Location = new System.Drawing.Point(230, 492);
+            this.lblSignatureSetting.Name = "lblSignatureSetting";
+            this.lblSignatureSetting.Size = new System.Drawing.Size(90, 18);
+            this.lblSignatureSetting.Text = "Signatures";
+            this.Controls.Add(this.lblSignatureSetting);
+            // pContainerSignatureSetting
+            this.pContainerSignatureSetting.Location = new System.Drawing.Point(320, 489);
+            this.pContainerSignatureSetting.Name = "pContainerSignatureSetting";
+            this.pContainerSignatureSetting.Size = new System.Drawing.Size(352, 21);
+            this.Controls.Add(this.pContainerSignatureSetting);
+            // btnEGMInfo
+            this.btnEGMInfo.Location = new System.Drawing.Point(8, 526);
+            this.btnEGMInfo.Name = "btnEGMInfo";
+            this.btnEGMInfo.Size = new System.Drawing.Size(130, 26);
+            this.btnEGMInfo.Text = "Meeting Info";
+            this.Controls.Add(this.btnEGMInfo);
+            // btnCoverLetter
+            this.btnCoverLetter.Location = new System.Drawing.Point(144, 526);
+            this.btnCoverLetter.Name = "btnCoverLetter";
+            this.btnCoverLetter.Size = new System.Drawing.Size(130, 26);
+            this.btnCoverLetter.Text = "Cover Letter";
+            this.Controls.Add(this.btnCoverLetter);
+            // btnCertificate
+            this.btnCertificate.Location = new System.Drawing.Point(280, 526);
+            this.btnCertificate.Name = "btnCertificate";
+            this.btnCertificate.Size = new System.Drawing.Size(130, 26);
+            this.btnCertificate.Text = "Certificates";
+            this.Controls.Add(this.btnCertificate);
+            // btnPreview
+            this.btnPreview.Location = new System.Drawing.Point(426, 526);
+            this.btnPreview.Name = "btnPreview";
+            this.btnPreview.Size = new System.Drawing.Size(130, 26);
+            this.btnPreview.Text = "Preview";
+            this.Controls.Add(this.btnPreview);
+            // btnPrint
+            this.btnPrint.Location = new System.Drawing.Point(562, 526);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(130, 26);
+            this.btnPrint.Text = "Print";
+            this.Controls.Add(this.btnPrint);
+            // btnClose
+            this.btnClose.Location = new System.Drawing.Point(698, 526);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(130, 26);
+            this.btnClose.Text = "Close";
+            this.Controls.Add(this.btnClose);
             // gridView3
             this.gridView3.Name = "gridView3";
-            this.gridView3.GridControl = this.dgCTC;
+            this.gridView3.GridControl = this.dgResDirectors;
             // gridView4
             this.gridView4.Name = "gridView4";
-            this.gridView4.GridControl = this.dgFormTypes;
+            this.gridView4.GridControl = this.dgMembers;
             // gridViewCTC
             this.gridViewCTC.Name = "gridViewCTC";
-            this.gridViewCTC.GridControl = this.dgLetterTypes;
-            // rBtnSignFormByDirector
-            this.rBtnSignFormByDirector.Location = new System.Drawing.Point(400, 138);
-            this.rBtnSignFormByDirector.Name = "rBtnSignFormByDirector";
-            this.rBtnSignFormByDirector.Size = new System.Drawing.Size(190, 22);
-            this.rBtnSignFormByDirector.Text = "rBtnSignFormByDirector";
-            this.Controls.Add(this.rBtnSignFormByDirector);
-            // rBtnSignFormBySecretary
-            this.rBtnSignFormBySecretary.Location = new System.Drawing.Point(596, 138);
-            this.rBtnSignFormBySecretary.Name = "rBtnSignFormBySecretary";
-            this.rBtnSignFormBySecretary.Size = new System.Drawing.Size(190, 22);
-            this.rBtnSignFormBySecretary.Text = "rBtnSignFormBySecretary";
-            this.Controls.Add(this.rBtnSignFormBySecretary);
+            this.gridViewCTC.GridControl = this.dgCTC;
+            // statusBarPanel1
+            this.statusBarPanel1.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
+            this.statusBarPanel1.Name = "statusBarPanel1";
             // statusBar
-            this.statusBar.Location = new System.Drawing.Point(8, 164);
             this.statusBar.Name = "statusBar";
-            this.statusBar.Size = new System.Drawing.Size(190, 22);
+            this.statusBar.Panels.Add(this.statusBarPanel1);
+            this.statusBar.ShowPanels = true;
             this.Controls.Add(this.statusBar);
-            // tabControl1
-            this.tabControl1.Location = new System.Drawing.Point(204, 164);
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.tabControl1);
-            // toolTipController1
-            // txtDeclareTown
-            this.txtDeclareTown.Location = new System.Drawing.Point(400, 164);
-            this.txtDeclareTown.Name = "txtDeclareTown";
-            this.txtDeclareTown.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.txtDeclareTown);
-            // txtSignatureHeight
-            this.txtSignatureHeight.Location = new System.Drawing.Point(596, 164);
-            this.txtSignatureHeight.Name = "txtSignatureHeight";
-            this.txtSignatureHeight.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.txtSignatureHeight);
-            // pContainerSignatureSetting
-            this.pContainerSignatureSetting.Location = new System.Drawing.Point(8, 190);
-            this.pContainerSignatureSetting.Name = "pContainerSignatureSetting";
-            this.pContainerSignatureSetting.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.pContainerSignatureSetting);
-            // rGrpDirectorSignInThree
-            this.rGrpDirectorSignInThree.Location = new System.Drawing.Point(204, 190);
-            this.rGrpDirectorSignInThree.Name = "rGrpDirectorSignInThree";
-            this.rGrpDirectorSignInThree.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.rGrpDirectorSignInThree);
-            // rGrpMemberSignInThree
-            this.rGrpMemberSignInThree.Location = new System.Drawing.Point(400, 190);
-            this.rGrpMemberSignInThree.Name = "rGrpMemberSignInThree";
-            this.rGrpMemberSignInThree.Size = new System.Drawing.Size(190, 22);
-            this.Controls.Add(this.rGrpMemberSignInThree);
-            // btnPrint
-            this.btnPrint.Location = new System.Drawing.Point(596, 190);
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Size = new System.Drawing.Size(190, 22);
-            this.btnPrint.Text = "btnPrint";
-            this.Controls.Add(this.btnPrint);
-            // btnCoverLetter
-            this.btnCoverLetter.Location = new System.Drawing.Point(8, 216);
-            this.btnCoverLetter.Name = "btnCoverLetter";
-            this.btnCoverLetter.Size = new System.Drawing.Size(190, 22);
-            this.btnCoverLetter.Text = "btnCoverLetter";
-            this.Controls.Add(this.btnCoverLetter);
-            // btnEGMInfo
-            this.btnEGMInfo.Location = new System.Drawing.Point(204, 216);
-            this.btnEGMInfo.Name = "btnEGMInfo";
-            this.btnEGMInfo.Size = new System.Drawing.Size(190, 22);
-            this.btnEGMInfo.Text = "btnEGMInfo";
-            this.Controls.Add(this.btnEGMInfo);
-            // btnPreview
-            this.btnPreview.Location = new System.Drawing.Point(400, 216);
-            this.btnPreview.Name = "btnPreview";
-            this.btnPreview.Size = new System.Drawing.Size(190, 22);
-            this.btnPreview.Text = "btnPreview";
-            this.Controls.Add(this.btnPreview);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             this.chkUnCheckAllCTC.CheckedChanged += new System.EventHandler(this.chkUnCheckAllCTC_CheckedChanged);
@@ -454,10 +607,13 @@ namespace Secretary
             this.gridViewCTC.MouseDown += this.gridViewCTC_MouseDown;
             this.pContainerSignatureSetting.QueryResultValue += this.pContainerSignatureSetting_QueryResultValue;
             // frmReportMultipleActivity
-            this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.ClientSize = new System.Drawing.Size(884, 586);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "frmReportMultipleActivity";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Multiple Activity Report";
             this.ResumeLayout(false);
         }
     }

@@ -1,11 +1,372 @@
-// Generate_DsReport of frmReportMultipleActivity: called by btnOK once the activities are posted;
-// building the report data belongs to the multiple-activity report job (not joined yet, see README).
+// Generate_DsReport of frmReportMultipleActivity: builds, inside dsActivity, the tables MultipleRpt and
+// MultipleRptForm read that the activity data does not hold (written after frmReportIncorporation.Generate_DsReport).
+using System;
+using System.Data;
+using Secretary.Common;
+
 namespace Secretary
 {
     public partial class frmReportMultipleActivity : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Rebuilds the report header (per-report flags, company, letter date, lodge block, meeting),
+        /// the resolution texts and signers, and the transfer consent letter and Form 32A rows. Every
+        /// table is cleared first, because a "Back" from the preview runs this again.
+        /// </summary>
         private void Generate_DsReport()
         {
+            bool isPosted = dSelected == Selection.For_MultiplePosted;
+            DsElrotorActivity dsAddr = isPosted ? actInfo.Get_RptHeader_Posted(compId, mPostId, mPostDate) : actInfo.Get_RptHeader(compId);
+            if (dsAddr.RptHeader.Count == 0) return;
+            DsElrotorActivity.RptHeaderRow rowHeader = dsAddr.RptHeader[0];
+
+            dsActivity.ActRptHeader.Clear();
+            dsActivity.MultipleExtResolution.Clear();
+            dsActivity.ActiveDirectorName.Clear();
+            dsActivity.ActiveDirectorNames.Clear();
+            dsActivity.ActiveMemberName.Clear();
+            dsActivity.TransferCL.Clear();
+            dsActivity.Form32A.Clear();
+            CheckHaveSignCTC();
+
+            #region report header
+            DsElrotorActivity.ActRptHeaderRow rowRHeader = dsActivity.ActRptHeader.NewActRptHeaderRow();
+            // The company columns the header shares with RptHeader are copied by name.
+            foreach (DataColumn column in dsAddr.RptHeader.Columns)
+            {
+                if (dsActivity.ActRptHeader.Columns.Contains(column.ColumnName))
+                    rowRHeader[column.ColumnName] = rowHeader[column];
+            }
+            rowRHeader.CompId = compId;
+
+            // Only the tab that printed counts: the forms, or the letters and reports.
+            DsReportType dsPrinted = isPrintForm ? dsFormType : dsLetterType;
+            foreach (DataColumn column in dsActivity.ActRptHeader.Columns)
+            {
+                if (column.ColumnName.StartsWith("HaveReportId"))
+                    rowRHeader[column] = false;
+            }
+            foreach (DsReportType.ReportTypeRow rowRT in dsPrinted.ReportType)
+            {
+                if (rowRT.RowState != DataRowState.Deleted && rowRT.IsSelect
+                    && dsActivity.ActRptHeader.Columns.Contains("HaveReportId" + rowRT.ReportId))
+                    rowRHeader["HaveReportId" + rowRT.ReportId] = true;
+            }
+            rowRHeader.HaveAGM = haveAGM;
+            rowRHeader.HaveSignCTC = haveSignCTS;
+            rowRHeader.HaveForm49Appendix = false;
+            rowRHeader.HaveAnnualReturnAppendix = false;
+            rowRHeader.DirectorSignInThree = rGrpDirectorSignInThree.SelectedIndex == 1;
+            rowRHeader.MemberSignInThree = rGrpMemberSignInThree.SelectedIndex == 1;
+            rowRHeader.IsEGM = chkIsEGM.Checked;
+
+            if (!rowHeader.IsDateIncorporateNull())
+            {
+                rowRHeader.IsBlankDateIncorporate = false;
+                rowRHeader.DateIncorporateDayStr = GlobalFunction.Convert_DayToString(rowHeader.DateIncorporate, false);
+                rowRHeader.DateIncorporateMonthStr = GlobalFunction.Convert_MonthToString(rowHeader.DateIncorporate, false);
+                rowRHeader.DateIncorporateYearStr = GlobalFunction.Convert_YearToString(rowHeader.DateIncorporate, false);
+                rowRHeader.DateIncorporateFullStr = rowRHeader.DateIncorporateDayStr + " day of " + rowRHeader.DateIncorporateMonthStr + ", " + rowRHeader.DateIncorporateYearStr;
+            }
+            else
+                rowRHeader.IsBlankDateIncorporate = true;
+            if (!rowHeader.IsLastARMadeDateNull())
+            {
+                rowRHeader.LastARMadeDateDayStr = GlobalFunction.Convert_DayToString(rowHeader.LastARMadeDate, false);
+                rowRHeader.LastARMadeDateMonthStr = GlobalFunction.Convert_MonthToString(rowHeader.LastARMadeDate, false);
+                rowRHeader.LastARMadeDateYearStr = GlobalFunction.Convert_YearToString(rowHeader.LastARMadeDate, false);
+                rowRHeader.LastARMadeDateFullStr = rowRHeader.LastARMadeDateDayStr + " day of " + rowRHeader.LastARMadeDateMonthStr + ", " + rowRHeader.LastARMadeDateYearStr;
+            }
+
+            // As in the model: an empty state prints as five tabs and an empty town as four.
+            if (rowHeader.IsDeclareStateNull() || rowHeader.DeclareState.Length == 0)
+                rowRHeader.DeclareState = "\t\t\t\t\t";
+            if (rowHeader.IsDeclareTownNull() || rowHeader.DeclareTown.Length == 0)
+                rowRHeader.DeclareTown = "\t\t\t\t";
+
+            if (this.dtLetterDate.DateTime.Date != NullDate)
+            {
+                rowRHeader.LetterDate = this.dtLetterDate.DateTime.Date;
+                rowRHeader.IsBlankLetterDate = false;
+                rowRHeader.LetterDateDayStr = GlobalFunction.Convert_DayToString(this.dtLetterDate.DateTime.Date, false);
+                rowRHeader.LetterDateMonthStr = GlobalFunction.Convert_MonthToString(this.dtLetterDate.DateTime.Date, false);
+                rowRHeader.LetterDateYearStr = GlobalFunction.Convert_YearToString(this.dtLetterDate.DateTime.Date, false);
+                rowRHeader.LetterDateFullStr = rowRHeader.LetterDateDayStr + " day of " + rowRHeader.LetterDateMonthStr + ", " + rowRHeader.LetterDateYearStr;
+            }
+            else
+            {
+                rowRHeader.SetLetterDateNull();
+                rowRHeader.IsBlankLetterDate = true;
+                rowRHeader.LetterDateDayStr = GlobalFunction.Convert_DayToString(System.DateTime.Now, true);
+                rowRHeader.LetterDateMonthStr = GlobalFunction.Convert_MonthToString(System.DateTime.Now, true);
+                rowRHeader.LetterDateYearStr = GlobalFunction.Convert_YearToString(System.DateTime.Now, true);
+                rowRHeader.LetterDateFullStr = "\t\t\t\t";
+            }
+
+            Format_Lodge(rowRHeader, rowHeader);
+
+            if (UseMeet && dsActivity.MeetAct.Count > 0)
+            {
+                DsElrotorActivity.MeetActRow rowMeet = dsActivity.MeetAct[0];
+                rowRHeader.MeetAddress = rowMeet.IsAddressNull() ? "" : rowMeet.Address;
+                rowRHeader.MeetPostCode = rowMeet.IsPostCodeNull() ? "" : rowMeet.PostCode;
+                rowRHeader.MeetTown = rowMeet.IsTownNull() ? "" : rowMeet.Town;
+                rowRHeader.MeetState = rowMeet.IsStateNull() ? "" : rowMeet.State;
+                rowRHeader.MeetChairName = rowMeet.IsChairNameNull() ? "" : rowMeet.ChairName;
+                if (!rowMeet.IsChairIsMaleNull()) rowRHeader.MeetChairIsMale = rowMeet.ChairIsMale;
+                if (!rowMeet.IsChairRaceIdNull()) rowRHeader.MeetChairRaceId = rowMeet.ChairRaceId;
+                if (!rowMeet.IsIsSecretaryAttendMeetingNull()) rowRHeader.MeetIsSecretaryAttendMeeting = rowMeet.IsSecretaryAttendMeeting;
+                rowRHeader.MeetIsBlankNoticeDate = rowMeet.IsNoticeDateNull();
+                if (!rowMeet.IsNoticeDateNull()) rowRHeader.MeetNoticeDate = rowMeet.NoticeDate;
+                rowRHeader.MeetIsBlankStartDate = rowMeet.IsStartDateTimeNull();
+                if (!rowMeet.IsStartDateTimeNull())
+                {
+                    rowRHeader.MeetStartDateTime = rowMeet.StartDateTime;
+                    rowRHeader.MeetStartDateDayStr = GlobalFunction.Convert_DayToString(rowMeet.StartDateTime, false);
+                    rowRHeader.MeetStartDateMonthStr = GlobalFunction.Convert_MonthToString(rowMeet.StartDateTime, false);
+                    rowRHeader.MeetStartDateYearStr = GlobalFunction.Convert_YearToString(rowMeet.StartDateTime, false);
+                    rowRHeader.MeetStartTimeStr = rowMeet.StartDateTime.ToString("h.mm tt");
+                }
+                if (!rowMeet.IsEndDateTimeNull())
+                {
+                    rowRHeader.MeetEndDateTime = rowMeet.EndDateTime;
+                    rowRHeader.MeetEndDateDayStr = GlobalFunction.Convert_DayToString(rowMeet.EndDateTime, false);
+                    rowRHeader.MeetEndDateMonthStr = GlobalFunction.Convert_MonthToString(rowMeet.EndDateTime, false);
+                    rowRHeader.MeetEndDateYearStr = GlobalFunction.Convert_YearToString(rowMeet.EndDateTime, false);
+                    rowRHeader.MeetEndTimeStr = rowMeet.EndDateTime.ToString("h.mm tt");
+                }
+            }
+            dsActivity.ActRptHeader.AddActRptHeaderRow(rowRHeader);
+            #endregion
+
+            #region resolution texts and signers
+            DsElrotorActivity.MultipleExtResolutionRow rowRes = dsActivity.MultipleExtResolution.NewMultipleExtResolutionRow();
+            rowRes.CompId = compId;
+            DsFormSetting dsForm = formSInfo.GetAll();
+            foreach (DsFormSetting.FormSettingRow rowForm in dsForm.FormSetting)
+            {
+                if (rowForm.TypeId >= 1 && rowForm.TypeId <= 3 && !rowForm.IsRtfDataNull())
+                    rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData;
+            }
+            DsEvent dsDir = evInfo.GetAll_Director(true), dsSec = evInfo.GetAll_Secretary(true), dsMan = evInfo.GetAll_Manager(true);
+            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsMem = evInfo.GetAll_Member(), dsOth = evInfo.GetAll_Other(false);
+            Set_Resolution(rowRes, "AppointDir", haveAppointDir, dsDir.EventDirector, 11);
+            Set_Resolution(rowRes, "AppointAltDir", haveAppointAltDir, dsDir.EventDirector, 12);
+            Set_Resolution(rowRes, "AppointMDDir", haveAppointMDDir, dsDir.EventDirector, 13);
+            Set_Resolution(rowRes, "ResignDir", haveResignDir, dsDir.EventDirector, 20);
+            Set_Resolution(rowRes, "RemovalDir", haveRemovalDir, dsDir.EventDirector, 21);
+            Set_Resolution(rowRes, "RetireDir", haveRetireDir, dsDir.EventDirector, 22);
+            Set_Resolution(rowRes, "RevokeAltDir", haveRevokeDir, dsDir.EventDirector, 23);
+            Set_Resolution(rowRes, "ResignMDDir", haveResignMDDir, dsDir.EventDirector, 24);
+            Set_Resolution(rowRes, "RemovalMDDir", haveRemovalMDDir, dsDir.EventDirector, 25);
+            Set_Resolution(rowRes, "ResignAltDir", haveResignAltDir, dsDir.EventDirector, 26);
+            Set_Resolution(rowRes, "DeceaseDir", haveDeceaseDir, dsDir.EventDirector, 27);
+            Set_Resolution(rowRes, "DeceaseAltDir", haveDeceaseAltDir, dsDir.EventDirector, 28);
+            Set_Resolution(rowRes, "CeaseAltDir", haveCeaseAltDir, dsDir.EventDirector, 29);
+            Set_Resolution(rowRes, "AppointElrotor", haveAppointElrotor, dsSec.EventSecretary, 11);
+            Set_Resolution(rowRes, "ResignElrotor", haveResignElrotor, dsSec.EventSecretary, 20);
+            Set_Resolution(rowRes, "RemovalElrotor", haveRemovalElrotor, dsSec.EventSecretary, 21);
+            Set_Resolution(rowRes, "DeceaseElrotor", haveDeceaseElrotor, dsSec.EventSecretary, 22);
+            Set_Resolution(rowRes, "AppointMan", haveAppointMan, dsMan.EventManager, 11);
+            Set_Resolution(rowRes, "ResignMan", haveResignMan, dsMan.EventManager, 20);
+            Set_Resolution(rowRes, "RemovalMan", haveRemovalMan, dsMan.EventManager, 21);
+            Set_Resolution(rowRes, "DeceaseMan", haveDeceaseMan, dsMan.EventManager, 22);
+            Set_Resolution(rowRes, "AppointAud", haveAppointAud, dsAud.EventAuditor, 11);
+            Set_Resolution(rowRes, "ResignAud", haveResignAud, dsAud.EventAuditor, 20);
+            Set_Resolution(rowRes, "RemovalAud", haveRemovalAud, dsAud.EventAuditor, 21);
+            Set_Resolution(rowRes, "DeceaseAud", haveDeceaseAud, dsAud.EventAuditor, 22);
+            Set_Resolution(rowRes, "AppointTAG", haveAppointTAG, dsTAG.EventTaxAgent, 11);
+            Set_Resolution(rowRes, "ResignTAG", haveResignTAG, dsTAG.EventTaxAgent, 20);
+            Set_Resolution(rowRes, "RemovalTAG", haveRemovalTAG, dsTAG.EventTaxAgent, 21);
+            Set_Resolution(rowRes, "DeceaseTAG", haveDeceaseTAG, dsTAG.EventTaxAgent, 22);
+            Set_Resolution(rowRes, "AllotMem", haveAllotMem, dsMem.EventMember, 1);
+            Set_Resolution(rowRes, "TransferMem", haveTransferMem, dsMem.EventMember, 2);
+            Set_Resolution(rowRes, "SplitMem", haveSplitMem, dsMem.EventMember, 3);
+            Set_Resolution(rowRes, "LossMem", haveLossMem, dsMem.EventMember, 5);
+            Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsOth.EventOther, haveNewRegAddress ? 1 : 2);
+            Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsOth.EventOther, 3);
+            Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsOth.EventOther, 4);
+            Set_Resolution(rowRes, "ChangeCompanyName", haveChangeCompanyName, dsOth.EventOther, 5);
+            Set_Resolution(rowRes, "FixFinancialYear", haveFixFinancialYear, dsOth.EventOther, 6);
+            Set_Resolution(rowRes, "ChangeFinancialYear", haveChangeFinancialYear, dsOth.EventOther, 7);
+
+            // The signers Generate() resolved from the four combos.
+            rowRes.SignExtDirectorName = signExtDirectorName;
+            rowRes.SignExtDirectorIsMale = signExtDirectorIsMale;
+            rowRes.SignExtDirectorRaceId = signExtDirectorRaceId;
+            rowRes.SignExtSecretaryName = signExtSecretaryName;
+            rowRes.SignExtSecretaryIsMale = signExtSecretaryIsMale;
+            rowRes.SignExtSecretaryRaceId = signExtSecretaryRaceId;
+            rowRes.SignExtSecretaryLicenseNo = signExtSecretaryLicenseNo;
+            rowRes.SignFormDirectorName = signFormDirectorName;
+            rowRes.SignFormDirectorIsMale = signFormDirectorIsMale;
+            rowRes.SignFormDirectorRaceId = signFormDirectorRaceId;
+            rowRes.SignFormSecretaryName = signFormSecretaryName;
+            rowRes.SignFormSecretaryIsMale = signFormSecretaryIsMale;
+            rowRes.SignFormSecretaryRaceId = signFormSecretaryRaceId;
+            rowRes.SignFormSecretaryLicenseNo = signFormSecretaryLicenseNo;
+            rowRes.SignFormByDirector = signFormByDirector;
+            dsActivity.MultipleExtResolution.AddMultipleExtResolutionRow(rowRes);
+
+            // The directors and members ticked to sign, in their order, three to a row.
+            DataRow rowNames = null;
+            int place = 0;
+            foreach (DataRowView rowSign in new DataView(dsActivity.SignResDirector, "IsSignRes = true", "OrderNo", DataViewRowState.CurrentRows))
+            {
+                dsActivity.ActiveDirectorNames.Rows.Add(rowSign["PersonId"], rowSign["DirectorName"]);
+                Add_SignerToRow(dsActivity.ActiveDirectorName, ref rowNames, ref place, rowSign, "DirectorName");
+            }
+            rowNames = null;
+            place = 0;
+            foreach (DataRowView rowSign in new DataView(dsActivity.SignMember, "IsSign = true", "OrderNo", DataViewRowState.CurrentRows))
+            {
+                Add_SignerToRow(dsActivity.ActiveMemberName, ref rowNames, ref place, rowSign, "MemberName");
+                rowNames[new[] { "One", "Two", "Three" }[place - 1] + "RepresentBy"] = rowSign["RepresentBy"];
+            }
+            #endregion
+
+            #region letters and forms that read their own tables
+            if (isPrintReport && Is_Selected(dsLetterType, 21))
+            {
+                if (isPosted)
+                    actInfo.Print_Transfer_ConsentLetter_Posted(dsActivity, compId, actIdMem, actSubIdMem, isSubSetMem, mPostDate, mPostId);
+                else
+                    actInfo.Print_Transfer_ConsentLetter(dsActivity, compId, actIdMem, actSubIdMem, isSubSetMem);
+            }
+            if (isPrintForm && Is_Selected(dsFormType, 20))
+            {
+                if (isPosted)
+                    actInfo.Print_Form32A_Posted(dsActivity, compId, actIdMem, actSubIdMem, isSubSetMem, mPostDate, mPostId);
+                else
+                    actInfo.Print_Form32A(dsActivity, compId, actIdMem, actSubIdMem, isSubSetMem);
+            }
+            #endregion
+        }
+
+        private static bool Is_Selected(DsReportType dsType, int reportId)
+        {
+            DsReportType.ReportTypeRow rowRT = dsType.ReportType.FindByReportId(reportId);
+            return rowRT != null && rowRT.RowState != DataRowState.Deleted && rowRT.IsSelect;
+        }
+
+        /// <summary>Sets HaveX and, when there is one, RtfX from the body of event eventId.</summary>
+        private static void Set_Resolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataTable events, int eventId)
+        {
+            rowRes["Have" + name] = have;
+            if (!have || !rowRes.Table.Columns.Contains("Rtf" + name))
+                return;
+            DataRow[] found = events.Select("EventId = " + eventId);
+            if (found.Length > 0)
+                rowRes["Rtf" + name] = found[0]["Body"];
+        }
+
+        /// <summary>Puts a signer into the One, Two or Three columns of the current row, starting a new row after three.</summary>
+        private void Add_SignerToRow(DataTable table, ref DataRow rowNames, ref int place, DataRowView rowSign, string nameColumn)
+        {
+            if (rowNames == null || place == 3)
+            {
+                rowNames = table.NewRow();
+                rowNames["CompId"] = compId;
+                table.Rows.Add(rowNames);
+                place = 0;
+            }
+            string prefix = new[] { "One", "Two", "Three" }[place];
+            rowNames[prefix + "PersonId"] = rowSign["PersonId"];
+            rowNames[prefix + nameColumn] = rowSign[nameColumn];
+            rowNames[prefix + "IsMale"] = rowSign["IsMale"];
+            rowNames[prefix + "RaceId"] = rowSign["RaceId"];
+            place++;
+        }
+
+        /// <summary>
+        /// The lodging block, as frmReportIncorporation builds it: the company's lodging profile when
+        /// it lodges through a company, otherwise the self-lodge details of the header.
+        /// </summary>
+        private void Format_Lodge(DsElrotorActivity.ActRptHeaderRow rowRHeader, DsElrotorActivity.RptHeaderRow rowHeader)
+        {
+            string name, regNo, exName, id, address, postCode, town, state, tel, fax, email;
+            bool showExName;
+            if (!rowHeader.IsIsCompanyLodgeNull() && rowHeader.IsCompanyLodge)
+            {
+                DsElrotorActivity dsProfile = cproInfo.Get_CompanyProfileInfo(cInfo.GetProfileId(compId));
+                if (dsProfile.CompanyProfileInfo.Count == 0)
+                {
+                    rowRHeader.LodgeInfo = "";
+                    return;
+                }
+                DsElrotorActivity.CompanyProfileInfoRow rowProfile = dsProfile.CompanyProfileInfo[0];
+                name = rowProfile.LodgeCompanyName;
+                regNo = rowProfile.LodgeBusRegisterNo;
+                showExName = rowProfile.IsShowExCompanyNameInRpt;
+                exName = rowProfile.ExCompanyName;
+                id = "";
+                address = rowProfile.LodgeAddress.Replace("\r\n", " ");
+                postCode = rowProfile.LodgePostCode;
+                town = rowProfile.LodgeTown;
+                state = rowProfile.LodgeState;
+                tel = rowProfile.LodgeTelNo1.Length > 0 ? (rowProfile.LodgeTelNo0.Length > 0 ? rowProfile.LodgeTelNo0 + "-" : "") + rowProfile.LodgeTelNo1 : "";
+                fax = rowProfile.LodgeFaxNo1.Length > 0 ? (rowProfile.LodgeFaxNo0.Length > 0 ? rowProfile.LodgeFaxNo0 + "-" : "") + rowProfile.LodgeFaxNo1 : "";
+                email = rowProfile.IsLodgeEmailNull() ? "" : rowProfile.LodgeEmail;
+                rowRHeader.LodgeCompanyName = name;
+                rowRHeader.LodgeAddress = rowProfile.LodgeAddress;
+                rowRHeader.LodgePostCode = postCode;
+                rowRHeader.LodgeTown = town;
+                rowRHeader.LodgeState = state;
+                rowRHeader.LodgeBusRegisterNo = regNo;
+                rowRHeader.LodgeBusRegisterNo0 = rowProfile.LodgeBusRegisterNo0;
+                rowRHeader.LodgeBusRegisterNo1 = rowProfile.LodgeBusRegisterNo1;
+                rowRHeader.LodgeTelNo0 = rowProfile.LodgeTelNo0;
+                rowRHeader.LodgeTelNo1 = rowProfile.LodgeTelNo1;
+                rowRHeader.LodgeFaxNo0 = rowProfile.LodgeFaxNo0;
+                rowRHeader.LodgeFaxNo1 = rowProfile.LodgeFaxNo1;
+                rowRHeader.LodgeEmail = email;
+            }
+            else
+            {
+                name = rowHeader.IsSLodgeNameNull() ? "" : rowHeader.SLodgeName;
+                regNo = rowHeader.IsSLodgeLicenseNoNull() ? "" : rowHeader.SLodgeLicenseNo;
+                showExName = !rowHeader.IsSLodgeIsShowExCompanyNameInRptNull() && rowHeader.SLodgeIsShowExCompanyNameInRpt;
+                exName = rowHeader.IsSLodgeExCompanyNameNull() ? "" : rowHeader.SLodgeExCompanyName;
+                id = rowHeader.IsSLodgeIDNull() ? "" : rowHeader.SLodgeID;
+                address = rowHeader.IsSLodgeAddressNull() ? "" : rowHeader.SLodgeAddress.Replace("\r\n", ", ");
+                postCode = rowHeader.IsSLodgePostCodeNull() ? "" : rowHeader.SLodgePostCode;
+                town = rowHeader.IsSLodgeTownNull() ? "" : rowHeader.SLodgeTown;
+                state = rowHeader.IsSLodgeStateNull() ? "" : rowHeader.SLodgeState;
+                tel = rowHeader.IsSLodgeTelNoNull() ? "" : rowHeader.SLodgeTelNo;
+                fax = rowHeader.IsSLodgeFaxNoNull() ? "" : rowHeader.SLodgeFaxNo;
+                email = rowHeader.IsSLodgeEmailNull() ? "" : rowHeader.SLodgeEmail;
+            }
+
+            // name (registration or licence no), "(Formerly known as ...)", id, address line,
+            // Tel/Fax, then Email, one to a line.
+            string lodgeInfo = name + (regNo.Length > 0 ? " (" + regNo + ")" : "");
+            if (showExName)
+                lodgeInfo += Environment.NewLine + "(Formerly known as " + exName + ")";
+            if (id.Length > 0)
+                lodgeInfo += Environment.NewLine + id;
+            if (address.Length > 0)
+            {
+                lodgeInfo += Environment.NewLine + address;
+                if (address.EndsWith(","))
+                    lodgeInfo += " ";
+                else if (postCode.Length != 0 || town.Length != 0 || state.Length != 0)
+                    lodgeInfo += ", ";
+                lodgeInfo += postCode;
+                if (town.Length > 0)
+                    lodgeInfo += " " + town;
+                if (state.Length > 0)
+                    lodgeInfo += (town.Length > 0 ? ", " : " ") + state;
+                lodgeInfo += ".";
+            }
+            if (tel.Length > 0 && fax.Length > 0)
+                lodgeInfo += Environment.NewLine + "Tel : " + tel + "  Fax : " + fax;
+            else if (tel.Length > 0)
+                lodgeInfo += Environment.NewLine + "Tel : " + tel;
+            else if (fax.Length > 0)
+                lodgeInfo += Environment.NewLine + "Fax : " + fax;
+            if (email.Length > 0)
+                lodgeInfo += Environment.NewLine + "Email : " + email;
+            rowRHeader.LodgeInfo = lodgeInfo.Replace(",,", ",").Replace(".,", ",").Replace("..", ".");
         }
     }
 }

@@ -432,9 +432,9 @@ namespace Secretary
 
 				// The data source is the whole DataSet, so DisplayMember and ValueMember carry the
 				// table prefix. With no prefix the binding would not resolve.
-				this.cbExtSecretary.DataSource = this.dsActivity;
-				this.cbExtSecretary.DisplayMember = "SignExtSecretary.SecretaryName";
-				this.cbExtSecretary.ValueMember = "SignExtSecretary.PersonId";
+				this.cbExtSecretary.DataSource = this.dsActivity.SignExtSecretary;
+				this.cbExtSecretary.DisplayMember = "SecretaryName";
+				this.cbExtSecretary.ValueMember = "PersonId";
 				// A stored choice is restored only when it is a positive id. If that id is not in
 				// the refreshed list, the combo keeps no match.
 				if (this.signExtSecretaryPersonId > 0) this.cbExtSecretary.SelectedValue = this.signExtSecretaryPersonId;
@@ -468,9 +468,9 @@ namespace Secretary
 						break;
 				}
 
-				this.cbExtDirector.DataSource = this.dsActivity;
-				this.cbExtDirector.DisplayMember = "SignExtDirector.DirectorName";
-				this.cbExtDirector.ValueMember = "SignExtDirector.PersonId";
+				this.cbExtDirector.DataSource = this.dsActivity.SignExtDirector;
+				this.cbExtDirector.DisplayMember = "DirectorName";
+				this.cbExtDirector.ValueMember = "PersonId";
 				if (this.signExtDirectorPersonId > 0) this.cbExtDirector.SelectedValue = this.signExtDirectorPersonId;
 			}
 			catch
@@ -501,9 +501,9 @@ namespace Secretary
 						break;
 				}
 
-				this.cbFormDirector.DataSource = this.dsActivity;
-				this.cbFormDirector.DisplayMember = "SignFormDirector.DirectorName";
-				this.cbFormDirector.ValueMember = "SignFormDirector.PersonId";
+				this.cbFormDirector.DataSource = this.dsActivity.SignFormDirector;
+				this.cbFormDirector.DisplayMember = "DirectorName";
+				this.cbFormDirector.ValueMember = "PersonId";
 				if (this.signFormDirectorPersonId > 0) this.cbFormDirector.SelectedValue = this.signFormDirectorPersonId;
 			}
 			catch
@@ -534,9 +534,9 @@ namespace Secretary
 						break;
 				}
 
-				this.cbFormSecretary.DataSource = this.dsActivity;
-				this.cbFormSecretary.DisplayMember = "SignFormSecretary.SecretaryName";
-				this.cbFormSecretary.ValueMember = "SignFormSecretary.PersonId";              
+				this.cbFormSecretary.DataSource = this.dsActivity.SignFormSecretary;
+				this.cbFormSecretary.DisplayMember = "SecretaryName";
+				this.cbFormSecretary.ValueMember = "PersonId";              
 				if (this.signFormSecretaryPersonId > 0) this.cbFormSecretary.SelectedValue = this.signFormSecretaryPersonId;
 			}
 			catch
