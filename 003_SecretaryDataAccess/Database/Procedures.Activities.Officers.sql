@@ -3694,8 +3694,21 @@ CREATE PROCEDURE sp_get_SignExtDirector(
     IN `UseType` INT
 )
 BEGIN
+    -- The company's serving directors, and with a UseType other than 0 also those the activity appoints.
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
+        t.`DirectorName`,
+        t.`IsMale`,
+        t.`RaceId`,
+        0 AS `ActId`,
+        0 AS `ActSubId`,
+        0 AS `IsSubSet`
+    FROM `CompanyDirector` t
+    WHERE COALESCE(t.`IsRRRR`, 0) = 0
+      AND t.`CompId` = `CompId`
+    UNION
+    SELECT COALESCE(t.`CompId`, 0),
+        COALESCE(t.`PersonId`, 0),
         t.`DirectorName`,
         t.`IsMale`,
         t.`RaceId`,
@@ -3703,10 +3716,13 @@ BEGIN
         t.`ActSubId`,
         t.`IsSubSet`
     FROM `DirectorActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    WHERE `UseType` <> 0
+      AND t.`EventId` IN (10, 11, 12, 13, 14)
+      AND t.`CompId` = `CompId`
+      AND t.`ActId` = `ActId`
+      AND t.`ActSubId` = `ActSubId`
+      AND t.`IsSubSet` = `IsSubSet`
+      AND NOT EXISTS (SELECT 1 FROM `CompanyDirector` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRRRR`, 0) = 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignExtSecretary$$
@@ -3718,15 +3734,37 @@ CREATE PROCEDURE sp_get_SignExtSecretary(
     IN `UseType` INT
 )
 BEGIN
+    -- The company's serving secretaries, and with a UseType other than 0 also those the activity appoints.
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         t.`SecretaryName`,
         t.`SecretaryLicenseNo`,
         t.`IsMale`,
-        t.`RaceId`
+        t.`RaceId`,
+        0 AS `ActId`,
+        0 AS `ActSubId`,
+        0 AS `IsSubSet`
     FROM `CompanySecretary` t
     WHERE COALESCE(t.`IsRR`, 0) = 0
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+      AND t.`CompId` = `CompId`
+    UNION
+    SELECT COALESCE(t.`CompId`, 0),
+        COALESCE(t.`PersonId`, 0),
+        t.`SecretaryName`,
+        t.`SecretaryLicenseNo`,
+        t.`IsMale`,
+        t.`RaceId`,
+        t.`ActId`,
+        t.`ActSubId`,
+        t.`IsSubSet`
+    FROM `SecretaryActDetail` t
+    WHERE `UseType` <> 0
+      AND t.`EventId` = 11
+      AND t.`CompId` = `CompId`
+      AND t.`ActId` = `ActId`
+      AND t.`ActSubId` = `ActSubId`
+      AND t.`IsSubSet` = `IsSubSet`
+      AND NOT EXISTS (SELECT 1 FROM `CompanySecretary` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRR`, 0) = 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignFormDirector$$
@@ -3750,20 +3788,7 @@ CREATE PROCEDURE sp_get_SignFormSecretary(
     IN `UseType` INT
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`PersonId`, 0) AS `PersonId`,
-        t.`SecretaryName`,
-        t.`SecretaryLicenseNo`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `SecretaryActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    CALL sp_get_SignExtSecretary(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `UseType`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignResDirector$$
