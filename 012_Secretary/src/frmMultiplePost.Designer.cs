@@ -430,6 +430,56 @@ namespace Secretary
         private DevExpress.XtraTab.XtraTabPage tabPageDividend;
         private System.Windows.Forms.Label lblActivityDividend;
         private System.Windows.Forms.Label lblEventsDividend;
+        private DevExpress.XtraGrid.Columns.GridColumn col1DirectorName;
+        private DevExpress.XtraGrid.Columns.GridColumn col1EventName;
+        private DevExpress.XtraGrid.Columns.GridColumn col1EventDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colSecretarySecretaryName;
+        private DevExpress.XtraGrid.Columns.GridColumn colSecretaryEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colSecretaryEventDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colManagerManagerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colManagerEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colManagerEventDate;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailMember;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMemberEventNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMemberEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMemberMemberNames;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMemberCertNumbers;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMemberUnitShares;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailAuditor;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailAuditorAuditorName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailAuditorEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailAuditorEventDate;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailAGM;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailAGMOrderNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailAGMEventName;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailMeeting;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMeetingOrderNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailMeetingEventName;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailOther;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOtherEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOtherAddress;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOtherCompanyName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOtherLastAccMadeDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOtherAuthoriseCapital;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailCharge;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailChargeChargeNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailChargeEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailChargeNameOfChargee;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailChargeChargeAmt;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailChargeDateCharge;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailTaxAgent;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailTaxAgentTaxAgentName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailTaxAgentEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailTaxAgentEventDate;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailOpenBank;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOpenBankEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOpenBankBankName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOpenBankBankBranch;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailOpenBankAccountNo;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailDividend;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendEventName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendPaymentDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendYearEnd;
         private System.Windows.Forms.StatusBarPanel statusBarPanel1;
 
         private void InitializeComponent()
@@ -613,6 +663,56 @@ namespace Secretary
             this.tabPageDividend = new DevExpress.XtraTab.XtraTabPage();
             this.lblActivityDividend = new System.Windows.Forms.Label();
             this.lblEventsDividend = new System.Windows.Forms.Label();
+            this.col1DirectorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col1EventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col1EventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSecretarySecretaryName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSecretaryEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSecretaryEventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colManagerManagerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colManagerEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colManagerEventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailMember = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailMemberEventNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailMemberEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailMemberMemberNames = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailMemberCertNumbers = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailMemberUnitShares = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailAuditor = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailAuditorAuditorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailAuditorEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailAuditorEventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailAGM = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailAGMOrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailAGMEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailMeeting = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailMeetingOrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailMeetingEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailOther = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailOtherEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOtherAddress = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOtherCompanyName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOtherLastAccMadeDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOtherAuthoriseCapital = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailCharge = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailChargeChargeNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailChargeEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailChargeNameOfChargee = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailChargeChargeAmt = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailChargeDateCharge = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailTaxAgent = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailTaxAgentTaxAgentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailTaxAgentEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailTaxAgentEventDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailOpenBank = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailOpenBankEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOpenBankBankName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOpenBankBankBranch = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailOpenBankAccountNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailDividend = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailDividendEventName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailDividendPaymentDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailDividendYearEnd = new DevExpress.XtraGrid.Columns.GridColumn();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.SuspendLayout();
             // backgroundWorker1
@@ -1563,15 +1663,324 @@ namespace Secretary
             // btnCreateActivityAGM
             this.btnCreateActivityAGM.Name = "btnCreateActivityAGM";
             this.btnCreateActivityAGM.Visible = false;
+            // col1DirectorName
+            this.col1DirectorName.Caption = "Director";
+            this.col1DirectorName.FieldName = "DirectorName";
+            this.col1DirectorName.Name = "col1DirectorName";
+            this.col1DirectorName.Visible = true;
+            this.col1DirectorName.VisibleIndex = 0;
+            // col1EventName
+            this.col1EventName.Caption = "Event";
+            this.col1EventName.FieldName = "EventName";
+            this.col1EventName.Name = "col1EventName";
+            this.col1EventName.Visible = true;
+            this.col1EventName.VisibleIndex = 1;
+            // col1EventDate
+            this.col1EventDate.Caption = "Event Date";
+            this.col1EventDate.FieldName = "EventDate";
+            this.col1EventDate.Name = "col1EventDate";
+            this.col1EventDate.Visible = true;
+            this.col1EventDate.VisibleIndex = 2;
             // gridView1
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.col1DirectorName, this.col1EventName, this.col1EventDate });
             this.gridView1.Name = "gridView1";
-            this.gridView1.GridControl = this.dgDirectorActDetails;
-            // gridViewManager
-            this.gridViewManager.Name = "gridViewManager";
-            this.gridViewManager.GridControl = this.dgManagerActDetails;
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ColumnAutoWidth = true;
+            this.dgDirectorActDetails.MainView = this.gridView1;
+            // colSecretarySecretaryName
+            this.colSecretarySecretaryName.Caption = "Secretary";
+            this.colSecretarySecretaryName.FieldName = "SecretaryName";
+            this.colSecretarySecretaryName.Name = "colSecretarySecretaryName";
+            this.colSecretarySecretaryName.Visible = true;
+            this.colSecretarySecretaryName.VisibleIndex = 0;
+            // colSecretaryEventName
+            this.colSecretaryEventName.Caption = "Event";
+            this.colSecretaryEventName.FieldName = "EventName";
+            this.colSecretaryEventName.Name = "colSecretaryEventName";
+            this.colSecretaryEventName.Visible = true;
+            this.colSecretaryEventName.VisibleIndex = 1;
+            // colSecretaryEventDate
+            this.colSecretaryEventDate.Caption = "Event Date";
+            this.colSecretaryEventDate.FieldName = "EventDate";
+            this.colSecretaryEventDate.Name = "colSecretaryEventDate";
+            this.colSecretaryEventDate.Visible = true;
+            this.colSecretaryEventDate.VisibleIndex = 2;
             // gridViewSecretary
+            this.gridViewSecretary.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colSecretarySecretaryName, this.colSecretaryEventName, this.colSecretaryEventDate });
             this.gridViewSecretary.Name = "gridViewSecretary";
-            this.gridViewSecretary.GridControl = this.dgSecretaryActDetails;
+            this.gridViewSecretary.OptionsBehavior.Editable = false;
+            this.gridViewSecretary.OptionsView.ColumnAutoWidth = true;
+            this.dgSecretaryActDetails.MainView = this.gridViewSecretary;
+            // colManagerManagerName
+            this.colManagerManagerName.Caption = "Manager";
+            this.colManagerManagerName.FieldName = "ManagerName";
+            this.colManagerManagerName.Name = "colManagerManagerName";
+            this.colManagerManagerName.Visible = true;
+            this.colManagerManagerName.VisibleIndex = 0;
+            // colManagerEventName
+            this.colManagerEventName.Caption = "Event";
+            this.colManagerEventName.FieldName = "EventName";
+            this.colManagerEventName.Name = "colManagerEventName";
+            this.colManagerEventName.Visible = true;
+            this.colManagerEventName.VisibleIndex = 1;
+            // colManagerEventDate
+            this.colManagerEventDate.Caption = "Event Date";
+            this.colManagerEventDate.FieldName = "EventDate";
+            this.colManagerEventDate.Name = "colManagerEventDate";
+            this.colManagerEventDate.Visible = true;
+            this.colManagerEventDate.VisibleIndex = 2;
+            // gridViewManager
+            this.gridViewManager.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colManagerManagerName, this.colManagerEventName, this.colManagerEventDate });
+            this.gridViewManager.Name = "gridViewManager";
+            this.gridViewManager.OptionsBehavior.Editable = false;
+            this.gridViewManager.OptionsView.ColumnAutoWidth = true;
+            this.dgManagerActDetails.MainView = this.gridViewManager;
+            // colDetailMemberEventNumber
+            this.colDetailMemberEventNumber.Caption = "No";
+            this.colDetailMemberEventNumber.FieldName = "EventNumber";
+            this.colDetailMemberEventNumber.Name = "colDetailMemberEventNumber";
+            this.colDetailMemberEventNumber.Visible = true;
+            this.colDetailMemberEventNumber.VisibleIndex = 0;
+            // colDetailMemberEventName
+            this.colDetailMemberEventName.Caption = "Event";
+            this.colDetailMemberEventName.FieldName = "EventName";
+            this.colDetailMemberEventName.Name = "colDetailMemberEventName";
+            this.colDetailMemberEventName.Visible = true;
+            this.colDetailMemberEventName.VisibleIndex = 1;
+            // colDetailMemberMemberNames
+            this.colDetailMemberMemberNames.Caption = "Members";
+            this.colDetailMemberMemberNames.FieldName = "MemberNames";
+            this.colDetailMemberMemberNames.Name = "colDetailMemberMemberNames";
+            this.colDetailMemberMemberNames.Visible = true;
+            this.colDetailMemberMemberNames.VisibleIndex = 2;
+            // colDetailMemberCertNumbers
+            this.colDetailMemberCertNumbers.Caption = "Certificates";
+            this.colDetailMemberCertNumbers.FieldName = "CertNumbers";
+            this.colDetailMemberCertNumbers.Name = "colDetailMemberCertNumbers";
+            this.colDetailMemberCertNumbers.Visible = true;
+            this.colDetailMemberCertNumbers.VisibleIndex = 3;
+            // colDetailMemberUnitShares
+            this.colDetailMemberUnitShares.Caption = "Units";
+            this.colDetailMemberUnitShares.FieldName = "UnitShares";
+            this.colDetailMemberUnitShares.Name = "colDetailMemberUnitShares";
+            this.colDetailMemberUnitShares.Visible = true;
+            this.colDetailMemberUnitShares.VisibleIndex = 4;
+            // gridViewDetailMember
+            this.gridViewDetailMember.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailMemberEventNumber, this.colDetailMemberEventName, this.colDetailMemberMemberNames, this.colDetailMemberCertNumbers, this.colDetailMemberUnitShares });
+            this.gridViewDetailMember.Name = "gridViewDetailMember";
+            this.gridViewDetailMember.OptionsBehavior.Editable = false;
+            this.gridViewDetailMember.OptionsView.ColumnAutoWidth = true;
+            this.dgMemberActDetailViews.MainView = this.gridViewDetailMember;
+            // colDetailAuditorAuditorName
+            this.colDetailAuditorAuditorName.Caption = "Auditor";
+            this.colDetailAuditorAuditorName.FieldName = "AuditorName";
+            this.colDetailAuditorAuditorName.Name = "colDetailAuditorAuditorName";
+            this.colDetailAuditorAuditorName.Visible = true;
+            this.colDetailAuditorAuditorName.VisibleIndex = 0;
+            // colDetailAuditorEventName
+            this.colDetailAuditorEventName.Caption = "Event";
+            this.colDetailAuditorEventName.FieldName = "EventName";
+            this.colDetailAuditorEventName.Name = "colDetailAuditorEventName";
+            this.colDetailAuditorEventName.Visible = true;
+            this.colDetailAuditorEventName.VisibleIndex = 1;
+            // colDetailAuditorEventDate
+            this.colDetailAuditorEventDate.Caption = "Event Date";
+            this.colDetailAuditorEventDate.FieldName = "EventDate";
+            this.colDetailAuditorEventDate.Name = "colDetailAuditorEventDate";
+            this.colDetailAuditorEventDate.Visible = true;
+            this.colDetailAuditorEventDate.VisibleIndex = 2;
+            // gridViewDetailAuditor
+            this.gridViewDetailAuditor.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailAuditorAuditorName, this.colDetailAuditorEventName, this.colDetailAuditorEventDate });
+            this.gridViewDetailAuditor.Name = "gridViewDetailAuditor";
+            this.gridViewDetailAuditor.OptionsBehavior.Editable = false;
+            this.gridViewDetailAuditor.OptionsView.ColumnAutoWidth = true;
+            this.dgAuditorActDetails.MainView = this.gridViewDetailAuditor;
+            // colDetailAGMOrderNo
+            this.colDetailAGMOrderNo.Caption = "Order";
+            this.colDetailAGMOrderNo.FieldName = "OrderNo";
+            this.colDetailAGMOrderNo.Name = "colDetailAGMOrderNo";
+            this.colDetailAGMOrderNo.Visible = true;
+            this.colDetailAGMOrderNo.VisibleIndex = 0;
+            // colDetailAGMEventName
+            this.colDetailAGMEventName.Caption = "Event";
+            this.colDetailAGMEventName.FieldName = "EventName";
+            this.colDetailAGMEventName.Name = "colDetailAGMEventName";
+            this.colDetailAGMEventName.Visible = true;
+            this.colDetailAGMEventName.VisibleIndex = 1;
+            // gridViewDetailAGM
+            this.gridViewDetailAGM.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailAGMOrderNo, this.colDetailAGMEventName });
+            this.gridViewDetailAGM.Name = "gridViewDetailAGM";
+            this.gridViewDetailAGM.OptionsBehavior.Editable = false;
+            this.gridViewDetailAGM.OptionsView.ColumnAutoWidth = true;
+            this.dgAGMActDetails.MainView = this.gridViewDetailAGM;
+            // colDetailMeetingOrderNo
+            this.colDetailMeetingOrderNo.Caption = "Order";
+            this.colDetailMeetingOrderNo.FieldName = "OrderNo";
+            this.colDetailMeetingOrderNo.Name = "colDetailMeetingOrderNo";
+            this.colDetailMeetingOrderNo.Visible = true;
+            this.colDetailMeetingOrderNo.VisibleIndex = 0;
+            // colDetailMeetingEventName
+            this.colDetailMeetingEventName.Caption = "Event";
+            this.colDetailMeetingEventName.FieldName = "EventName";
+            this.colDetailMeetingEventName.Name = "colDetailMeetingEventName";
+            this.colDetailMeetingEventName.Visible = true;
+            this.colDetailMeetingEventName.VisibleIndex = 1;
+            // gridViewDetailMeeting
+            this.gridViewDetailMeeting.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailMeetingOrderNo, this.colDetailMeetingEventName });
+            this.gridViewDetailMeeting.Name = "gridViewDetailMeeting";
+            this.gridViewDetailMeeting.OptionsBehavior.Editable = false;
+            this.gridViewDetailMeeting.OptionsView.ColumnAutoWidth = true;
+            this.dgMeetActDetails.MainView = this.gridViewDetailMeeting;
+            // colDetailOtherEventName
+            this.colDetailOtherEventName.Caption = "Event";
+            this.colDetailOtherEventName.FieldName = "EventName";
+            this.colDetailOtherEventName.Name = "colDetailOtherEventName";
+            this.colDetailOtherEventName.Visible = true;
+            this.colDetailOtherEventName.VisibleIndex = 0;
+            // colDetailOtherAddress
+            this.colDetailOtherAddress.Caption = "Address";
+            this.colDetailOtherAddress.FieldName = "Address";
+            this.colDetailOtherAddress.Name = "colDetailOtherAddress";
+            this.colDetailOtherAddress.Visible = true;
+            this.colDetailOtherAddress.VisibleIndex = 1;
+            // colDetailOtherCompanyName
+            this.colDetailOtherCompanyName.Caption = "Company Name";
+            this.colDetailOtherCompanyName.FieldName = "CompanyName";
+            this.colDetailOtherCompanyName.Name = "colDetailOtherCompanyName";
+            this.colDetailOtherCompanyName.Visible = true;
+            this.colDetailOtherCompanyName.VisibleIndex = 2;
+            // colDetailOtherLastAccMadeDate
+            this.colDetailOtherLastAccMadeDate.Caption = "Year End";
+            this.colDetailOtherLastAccMadeDate.FieldName = "LastAccMadeDate";
+            this.colDetailOtherLastAccMadeDate.Name = "colDetailOtherLastAccMadeDate";
+            this.colDetailOtherLastAccMadeDate.Visible = true;
+            this.colDetailOtherLastAccMadeDate.VisibleIndex = 3;
+            // colDetailOtherAuthoriseCapital
+            this.colDetailOtherAuthoriseCapital.Caption = "Authorised Capital";
+            this.colDetailOtherAuthoriseCapital.FieldName = "AuthoriseCapital";
+            this.colDetailOtherAuthoriseCapital.Name = "colDetailOtherAuthoriseCapital";
+            this.colDetailOtherAuthoriseCapital.Visible = true;
+            this.colDetailOtherAuthoriseCapital.VisibleIndex = 4;
+            // gridViewDetailOther
+            this.gridViewDetailOther.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailOtherEventName, this.colDetailOtherAddress, this.colDetailOtherCompanyName, this.colDetailOtherLastAccMadeDate, this.colDetailOtherAuthoriseCapital });
+            this.gridViewDetailOther.Name = "gridViewDetailOther";
+            this.gridViewDetailOther.OptionsBehavior.Editable = false;
+            this.gridViewDetailOther.OptionsView.ColumnAutoWidth = true;
+            this.dgOtherActDetails.MainView = this.gridViewDetailOther;
+            // colDetailChargeChargeNumber
+            this.colDetailChargeChargeNumber.Caption = "Charge No";
+            this.colDetailChargeChargeNumber.FieldName = "ChargeNumber";
+            this.colDetailChargeChargeNumber.Name = "colDetailChargeChargeNumber";
+            this.colDetailChargeChargeNumber.Visible = true;
+            this.colDetailChargeChargeNumber.VisibleIndex = 0;
+            // colDetailChargeEventName
+            this.colDetailChargeEventName.Caption = "Event";
+            this.colDetailChargeEventName.FieldName = "EventName";
+            this.colDetailChargeEventName.Name = "colDetailChargeEventName";
+            this.colDetailChargeEventName.Visible = true;
+            this.colDetailChargeEventName.VisibleIndex = 1;
+            // colDetailChargeNameOfChargee
+            this.colDetailChargeNameOfChargee.Caption = "Chargee";
+            this.colDetailChargeNameOfChargee.FieldName = "NameOfChargee";
+            this.colDetailChargeNameOfChargee.Name = "colDetailChargeNameOfChargee";
+            this.colDetailChargeNameOfChargee.Visible = true;
+            this.colDetailChargeNameOfChargee.VisibleIndex = 2;
+            // colDetailChargeChargeAmt
+            this.colDetailChargeChargeAmt.Caption = "Amount";
+            this.colDetailChargeChargeAmt.FieldName = "ChargeAmt";
+            this.colDetailChargeChargeAmt.Name = "colDetailChargeChargeAmt";
+            this.colDetailChargeChargeAmt.Visible = true;
+            this.colDetailChargeChargeAmt.VisibleIndex = 3;
+            // colDetailChargeDateCharge
+            this.colDetailChargeDateCharge.Caption = "Date";
+            this.colDetailChargeDateCharge.FieldName = "DateCharge";
+            this.colDetailChargeDateCharge.Name = "colDetailChargeDateCharge";
+            this.colDetailChargeDateCharge.Visible = true;
+            this.colDetailChargeDateCharge.VisibleIndex = 4;
+            // gridViewDetailCharge
+            this.gridViewDetailCharge.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailChargeChargeNumber, this.colDetailChargeEventName, this.colDetailChargeNameOfChargee, this.colDetailChargeChargeAmt, this.colDetailChargeDateCharge });
+            this.gridViewDetailCharge.Name = "gridViewDetailCharge";
+            this.gridViewDetailCharge.OptionsBehavior.Editable = false;
+            this.gridViewDetailCharge.OptionsView.ColumnAutoWidth = true;
+            this.dgChargeActDetails.MainView = this.gridViewDetailCharge;
+            // colDetailTaxAgentTaxAgentName
+            this.colDetailTaxAgentTaxAgentName.Caption = "Tax Agent";
+            this.colDetailTaxAgentTaxAgentName.FieldName = "TaxAgentName";
+            this.colDetailTaxAgentTaxAgentName.Name = "colDetailTaxAgentTaxAgentName";
+            this.colDetailTaxAgentTaxAgentName.Visible = true;
+            this.colDetailTaxAgentTaxAgentName.VisibleIndex = 0;
+            // colDetailTaxAgentEventName
+            this.colDetailTaxAgentEventName.Caption = "Event";
+            this.colDetailTaxAgentEventName.FieldName = "EventName";
+            this.colDetailTaxAgentEventName.Name = "colDetailTaxAgentEventName";
+            this.colDetailTaxAgentEventName.Visible = true;
+            this.colDetailTaxAgentEventName.VisibleIndex = 1;
+            // colDetailTaxAgentEventDate
+            this.colDetailTaxAgentEventDate.Caption = "Event Date";
+            this.colDetailTaxAgentEventDate.FieldName = "EventDate";
+            this.colDetailTaxAgentEventDate.Name = "colDetailTaxAgentEventDate";
+            this.colDetailTaxAgentEventDate.Visible = true;
+            this.colDetailTaxAgentEventDate.VisibleIndex = 2;
+            // gridViewDetailTaxAgent
+            this.gridViewDetailTaxAgent.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailTaxAgentTaxAgentName, this.colDetailTaxAgentEventName, this.colDetailTaxAgentEventDate });
+            this.gridViewDetailTaxAgent.Name = "gridViewDetailTaxAgent";
+            this.gridViewDetailTaxAgent.OptionsBehavior.Editable = false;
+            this.gridViewDetailTaxAgent.OptionsView.ColumnAutoWidth = true;
+            this.dgTaxAgentActDetails.MainView = this.gridViewDetailTaxAgent;
+            // colDetailOpenBankEventName
+            this.colDetailOpenBankEventName.Caption = "Event";
+            this.colDetailOpenBankEventName.FieldName = "EventName";
+            this.colDetailOpenBankEventName.Name = "colDetailOpenBankEventName";
+            this.colDetailOpenBankEventName.Visible = true;
+            this.colDetailOpenBankEventName.VisibleIndex = 0;
+            // colDetailOpenBankBankName
+            this.colDetailOpenBankBankName.Caption = "Bank";
+            this.colDetailOpenBankBankName.FieldName = "BankName";
+            this.colDetailOpenBankBankName.Name = "colDetailOpenBankBankName";
+            this.colDetailOpenBankBankName.Visible = true;
+            this.colDetailOpenBankBankName.VisibleIndex = 1;
+            // colDetailOpenBankBankBranch
+            this.colDetailOpenBankBankBranch.Caption = "Branch";
+            this.colDetailOpenBankBankBranch.FieldName = "BankBranch";
+            this.colDetailOpenBankBankBranch.Name = "colDetailOpenBankBankBranch";
+            this.colDetailOpenBankBankBranch.Visible = true;
+            this.colDetailOpenBankBankBranch.VisibleIndex = 2;
+            // colDetailOpenBankAccountNo
+            this.colDetailOpenBankAccountNo.Caption = "Account No";
+            this.colDetailOpenBankAccountNo.FieldName = "AccountNo";
+            this.colDetailOpenBankAccountNo.Name = "colDetailOpenBankAccountNo";
+            this.colDetailOpenBankAccountNo.Visible = true;
+            this.colDetailOpenBankAccountNo.VisibleIndex = 3;
+            // gridViewDetailOpenBank
+            this.gridViewDetailOpenBank.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailOpenBankEventName, this.colDetailOpenBankBankName, this.colDetailOpenBankBankBranch, this.colDetailOpenBankAccountNo });
+            this.gridViewDetailOpenBank.Name = "gridViewDetailOpenBank";
+            this.gridViewDetailOpenBank.OptionsBehavior.Editable = false;
+            this.gridViewDetailOpenBank.OptionsView.ColumnAutoWidth = true;
+            this.gridControlOpenBankAct.MainView = this.gridViewDetailOpenBank;
+            // colDetailDividendEventName
+            this.colDetailDividendEventName.Caption = "Event";
+            this.colDetailDividendEventName.FieldName = "EventName";
+            this.colDetailDividendEventName.Name = "colDetailDividendEventName";
+            this.colDetailDividendEventName.Visible = true;
+            this.colDetailDividendEventName.VisibleIndex = 0;
+            // colDetailDividendPaymentDate
+            this.colDetailDividendPaymentDate.Caption = "Payment Date";
+            this.colDetailDividendPaymentDate.FieldName = "PaymentDate";
+            this.colDetailDividendPaymentDate.Name = "colDetailDividendPaymentDate";
+            this.colDetailDividendPaymentDate.Visible = true;
+            this.colDetailDividendPaymentDate.VisibleIndex = 1;
+            // colDetailDividendYearEnd
+            this.colDetailDividendYearEnd.Caption = "Year End";
+            this.colDetailDividendYearEnd.FieldName = "YearEnd";
+            this.colDetailDividendYearEnd.Name = "colDetailDividendYearEnd";
+            this.colDetailDividendYearEnd.Visible = true;
+            this.colDetailDividendYearEnd.VisibleIndex = 2;
+            // gridViewDetailDividend
+            this.gridViewDetailDividend.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailDividendEventName, this.colDetailDividendPaymentDate, this.colDetailDividendYearEnd });
+            this.gridViewDetailDividend.Name = "gridViewDetailDividend";
+            this.gridViewDetailDividend.OptionsBehavior.Editable = false;
+            this.gridViewDetailDividend.OptionsView.ColumnAutoWidth = true;
+            this.dgDividendActDetails.MainView = this.gridViewDetailDividend;
             // gridView3
             this.gridView3.Name = "gridView3";
             this.gridView3.GridControl = this.dgSecretaryActDetails;
