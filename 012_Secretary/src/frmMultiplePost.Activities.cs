@@ -347,6 +347,12 @@ namespace Secretary
             this.LoadData_Charge();
             this.LoadData_Other();
 
+            // The company's posted batches, which Combine Report (Posted) and Un-Post Activity read.
+            DsElrotorActivity dsPosted = this.actInfo.Get_MultipleActivity_Posted(this.compId);
+            this.dgPostMaster.DataSource = dsPosted;
+            this.dgPostMaster.DataMember = "PostMaster";
+            this.cmPostMaster = (CurrencyManager)this.BindingContext[dsPosted, "PostMaster"];
+
             this.cmEventDir = this.BindEvents(this.dgEventDirs, this.eInfo.GetAll_Director(true), "EventDirector");
             this.cmEventElrotor = this.BindEvents(this.dgEventSecs, this.eInfo.GetAll_Secretary(true), "EventSecretary");
             this.cmEventMan = this.BindEvents(this.dgEventMans, this.eInfo.GetAll_Manager(true), "EventManager");

@@ -430,6 +430,9 @@ namespace Secretary
         private DevExpress.XtraTab.XtraTabPage tabPageDividend;
         private System.Windows.Forms.Label lblActivityDividend;
         private System.Windows.Forms.Label lblEventsDividend;
+        private DevExpress.XtraTab.XtraTabPage tabPagePosted;
+        private System.Windows.Forms.Label lblPostMaster;
+        private DevExpress.XtraGrid.GridControl dgPostMaster;
         private DevExpress.XtraGrid.Columns.GridColumn col1DirectorName;
         private DevExpress.XtraGrid.Columns.GridColumn col1EventName;
         private DevExpress.XtraGrid.Columns.GridColumn col1EventDate;
@@ -480,6 +483,14 @@ namespace Secretary
         private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendEventName;
         private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendPaymentDate;
         private DevExpress.XtraGrid.Columns.GridColumn colDetailDividendYearEnd;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetailPosted;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedMPostDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedMPostId;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedHavePostDirector;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedHavePostSecretary;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedHavePostManager;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedHavePostMember;
+        private DevExpress.XtraGrid.Columns.GridColumn colDetailPostedHavePostOther;
         private System.Windows.Forms.StatusBarPanel statusBarPanel1;
 
         private void InitializeComponent()
@@ -663,6 +674,9 @@ namespace Secretary
             this.tabPageDividend = new DevExpress.XtraTab.XtraTabPage();
             this.lblActivityDividend = new System.Windows.Forms.Label();
             this.lblEventsDividend = new System.Windows.Forms.Label();
+            this.tabPagePosted = new DevExpress.XtraTab.XtraTabPage();
+            this.lblPostMaster = new System.Windows.Forms.Label();
+            this.dgPostMaster = new DevExpress.XtraGrid.GridControl();
             this.col1DirectorName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col1EventName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col1EventDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -713,6 +727,14 @@ namespace Secretary
             this.colDetailDividendEventName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDetailDividendPaymentDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDetailDividendYearEnd = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewDetailPosted = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDetailPostedMPostDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedMPostId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedHavePostDirector = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedHavePostSecretary = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedHavePostManager = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedHavePostMember = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDetailPostedHavePostOther = new DevExpress.XtraGrid.Columns.GridColumn();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.SuspendLayout();
             // backgroundWorker1
@@ -1660,6 +1682,22 @@ namespace Secretary
             this.btnSelectEventDividend.Size = new System.Drawing.Size(130, 24);
             this.btnSelectEventDividend.Text = "Select Event";
             this.tabPageDividend.Controls.Add(this.btnSelectEventDividend);
+            // tabPagePosted
+            this.tabPagePosted.Name = "tabPagePosted";
+            this.tabPagePosted.Text = "Posted";
+            this.tabControl3.TabPages.Add(this.tabPagePosted);
+            // lblPostMaster
+            this.lblPostMaster.Location = new System.Drawing.Point(8, 12);
+            this.lblPostMaster.Name = "lblPostMaster";
+            this.lblPostMaster.Size = new System.Drawing.Size(460, 18);
+            this.lblPostMaster.Text = "Posted batches (Combine Report (Posted) and Un-Post Activity work on the one selected)";
+            this.tabPagePosted.Controls.Add(this.lblPostMaster);
+            // dgPostMaster
+            this.dgPostMaster.Location = new System.Drawing.Point(8, 38);
+            this.dgPostMaster.Name = "dgPostMaster";
+            this.dgPostMaster.Size = new System.Drawing.Size(460, 432);
+            this.dgPostMaster.ReadOnly = true;
+            this.tabPagePosted.Controls.Add(this.dgPostMaster);
             // btnCreateActivityAGM
             this.btnCreateActivityAGM.Name = "btnCreateActivityAGM";
             this.btnCreateActivityAGM.Visible = false;
@@ -1981,6 +2019,54 @@ namespace Secretary
             this.gridViewDetailDividend.OptionsBehavior.Editable = false;
             this.gridViewDetailDividend.OptionsView.ColumnAutoWidth = true;
             this.dgDividendActDetails.MainView = this.gridViewDetailDividend;
+            // colDetailPostedMPostDate
+            this.colDetailPostedMPostDate.Caption = "Post Date";
+            this.colDetailPostedMPostDate.FieldName = "MPostDate";
+            this.colDetailPostedMPostDate.Name = "colDetailPostedMPostDate";
+            this.colDetailPostedMPostDate.Visible = true;
+            this.colDetailPostedMPostDate.VisibleIndex = 0;
+            // colDetailPostedMPostId
+            this.colDetailPostedMPostId.Caption = "Batch";
+            this.colDetailPostedMPostId.FieldName = "MPostId";
+            this.colDetailPostedMPostId.Name = "colDetailPostedMPostId";
+            this.colDetailPostedMPostId.Visible = true;
+            this.colDetailPostedMPostId.VisibleIndex = 1;
+            // colDetailPostedHavePostDirector
+            this.colDetailPostedHavePostDirector.Caption = "Director";
+            this.colDetailPostedHavePostDirector.FieldName = "HavePostDirector";
+            this.colDetailPostedHavePostDirector.Name = "colDetailPostedHavePostDirector";
+            this.colDetailPostedHavePostDirector.Visible = true;
+            this.colDetailPostedHavePostDirector.VisibleIndex = 2;
+            // colDetailPostedHavePostSecretary
+            this.colDetailPostedHavePostSecretary.Caption = "Secretary";
+            this.colDetailPostedHavePostSecretary.FieldName = "HavePostSecretary";
+            this.colDetailPostedHavePostSecretary.Name = "colDetailPostedHavePostSecretary";
+            this.colDetailPostedHavePostSecretary.Visible = true;
+            this.colDetailPostedHavePostSecretary.VisibleIndex = 3;
+            // colDetailPostedHavePostManager
+            this.colDetailPostedHavePostManager.Caption = "Manager";
+            this.colDetailPostedHavePostManager.FieldName = "HavePostManager";
+            this.colDetailPostedHavePostManager.Name = "colDetailPostedHavePostManager";
+            this.colDetailPostedHavePostManager.Visible = true;
+            this.colDetailPostedHavePostManager.VisibleIndex = 4;
+            // colDetailPostedHavePostMember
+            this.colDetailPostedHavePostMember.Caption = "Member";
+            this.colDetailPostedHavePostMember.FieldName = "HavePostMember";
+            this.colDetailPostedHavePostMember.Name = "colDetailPostedHavePostMember";
+            this.colDetailPostedHavePostMember.Visible = true;
+            this.colDetailPostedHavePostMember.VisibleIndex = 5;
+            // colDetailPostedHavePostOther
+            this.colDetailPostedHavePostOther.Caption = "Other";
+            this.colDetailPostedHavePostOther.FieldName = "HavePostOther";
+            this.colDetailPostedHavePostOther.Name = "colDetailPostedHavePostOther";
+            this.colDetailPostedHavePostOther.Visible = true;
+            this.colDetailPostedHavePostOther.VisibleIndex = 6;
+            // gridViewDetailPosted
+            this.gridViewDetailPosted.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDetailPostedMPostDate, this.colDetailPostedMPostId, this.colDetailPostedHavePostDirector, this.colDetailPostedHavePostSecretary, this.colDetailPostedHavePostManager, this.colDetailPostedHavePostMember, this.colDetailPostedHavePostOther });
+            this.gridViewDetailPosted.Name = "gridViewDetailPosted";
+            this.gridViewDetailPosted.OptionsBehavior.Editable = false;
+            this.gridViewDetailPosted.OptionsView.ColumnAutoWidth = true;
+            this.dgPostMaster.MainView = this.gridViewDetailPosted;
             // gridView3
             this.gridView3.Name = "gridView3";
             this.gridView3.GridControl = this.dgSecretaryActDetails;
