@@ -190,6 +190,20 @@ namespace Secretary
         private System.Windows.Forms.Label lblDeclareState;
         private System.Windows.Forms.Label lblSignatureHeight;
         private System.Windows.Forms.Label lblSignatureSetting;
+        private DevExpress.XtraGrid.Columns.GridColumn col3IsSignRes;
+        private DevExpress.XtraGrid.Columns.GridColumn col3DirectorName;
+        private DevExpress.XtraGrid.Columns.GridColumn col4IsSign;
+        private DevExpress.XtraGrid.Columns.GridColumn col4MemberName;
+        private DevExpress.XtraGrid.Columns.GridColumn col4RepresentBy;
+        private DevExpress.XtraGrid.Columns.GridColumn colCTCIsSignCTC;
+        private DevExpress.XtraGrid.Columns.GridColumn colCTCPersonName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCTCTitle;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewFormTypes;
+        private DevExpress.XtraGrid.Columns.GridColumn colFormTypesIsSelect;
+        private DevExpress.XtraGrid.Columns.GridColumn colFormTypesReportName;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewLetterTypes;
+        private DevExpress.XtraGrid.Columns.GridColumn colLetterTypesIsSelect;
+        private DevExpress.XtraGrid.Columns.GridColumn colLetterTypesReportName;
         private System.Windows.Forms.StatusBarPanel statusBarPanel1;
 
         private void InitializeComponent()
@@ -252,6 +266,20 @@ namespace Secretary
             this.lblDeclareState = new System.Windows.Forms.Label();
             this.lblSignatureHeight = new System.Windows.Forms.Label();
             this.lblSignatureSetting = new System.Windows.Forms.Label();
+            this.col3IsSignRes = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col3DirectorName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col4IsSign = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col4MemberName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col4RepresentBy = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCTCIsSignCTC = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCTCPersonName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCTCTitle = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewFormTypes = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFormTypesIsSelect = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFormTypesReportName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridViewLetterTypes = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colLetterTypesIsSelect = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLetterTypesReportName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.SuspendLayout();
             // errorProvider
@@ -420,8 +448,8 @@ namespace Secretary
             // lblCTC
             this.lblCTC.Location = new System.Drawing.Point(10, 318);
             this.lblCTC.Name = "lblCTC";
-            this.lblCTC.Size = new System.Drawing.Size(200, 18);
-            this.lblCTC.Text = "Certified true copy by";
+            this.lblCTC.Size = new System.Drawing.Size(114, 18);
+            this.lblCTC.Text = "Certified true copy";
             this.grpSigners.Controls.Add(this.lblCTC);
             // chkUnCheckAllCTC
             this.chkUnCheckAllCTC.Location = new System.Drawing.Point(126, 316);
@@ -558,15 +586,115 @@ namespace Secretary
             this.btnClose.Size = new System.Drawing.Size(130, 26);
             this.btnClose.Text = "Close";
             this.Controls.Add(this.btnClose);
+            // col3IsSignRes
+            this.col3IsSignRes.Caption = "Sign";
+            this.col3IsSignRes.FieldName = "IsSignRes";
+            this.col3IsSignRes.Name = "col3IsSignRes";
+            this.col3IsSignRes.Width = 40;
+            this.col3IsSignRes.Visible = true;
+            this.col3IsSignRes.VisibleIndex = 0;
+            // col3DirectorName
+            this.col3DirectorName.Caption = "Director";
+            this.col3DirectorName.FieldName = "DirectorName";
+            this.col3DirectorName.Name = "col3DirectorName";
+            this.col3DirectorName.OptionsColumn.AllowEdit = false;
+            this.col3DirectorName.Visible = true;
+            this.col3DirectorName.VisibleIndex = 1;
             // gridView3
+            this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.col3IsSignRes, this.col3DirectorName });
             this.gridView3.Name = "gridView3";
-            this.gridView3.GridControl = this.dgResDirectors;
+            this.gridView3.OptionsView.ColumnAutoWidth = true;
+            this.dgResDirectors.MainView = this.gridView3;
+            // col4IsSign
+            this.col4IsSign.Caption = "Sign";
+            this.col4IsSign.FieldName = "IsSign";
+            this.col4IsSign.Name = "col4IsSign";
+            this.col4IsSign.Width = 40;
+            this.col4IsSign.Visible = true;
+            this.col4IsSign.VisibleIndex = 0;
+            // col4MemberName
+            this.col4MemberName.Caption = "Member";
+            this.col4MemberName.FieldName = "MemberName";
+            this.col4MemberName.Name = "col4MemberName";
+            this.col4MemberName.OptionsColumn.AllowEdit = false;
+            this.col4MemberName.Visible = true;
+            this.col4MemberName.VisibleIndex = 1;
+            // col4RepresentBy
+            this.col4RepresentBy.Caption = "Represented By";
+            this.col4RepresentBy.FieldName = "RepresentBy";
+            this.col4RepresentBy.Name = "col4RepresentBy";
+            this.col4RepresentBy.OptionsColumn.AllowEdit = false;
+            this.col4RepresentBy.Visible = true;
+            this.col4RepresentBy.VisibleIndex = 2;
             // gridView4
+            this.gridView4.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.col4IsSign, this.col4MemberName, this.col4RepresentBy });
             this.gridView4.Name = "gridView4";
-            this.gridView4.GridControl = this.dgMembers;
+            this.gridView4.OptionsView.ColumnAutoWidth = true;
+            this.dgMembers.MainView = this.gridView4;
+            // colCTCIsSignCTC
+            this.colCTCIsSignCTC.Caption = "Sign";
+            this.colCTCIsSignCTC.FieldName = "IsSignCTC";
+            this.colCTCIsSignCTC.Name = "colCTCIsSignCTC";
+            this.colCTCIsSignCTC.Width = 40;
+            this.colCTCIsSignCTC.Visible = true;
+            this.colCTCIsSignCTC.VisibleIndex = 0;
+            // colCTCPersonName
+            this.colCTCPersonName.Caption = "Name";
+            this.colCTCPersonName.FieldName = "PersonName";
+            this.colCTCPersonName.Name = "colCTCPersonName";
+            this.colCTCPersonName.OptionsColumn.AllowEdit = false;
+            this.colCTCPersonName.Visible = true;
+            this.colCTCPersonName.VisibleIndex = 1;
+            // colCTCTitle
+            this.colCTCTitle.Caption = "Title";
+            this.colCTCTitle.FieldName = "Title";
+            this.colCTCTitle.Name = "colCTCTitle";
+            this.colCTCTitle.OptionsColumn.AllowEdit = false;
+            this.colCTCTitle.Visible = true;
+            this.colCTCTitle.VisibleIndex = 2;
             // gridViewCTC
+            this.gridViewCTC.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colCTCIsSignCTC, this.colCTCPersonName, this.colCTCTitle });
             this.gridViewCTC.Name = "gridViewCTC";
-            this.gridViewCTC.GridControl = this.dgCTC;
+            this.gridViewCTC.OptionsView.ColumnAutoWidth = true;
+            this.dgCTC.MainView = this.gridViewCTC;
+            // colFormTypesIsSelect
+            this.colFormTypesIsSelect.Caption = "Print";
+            this.colFormTypesIsSelect.FieldName = "IsSelect";
+            this.colFormTypesIsSelect.Name = "colFormTypesIsSelect";
+            this.colFormTypesIsSelect.Width = 40;
+            this.colFormTypesIsSelect.Visible = true;
+            this.colFormTypesIsSelect.VisibleIndex = 0;
+            // colFormTypesReportName
+            this.colFormTypesReportName.Caption = "Form";
+            this.colFormTypesReportName.FieldName = "ReportName";
+            this.colFormTypesReportName.Name = "colFormTypesReportName";
+            this.colFormTypesReportName.OptionsColumn.AllowEdit = false;
+            this.colFormTypesReportName.Visible = true;
+            this.colFormTypesReportName.VisibleIndex = 1;
+            // gridViewFormTypes
+            this.gridViewFormTypes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colFormTypesIsSelect, this.colFormTypesReportName });
+            this.gridViewFormTypes.Name = "gridViewFormTypes";
+            this.gridViewFormTypes.OptionsView.ColumnAutoWidth = true;
+            this.dgFormTypes.MainView = this.gridViewFormTypes;
+            // colLetterTypesIsSelect
+            this.colLetterTypesIsSelect.Caption = "Print";
+            this.colLetterTypesIsSelect.FieldName = "IsSelect";
+            this.colLetterTypesIsSelect.Name = "colLetterTypesIsSelect";
+            this.colLetterTypesIsSelect.Width = 40;
+            this.colLetterTypesIsSelect.Visible = true;
+            this.colLetterTypesIsSelect.VisibleIndex = 0;
+            // colLetterTypesReportName
+            this.colLetterTypesReportName.Caption = "Letter / Report";
+            this.colLetterTypesReportName.FieldName = "ReportName";
+            this.colLetterTypesReportName.Name = "colLetterTypesReportName";
+            this.colLetterTypesReportName.OptionsColumn.AllowEdit = false;
+            this.colLetterTypesReportName.Visible = true;
+            this.colLetterTypesReportName.VisibleIndex = 1;
+            // gridViewLetterTypes
+            this.gridViewLetterTypes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colLetterTypesIsSelect, this.colLetterTypesReportName });
+            this.gridViewLetterTypes.Name = "gridViewLetterTypes";
+            this.gridViewLetterTypes.OptionsView.ColumnAutoWidth = true;
+            this.dgLetterTypes.MainView = this.gridViewLetterTypes;
             // statusBarPanel1
             this.statusBarPanel1.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
             this.statusBarPanel1.Name = "statusBarPanel1";
