@@ -792,7 +792,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_OtherActDetail_By_EventId$$
@@ -802,7 +802,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail_By_EventId(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_PostMaster_EGMInfo$$
@@ -1027,7 +1027,8 @@ BEGIN
         t.`CurLastAccMadeDate`,
         t.`LastAccMadeDate`
     FROM `OtherActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`MPostId` IS NULL;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_AGMAct_LastAGMNo$$

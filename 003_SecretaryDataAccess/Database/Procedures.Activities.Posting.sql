@@ -1452,7 +1452,8 @@ BEGIN
         t.`CurLastAccMadeDate`,
         t.`LastAccMadeDate`
     FROM `OtherActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`MPostId` = `MPostId`;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`IsShowDirectorFeeTable`, 0) AS `IsShowDirectorFeeTable`,
         t.`Address`,
@@ -1962,6 +1963,30 @@ CREATE PROCEDURE sp_post_MultipleActivity(
 )
 BEGIN
     DECLARE r INT DEFAULT 1;
+    IF HaveOther = 1 THEN
+        -- 1 new / 2 changed registered address, 3 books kept elsewhere, 4 / 8 authorised capital,
+        -- 5 change of name, 6 / 7 financial year end.
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId IN (1, 2)
+        SET c.RegAddress = o.Address, c.RegPostCode = o.PostCode, c.RegTown = o.Town, c.RegState = o.State
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 3
+        SET c.BookKeptAddressUse = 1, c.BookKeptAddress = o.Address, c.BookKeptPostCode = o.PostCode, c.BookKeptTown = o.Town, c.BookKeptState = o.State
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 4
+        SET c.AuthoriseCapitalOrdinary = o.AuthoriseCapital, c.ParValueOrdinary = o.ParValue
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 8
+        SET c.AuthoriseCapitalPreference = o.AuthoriseCapital, c.ParValuePreference = o.ParValue
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 5
+        SET c.ExCompanyName = c.Name, c.ExDateOfChange = MPostDate, c.Name = o.CompanyName
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId IN (6, 7)
+        SET c.LastAccMadeDate = o.LastAccMadeDate
+        WHERE c.CompId = CompId;
+        UPDATE OtherActDetail o SET o.MPostId = MPostId, o.MPostDate = MPostDate
+        WHERE o.CompId = CompId AND o.MPostId IS NULL;
+    END IF;
     IF HaveDirector = 1 THEN
         CALL sp_post_DirectorAct(CompId, ActIdDir, ActSubIdDir, IsSubsetDir, MPostId, MPostDate, 1, MPostId, PostBy, TrackIdDir, r);
     END IF;
@@ -2380,6 +2405,15 @@ BEGIN
     UPDATE MemberAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE DividendAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE OpenBankAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 5
+    SET c.Name = c.ExCompanyName WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 4
+    SET c.AuthoriseCapitalOrdinary = o.FromAuthoriseCapital, c.ParValueOrdinary = o.FromParValue WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 8
+    SET c.AuthoriseCapitalPreference = o.FromAuthoriseCapital, c.ParValuePreference = o.FromParValue WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId IN (6, 7)
+    SET c.LastAccMadeDate = o.CurLastAccMadeDate WHERE c.CompId = CompId;
+    UPDATE OtherActDetail o SET o.MPostId = NULL, o.MPostDate = NULL WHERE o.CompId = CompId AND o.MPostId = MPostId;
     DELETE p FROM PostMaster p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetterInfo p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetter p WHERE p.CompId = CompId AND p.MPostId = MPostId;

@@ -2068,6 +2068,8 @@ CREATE TABLE `OtherActDetail` (
     `TrackId` VARCHAR(128) DEFAULT (UUID()),
     `CurLastAccMadeDate` DATETIME,
     `LastAccMadeDate` DATETIME,
+    `MPostId` INT,
+    `MPostDate` DATETIME,
     KEY `ix_OtherActDetail` (`CompId`, `EventId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
