@@ -464,7 +464,7 @@ BEGIN
     VALUES (`CompId`, `EventId`, `Body`, `ResoBody`, `Agenda`, `CompanyName`, `LastAccMadeDate`, `CurLastAccMadeDate`, `Address`, `PostCode`, `Town`, `State`, `AuthoriseCapital`, `ParValue`, `SCatId`, `FromAuthoriseCapital`, `FromParValue`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
