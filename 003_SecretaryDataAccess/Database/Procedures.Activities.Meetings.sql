@@ -823,7 +823,7 @@ CREATE PROCEDURE sp_get_ActivitiesAGM(
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`IsShowDirectorFeeTable`,
-        t.`AGMNo`,
+        COALESCE(t.`AGMNo`, -1) AS `AGMNo`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
