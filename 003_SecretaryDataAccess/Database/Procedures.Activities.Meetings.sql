@@ -464,7 +464,7 @@ BEGIN
     VALUES (`CompId`, `EventId`, `Body`, `ResoBody`, `Agenda`, `CompanyName`, `LastAccMadeDate`, `CurLastAccMadeDate`, `Address`, `PostCode`, `Town`, `State`, `AuthoriseCapital`, `ParValue`, `SCatId`, `FromAuthoriseCapital`, `FromParValue`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
@@ -792,7 +792,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_OtherActDetail_By_EventId$$
@@ -802,7 +802,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail_By_EventId(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_PostMaster_EGMInfo$$
@@ -823,7 +823,7 @@ CREATE PROCEDURE sp_get_ActivitiesAGM(
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`IsShowDirectorFeeTable`,
-        t.`AGMNo`,
+        COALESCE(t.`AGMNo`, -1) AS `AGMNo`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
@@ -999,7 +999,7 @@ CREATE PROCEDURE sp_get_ActivitiesOther(
 BEGIN
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
@@ -1027,7 +1027,8 @@ BEGIN
         t.`CurLastAccMadeDate`,
         t.`LastAccMadeDate`
     FROM `OtherActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`MPostId` IS NULL;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_AGMAct_LastAGMNo$$
