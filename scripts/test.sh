@@ -17,6 +17,7 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 if [ -x scripts/db.sh ]; then scripts/db.sh start || { echo "database did not start"; exit 1; }; fi
 
+rm -f .run/tests.xml
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 mono "$runner" tests/Secretary.Tests/bin/Debug/Secretary.Tests.dll -noshadow -parallel none -xml .run/tests.xml "$@" 2>&1 | tee .run/tests.log | grep -vE "^\s+(at |\[xUnit)" | tail -60
 rc=${PIPESTATUS[0]}

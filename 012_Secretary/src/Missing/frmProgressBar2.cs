@@ -18,14 +18,41 @@ namespace Secretary
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Main calls this on its worker thread. Mono's X11 driver drives windows from one thread only, so the
+        /// window is shown on the thread of the program's first open form, and this call waits until the
+        /// screen cancels the worker.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            Form main = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (main == null || !main.InvokeRequired)
+                return base.ShowDialog();
+            BackgroundWorker worker = MyBackgroundWorker;
+            main.BeginInvoke((MethodInvoker)delegate
+            {
+                frmProgressBar2 window = new frmProgressBar2();
+                window.MyBackgroundWorker = worker;
+                window.FormClosed += delegate { window.Dispose(); };
+                window.Show(main);
+            });
+            while (worker != null && !worker.CancellationPending)
+                System.Threading.Thread.Sleep(100);
+            return DialogResult.Cancel;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            timer1.Enabled = true;
+            base.OnLoad(e);
+        }
+
         private void timer1_Tick(object sender, EventArgs e)
         {
             if (MyBackgroundWorker == null || MyBackgroundWorker.CancellationPending)
             {
                 timer1.Enabled = false;
-                // Ends the modal loop: under Mono, Close() on this thread leaves it running while
-                // the screen's own dialog is open.
-                this.DialogResult = DialogResult.Cancel;
+                this.Close();
             }
         }
 
@@ -48,8 +75,7 @@ namespace Secretary
             this.progressBar1.Size = new System.Drawing.Size(268, 20);
             this.progressBar1.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             // timer1
-            this.timer1.Enabled = true;
-            this.timer1.Interval = 100;
+                        this.timer1.Interval = 100;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // frmProgressBar2
             this.ClientSize = new System.Drawing.Size(292, 44);
