@@ -1255,14 +1255,21 @@ CREATE PROCEDURE sp_get_Companies(
     IN `IsNonActive` TINYINT(1)
 )
 BEGIN
-    SELECT c.CompId, c.Name, c.ReferenceNo, c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.IdentId, c.IsNonActive, c.DateIncorporate
+    -- the number of companies found, then the companies; identifier -1 is All, 0 None
+    DECLARE Total INT;
+    CREATE TEMPORARY TABLE tmp_companies AS
+    SELECT c.CompId, c.Name, c.ReferenceNo, c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.IdentId, c.IsNonActive, c.DateIncorporate,
+           CASE WHEN c.DateIncorporate IS NULL THEN 'Pending' ELSE 'Incorporated' END AS StatusName
     FROM Company c
     WHERE (ReferenceNo IS NULL OR c.ReferenceNo LIKE CONCAT('%', ReferenceNo, '%'))
       AND (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
       AND (StatusType IS NULL OR StatusType = 0 OR c.StatusId = StatusType)
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
-      AND (IsNonActive IS NULL OR COALESCE(c.IsNonActive, 0) = IsNonActive)
-    ORDER BY c.Name;
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
+      AND (IsNonActive IS NULL OR COALESCE(c.IsNonActive, 0) = IsNonActive);
+    SET Total = (SELECT COUNT(*) FROM tmp_companies);
+    SELECT Total;
+    SELECT * FROM tmp_companies ORDER BY Name;
+    DROP TEMPORARY TABLE tmp_companies;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Companies2$$
@@ -1290,16 +1297,23 @@ CREATE PROCEDURE sp_get_Companies3(
     IN `IsNonActive` TINYINT(1)
 )
 BEGIN
-    SELECT c.CompId, c.Name, c.ReferenceNo, c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.IdentId, c.IsNonActive, c.DateIncorporate
+    -- the number of companies found, then the companies; identifier -1 is All, 0 None
+    DECLARE Total INT;
+    CREATE TEMPORARY TABLE tmp_companies AS
+    SELECT c.CompId, c.Name, c.ReferenceNo, c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.IdentId, c.IsNonActive, c.DateIncorporate,
+           CASE WHEN c.DateIncorporate IS NULL THEN 'Pending' ELSE 'Incorporated' END AS StatusName
     FROM Company c
     WHERE (ReferenceNo IS NULL OR c.ReferenceNo LIKE CONCAT('%', ReferenceNo, '%'))
       AND (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
       AND (BusRegisterNo0 IS NULL OR c.BusRegisterNo0 LIKE CONCAT(BusRegisterNo0, '%'))
       AND (BusRegisterNo1 IS NULL OR BusRegisterNo1 = '' OR c.BusRegisterNo1 = BusRegisterNo1)
       AND (StatusType IS NULL OR StatusType = 0 OR c.StatusId = StatusType)
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
-      AND (IsNonActive IS NULL OR COALESCE(c.IsNonActive, 0) = IsNonActive)
-    ORDER BY c.Name;
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
+      AND (IsNonActive IS NULL OR COALESCE(c.IsNonActive, 0) = IsNonActive);
+    SET Total = (SELECT COUNT(*) FROM tmp_companies);
+    SELECT Total;
+    SELECT * FROM tmp_companies ORDER BY Name;
+    DROP TEMPORARY TABLE tmp_companies;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Company_AuthoriseCapital$$
