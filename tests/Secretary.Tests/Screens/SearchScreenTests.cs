@@ -30,6 +30,23 @@ namespace Secretary.Tests.Screens
 
 		static string Unique(string name) { return name + " " + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
+		// Answers every message box that opens while the handler runs with the given button.
+		static Timer Answer(DialogResult answer)
+		{
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+					if (open.Modal)
+					{
+						open.DialogResult = answer;
+						return;
+					}
+			};
+			timer.Start();
+			return timer;
+		}
+
 		[Fact]
 		public void SearchCompanyFindsACompanyByNameAndHandsItBack()
 		{
@@ -61,6 +78,66 @@ namespace Secretary.Tests.Screens
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 				Assert.Equal(0, f.compId);
+			}
+		}
+
+		[Fact]
+		public void CreateSearchNameAddsTheNameAndApprovedHandsBackStatus4()
+		{
+			string name = Unique("SEARCH NAME");
+			using (var f = new frmSearchName())
+			{
+				f.Package = frmSearchName.Selection.Add;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = name;
+				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
+				Get<ComboBox>(f, "cbStatus").SelectedIndex = 4;
+				Get<TextBox>(f, "txtApprovalNo").Text = "AP-17";
+				Timer yes = Answer(DialogResult.Yes);
+				try { Run(f, "btnSave_Click"); } finally { yes.Stop(); }
+
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(name, f.name);
+				Assert.Equal(4, f.statusId);
+				DsCompany saved = new CompanyInfo().GetCompany(f.compId);
+				Assert.Equal(name, saved.Company[0].Name);
+				Assert.Equal(4, saved.Company[0].StatusId);
+				Assert.Equal("AP-17", saved.Company[0].ApprovalNo);
+			}
+		}
+
+		[Fact]
+		public void CreateSearchNameRefusesABlankName()
+		{
+			using (var f = new frmSearchName())
+			{
+				f.Package = frmSearchName.Selection.Add;
+				f.Show();
+				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
+				Run(f, "btnSave_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Error : Name was empty", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+			}
+		}
+
+		[Fact]
+		public void EditSearchNameRefusesANameAnotherProposalHas()
+		{
+			string taken = Unique("TAKEN NAME");
+			DsCompany other = CompanyAndUserTests.NewCompany(taken);
+			new CompanyInfo().Add_Company(other);
+			int compId = AddCompany(Unique("EDITED NAME"));
+			using (var f = new frmSearchName())
+			{
+				f.Package = frmSearchName.Selection.Edit;
+				f.compId = compId;
+				f.Show();
+				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
+				Get<TextBox>(f, "txtName").Text = taken;
+				Get<TextBox>(f, "txtReferenceNo").Text = other.Company[0].ReferenceNo;
+				Run(f, "btnSave_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Error : This propose company already exist in the database", Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 	}
