@@ -140,5 +140,54 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Error : This propose company already exist in the database", Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
+
+		[Fact]
+		public void AllAddressHandsBackThePersonsFirstAddressByOrderNo()
+		{
+			var ds = new DsPersonal();
+			ds.PersonalAddress.Rows.Add(1, 12, 2, "2 Jalan Dua", "50000", "Kuala Lumpur", "W.P. Kuala Lumpur", "");
+			ds.PersonalAddress.Rows.Add(1, 11, 1, "1 Jalan Satu", "10000", "George Town", "Pulau Pinang", "");
+			using (var f = new frmAllAddress())
+			{
+				f.dsAdd = ds;
+				f.Show();
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(11, f.addressId);
+				Assert.Equal("1 Jalan Satu", f.address);
+				Assert.Equal("10000", f.postCode);
+				Assert.Equal("George Town", f.town);
+				Assert.Equal("Pulau Pinang", f.state);
+			}
+		}
+
+		[Fact]
+		public void AllAddressSelectOnAnEmptyListStaysOpen()
+		{
+			using (var f = new frmAllAddress())
+			{
+				f.dsAdd = new DsPersonal();
+				f.Show();
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+			}
+		}
+
+		[Fact]
+		public void AllAddress2HandsBackThePickedAddress()
+		{
+			var ds = new DsDefault();
+			ds.Addresses.Rows.Add("3 Jalan Tiga", "80000", "Johor Bahru", "Johor");
+			using (var f = new frmAllAddress2())
+			{
+				f.dsAddress = ds;
+				f.Package = frmAllAddress2.Selection.SchAddress;
+				f.Show();
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal("3 Jalan Tiga", f.address);
+				Assert.Equal("Johor", f.state);
+			}
+		}
 	}
 }
