@@ -189,5 +189,36 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Johor", f.state);
 			}
 		}
+
+		[Fact]
+		public void OtherDirectorshipCompanySearchHandsBackTheName()
+		{
+			string name = Unique("Other Co");
+			AddCompany(name);
+			using (var f = new frmSchCompany2())
+			{
+				f.Package = frmSchCompany2.Selection.OtherDirectorship;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = name;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(name, f.compName);
+			}
+		}
+
+		[Fact]
+		public void OtherDirectorshipSelectWithNothingFoundStaysOpen()
+		{
+			using (var f = new frmSchCompany2())
+			{
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = Unique("No such company");
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("", f.compName);
+			}
+		}
 	}
 }
