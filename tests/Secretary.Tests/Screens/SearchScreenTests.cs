@@ -220,5 +220,52 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("", f.compName);
 			}
 		}
+
+		static string AddNatureBusiness()
+		{
+			string nbName = Unique("Trading of");
+			var ds = new DsNatureBusiness();
+			ds.NatureBusiness.Rows.Add(nbName, "Wholesale trade");
+			new NatureBusinessInfo().Update(ds);
+			return nbName;
+		}
+
+		[Fact]
+		public void NatureBusinessPickHandsBackNameDescriptionAndSummary()
+		{
+			string nbName = AddNatureBusiness();
+			using (var f = new frmSchNatureBusiness())
+			{
+				f.dsComp = new DsCompany();
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = nbName;
+				Run(f, "btnSearch_Click");
+				Assert.Equal("Wholesale trade", Get<Control>(f, "txtDescription").Text);
+				Get<Control>(f, "txtSummaryDesc").Text = "Trading";
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(nbName, f.nbName);
+				Assert.Equal("Wholesale trade", f.description);
+				Assert.Equal("Trading", f.summaryDesc);
+			}
+		}
+
+		[Fact]
+		public void NatureBusinessRefusesANameTheCompanyAlreadyHas()
+		{
+			string nbName = AddNatureBusiness();
+			var dsComp = new DsCompany();
+			dsComp.CompanyNatureBusiness.Rows.Add(1, nbName, "", "", "", 1, true, true);
+			using (var f = new frmSchNatureBusiness())
+			{
+				f.dsComp = dsComp;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = nbName;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Error : This Nature of Business Name already inserted", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+			}
+		}
 	}
 }
