@@ -20,12 +20,19 @@ CREATE PROCEDURE sp_get_Companies_Distinct(
     IN `FileNo` VARCHAR(20)
 )
 BEGIN
+    -- the number found, then the rows
+    DECLARE Total INT;
+    CREATE TEMPORARY TABLE tmp_companies AS
     SELECT t.PersonId, MAX(t.Name) AS Name, MAX(t.BusRegisterNo) AS BusRegisterNo, MAX(t.TaxRefNumber) AS TaxRefNumber, MAX(t.TaxYear) AS TaxYear
     FROM JALRATOPersonal t
     WHERE t.IsCompany = 1 AND (Name IS NULL OR t.Name LIKE CONCAT('%', Name, '%'))
       AND (TaxRefNo0 IS NULL OR t.TaxRefNo0 = TaxRefNo0) AND (TaxRefNo1 IS NULL OR t.TaxRefNo1 = TaxRefNo1)
       AND (TaxRefNo2 IS NULL OR t.TaxRefNo2 = TaxRefNo2)
-    GROUP BY t.PersonId ORDER BY Name;
+    GROUP BY t.PersonId;
+    SET Total = (SELECT COUNT(*) FROM tmp_companies);
+    SELECT Total;
+    SELECT * FROM tmp_companies ORDER BY Name;
+    DROP TEMPORARY TABLE tmp_companies;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Company_by_TaxId$$
@@ -51,6 +58,7 @@ CREATE PROCEDURE sp_get_Personal_by_TaxId(
 )
 BEGIN
     SELECT t.* FROM JALRATOPersonal t WHERE t.TaxId = TaxId AND COALESCE(t.IsCompany, 0) = 0;
+    SELECT b.* FROM PersonalBusiness b WHERE b.TaxId = TaxId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Personal_TaxId$$
@@ -76,14 +84,20 @@ CREATE PROCEDURE sp_get_Personals_Business(
     IN `FileNo` VARCHAR(20)
 )
 BEGIN
+    -- the number found, then the rows
+    DECLARE Total INT;
+    CREATE TEMPORARY TABLE tmp_business AS
     SELECT t.PersonId, t.TaxId, t.TaxYear, b.BusinessId, b.CompanyName, b.BusRegisterNo, t.Name, t.ICNumber, t.TaxRefNumber
     FROM JALRATOPersonal t JOIN PersonalBusiness b ON b.TaxId = t.TaxId
     WHERE (Name IS NULL OR t.Name LIKE CONCAT('%', Name, '%'))
       AND (ICNo0 IS NULL OR t.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR t.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR t.ICNo2 = ICNo2)
       AND (OldICNo IS NULL OR t.OldICNo = OldICNo)
       AND (TaxRefNo0 IS NULL OR t.TaxRefNo0 = TaxRefNo0) AND (TaxRefNo1 IS NULL OR t.TaxRefNo1 = TaxRefNo1)
-      AND (TaxRefNo2 IS NULL OR t.TaxRefNo2 = TaxRefNo2)
-    ORDER BY t.Name, b.CompanyName;
+      AND (TaxRefNo2 IS NULL OR t.TaxRefNo2 = TaxRefNo2);
+    SET Total = (SELECT COUNT(*) FROM tmp_business);
+    SELECT Total;
+    SELECT * FROM tmp_business ORDER BY Name, CompanyName;
+    DROP TEMPORARY TABLE tmp_business;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Personals_Distinct$$
@@ -100,6 +114,9 @@ CREATE PROCEDURE sp_get_Personals_Distinct(
     IN `IsPartnership` TINYINT(1)
 )
 BEGIN
+    -- the number found, then the rows
+    DECLARE Total INT;
+    CREATE TEMPORARY TABLE tmp_personals AS
     SELECT t.PersonId, MAX(t.Name) AS Name, MAX(t.ICNumber) AS ICNumber, MAX(t.OldICNo) AS OldICNo, MAX(t.PassportNo) AS PassportNo,
            MAX(t.TaxRefNumber) AS TaxRefNumber, MAX(t.TaxYear) AS TaxYear
     FROM JALRATOPersonal t
@@ -109,7 +126,11 @@ BEGIN
       AND (OldICNo IS NULL OR t.OldICNo = OldICNo)
       AND (TaxRefNo0 IS NULL OR t.TaxRefNo0 = TaxRefNo0) AND (TaxRefNo1 IS NULL OR t.TaxRefNo1 = TaxRefNo1)
       AND (TaxRefNo2 IS NULL OR t.TaxRefNo2 = TaxRefNo2)
-    GROUP BY t.PersonId ORDER BY Name;
+    GROUP BY t.PersonId;
+    SET Total = (SELECT COUNT(*) FROM tmp_personals);
+    SELECT Total;
+    SELECT * FROM tmp_personals ORDER BY Name;
+    DROP TEMPORARY TABLE tmp_personals;
 END$$
 
 DELIMITER ;

@@ -1,8 +1,12 @@
 using System;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Secretary.Common;
 using Secretary.BusinessFacade;
+using Secretary.Common.Configuration;
 using Secretary.Tests.Database;
 using Xunit;
 
@@ -265,6 +269,109 @@ namespace Secretary.Tests.Screens
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 				Assert.Equal("Error : This Nature of Business Name already inserted", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+			}
+		}
+
+		// Rows of the tax computation program's database (it has no screens of its own here), put in
+		// through the database of scripts/db.sh; the program finds that database on the server
+		// JALRATOServerName names, here the one of the connection string.
+		static void Jalrato(string sql)
+		{
+			new JALRATOServerNameInfo().Update_ServerName(new SqlConnectionStringBuilder(MyConfiguration.ConnectionString).DataSource, true);
+			string socket = Path.Combine(ProcedureCheckTests.Root, ".run", "mariadb.sock");
+			var start = new ProcessStartInfo("mariadb", "--no-defaults --socket=" + socket + " -u root Jalrato")
+			{
+				UseShellExecute = false,
+				RedirectStandardInput = true,
+			};
+			using (Process process = Process.Start(start))
+			{
+				process.StandardInput.Write(sql);
+				process.StandardInput.Close();
+				process.WaitForExit();
+				Assert.Equal(0, process.ExitCode);
+			}
+		}
+
+		static int NewId() { return new Random().Next(100000, int.MaxValue); }
+
+		[Fact]
+		public void TaxProgramPersonSearchHandsBackTheLatestYearsTaxRecord()
+		{
+			string name = Unique("TAN AH KOW");
+			int personId = NewId(), taxId = NewId();
+			Jalrato(string.Format("INSERT INTO JALRATOPersonal (TaxId, PersonId, TaxYear, Name, ICNo0, ICNo1, ICNo2, ICNumber) VALUES " +
+				"({0}, {1}, 2023, '{2}', '700101', '10', '5555', '700101-10-5555'), ({0} + 1, {1}, 2024, '{2}', '700101', '10', '5555', '700101-10-5555');",
+				taxId, personId, name));
+			using (var f = new frmSchJALRATOPersonal())
+			{
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = name;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(taxId + 1, f.taxId);
+				Assert.Equal(name, f.name);
+			}
+		}
+
+		[Fact]
+		public void TaxProgramPersonSelectWithNothingFoundStaysOpen()
+		{
+			Jalrato("");
+			using (var f = new frmSchJALRATOPersonal())
+			{
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = Unique("NOBODY");
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal(0, f.taxId);
+			}
+		}
+
+		[Fact]
+		public void TaxProgramCompanySearchHandsBackItsTaxRecord()
+		{
+			string name = Unique("SYARIKAT MAJU SDN BHD");
+			int taxId = NewId();
+			Jalrato(string.Format("INSERT INTO JALRATOPersonal (TaxId, PersonId, TaxYear, Name, IsCompany) VALUES ({0}, {1}, 2024, '{2}', 1);",
+				taxId, NewId(), name));
+			using (var f = new frmSchJALRATOCompany())
+			{
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = name;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(taxId, f.taxId);
+				Assert.Equal(name, f.name);
+			}
+		}
+
+		[Fact]
+		public void TaxProgramBusinessSearchHandsBackThePickedBusiness()
+		{
+			string name = Unique("LIM BOON HUAT");
+			int personId = NewId(), taxId = NewId();
+			Jalrato(string.Format("INSERT INTO JALRATOPersonal (TaxId, PersonId, TaxYear, Name) VALUES ({0}, {1}, 2024, '{2}');" +
+				"INSERT INTO PersonalBusiness (TaxId, PersonId, TaxYear, BusinessId, CompanyName, BusRegisterNo) VALUES ({0}, {1}, 2024, 3, 'LIM HARDWARE', '001234567-X');",
+				taxId, personId, name));
+			using (var f = new frmSchJALRATOPersonalBusiness())
+			{
+				f.Package = frmSchJALRATOPersonalBusiness.Selection.FromJALRATO_Personal;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = name;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(3, f.businessId);
+				Assert.Equal(taxId, f.taxId);
+				Assert.Equal(personId, f.personId);
+				Assert.Equal(2024, f.taxYear);
+				Assert.Equal(name, f.name);
+				// what the callers then read: the person's tax record with its businesses
+				Assert.NotNull(new SuperiorTaxCompInfo().GetPersonal(f.taxId).PersonalBusiness.FindByTaxIdPersonIdTaxYearBusinessId(taxId, personId, 2024, 3));
 			}
 		}
 	}
