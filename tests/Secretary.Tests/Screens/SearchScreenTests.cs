@@ -278,8 +278,13 @@ namespace Secretary.Tests.Screens
 		static void Jalrato(string sql)
 		{
 			new JALRATOServerNameInfo().Update_ServerName(new SqlConnectionStringBuilder(MyConfiguration.ConnectionString).DataSource, true);
+			Sql("Jalrato", sql);
+		}
+
+		static void Sql(string database, string sql)
+		{
 			string socket = Path.Combine(ProcedureCheckTests.Root, ".run", "mariadb.sock");
-			var start = new ProcessStartInfo("mariadb", "--no-defaults --socket=" + socket + " -u root Jalrato")
+			var start = new ProcessStartInfo("mariadb", "--no-defaults --socket=" + socket + " -u root " + database)
 			{
 				UseShellExecute = false,
 				RedirectStandardInput = true,
@@ -372,6 +377,103 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(name, f.name);
 				// what the callers then read: the person's tax record with its businesses
 				Assert.NotNull(new SuperiorTaxCompInfo().GetPersonal(f.taxId).PersonalBusiness.FindByTaxIdPersonIdTaxYearBusinessId(taxId, personId, 2024, 3));
+			}
+		}
+
+		// A company whose members hold certificates (as posted member activities leave them):
+		// two of the first member, one of the second.
+		static int CompanyWithCertificates(string member1, string member2, out int personId1)
+		{
+			int compId = AddCompany(Unique("Cert Co"));
+			personId1 = NewId();
+			Sql("Secretary", string.Format("INSERT INTO CompanyCertificate (CompId, CertNo, PersonId, MemberName, ICNo0, ICNo1, ICNo2, UnitShareCash, CertNumber) VALUES " +
+				"({0}, 1, {1}, '{2}', '700101', '10', '5555', 100, 'C001'), ({0}, 2, {1}, '{2}', '700101', '10', '5555', 50, 'C002'), ({0}, 3, {1} + 1, '{3}', '', '', '', 10, 'C003');",
+				compId, personId1, member1, member2));
+			return compId;
+		}
+
+		static void Tick(DsElrotorActivity ds, params int[] certNos)
+		{
+			foreach (DsElrotorActivity.SchCertNosRow row in ds.SchCertNos)
+				row.IsSelect = Array.IndexOf(certNos, (int)row.CertNo) >= 0;
+		}
+
+		[Fact]
+		public void SplitCertificatesSearchHandsBackTheMemberAndTheTickedCertificates()
+		{
+			int personId;
+			string member = Unique("ALI BIN ABU");
+			int compId = CompanyWithCertificates(member, "OTHER MEMBER", out personId);
+			using (var f = new frmSchCertNo2())
+			{
+				f.compId = compId;
+				f.actId = 1;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = member;
+				Run(f, "btnSearch_Click");
+				Assert.Equal(1, f.dsSchCertNo.SchCertNosMaster.Count);
+				Assert.Equal("700101-10-5555", f.dsSchCertNo.SchCertNosMaster[0].ICNumber);
+				Assert.Equal(2, f.dsSchCertNo.SchCertNos.Count);
+				Tick(f.dsSchCertNo, 1, 2);
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(personId, f.personId);
+				Assert.Equal(2, f.dsSchCertNo.SchCertNos.Select("IsSelect = true").Length);
+			}
+		}
+
+		[Fact]
+		public void SplitCertificatesRefuseNothingTicked()
+		{
+			int personId;
+			string member = Unique("ALI BIN ABU");
+			int compId = CompanyWithCertificates(member, "OTHER MEMBER", out personId);
+			using (var f = new frmSchCertNo2())
+			{
+				f.compId = compId;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = member;
+				Run(f, "btnSearch_Click");
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Error : Please select the certificate.", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+			}
+		}
+
+		[Fact]
+		public void SplitCertificatesRefuseTicksUnderTwoMembers()
+		{
+			int personId;
+			int compId = CompanyWithCertificates("FIRST MEMBER", "SECOND MEMBER", out personId);
+			using (var f = new frmSchCertNo2())
+			{
+				f.compId = compId;
+				f.Show();
+				Get<TextBox>(f, "txtName").Text = "MEMBER";
+				Run(f, "btnSearch_Click");
+				Tick(f.dsSchCertNo, 1, 3);
+				Run(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Error : Please select the certificates of one member only.", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+			}
+		}
+
+		[Fact]
+		public void ConsolidationCertificatesListOnlyTheMembersOwn()
+		{
+			int personId;
+			int compId = CompanyWithCertificates("FIRST MEMBER", "SECOND MEMBER", out personId);
+			using (var f = new frmSchCertNoOnly())
+			{
+				f.compId = compId;
+				f.personId = personId;
+				f.Show();
+				Assert.Equal(2, f.dsSchCertNo.SchCertNos.Count);
+				Tick(f.dsSchCertNo, 2);
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(personId, f.personId);
+				Assert.Equal("C002", ((DsElrotorActivity.SchCertNosRow)f.dsSchCertNo.SchCertNos.Select("IsSelect = true")[0]).CertNumber);
 			}
 		}
 	}
