@@ -119,7 +119,7 @@ namespace Secretary
             this.gCAddress.Name = "gCAddress";
             this.gCAddress.Visible = true;
             this.gCAddress.VisibleIndex = 0;
-            this.gCAddress.Width = 330;
+            this.gCAddress.Width = 290;
             // 
             // gCPostCode
             // 

@@ -146,10 +146,10 @@ namespace Secretary
             // txtName
             // 
             this.txtName.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.txtName.Location = new System.Drawing.Point(90, 9);
+            this.txtName.Location = new System.Drawing.Point(100, 9);
             this.txtName.MaxLength = 200;
             this.txtName.Name = "txtName";
-            this.txtName.Size = new System.Drawing.Size(354, 22);
+            this.txtName.Size = new System.Drawing.Size(344, 22);
             this.txtName.TabIndex = 0;
             this.txtName.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txtName_PreviewKeyDown);
             this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);

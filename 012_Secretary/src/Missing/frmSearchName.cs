@@ -679,6 +679,21 @@ namespace Secretary
             {
                 return;
             }
+            // A name never printed yet has no lodge choice or fee: it starts as self lodge, no fee.
+            DsCompany.CompanyRow row = dsComp.Company[0];
+            if (row.IsIsCompanyLodgeNull())
+            {
+                row.IsCompanyLodge = false;
+                row.SLodgeState = "";
+            }
+            if (row.IsUseCashNull())
+            {
+                row.UseCash = false;
+            }
+            if (row.IsAmountNull())
+            {
+                row.Amount = 0;
+            }
             using (frmPrintForm13A f = new frmPrintForm13A())
             {
                 f.dsComp = dsComp;
