@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Secretary.Common;
 using Secretary.BusinessFacade;
+using Stimulsoft.Report;
 
 namespace Secretary
 {
@@ -671,7 +672,8 @@ namespace Secretary
         }
 
         /// <summary>
-        /// Form 13A details of the saved search name; the dialog saves them itself.
+        /// Form 13A of the saved search name: the dialog saves the lodgement details, then the form
+        /// is printed.
         /// </summary>
         private void btnPrintForm13A_Click(object sender, EventArgs e)
         {
@@ -699,7 +701,15 @@ namespace Secretary
                 f.dsComp = dsComp;
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
-                    StatusBar_Message("Form 13A details saved.");
+                    // The dialog saved the lodgement and built the Form13A row: print them.
+                    StiReport report = StiReport.GetReportFromAssembly(typeof(frmSearchName).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008.sysForm13A.dll"));
+                    report.ReportName = "Form 13A";
+                    report.RegData(dsComp);
+                    report.Render(true);
+                    frmStiReport viewer = new frmStiReport();
+                    viewer.Report = report;
+                    viewer.Text = "Form 13A";
+                    viewer.Show();
                 }
             }
         }

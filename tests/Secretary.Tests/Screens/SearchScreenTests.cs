@@ -2,11 +2,13 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Secretary.Common;
 using Secretary.BusinessFacade;
 using Secretary.Common.Configuration;
+using Stimulsoft.Report.Components;
 using Secretary.Tests.Database;
 using Xunit;
 
@@ -474,6 +476,46 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 				Assert.Equal(personId, f.personId);
 				Assert.Equal("C002", ((DsElrotorActivity.SchCertNosRow)f.dsSchCertNo.SchCertNos.Select("IsSelect = true")[0]).CertNumber);
+			}
+		}
+
+		[Fact]
+		public void SearchNamePrintsForm13AWithTheLodgementTheDialogSaves()
+		{
+			string name = Unique("PRINTED NAME");
+			int compId = AddCompany(name);
+			using (var f = new frmSearchName())
+			{
+				f.Package = frmSearchName.Selection.Edit;
+				f.compId = compId;
+				f.Show();
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open is frmPrintForm13A)
+						{
+							timer.Stop();
+							((Control)typeof(frmPrintForm13A).GetField("txtSLodgeName", All).GetValue(open)).Text = "Ahmad bin Ali";
+							((Control)typeof(frmPrintForm13A).GetField("txtSLodgeContactPerson", All).GetValue(open)).Text = "Siti";
+							((Button)typeof(frmPrintForm13A).GetField("btnPrint", All).GetValue(open)).PerformClick();
+							return;
+						}
+				};
+				timer.Start();
+				Run(f, "btnPrintForm13A_Click");
+				timer.Stop();
+
+				frmStiReport viewer = null;
+				foreach (Form open in Application.OpenForms)
+					if (open is frmStiReport) viewer = (frmStiReport)open;
+				Assert.NotNull(viewer);
+				string text = string.Join("\n", viewer.Report.RenderedPages.SelectMany(p => p.Components.OfType<StiSimpleText>()).Select(t => t.Text));
+				viewer.Close();
+				Assert.Contains("Proposed name : " + name, text);
+				Assert.Contains("Ahmad bin Ali", text);
+				Assert.Contains("Contact person : Siti", text);
+				Assert.Equal("Ahmad bin Ali", new CompanyInfo().GetCompany(compId).Company[0].SLodgeName);
 			}
 		}
 	}
