@@ -52,6 +52,7 @@ namespace Secretary
         private System.Windows.Forms.Label lblAmount;
         private FilteredTextBox.FilteredTextBox txtAmount;
         private DevExpress.XtraEditors.SimpleButton btnPrintForm13A;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
 
@@ -110,6 +111,7 @@ namespace Secretary
             this.lblAmount = new System.Windows.Forms.Label();
             this.txtAmount = new FilteredTextBox.FilteredTextBox();
             this.btnPrintForm13A = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
@@ -374,6 +376,15 @@ namespace Secretary
             this.btnPrintForm13A.Text = "Print Form 13A";
             this.btnPrintForm13A.Click += new System.EventHandler(this.btnPrintForm13A_Click);
             // 
+            // btnDelete
+            // 
+            this.btnDelete.Location = new System.Drawing.Point(315, 346);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(75, 25);
+            this.btnDelete.TabIndex = 5;
+            this.btnDelete.Text = "Delete";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
             // btnSave
             // 
             this.btnSave.Location = new System.Drawing.Point(396, 346);
@@ -399,6 +410,7 @@ namespace Secretary
             this.Controls.Add(this.grpSearchName);
             this.Controls.Add(this.grpApproval);
             this.Controls.Add(this.btnPrintForm13A);
+            this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.statusBar);
@@ -433,6 +445,7 @@ namespace Secretary
                     cbStatus.SelectedIndex = 0;
                     cbIdentifier.SelectedValue = 0;
                     btnPrintForm13A.Enabled = false;
+                    btnDelete.Visible = false;
                     Get_Default_Setting_Form_UserDefSetting();
                     break;
                 case Selection.Edit:
@@ -650,6 +663,38 @@ namespace Secretary
         private void btnSave_Click(object sender, EventArgs e)
         {
             SaveRecord();
+        }
+
+        /// <summary>
+        /// Administrators only. A deleted name closes the dialog with no company to hand back.
+        /// </summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (Main.dsCurrentUser.User[0].PrivilegeId != 2)
+            {
+                MessageBox.Show(this, "Limited privilege for Delete Company." + "Only Administrator can do the delete.",
+                    "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (dsComp.Company.Count == 1)
+            {
+                DialogResult result = MessageBox.Show(String.Format("Delete this company name [{0}]?",
+                    dsComp.Company[0].Name), "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result == DialogResult.Yes)
+                {
+                    try
+                    {
+                        cInfo.Delete_Company(dsComp.Company[0].CompId, dsComp.Company[0].TrackId);
+                        compId = 0;
+                        statusId = -1;
+                        this.DialogResult = DialogResult.Cancel;
+                    }
+                    catch (Exception er)
+                    {
+                        MessageBox.Show(this, er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
         }
 
         private void btnBrCALDAVIO_Click(object sender, EventArgs e)

@@ -518,5 +518,26 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Ahmad bin Ali", new CompanyInfo().GetCompany(compId).Company[0].SLodgeName);
 			}
 		}
+
+		[Fact]
+		public void SearchNameDeleteByTheAdministratorRemovesTheName()
+		{
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			int compId = AddCompany(Unique("DELETED NAME"));
+			using (var f = new frmSearchName())
+			{
+				f.Package = frmSearchName.Selection.Edit;
+				f.compId = compId;
+				f.Show();
+				Timer yes = Answer(DialogResult.Yes);
+				try { Run(f, "btnDelete_Click"); } finally { yes.Stop(); }
+				Assert.Equal(0, f.compId);
+				Assert.Equal(0, new CompanyInfo().GetCompany(compId).Company.Count);
+			}
+		}
 	}
 }
