@@ -51,6 +51,12 @@ namespace Secretary
         private System.Windows.Forms.TextBox txtChequeNo;
         private System.Windows.Forms.Label lblAmount;
         private FilteredTextBox.FilteredTextBox txtAmount;
+        private System.Windows.Forms.GroupBox grpNatureBusiness;
+        private DevExpress.XtraGrid.GridControl gridNatureBusiness;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn gCNBName;
+        private DevExpress.XtraGrid.Columns.GridColumn gCSummaryDesc;
+        private System.Windows.Forms.LinkLabel llblAddNatureBusiness;
         private DevExpress.XtraEditors.SimpleButton btnPrintForm13A;
         private DevExpress.XtraEditors.SimpleButton btnDelete;
         private DevExpress.XtraEditors.SimpleButton btnSave;
@@ -110,13 +116,22 @@ namespace Secretary
             this.txtChequeNo = new System.Windows.Forms.TextBox();
             this.lblAmount = new System.Windows.Forms.Label();
             this.txtAmount = new FilteredTextBox.FilteredTextBox();
+            this.grpNatureBusiness = new System.Windows.Forms.GroupBox();
+            this.gridNatureBusiness = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gCNBName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gCSummaryDesc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.llblAddNatureBusiness = new System.Windows.Forms.LinkLabel();
             this.btnPrintForm13A = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridNatureBusiness)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.grpSearchName.SuspendLayout();
+            this.grpNatureBusiness.SuspendLayout();
             this.grpApproval.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -127,7 +142,7 @@ namespace Secretary
             // statusBar
             // 
             this.statusBar.Font = new System.Drawing.Font("Verdana", 9F);
-            this.statusBar.Location = new System.Drawing.Point(0, 381);
+            this.statusBar.Location = new System.Drawing.Point(0, 509);
             this.statusBar.Name = "statusBar";
             this.statusBar.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] {
             this.statusBarPanel1});
@@ -367,9 +382,71 @@ namespace Secretary
             this.txtAmount.Size = new System.Drawing.Size(130, 22);
             this.txtAmount.TabIndex = 5;
             // 
+            // grpNatureBusiness
+            // 
+            this.grpNatureBusiness.Controls.Add(this.gridNatureBusiness);
+            this.grpNatureBusiness.Controls.Add(this.llblAddNatureBusiness);
+            this.grpNatureBusiness.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.grpNatureBusiness.Location = new System.Drawing.Point(8, 340);
+            this.grpNatureBusiness.Name = "grpNatureBusiness";
+            this.grpNatureBusiness.Size = new System.Drawing.Size(544, 126);
+            this.grpNatureBusiness.TabIndex = 6;
+            this.grpNatureBusiness.TabStop = false;
+            this.grpNatureBusiness.Text = "Nature of Business";
+            // 
+            // gridNatureBusiness
+            // 
+            this.gridNatureBusiness.Location = new System.Drawing.Point(10, 20);
+            this.gridNatureBusiness.MainView = this.gridView1;
+            this.gridNatureBusiness.Name = "gridNatureBusiness";
+            this.gridNatureBusiness.Size = new System.Drawing.Size(470, 98);
+            this.gridNatureBusiness.TabIndex = 0;
+            this.gridNatureBusiness.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gCNBName,
+            this.gCSummaryDesc});
+            this.gridView1.GridControl = this.gridNatureBusiness;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsBehavior.ReadOnly = true;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            // 
+            // gCNBName
+            // 
+            this.gCNBName.Caption = "Nature of Business";
+            this.gCNBName.FieldName = "NBName";
+            this.gCNBName.Name = "gCNBName";
+            this.gCNBName.Visible = true;
+            this.gCNBName.VisibleIndex = 0;
+            this.gCNBName.Width = 200;
+            // 
+            // gCSummaryDesc
+            // 
+            this.gCSummaryDesc.Caption = "Summary";
+            this.gCSummaryDesc.FieldName = "SummaryDesc";
+            this.gCSummaryDesc.Name = "gCSummaryDesc";
+            this.gCSummaryDesc.Visible = true;
+            this.gCSummaryDesc.VisibleIndex = 1;
+            this.gCSummaryDesc.Width = 220;
+            // 
+            // llblAddNatureBusiness
+            // 
+            this.llblAddNatureBusiness.AutoSize = true;
+            this.llblAddNatureBusiness.Location = new System.Drawing.Point(490, 22);
+            this.llblAddNatureBusiness.Name = "llblAddNatureBusiness";
+            this.llblAddNatureBusiness.TabIndex = 1;
+            this.llblAddNatureBusiness.TabStop = true;
+            this.llblAddNatureBusiness.Text = "Add";
+            this.llblAddNatureBusiness.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblAddNatureBusiness_LinkClicked);
+            // 
             // btnPrintForm13A
             // 
-            this.btnPrintForm13A.Location = new System.Drawing.Point(8, 346);
+            this.btnPrintForm13A.Location = new System.Drawing.Point(8, 474);
             this.btnPrintForm13A.Name = "btnPrintForm13A";
             this.btnPrintForm13A.Size = new System.Drawing.Size(110, 25);
             this.btnPrintForm13A.TabIndex = 2;
@@ -378,7 +455,7 @@ namespace Secretary
             // 
             // btnDelete
             // 
-            this.btnDelete.Location = new System.Drawing.Point(315, 346);
+            this.btnDelete.Location = new System.Drawing.Point(315, 474);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(75, 25);
             this.btnDelete.TabIndex = 5;
@@ -387,7 +464,7 @@ namespace Secretary
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(396, 346);
+            this.btnSave.Location = new System.Drawing.Point(396, 474);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 25);
             this.btnSave.TabIndex = 3;
@@ -397,7 +474,7 @@ namespace Secretary
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(477, 346);
+            this.btnCancel.Location = new System.Drawing.Point(477, 474);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 25);
             this.btnCancel.TabIndex = 4;
@@ -406,9 +483,10 @@ namespace Secretary
             // frmSearchName
             // 
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(560, 403);
+            this.ClientSize = new System.Drawing.Size(560, 531);
             this.Controls.Add(this.grpSearchName);
             this.Controls.Add(this.grpApproval);
+            this.Controls.Add(this.grpNatureBusiness);
             this.Controls.Add(this.btnPrintForm13A);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
@@ -427,6 +505,10 @@ namespace Secretary
             this.grpSearchName.PerformLayout();
             this.grpApproval.ResumeLayout(false);
             this.grpApproval.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridNatureBusiness)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.grpNatureBusiness.ResumeLayout(false);
+            this.grpNatureBusiness.PerformLayout();
             this.ResumeLayout(false);
         }
         #endregion
@@ -453,6 +535,7 @@ namespace Secretary
                     LoadItems2Fields();
                     break;
             }
+            BindNatureBusiness();
             ActiveControl = txtName;
             base.OnLoad(e);
         }
@@ -504,6 +587,12 @@ namespace Secretary
             rBtnCheque.Checked = !rbtnCash.Checked;
             txtChequeNo.Text = row.IsChequeNoNull() ? "" : row.ChequeNo;
             txtAmount.Text = row.IsAmountNull() ? "" : row.Amount.ToString("0.00");
+        }
+
+        private void BindNatureBusiness()
+        {
+            gridNatureBusiness.DataSource = dsComp;
+            gridNatureBusiness.DataMember = "CompanyNatureBusiness";
         }
 
         private void StatusBar_Message(string message)
@@ -563,7 +652,7 @@ namespace Secretary
 
         private void AddRecord2DataSet()
         {
-            dsComp = new DsCompany();
+            dsComp.Company.Clear();
             DsCompany.CompanyRow row = dsComp.Company.NewCompanyRow();
             row.CompId = -1;
             row.Name = name;
@@ -639,6 +728,7 @@ namespace Secretary
                         // A new company starts at status 0; any other stage or the approval is
                         // written by the edit of the saved row.
                         dsComp = cInfo.GetCompany(compId);
+                        BindNatureBusiness();
                         break;
                     case Selection.Edit:
                         result = MessageBox.Show(string.Format("Edit this Company {0} ?", name), "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -692,6 +782,44 @@ namespace Secretary
                     catch (Exception er)
                     {
                         MessageBox.Show(this, er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A nature of business from the master list: kept with the new name until it is added,
+        /// saved at once for a name already saved.
+        /// </summary>
+        private void llblAddNatureBusiness_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            errorProvider.SetError(llblAddNatureBusiness, String.Empty);
+            StatusBar_Message(String.Empty);
+            using (frmSchNatureBusiness dialog = new frmSchNatureBusiness())
+            {
+                dialog.dsComp = this.dsComp;
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    if (Package == Selection.Edit && cInfo.Exist_CompanyNatureBusiness(compId, dialog.nbName))
+                    {
+                        errorProvider.SetError(llblAddNatureBusiness, "Duplicate Nature of Business");
+                        StatusBar_Message("Duplicate Nature of Business");
+                        return;
+                    }
+                    DsCompany.CompanyNatureBusinessRow row = dsComp.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
+                    row.CompId = Package == Selection.Edit ? compId : -1;
+                    object obj = dsComp.CompanyNatureBusiness.Compute("MAX(OrderId)", null);
+                    row.OrderId = (obj is DBNull) ? 1 : ((int)obj) + 1;
+                    row.NBName = dialog.nbName;
+                    row.Description = dialog.description;
+                    row.SummaryDesc = dialog.summaryDesc;
+                    row.ShowInMandA = true;
+                    row.ShowInAnnualReturn = true;
+                    row.TrackId = Convert.ToString(System.Guid.Empty);
+                    dsComp.CompanyNatureBusiness.AddCompanyNatureBusinessRow(row);
+                    if (Package == Selection.Edit)
+                    {
+                        cInfo.Update_CompanyNatureBusiness(dsComp);
                     }
                 }
             }

@@ -99,6 +99,22 @@ namespace Secretary.Tests.Screens
 				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
 				Get<ComboBox>(f, "cbStatus").SelectedIndex = 4;
 				Get<TextBox>(f, "txtApprovalNo").Text = "AP-17";
+				string nbName = AddNatureBusiness();
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+						if (open is frmSchNatureBusiness)
+						{
+							timer.Stop();
+							Get<TextBox>(open, "txtName").Text = nbName;
+							Run(open, "btnSearch_Click");
+							Run(open, "btnSelect_Click");
+							return;
+						}
+				};
+				timer.Start();
+				f.GetType().GetMethod("llblAddNatureBusiness_LinkClicked", All).Invoke(f, new object[] { f, new LinkLabelLinkClickedEventArgs(null) });
 				Timer yes = Answer(DialogResult.Yes);
 				try { Run(f, "btnSave_Click"); } finally { yes.Stop(); }
 
@@ -109,6 +125,7 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(name, saved.Company[0].Name);
 				Assert.Equal(4, saved.Company[0].StatusId);
 				Assert.Equal("AP-17", saved.Company[0].ApprovalNo);
+				Assert.True(new CompanyInfo().Exist_CompanyNatureBusiness(f.compId, nbName));
 			}
 		}
 
