@@ -556,5 +556,22 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(0, new CompanyInfo().GetCompany(compId).Company.Count);
 			}
 		}
+
+		[Fact]
+		public void OtherDirectorshipStartsOnThePersonsDirectorships()
+		{
+			string name = Unique("Directed Co");
+			int compId = AddCompany(name), personId = NewId();
+			Sql("Secretary", string.Format("INSERT INTO CompanyDirector (CompId, PersonId, DirectorName) VALUES ({0}, {1}, 'Ahmad bin Ali');", compId, personId));
+			Main.gCompId = 0;
+			using (var f = new frmSchCompany2())
+			{
+				f.personId = personId;
+				f.Show();
+				Run(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(name, f.compName);
+			}
+		}
 	}
 }
