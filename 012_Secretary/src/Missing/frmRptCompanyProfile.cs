@@ -342,8 +342,10 @@ namespace Secretary
             StatusBar_Message(null);
             string name = txtCompanyName.Text.Trim();
             dtCompany = new DataTable("Company");
-            using (System.Data.SqlClient.SqlDataReader reader = cInfo.GetCompaniesDR(null, name.Length == 0 ? null : name, 0, 0, false))
+            using (System.Data.SqlClient.SqlDataReader reader = cInfo.GetCompaniesDR(null, name.Length == 0 ? null : name, 0, -1, false))
             {
+                // The search gives its count first, then the companies; identifier -1 is All.
+                reader.NextResult();
                 dtCompany.Load(reader);
             }
             dtCompany.Columns.Add("IsSelect", typeof(bool)).DefaultValue = false;

@@ -25,7 +25,7 @@ namespace Secretary.Tests.Controls
                 timer.Tick += delegate
                 {
                     foreach (Form open in Application.OpenForms)
-                        if (open != form)
+                        if (open != form && open.Modal)
                         {
                             asked = open.Text;
                             timer.Stop();
