@@ -1,0 +1,187 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary.Common;
+using Secretary.BusinessFacade;
+using Xunit;
+
+namespace Secretary.Tests.Screens
+{
+	// Company Info and the dialogs it opens, driven through their own handlers against the database
+	// of scripts/db.sh. Needs a display.
+	public class CompanyInfoScreenTests
+	{
+		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+		static object Get(object o, string field) { return o.GetType().GetField(field, All).GetValue(o); }
+		static void Call(object o, string method) { o.GetType().GetMethod(method, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
+		static string Error(Form f, string control) { return ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, control)); }
+
+		static string Unique(string prefix) { return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
+
+		// A company profile and a CALDAVIO entry with unique names, as their master screens save them.
+		static int NewProfile(string name)
+		{
+			var info = new CompanyProfileInfo();
+			var ds = new DsCompanyProfile();
+			DsCompanyProfile.CompanyProfileRow row = ds.CompanyProfile.NewCompanyProfileRow();
+			row.ProfileId = -1; row.CompName = name; row.Address = "1 Jalan Test"; row.Postcode = "50000"; row.Town = "Kuala Lumpur"; row.State = "Selangor";
+			ds.CompanyProfile.AddCompanyProfileRow(row);
+			info.Update(ds);
+			return info.AllCompanyProfiles().CompanyProfile.Cast<DsCompanyProfile.CompanyProfileRow>().First(r => r.CompName == name).ProfileId;
+		}
+
+		static int NewCALDAVIO(string name)
+		{
+			var info = new CALDAVIOInfo();
+			var ds = new DsCALDAVIO();
+						DsCALDAVIO.CALDAVIORow row = ds.CALDAVIO.NewCALDAVIORow();
+			row.CALDAVIOId = -1;
+			row.Name = name;
+			ds.CALDAVIO.AddCALDAVIORow(row);
+			info.Update(ds);
+			return info.GetAll_CALDAVIO().CALDAVIO.Cast<DsCALDAVIO.CALDAVIORow>().First(r => r.Name == name).CALDAVIOId;
+		}
+
+		static void MoveTo(Form f, string table, Func<DataRow, bool> which)
+		{
+			var cm = (CurrencyManager)Get(f, "cm");
+			for (int i = 0; i < cm.Count; i++)
+				if (which(((DataRowView)cm.List[i]).Row)) { cm.Position = i; return; }
+			throw new Exception("row not listed in " + table);
+		}
+
+		[Fact]
+		public void Dialog1ReturnsTheChosenProfileAndCALDAVIO()
+		{
+			string profile = Unique("Profile"), caldavio = Unique("Caldavio");
+			int profileId = NewProfile(profile), caldavioId = NewCALDAVIO(caldavio);
+			using (var f = new frmDialog1())
+			{
+				f.Package = frmDialog1.Selection.CompanyProfile;
+				f.Show();
+				MoveTo(f, "CompanyProfile", r => (string)r["CompName"] == profile);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(profileId, f.anId);
+				Assert.Equal(profile, f.name);
+			}
+			using (var f = new frmDialog1())
+			{
+				f.Package = frmDialog1.Selection.From_CALDAVIO;
+				f.Show();
+				MoveTo(f, "CALDAVIO", r => (string)r["Name"] == caldavio);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(caldavioId, f.anId);
+				Assert.Equal(caldavio, f.name);
+				Assert.Equal(caldavioId.ToString(), f.code);
+			}
+		}
+
+		[Fact]
+		public void Dialog2ReturnsTheOccupationTyped()
+		{
+			using (var f = new frmDialog2())
+			{
+				f.Package = frmDialog2.Selection.From_Occupation;
+				f.Show();
+				string wanted = Unique("Clerk");
+				var ds = new DsOccupation();
+								DsOccupation.OccupationRow row = ds.Occupation.NewOccupationRow();
+				row.OccupationId = -1;
+				row.Name = wanted;
+				ds.Occupation.AddOccupationRow(row);
+				new OccupationInfo().Update(ds);
+				((TextBox)Get(f, "txtName")).Text = wanted;
+				MoveTo(f, "Occupation", r => (string)r["Name"] == wanted);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(wanted, f.name);
+			}
+		}
+
+		[Fact]
+		public void Dialog2RefusesWhenNoDirectorIsThere()
+		{
+			using (var f = new frmDialog2())
+			{
+				f.Package = frmDialog2.Selection.From_ActiveDirector_NotIsAltDirector;
+				f.compId = -5;
+				f.Show();
+				Call(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Item not select", Error(f, "btnSelect"));
+				Assert.Equal(0, f.personId);
+			}
+		}
+
+		static frmCompanyNatureBusiness NatureBusinessDialog(DsCompany ds)
+		{
+			var f = new frmCompanyNatureBusiness();
+			f.dsComp = ds;
+			f.nbName = ds.CompanyNatureBusiness[1].NBName;
+			f.description = ds.CompanyNatureBusiness[1].Description;
+			f.summaryDesc = ds.CompanyNatureBusiness[1].SummaryDesc;
+			f.orderId = 2;
+			f.Package = frmCompanyNatureBusiness.ActionCode.Edit;
+			f.Show();
+			return f;
+		}
+
+		static DsCompany TwoNatureBusinessLines()
+		{
+			var ds = new DsCompany();
+			foreach (string name in new[] { "Trading", "Property" })
+			{
+				DsCompany.CompanyNatureBusinessRow nb = ds.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
+				nb.CompId = -1; nb.OrderId = ds.CompanyNatureBusiness.Count + 1; nb.NBName = name;
+				nb.Description = nb.SummaryDesc = name; nb.ShowInMandA = nb.ShowInAnnualReturn = true;
+				ds.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nb);
+			}
+			return ds;
+		}
+
+		[Fact]
+		public void NatureBusinessDialogGivesBackTheEditedLine()
+		{
+			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
+			{
+				((TextBox)Get(f, "txtSummaryDesc")).Text = "Property development";
+				((ComboBox)Get(f, "cbOrderId")).SelectedItem = 1;
+				Call(f, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Property development", f.summaryDesc);
+				Assert.Equal(1, f.orderId);
+				Assert.Equal("Property", f.nbName);
+			}
+		}
+
+		[Fact]
+		public void NatureBusinessDialogRefusesABlankSummary()
+		{
+			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
+			{
+				((TextBox)Get(f, "txtSummaryDesc")).Text = " ";
+				Call(f, "btnOK_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Description is empty", Error(f, "txtSummaryDesc"));
+			}
+		}
+
+		[Fact]
+		public void Opt2DialogGivesOneOrTwo()
+		{
+			using (var f = new frmOpt2DialogNew())
+			{
+				f.Package = frmOpt2DialogNew.Selection.Current_Or_Fixed;
+				f.Show();
+				((RadioButton)Get(f, "rbtnOption2")).Checked = true;
+				Call(f, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(2, f.chooseResult);
+			}
+		}
+	}
+}
