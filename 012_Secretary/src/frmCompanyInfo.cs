@@ -785,14 +785,14 @@ namespace Secretary
         }
 
         /// <summary>
-        /// The member paths are prefixed with "Identifier.", so they must match the property paths
-        /// of the items in SupportData.AllIdentifiers.
+        /// Bound to the Identifier table of SupportData.AllIdentifiers itself: Mono's ComboBox does
+        /// not follow an "Identifier.Name" member path into a DataSet.
         /// </summary>
         private void LoadIdentifiers()
         {
-            this.cbIdentifier.DataSource = SupportData.AllIdentifiers;
-            this.cbIdentifier.DisplayMember = "Identifier.Name";
-            this.cbIdentifier.ValueMember = "Identifier.IdentId";
+            this.cbIdentifier.DataSource = SupportData.AllIdentifiers.Identifier;
+            this.cbIdentifier.DisplayMember = "Name";
+            this.cbIdentifier.ValueMember = "IdentId";
         }
 
         /// <summary>
