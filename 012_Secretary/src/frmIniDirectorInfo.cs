@@ -376,9 +376,10 @@ namespace Secretary
 
         private void LoadCountries()
 		{
-			cbCountryResId.DataSource = SupportData.AllCountries;
-			cbCountryResId.DisplayMember = "Country.Name";
-			cbCountryResId.ValueMember = "Country.CountryId";
+			// Bound to the table itself: Mono's ComboBox does not follow a "Country.Name" path into a DataSet.
+			cbCountryResId.DataSource = SupportData.AllCountries.Country;
+			cbCountryResId.DisplayMember = "Name";
+			cbCountryResId.ValueMember = "CountryId";
 			// The value is a string. Whether it selects anything depends on the ValueMember type
 			// of the country table.
 			cbCountryResId.SelectedValue = "131";	// Malaysia
@@ -386,9 +387,9 @@ namespace Secretary
 
 		private void LoadRaces()
 		{
-			cbRace.DataSource = SupportData.AllRaces;
-			cbRace.DisplayMember = "Race.Name";
-			cbRace.ValueMember = "Race.RaceId";
+			cbRace.DataSource = SupportData.AllRaces.Race;
+			cbRace.DisplayMember = "Name";
+			cbRace.ValueMember = "RaceId";
 		}
 
 	    /// <summary>
