@@ -325,18 +325,19 @@ namespace Secretary
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraTab.XtraTabPage tabPageDetails;
         private DevExpress.XtraTab.XtraTabPage tabPageAddress;
-        private DevExpress.XtraTab.XtraTabPage tabPageNatureBusiness;
         private DevExpress.XtraTab.XtraTabPage tabPageDirectors;
         private DevExpress.XtraTab.XtraTabPage tabPageSecretaries;
         private DevExpress.XtraTab.XtraTabPage tabPageManagers;
         private DevExpress.XtraTab.XtraTabPage tabPageMembers;
         private DevExpress.XtraTab.XtraTabPage tabPageAuditors;
-        private DevExpress.XtraTab.XtraTabPage tabPageTaxAgents;
+        private DevExpress.XtraTab.XtraTabPage tabPageNatureBusiness;
         private DevExpress.XtraTab.XtraTabPage tabPageCharges;
+        private DevExpress.XtraTab.XtraTabPage tabPageTaxAgents;
         private DevExpress.XtraTab.XtraTabPage tabPageCapital;
-        private DevExpress.XtraTab.XtraTabPage tabPageOpenBank;
         private DevExpress.XtraTab.XtraTabPage tabPageDividend;
+        private DevExpress.XtraTab.XtraTabPage tabPageNumbering;
         private DevExpress.XtraTab.XtraTabPage tabPageLodgement;
+        private DevExpress.XtraTab.XtraTabPage tabPageOpenBank;
         private System.Windows.Forms.Label lblName;
         private System.Windows.Forms.Label lblExCompanyName;
         private System.Windows.Forms.Label lblExDateOfChange;
@@ -689,18 +690,19 @@ namespace Secretary
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.tabPageDetails = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageAddress = new DevExpress.XtraTab.XtraTabPage();
-            this.tabPageNatureBusiness = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageDirectors = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageSecretaries = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageManagers = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageMembers = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageAuditors = new DevExpress.XtraTab.XtraTabPage();
-            this.tabPageTaxAgents = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageNatureBusiness = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageCharges = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageTaxAgents = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageCapital = new DevExpress.XtraTab.XtraTabPage();
-            this.tabPageOpenBank = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageDividend = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageNumbering = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageLodgement = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageOpenBank = new DevExpress.XtraTab.XtraTabPage();
             this.lblName = new System.Windows.Forms.Label();
             this.lblExCompanyName = new System.Windows.Forms.Label();
             this.lblExDateOfChange = new System.Windows.Forms.Label();
@@ -862,9 +864,10 @@ namespace Secretary
             this.tabPageCapital.SuspendLayout();
             this.grpOrdinary.SuspendLayout();
             this.grpPreference.SuspendLayout();
-            this.tabPageDividend.SuspendLayout();
+            this.tabPageNumbering.SuspendLayout();
             this.grpWarrant.SuspendLayout();
             this.grpDividend.SuspendLayout();
+            this.tabPageDividend.SuspendLayout();
             this.tabPageLodgement.SuspendLayout();
             this.panelSelfLodge.SuspendLayout();
             this.SuspendLayout();
@@ -1062,18 +1065,19 @@ namespace Secretary
             // 
             this.tabControlDetails.Controls.Add(this.tabPageDetails);
             this.tabControlDetails.Controls.Add(this.tabPageAddress);
-            this.tabControlDetails.Controls.Add(this.tabPageNatureBusiness);
             this.tabControlDetails.Controls.Add(this.tabPageDirectors);
             this.tabControlDetails.Controls.Add(this.tabPageSecretaries);
             this.tabControlDetails.Controls.Add(this.tabPageManagers);
             this.tabControlDetails.Controls.Add(this.tabPageMembers);
             this.tabControlDetails.Controls.Add(this.tabPageAuditors);
-            this.tabControlDetails.Controls.Add(this.tabPageTaxAgents);
+            this.tabControlDetails.Controls.Add(this.tabPageNatureBusiness);
             this.tabControlDetails.Controls.Add(this.tabPageCharges);
+            this.tabControlDetails.Controls.Add(this.tabPageTaxAgents);
             this.tabControlDetails.Controls.Add(this.tabPageCapital);
-            this.tabControlDetails.Controls.Add(this.tabPageOpenBank);
             this.tabControlDetails.Controls.Add(this.tabPageDividend);
+            this.tabControlDetails.Controls.Add(this.tabPageNumbering);
             this.tabControlDetails.Controls.Add(this.tabPageLodgement);
+            this.tabControlDetails.Controls.Add(this.tabPageOpenBank);
             this.tabControlDetails.Location = new System.Drawing.Point(8, 8);
             this.tabControlDetails.Name = "tabControlDetails";
             this.tabControlDetails.Size = new System.Drawing.Size(944, 548);
@@ -1135,15 +1139,6 @@ namespace Secretary
             this.tabPageAddress.Name = "tabPageAddress";
             this.tabPageAddress.Text = "Addresses / Hours";
             // 
-            // tabPageNatureBusiness
-            // 
-            this.tabPageNatureBusiness.Controls.Add(this.llblAddNatureBusiness);
-            this.tabPageNatureBusiness.Controls.Add(this.llblEditNatureBusiness);
-            this.tabPageNatureBusiness.Controls.Add(this.llblDeleteNatureBusiness);
-            this.tabPageNatureBusiness.Controls.Add(this.gCCompanyNatureBusiness);
-            this.tabPageNatureBusiness.Name = "tabPageNatureBusiness";
-            this.tabPageNatureBusiness.Text = "Nature of Business";
-            // 
             // tabPageDirectors
             // 
             this.tabPageDirectors.Controls.Add(this.llblAddDirector);
@@ -1197,15 +1192,14 @@ namespace Secretary
             this.tabPageAuditors.Name = "tabPageAuditors";
             this.tabPageAuditors.Text = "Auditors";
             // 
-            // tabPageTaxAgents
+            // tabPageNatureBusiness
             // 
-            this.tabPageTaxAgents.Controls.Add(this.llblAddTaxAgent);
-            this.tabPageTaxAgents.Controls.Add(this.llblEditTaxAgent);
-            this.tabPageTaxAgents.Controls.Add(this.llblDeleteTaxAgent);
-            this.tabPageTaxAgents.Controls.Add(this.chkIsHistoryTaxAgent);
-            this.tabPageTaxAgents.Controls.Add(this.dgTaxAgents);
-            this.tabPageTaxAgents.Name = "tabPageTaxAgents";
-            this.tabPageTaxAgents.Text = "Tax Agents";
+            this.tabPageNatureBusiness.Controls.Add(this.llblAddNatureBusiness);
+            this.tabPageNatureBusiness.Controls.Add(this.llblEditNatureBusiness);
+            this.tabPageNatureBusiness.Controls.Add(this.llblDeleteNatureBusiness);
+            this.tabPageNatureBusiness.Controls.Add(this.gCCompanyNatureBusiness);
+            this.tabPageNatureBusiness.Name = "tabPageNatureBusiness";
+            this.tabPageNatureBusiness.Text = "Nature of Business";
             // 
             // tabPageCharges
             // 
@@ -1217,6 +1211,16 @@ namespace Secretary
             this.tabPageCharges.Name = "tabPageCharges";
             this.tabPageCharges.Text = "Charges";
             // 
+            // tabPageTaxAgents
+            // 
+            this.tabPageTaxAgents.Controls.Add(this.llblAddTaxAgent);
+            this.tabPageTaxAgents.Controls.Add(this.llblEditTaxAgent);
+            this.tabPageTaxAgents.Controls.Add(this.llblDeleteTaxAgent);
+            this.tabPageTaxAgents.Controls.Add(this.chkIsHistoryTaxAgent);
+            this.tabPageTaxAgents.Controls.Add(this.dgTaxAgents);
+            this.tabPageTaxAgents.Name = "tabPageTaxAgents";
+            this.tabPageTaxAgents.Text = "Tax Agents";
+            // 
             // tabPageCapital
             // 
             this.tabPageCapital.Controls.Add(this.grpOrdinary);
@@ -1224,34 +1228,29 @@ namespace Secretary
             this.tabPageCapital.Name = "tabPageCapital";
             this.tabPageCapital.Text = "Capital";
             // 
-            // tabPageOpenBank
-            // 
-            this.tabPageOpenBank.Controls.Add(this.llblAddOpenBank);
-            this.tabPageOpenBank.Controls.Add(this.llblEditOpenBank);
-            this.tabPageOpenBank.Controls.Add(this.llblDeleteOpenBank);
-            this.tabPageOpenBank.Controls.Add(this.chkIsHistoryOpenBank);
-            this.tabPageOpenBank.Controls.Add(this.gridControlOpenBank);
-            this.tabPageOpenBank.Name = "tabPageOpenBank";
-            this.tabPageOpenBank.Text = "Bank Accounts";
-            // 
             // tabPageDividend
             // 
-            this.tabPageDividend.Controls.Add(this.grpWarrant);
-            this.tabPageDividend.Controls.Add(this.grpDividend);
-            this.tabPageDividend.Controls.Add(this.lblCertPrefix);
-            this.tabPageDividend.Controls.Add(this.cbCertPrefix);
-            this.tabPageDividend.Controls.Add(this.lblChargePrefix);
-            this.tabPageDividend.Controls.Add(this.cbChargePrefix);
-            this.tabPageDividend.Controls.Add(this.lblArticleNo);
-            this.tabPageDividend.Controls.Add(this.txtArticleNo);
-            this.tabPageDividend.Controls.Add(this.picCreateArticleNo);
-            this.tabPageDividend.Controls.Add(this.lblElectionArticleNo);
-            this.tabPageDividend.Controls.Add(this.txtElectionArticleNo);
-            this.tabPageDividend.Controls.Add(this.picCreateElectionArticleNo);
             this.tabPageDividend.Controls.Add(this.lblDividendList);
             this.tabPageDividend.Controls.Add(this.gridControlDividend);
             this.tabPageDividend.Name = "tabPageDividend";
-            this.tabPageDividend.Text = "Numbering / Dividends";
+            this.tabPageDividend.Text = "Dividends";
+            // 
+            // tabPageNumbering
+            // 
+            this.tabPageNumbering.Controls.Add(this.grpWarrant);
+            this.tabPageNumbering.Controls.Add(this.grpDividend);
+            this.tabPageNumbering.Controls.Add(this.lblCertPrefix);
+            this.tabPageNumbering.Controls.Add(this.cbCertPrefix);
+            this.tabPageNumbering.Controls.Add(this.lblChargePrefix);
+            this.tabPageNumbering.Controls.Add(this.cbChargePrefix);
+            this.tabPageNumbering.Controls.Add(this.lblArticleNo);
+            this.tabPageNumbering.Controls.Add(this.txtArticleNo);
+            this.tabPageNumbering.Controls.Add(this.picCreateArticleNo);
+            this.tabPageNumbering.Controls.Add(this.lblElectionArticleNo);
+            this.tabPageNumbering.Controls.Add(this.txtElectionArticleNo);
+            this.tabPageNumbering.Controls.Add(this.picCreateElectionArticleNo);
+            this.tabPageNumbering.Name = "tabPageNumbering";
+            this.tabPageNumbering.Text = "Numbering";
             // 
             // tabPageLodgement
             // 
@@ -1263,6 +1262,16 @@ namespace Secretary
             this.tabPageLodgement.Controls.Add(this.panelSelfLodge);
             this.tabPageLodgement.Name = "tabPageLodgement";
             this.tabPageLodgement.Text = "Lodgement";
+            // 
+            // tabPageOpenBank
+            // 
+            this.tabPageOpenBank.Controls.Add(this.llblAddOpenBank);
+            this.tabPageOpenBank.Controls.Add(this.llblEditOpenBank);
+            this.tabPageOpenBank.Controls.Add(this.llblDeleteOpenBank);
+            this.tabPageOpenBank.Controls.Add(this.chkIsHistoryOpenBank);
+            this.tabPageOpenBank.Controls.Add(this.gridControlOpenBank);
+            this.tabPageOpenBank.Name = "tabPageOpenBank";
+            this.tabPageOpenBank.Text = "Bank Accounts";
             // 
             // btnSave
             // 
@@ -3415,22 +3424,22 @@ namespace Secretary
             // 
             // lblDividendList
             // 
-            this.lblDividendList.Location = new System.Drawing.Point(8, 262);
+            this.lblDividendList.Location = new System.Drawing.Point(8, 10);
             this.lblDividendList.Name = "lblDividendList";
             this.lblDividendList.Size = new System.Drawing.Size(98, 18);
             this.lblDividendList.Text = "Dividends paid";
             this.lblDividendList.AutoSize = true;
-            this.lblDividendList.TabIndex = 12;
+            this.lblDividendList.TabIndex = 0;
             // 
             // gridControlDividend
             // 
             this.gridControlDividend.MainView = this.gridViewDividend;
-            this.gridControlDividend.Location = new System.Drawing.Point(8, 282);
+            this.gridControlDividend.Location = new System.Drawing.Point(8, 30);
             this.gridControlDividend.Name = "gridControlDividend";
-            this.gridControlDividend.Size = new System.Drawing.Size(920, 210);
+            this.gridControlDividend.Size = new System.Drawing.Size(920, 462);
             this.gridControlDividend.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewDividend});
-            this.gridControlDividend.TabIndex = 13;
+            this.gridControlDividend.TabIndex = 1;
             // 
             // rBtnCompanyLodge
             // 
@@ -4290,9 +4299,10 @@ namespace Secretary
             this.tabPageCapital.ResumeLayout(false);
             this.grpOrdinary.ResumeLayout(false);
             this.grpPreference.ResumeLayout(false);
-            this.tabPageDividend.ResumeLayout(false);
+            this.tabPageNumbering.ResumeLayout(false);
             this.grpWarrant.ResumeLayout(false);
             this.grpDividend.ResumeLayout(false);
+            this.tabPageDividend.ResumeLayout(false);
             this.tabPageLodgement.ResumeLayout(false);
             this.panelSelfLodge.ResumeLayout(false);
             this.ResumeLayout(false);
