@@ -53,6 +53,139 @@ namespace Secretary.Tests.Screens
 			throw new Exception("row not listed in " + table);
 		}
 
+		static void LogIn()
+		{
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			SupportData.Load();
+		}
+
+		// Answers every modal window (the confirmations the save asks) with the given result until disposed.
+		static Timer Answer(DialogResult result)
+		{
+			var timer = new Timer { Interval = 150 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+					if (open.Modal) open.DialogResult = result;
+			};
+			timer.Start();
+			return timer;
+		}
+
+		// A new company saved through Company Info's own Save, as Create Company opens it.
+		static frmCompanyInfo NewCompanyScreen(string name)
+		{
+			LogIn();
+			NewProfile(Unique("Profile"));
+			var f = new frmCompanyInfo();
+			f.compId = 0;
+			f.Package = frmCompanyInfo.Selection.Add;
+			f.Show();
+			((TextBox)Get(f, "txtName")).Text = name;
+			((TextBox)Get(f, "txtRegAddress")).Text = "1 Jalan Test\r\nTaman Test";
+			((TextBox)Get(f, "txtRegPostCode")).Text = "50000";
+			((TextBox)Get(f, "txtRegTown")).Text = "Kuala Lumpur";
+			f.GetType().GetField("caldavioId", All).SetValue(f, NewCALDAVIO(Unique("Caldavio")));
+			return f;
+		}
+
+		static int SaveNewCompany(string name)
+		{
+			using (frmCompanyInfo f = NewCompanyScreen(name))
+			using (Answer(DialogResult.Yes))
+			{
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				return f.compId;
+			}
+		}
+
+		[Fact]
+		public void CompanyInfoSavesANewCompanyThatReopensForEditing()
+		{
+			string name = Unique("TEST CO");
+			int compId = SaveNewCompany(name);
+			Assert.True(compId > 0);
+			DsCompany saved = new CompanyInfo().GetCompany(compId);
+			Assert.Equal(name, saved.Company[0].Name);
+			Assert.Equal(4, saved.Company[0].StatusId);
+
+			using (var f = new frmCompanyInfo())
+			using (Answer(DialogResult.Yes))
+			{
+				f.compId = compId;
+				f.Package = frmCompanyInfo.Selection.Edit;
+				f.Show();
+				Assert.Equal(name, ((TextBox)Get(f, "txtName")).Text);
+				((TextBox)Get(f, "txtName")).Text = name + " BHD";
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			Assert.Equal(name + " BHD", new CompanyInfo().GetCompany(compId).Company[0].Name);
+		}
+
+		[Fact]
+		public void CompanyInfoRefusesACompanyWithoutAName()
+		{
+			using (frmCompanyInfo f = NewCompanyScreen(""))
+			{
+				Call(f, "btnSave_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Name was empty", Error(f, "txtName"));
+				Assert.Equal(0, f.compId);
+			}
+		}
+
+		[Fact]
+		public void FirstDirectorIsAddedFromCompanyInfo()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyDirector_Active_n_History(compId);
+			using (var form = new Form())
+			using (var f = new frmIniDirectorInfo())
+			using (Answer(DialogResult.Yes))
+			{
+				var cm = (CurrencyManager)form.BindingContext[ds, "CompanyDirector"];
+				f.Package = frmIniDirectorInfo.ActionCode.Add_FirstTime;
+				f.compId = compId;
+				f.BindData(ds, cm);
+				f.Show();
+				Call(f, "picCreateNew_Click");
+				string name = Unique("Director");
+				((TextBox)Get(f, "txtName")).Text = name;
+				((TextBox)Get(f, "txtICNo0")).Text = "700101";
+				((TextBox)Get(f, "txtICNo1")).Text = "14";
+				((TextBox)Get(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
+				((DevExpress.XtraEditors.DateEdit)Get(f, "dtAppointDate")).DateTime = DateTime.Today;
+				((TextBox)Get(f, "txtAddress")).Text = "2 Jalan Director";
+				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.Equal(name, act.Get_CompanyDirector_Active_n_History(compId).CompanyDirector[0].DirectorName);
+			}
+		}
+
+		[Fact]
+		public void ArticleNoIsAddedOnceAndRefusedTwice()
+		{
+			string article = Unique("Article");
+			using (var f = new frmArticleNo())
+			{
+				f.Package = frmArticleNo.Selection.ArticleNo;
+				f.Show();
+				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				Call(f, "btnAdd_Click");
+				Assert.True(new ArticleNoInfo().Exists_ArticleNo(article));
+				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				Call(f, "btnAdd_Click");
+				Assert.Equal("Duplicate Article No", Error(f, "txtArticleNo"));
+			}
+		}
+
 		[Fact]
 		public void Dialog1ReturnsTheChosenProfileAndCALDAVIO()
 		{
