@@ -1169,7 +1169,7 @@ BEGIN
         t.`EditDateTime`,
         t.`TrackId`,
         t.`IsFirstTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`DateDisCharge` IS NOT NULL) AS `IsHistory`,
         t.`IsDischarge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t

@@ -2423,7 +2423,7 @@ BEGIN
         t.`WithOldICNo`,
         t.`WithOccupation`,
         t.`IsInitial`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`DateOut` IS NOT NULL) AS `IsHistory`,
         t.`IsMale`,
         t.`CertNumber`,
         t.`EventNumber`,

@@ -2382,7 +2382,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -2471,7 +2471,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -2844,7 +2844,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -2989,7 +2989,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -3179,7 +3179,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
@@ -5816,7 +5816,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5826,7 +5826,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$

@@ -169,6 +169,48 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		static frmOpenBank OpenBankDialog(int compId, DsElrotorActivity ds, Form owner)
+		{
+			var f = new frmOpenBank();
+			f.Package = frmOpenBank.ActionCode.OpenCurrentAccount;
+			f.compId = compId;
+			f.eventId = 1;
+			f.openType = 1;
+			f.isInitial = true;
+			f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyOpenBank"]);
+			f.Show();
+			((ComboBox)Get(f, "cbBankName")).Text = "MAYBANK";
+			((ComboBox)Get(f, "cbBankBranch")).Text = "KL MAIN";
+			((TextBox)Get(f, "txtAccountNo")).Text = "123-456";
+			((DateTimePicker)Get(f, "dtOpenOn")).Value = new DateTime(2026, 1, 5);
+			return f;
+		}
+
+		[Fact]
+		public void BankAccountIsOpenedOnceAndRefusedTwice()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyOpenBank_Active_n_History(compId);
+			using (var owner = new Form())
+			{
+				using (frmOpenBank f = OpenBankDialog(compId, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				}
+				DsElrotorActivity.CompanyOpenBankRow saved = act.Get_CompanyOpenBank_Active_n_History(compId).CompanyOpenBank[0];
+				Assert.Equal("123-456", saved.AccountNo);
+				Assert.False(saved.IsHistory);
+				using (frmOpenBank f = OpenBankDialog(compId, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.NotEqual(DialogResult.OK, f.DialogResult);
+					Assert.Equal("Duplicate Account No", Error(f, "txtAccountNo"));
+				}
+			}
+		}
+
 		[Fact]
 		public void ArticleNoIsAddedOnceAndRefusedTwice()
 		{
