@@ -211,6 +211,61 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		// An audit firm as the personal master saves it.
+		static int NewAuditFirm(string name)
+		{
+			var ds = new DsPersonal();
+			DsPersonal.PersonalRow person = ds.Personal.NewPersonalRow();
+			person.PersonId = -1; person.Name = name; person.IsAuditor = true; person.IsCompany = false; person.FirmNo = "AF" + name.Substring(name.Length - 4);
+			person.CreateBy = 1;
+			ds.Personal.AddPersonalRow(person);
+			DsPersonal.PersonalAddressRow address = ds.PersonalAddress.NewPersonalAddressRow();
+			address.PersonId = -1; address.OrderNo = 1; address.Address = "3 Jalan Audit"; address.PostCode = "50000"; address.Town = "Kuala Lumpur"; address.State = "Selangor";
+			ds.PersonalAddress.AddPersonalAddressRow(address);
+			new PersonalInfo().Add_Personal(ds);
+			return ds.Personal[0].PersonId;
+		}
+
+		static frmAuditor AuditorDialog(int compId, int firm, DsElrotorActivity ds, Form owner)
+		{
+			var f = new frmAuditor();
+			f.Package = frmAuditor.ActionCode.Add_FirstTime;
+			f.compId = compId;
+			f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyAuditor"]);
+			f.Show();
+			// as the Search button does with the firm frmSchPersonal returns
+			f.GetType().GetMethod("LoadAuditor", All).Invoke(f, new object[] { firm });
+			((DateTimePicker)Get(f, "dtAppointDate")).Value = new DateTime(2026, 2, 1);
+			return f;
+		}
+
+		[Fact]
+		public void AuditorIsAppointedOnceAndRefusedTwice()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			string firmName = Unique("AUDIT FIRM");
+			int firm = NewAuditFirm(firmName);
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyAuditor_Active_n_History(compId);
+			using (var owner = new Form())
+			{
+				using (frmAuditor f = AuditorDialog(compId, firm, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				}
+				DsElrotorActivity.CompanyAuditorRow saved = act.Get_CompanyAuditor_Active_n_History(compId).CompanyAuditor[0];
+				Assert.Equal(firmName, saved.AuditorName);
+				Assert.Equal(new DateTime(2026, 2, 1), saved.AppointDate);
+				using (frmAuditor f = AuditorDialog(compId, firm, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.NotEqual(DialogResult.OK, f.DialogResult);
+					Assert.Equal("This Auditor already inserted", Error(f, "txtName"));
+				}
+			}
+		}
+
 		[Fact]
 		public void ArticleNoIsAddedOnceAndRefusedTwice()
 		{
