@@ -266,6 +266,52 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		static int NewTaxAgent(string name)
+		{
+			var ds = new DsTaxAgentMaster();
+			DsTaxAgentMaster.TaxAgentMasterRow agent = ds.TaxAgentMaster.NewTaxAgentMasterRow();
+			agent.TaxAgentId = -1; agent.TaxAgentName = name; agent.CardTypeId = 1; agent.CardNo = name.Substring(name.Length - 8); agent.LicenseNo = "TA-1";
+			ds.TaxAgentMaster.AddTaxAgentMasterRow(agent);
+			var info = new TaxAgentMasterInfo();
+			info.Add_TaxAgentMaster(ds);
+			return info.GetTaxAgentId(name, 1, name.Substring(name.Length - 8));
+		}
+
+		[Fact]
+		public void TaxAgentIsFoundAppointedAndRefusedWithoutAnAppointDate()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			string agentName = Unique("TAX AGENT");
+			int agentId = NewTaxAgent(agentName);
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyTaxAgent_Active_n_History(compId);
+			using (var owner = new Form())
+			using (var f = new frmTaxAgent())
+			{
+				f.Package = frmTaxAgent.ActionCode.Add_FirstTime;
+				f.compId = compId;
+				f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyTaxAgent"]);
+				f.Show();
+				var name = (ComboBox)Get(f, "cbName");
+				name.Text = agentName;
+				Call(f, "btnSearch_Click");
+				name.SelectedValue = agentId;
+				Call(f, "cbName_SelectionChangeCommitted");
+				var appoint = (DateTimePicker)Get(f, "dtAppointDate");
+				appoint.Checked = false;
+				Call(f, "btnSave_Click");
+				Assert.Equal("Appoint Date not assign", Error(f, "dtAppointDate"));
+
+				appoint.Checked = true;
+				appoint.Value = new DateTime(2026, 3, 1);
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			DsElrotorActivity.CompanyTaxAgentRow saved = act.Get_CompanyTaxAgent_Active_n_History(compId).CompanyTaxAgent[0];
+			Assert.Equal(agentName, saved.TaxAgentName);
+			Assert.Equal("TA-1", saved.LicenseNo);
+		}
+
 		[Fact]
 		public void ArticleNoIsAddedOnceAndRefusedTwice()
 		{
