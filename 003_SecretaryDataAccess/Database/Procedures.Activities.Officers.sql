@@ -132,7 +132,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -222,7 +222,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -336,7 +336,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -413,7 +413,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -473,7 +473,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`TrackId` = v_TrackId;
@@ -4135,7 +4135,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -4262,7 +4262,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -4435,7 +4435,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -4516,7 +4516,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -4526,7 +4526,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`CompId` <=> `CompId`
       AND t.`OpenType` <=> `OpenType`
@@ -4625,7 +4625,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -4718,7 +4718,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`CompId` <=> `CompId`
@@ -5528,7 +5528,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5538,7 +5538,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`TrackId` = v_TrackId;
 END$$

@@ -216,7 +216,7 @@ namespace Secretary.Tests.Screens
 		{
 			var ds = new DsPersonal();
 			DsPersonal.PersonalRow person = ds.Personal.NewPersonalRow();
-			person.PersonId = -1; person.Name = name; person.IsAuditor = true; person.IsCompany = false; person.FirmNo = "AF" + name.Substring(name.Length - 4);
+			person.PersonId = -1; person.Name = name; person.IsAuditor = true; person.IsCompany = true; person.FirmNo = "AF" + name.Substring(name.Length - 4);
 			person.CreateBy = 1;
 			ds.Personal.AddPersonalRow(person);
 			DsPersonal.PersonalAddressRow address = ds.PersonalAddress.NewPersonalAddressRow();
