@@ -1576,8 +1576,8 @@ CREATE PROCEDURE sp_get_Company_DeclareTown_State(
 )
 BEGIN
     SELECT t.`CompId`,
-        t.`DeclareTown`,
-        t.`DeclareState`
+        COALESCE(t.`DeclareTown`, '') AS `DeclareTown`,
+        COALESCE(t.`DeclareState`, '') AS `DeclareState`
     FROM `Company` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$
