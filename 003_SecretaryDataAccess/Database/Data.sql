@@ -240,3 +240,8 @@ INSERT INTO EventOther (EventId, EventName, Body, Agenda, ResoBody) VALUES
     (8, 'Increase of Authorised Preference Capital', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The meeting noted the increase of the authorised preference share capital of the Company.\\par}', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 To note the increase of the authorised preference share capital of the Company.\\par}', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 That the increase of the authorised preference share capital of the Company be approved.\\par}');
 INSERT INTO EventAuditor (EventId, EventName, Body) VALUES (1, 'Change of Particulars', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The change of the particulars of the auditor was noted.\\par}');
 INSERT INTO EventTaxAgent (EventId, EventName, Body) VALUES (1, 'Change of Particulars', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The change of the particulars of the tax agent was noted.\\par}');
+-- Issue #20: the sections Report > Company Profile offers (ReportId 101-109, the ids sp_get_ReportType_CompanyProfile lists).
+INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
+    (101, 'Nature of Business', 0, 0, 0, 0, 0, 1), (102, 'Directors', 0, 0, 0, 0, 0, 1), (103, 'Secretaries', 0, 0, 0, 0, 0, 1),
+    (104, 'Managers', 0, 0, 0, 0, 0, 1), (105, 'Share Capital and Members', 0, 0, 0, 0, 0, 1), (106, 'Auditors', 0, 0, 0, 0, 0, 1),
+    (107, 'Tax Agents', 0, 0, 0, 0, 0, 1), (108, 'Bankers', 0, 0, 0, 0, 0, 1), (109, 'Charges', 0, 0, 0, 0, 0, 1);
