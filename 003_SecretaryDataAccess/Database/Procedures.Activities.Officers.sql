@@ -133,7 +133,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -223,7 +223,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -337,7 +337,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -414,7 +414,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -474,7 +474,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`TrackId` = v_TrackId;
@@ -2387,7 +2387,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -2476,7 +2476,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -2849,7 +2849,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -2994,7 +2994,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -3184,7 +3184,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
@@ -4165,7 +4165,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -4292,7 +4292,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -4465,7 +4465,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -4546,7 +4546,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -4556,7 +4556,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`CompId` <=> `CompId`
       AND t.`OpenType` <=> `OpenType`
@@ -4655,7 +4655,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -4748,7 +4748,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`CompId` <=> `CompId`
@@ -5558,7 +5558,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5568,7 +5568,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`TrackId` = v_TrackId;
 END$$
@@ -5853,7 +5853,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5863,7 +5863,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$
