@@ -2133,6 +2133,7 @@ CREATE PROCEDURE sp_get_Personals_For_Companies(
     IN `ICNo2` VARCHAR(4)
 )
 BEGIN
+    DECLARE v_Total INT; -- an INT column: the search screen reads the count with GetInt32
     -- the number of people found, then the people (directors, secretaries and members of the companies)
     CREATE TEMPORARY TABLE IF NOT EXISTS tmp_persons (PersonId INT, PersonName VARCHAR(200), ICNumber VARCHAR(20), PassportNo VARCHAR(20));
     DELETE FROM tmp_persons;
@@ -2145,7 +2146,8 @@ BEGIN
       AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
     GROUP BY p.PersonId;
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM tmp_persons;
+    SELECT COUNT(*) INTO v_Total FROM tmp_persons;
+    SELECT v_Total AS Total;
     SELECT PersonId, PersonName, ICNumber, PassportNo FROM tmp_persons ORDER BY PersonName;
     DROP TEMPORARY TABLE tmp_persons;
 END$$
