@@ -2161,7 +2161,7 @@ BEGIN
            EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId) AS IsDirector,
            EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId) AS IsSecretary,
            EXISTS(SELECT 1 FROM CompanyCertificate m WHERE m.CompId = c.CompId AND m.PersonId = PersonId) AS IsMember,
-           c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.Name AS CompanyName
+           COALESCE(c.BusRegisterNo0, '') AS BusRegisterNo0, COALESCE(c.BusRegisterNo1, '') AS BusRegisterNo1, c.StatusId, c.Name AS CompanyName
     FROM Company c
     WHERE EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId)
        OR EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId)
