@@ -1745,7 +1745,7 @@ CREATE PROCEDURE sp_exists_TaxAgentMaster_Name(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `TaxAgentMaster` t), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `TaxAgentMaster` t WHERE t.`TaxAgentName` = `Name`), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_TaxAgentMaster_Name_n_Nos$$

@@ -1,30 +1,500 @@
-// Written from its callers; the screen's own job is not joined yet (README: screens not yet joined).
+#region "Using"
+
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Secretary.Common;
+using DevExpress.XtraEditors;
+using Secretary.BusinessFacade;
+
+#endregion
 
 namespace Secretary
 {
-    public class frmCountry : System.Windows.Forms.Form
-    {
+	public class frmCountry : DevExpress.XtraEditors.XtraForm
+	{
+		#region "Declaration"
 
-        public frmCountry()
-        {
-            InitializeComponent();
-        }
+		DsCountry dsCountry = new DsCountry();
+		CountryInfo countryInfo = new CountryInfo();
+		private CurrencyManager cmCountry;
 
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            // frmCountry
-            this.ClientSize = new System.Drawing.Size(640, 480);
-            this.Name = "frmCountry";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Country";
-            this.ResumeLayout(false);
-        }
-    }
+		private System.ComponentModel.IContainer components;
+		private DevExpress.XtraEditors.GroupControl gControlCountry;
+		private DevExpress.XtraGrid.GridControl gCCountry;
+		private DevExpress.XtraGrid.Views.Grid.GridView gVCountry;
+		private DevExpress.XtraGrid.Columns.GridColumn colName;
+		private DevExpress.XtraGrid.Columns.GridColumn colCountryCode;
+		private System.Windows.Forms.Label lblName;
+		private DevExpress.XtraEditors.TextEdit txtName;
+		private System.Windows.Forms.Label lblCountryCode;
+		private DevExpress.XtraEditors.TextEdit txtCountryCode;
+		private DevExpress.XtraEditors.SimpleButton btnAdd;
+		private DevExpress.XtraEditors.SimpleButton btnEdit;
+		private DevExpress.XtraEditors.SimpleButton btnDelete;
+		private DevExpress.XtraEditors.SimpleButton btnClose;
+		private DevExpress.XtraEditors.SimpleButton btnSave;
+		private DevExpress.XtraBars.BarManager barManager1;
+		private DevExpress.XtraBars.Bar bar3;
+		private DevExpress.XtraBars.BarStaticItem barStatus;
+		private DevExpress.XtraBars.BarDockControl barDockControlTop;
+		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+		private DevExpress.XtraBars.BarDockControl barDockControlRight;
+
+		private System.Windows.Forms.ErrorProvider errorProvider;
+
+		#endregion
+
+		public frmCountry()
+		{
+			InitializeComponent();
+		}
+
+		private void LoadItems()
+		{
+			dsCountry = countryInfo.GetAllCountries();
+			gCCountry.DataSource = dsCountry;
+			gCCountry.DataMember = "Country";
+			cmCountry = (CurrencyManager)this.BindingContext[dsCountry, "Country"];
+			cmCountry.PositionChanged += new EventHandler(cmCountry_PositionChanged);
+			ShowCurrent();
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			LoadItems();
+			base.OnLoad(e);
+		}
+
+		private void cmCountry_PositionChanged(object sender, EventArgs e)
+		{
+			ShowCurrent();
+		}
+
+		/// <summary>The selected row's values go into the boxes, where Edit takes them back.</summary>
+		private void ShowCurrent()
+		{
+			if (cmCountry.Position == -1)
+			{
+				txtName.Text = string.Empty;
+				txtCountryCode.Text = string.Empty;
+				return;
+			}
+			DsCountry.CountryRow row = (DsCountry.CountryRow)((DataRowView)cmCountry.Current).Row;
+			txtName.Text = row.IsNameNull() ? "" : row.Name;
+			txtCountryCode.Text = row.IsCountryCodeNull() ? "" : row.CountryCode;
+		}
+
+		private void StatusBar_Message(string message)
+		{
+			barStatus.Caption = message;
+		}
+
+		private bool Refuse(Control ctl, string message)
+		{
+			errorProvider.SetError(ctl, message);
+			StatusBar_Message("Error : " + message);
+			ctl.Focus();
+			return false;
+		}
+
+		/// <summary>
+		/// Refuses an empty name, a value another row of the list already holds (saved or not), and a
+		/// value already in the database that this row did not have when it was loaded.
+		/// </summary>
+		private bool ValidEntry(DsCountry.CountryRow current)
+		{
+			StatusBar_Message(string.Empty);
+			errorProvider.SetError(txtName, string.Empty);
+			errorProvider.SetError(txtCountryCode, string.Empty);
+
+			if (txtName.Text.Trim().Length == 0)
+				return Refuse(txtName, "Name was empty");
+
+			string name = txtName.Text.Trim();
+			foreach (DsCountry.CountryRow row in dsCountry.Country)
+			{
+				if (row.RowState != DataRowState.Deleted && row != current && !row.IsNameNull())
+				{
+					if (string.Compare(row.Name, name, true) == 0)
+						return Refuse(txtName, "This Country already inserted");
+				}
+			}
+			bool nameWasSaved = current != null && current.RowState != DataRowState.Added
+				&& string.Compare(Convert.ToString(current["Name", DataRowVersion.Original]), name, true) == 0;
+			if (!nameWasSaved && countryInfo.Exist(name))
+				return Refuse(txtName, "Duplicate Country");
+			return true;
+		}
+
+		private void EditRecord2DataSet(DsCountry.CountryRow row)
+		{
+			row.Name = txtName.Text.Trim();
+			row.CountryCode = txtCountryCode.Text.Trim();
+		}
+
+		private void btnAdd_Click(object sender, System.EventArgs e)
+		{
+			if (this.ValidEntry(null) == false)
+				return;
+
+			DsCountry.CountryRow row = dsCountry.Country.NewCountryRow();
+			// A new row takes a key below every listed one until the save brings back its server id.
+			object min = dsCountry.Country.Compute("MIN(CountryId)", null);
+			row.CountryId = (min is DBNull || (int)min > 0) ? -1 : (int)min - 1;
+			EditRecord2DataSet(row);
+			dsCountry.Country.AddCountryRow(row);
+			cmCountry.Position = cmCountry.Count - 1;
+		}
+
+		private void btnEdit_Click(object sender, System.EventArgs e)
+		{
+			if (cmCountry.Position == -1)
+				return;
+
+			DsCountry.CountryRow row = (DsCountry.CountryRow)((DataRowView)cmCountry.Current).Row;
+			if (this.ValidEntry(row) == false)
+				return;
+
+			EditRecord2DataSet(row);
+		}
+
+		private void btnDelete_Click(object sender, System.EventArgs e)
+		{
+			StatusBar_Message(string.Empty);
+			errorProvider.SetError(txtName, string.Empty);
+			if (cmCountry.Position == -1)
+				return;
+
+			DsCountry.CountryRow row = (DsCountry.CountryRow)((DataRowView)cmCountry.Current).Row;
+			if (row.RowState != DataRowState.Added && countryInfo.Exist_Country_In_Database(row.CountryId))
+			{
+				Refuse(txtName, "Delete not allow. This Country is in use");
+				return;
+			}
+			DialogResult dlg = MessageBox.Show(string.Format("Delete this country [ {0} ] ?", row.Name),
+				"Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			if (dlg == DialogResult.Yes)
+				row.Delete();
+		}
+
+		private void btnSave_Click(object sender, System.EventArgs e)
+		{
+			DialogResult rst = MessageBox.Show("Edit Record?", "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+			if (rst == DialogResult.No)
+				return;
+
+			this.SaveRecord();
+		}
+
+		private bool SaveRecord()
+		{
+			try
+			{
+				countryInfo.Update(dsCountry);
+				SupportData.AllCountries = countryInfo.GetAllCountries();
+				LoadItems();
+				StatusBar_Message("Record Saved");
+				return true;
+			}
+			catch(System.Data.DBConcurrencyException)
+			{
+				MessageBox.Show(this, "Error updating the record since the underlying data has been modified by others since the last time you retrieve it", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(this, err.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+		}
+
+		private void btnClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.gControlCountry = new DevExpress.XtraEditors.GroupControl();
+			this.gCCountry = new DevExpress.XtraGrid.GridControl();
+			this.gVCountry = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colCountryCode = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.lblName = new System.Windows.Forms.Label();
+			this.txtName = new DevExpress.XtraEditors.TextEdit();
+			this.lblCountryCode = new System.Windows.Forms.Label();
+			this.txtCountryCode = new DevExpress.XtraEditors.TextEdit();
+			this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
+			this.btnEdit = new DevExpress.XtraEditors.SimpleButton();
+			this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+			this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+			this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+			this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+			this.bar3 = new DevExpress.XtraBars.Bar();
+			this.barStatus = new DevExpress.XtraBars.BarStaticItem();
+			this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+			this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+			this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+			((System.ComponentModel.ISupportInitialize)(this.gControlCountry)).BeginInit();
+			this.gControlCountry.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.gCCountry)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gVCountry)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// gControlCountry
+			// 
+			this.gControlCountry.Controls.Add(this.gCCountry);
+			this.gControlCountry.Controls.Add(this.lblName);
+			this.gControlCountry.Controls.Add(this.txtName);
+			this.gControlCountry.Controls.Add(this.lblCountryCode);
+			this.gControlCountry.Controls.Add(this.txtCountryCode);
+			this.gControlCountry.Controls.Add(this.btnAdd);
+			this.gControlCountry.Controls.Add(this.btnEdit);
+			this.gControlCountry.Controls.Add(this.btnDelete);
+			this.gControlCountry.Location = new System.Drawing.Point(3, 3);
+			this.gControlCountry.Name = "gControlCountry";
+			this.gControlCountry.Size = new System.Drawing.Size(580, 347);
+			this.gControlCountry.TabIndex = 0;
+			this.gControlCountry.Text = "Country";
+			// 
+			// gCCountry
+			// 
+			this.gCCountry.Location = new System.Drawing.Point(8, 24);
+			this.gCCountry.MainView = this.gVCountry;
+			this.gCCountry.Name = "gCCountry";
+			this.gCCountry.Size = new System.Drawing.Size(564, 220);
+			this.gCCountry.TabIndex = 0;
+			this.gCCountry.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.gVCountry});
+			// 
+			// gVCountry
+			// 
+			this.gVCountry.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.colName,
+			this.colCountryCode});
+			this.gVCountry.GridControl = this.gCCountry;
+			this.gVCountry.Name = "gVCountry";
+			this.gVCountry.OptionsBehavior.Editable = false;
+			this.gVCountry.OptionsView.ShowGroupPanel = false;
+			this.gVCountry.OptionsView.ShowIndicator = false;
+			// 
+			// colName
+			// 
+			this.colName.Caption = "Name";
+			this.colName.FieldName = "Name";
+			this.colName.Name = "colName";
+			this.colName.Visible = true;
+			this.colName.VisibleIndex = 0;
+			this.colName.Width = 380;
+			// 
+			// colCountryCode
+			// 
+			this.colCountryCode.Caption = "Country Code";
+			this.colCountryCode.FieldName = "CountryCode";
+			this.colCountryCode.Name = "colCountryCode";
+			this.colCountryCode.Visible = true;
+			this.colCountryCode.VisibleIndex = 1;
+			this.colCountryCode.Width = 160;
+			// 
+			// lblName
+			// 
+			this.lblName.AutoSize = true;
+			this.lblName.Location = new System.Drawing.Point(8, 257);
+			this.lblName.Name = "lblName";
+			this.lblName.Size = new System.Drawing.Size(80, 14);
+			this.lblName.TabIndex = 1;
+			this.lblName.Text = "Name";
+			// 
+			// txtName
+			// 
+			this.txtName.Location = new System.Drawing.Point(105, 254);
+			this.txtName.Name = "txtName";
+			this.txtName.Properties.MaxLength = 100;
+			this.txtName.Size = new System.Drawing.Size(467, 22);
+			this.txtName.TabIndex = 2;
+			// 
+			// lblCountryCode
+			// 
+			this.lblCountryCode.AutoSize = true;
+			this.lblCountryCode.Location = new System.Drawing.Point(8, 285);
+			this.lblCountryCode.Name = "lblCountryCode";
+			this.lblCountryCode.Size = new System.Drawing.Size(80, 14);
+			this.lblCountryCode.TabIndex = 3;
+			this.lblCountryCode.Text = "Country Code";
+			// 
+			// txtCountryCode
+			// 
+			this.txtCountryCode.Location = new System.Drawing.Point(105, 282);
+			this.txtCountryCode.Name = "txtCountryCode";
+			this.txtCountryCode.Properties.MaxLength = 10;
+			this.txtCountryCode.Size = new System.Drawing.Size(160, 22);
+			this.txtCountryCode.TabIndex = 4;
+			// 
+			// btnAdd
+			// 
+			this.btnAdd.Location = new System.Drawing.Point(335, 314);
+			this.btnAdd.Name = "btnAdd";
+			this.btnAdd.Size = new System.Drawing.Size(75, 23);
+			this.btnAdd.TabIndex = 5;
+			this.btnAdd.Text = "Add";
+			this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+			// 
+			// btnEdit
+			// 
+			this.btnEdit.Location = new System.Drawing.Point(416, 314);
+			this.btnEdit.Name = "btnEdit";
+			this.btnEdit.Size = new System.Drawing.Size(75, 23);
+			this.btnEdit.TabIndex = 6;
+			this.btnEdit.Text = "Edit";
+			this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+			// 
+			// btnDelete
+			// 
+			this.btnDelete.Location = new System.Drawing.Point(497, 314);
+			this.btnDelete.Name = "btnDelete";
+			this.btnDelete.Size = new System.Drawing.Size(75, 23);
+			this.btnDelete.TabIndex = 7;
+			this.btnDelete.Text = "Delete";
+			this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+			// 
+			// btnClose
+			// 
+			this.btnClose.Location = new System.Drawing.Point(508, 357);
+			this.btnClose.Name = "btnClose";
+			this.btnClose.Size = new System.Drawing.Size(75, 23);
+			this.btnClose.TabIndex = 2;
+			this.btnClose.Text = "Close";
+			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+			// 
+			// btnSave
+			// 
+			this.btnSave.Location = new System.Drawing.Point(427, 357);
+			this.btnSave.Name = "btnSave";
+			this.btnSave.Size = new System.Drawing.Size(75, 23);
+			this.btnSave.TabIndex = 1;
+			this.btnSave.Text = "Save";
+			this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+			// 
+			// barManager1
+			// 
+			this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+			this.bar3});
+			this.barManager1.DockControls.Add(this.barDockControlTop);
+			this.barManager1.DockControls.Add(this.barDockControlBottom);
+			this.barManager1.DockControls.Add(this.barDockControlLeft);
+			this.barManager1.DockControls.Add(this.barDockControlRight);
+			this.barManager1.Form = this;
+			this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+			this.barStatus});
+			this.barManager1.MaxItemId = 1;
+			this.barManager1.StatusBar = this.bar3;
+			// 
+			// bar3
+			// 
+			this.bar3.BarName = "Status bar";
+			this.bar3.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
+			this.bar3.DockCol = 0;
+			this.bar3.DockRow = 0;
+			this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+			this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+			new DevExpress.XtraBars.LinkPersistInfo(this.barStatus)});
+			this.bar3.OptionsBar.AllowQuickCustomization = false;
+			this.bar3.OptionsBar.DrawDragBorder = false;
+			this.bar3.OptionsBar.UseWholeRow = true;
+			this.bar3.Text = "Status bar";
+			// 
+			// barStatus
+			// 
+			this.barStatus.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.barStatus.Id = 0;
+			this.barStatus.Name = "barStatus";
+			this.barStatus.TextAlignment = System.Drawing.StringAlignment.Near;
+			// 
+			// barDockControlTop
+			// 
+			this.barDockControlTop.CausesValidation = false;
+			this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+			this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+			this.barDockControlTop.Size = new System.Drawing.Size(588, 0);
+			// 
+			// barDockControlBottom
+			// 
+			this.barDockControlBottom.CausesValidation = false;
+			this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.barDockControlBottom.Location = new System.Drawing.Point(0, 387);
+			this.barDockControlBottom.Size = new System.Drawing.Size(588, 24);
+			// 
+			// barDockControlLeft
+			// 
+			this.barDockControlLeft.CausesValidation = false;
+			this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+			this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+			this.barDockControlLeft.Size = new System.Drawing.Size(0, 387);
+			// 
+			// barDockControlRight
+			// 
+			this.barDockControlRight.CausesValidation = false;
+			this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+			this.barDockControlRight.Location = new System.Drawing.Point(588, 0);
+			this.barDockControlRight.Size = new System.Drawing.Size(0, 387);
+			// 
+			// errorProvider
+			// 
+			this.errorProvider.ContainerControl = this;
+			// 
+			// frmCountry
+			// 
+			this.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Appearance.Options.UseFont = true;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(588, 411);
+			this.Controls.Add(this.btnSave);
+			this.Controls.Add(this.btnClose);
+			this.Controls.Add(this.gControlCountry);
+			this.Controls.Add(this.barDockControlLeft);
+			this.Controls.Add(this.barDockControlRight);
+			this.Controls.Add(this.barDockControlBottom);
+			this.Controls.Add(this.barDockControlTop);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "frmCountry";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Master - Country";
+			((System.ComponentModel.ISupportInitialize)(this.gControlCountry)).EndInit();
+			this.gControlCountry.ResumeLayout(false);
+			this.gControlCountry.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.gCCountry)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gVCountry)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+	}
 }
