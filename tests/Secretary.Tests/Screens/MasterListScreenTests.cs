@@ -28,7 +28,7 @@ namespace Secretary.Tests.Screens
 			form.GetType().GetMethod(button + "_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 		}
 
-		// Clicks a button whose handler asks a question, answering it; returns the message box's buttons.
+		// Clicks a button whose handler asks, answering every message box; returns the first one's buttons.
 		internal static string ClickAnswering(object form, string button, DialogResult answer)
 		{
 			string asked = null;
@@ -38,8 +38,7 @@ namespace Secretary.Tests.Screens
 				foreach (Form open in Application.OpenForms)
 					if (open.Modal)
 					{
-						timer.Stop();
-						asked = string.Concat(open.Controls.Cast<Control>().Select(c => c.Text));
+						if (asked == null) asked = string.Concat(open.Controls.Cast<Control>().Select(c => c.Text));
 						open.DialogResult = answer;
 						return;
 					}

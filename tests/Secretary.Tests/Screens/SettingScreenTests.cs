@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+using Secretary.BusinessFacade;
+using Secretary.Common;
+using Xunit;
+using static Secretary.Tests.Screens.MasterListScreenTests;
+
+namespace Secretary.Tests.Screens
+{
+	// The Setting menu's single-record settings (due date, form, report and certified-true-copy
+	// settings), driven through their own handlers against the database of scripts/db.sh. Each test
+	// puts back the values it found. Needs a display.
+	public class SettingScreenTests
+	{
+		[Fact]
+		public void DueDateSavesTheDefaultMonthsAndChangesAllCompanies()
+		{
+			var cInfo = new CompanyInfo();
+			DsCompany before = cInfo.Get_DueDate(1);
+			int compId = CompanyWith("IdentId", 0);
+			try
+			{
+				using (var f = new frmDueDate())
+				{
+					f.Show();
+					Type(f, "cbAccountDuePlusMonth", "17");
+					Type(f, "cbAnnualReturnDuePlusMonth", "11");
+					Assert.Equal("YesNo", ClickAnswering(f, "btnSaveAll", DialogResult.Yes));
+				}
+				Assert.Equal(17, cInfo.Get_DueDate(1).DueDate[0].AccountDuePlusMonth);
+				Assert.Equal(11, cInfo.Get_DueDate(1).DueDate[0].AnnualReturnDuePlusMonth);
+				Assert.Equal(17, cInfo.GetCompany(compId).Company[0].AccountDuePlusMonth);
+				Assert.Equal(11, cInfo.GetCompany(compId).Company[0].AnnualReturnDuePlusMonth);
+			}
+			finally
+			{
+				DeleteCompany(compId);
+				DsCompany back = cInfo.Get_DueDate(1);
+				back.DueDate[0].AccountDuePlusMonth = before.DueDate[0].AccountDuePlusMonth;
+				back.DueDate[0].AnnualReturnDuePlusMonth = before.DueDate[0].AnnualReturnDuePlusMonth;
+				cInfo.Edit_DueDate(back);
+			}
+		}
+
+		[Fact]
+		public void DueDateRefusesMonthsThatAreNotAWholeNumberAboveZero()
+		{
+			using (var f = new frmDueDate())
+			{
+				f.Show();
+				Type(f, "cbAccountDuePlusMonth", "abc");
+				Click(f, "btnSave");
+				Assert.Equal("Error : Invalid month.", Status(f));
+				Type(f, "cbAccountDuePlusMonth", "18");
+				Type(f, "cbAnnualReturnDuePlusMonth", "0");
+				Click(f, "btnSave");
+				Assert.Equal("Error : Invalid month.", Status(f));
+			}
+		}
+	}
+}
