@@ -57,5 +57,41 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Error : Invalid month.", Status(f));
 			}
 		}
+
+		[Fact]
+		public void Form49EventDescriptionSavesAnEditedText()
+		{
+			var eInfo = new EventDescForm49Info();
+			string before = eInfo.Get_EventDescForm49s().EventDescForm49[0].DirAppointment;
+			try
+			{
+				using (var f = new frmEventDescForm49())
+				{
+					f.Show();
+					Type(f, "txtDirAppointment", "Appointed as director");
+					Click(f, "btnSave");
+				}
+				Assert.Equal("Appointed as director", eInfo.Get_EventDescForm49s().EventDescForm49[0].DirAppointment);
+			}
+			finally
+			{
+				var back = eInfo.Get_EventDescForm49s();
+				back.EventDescForm49[0].DirAppointment = before;
+				eInfo.Update(back);
+			}
+		}
+
+		[Fact]
+		public void Form49EventDescriptionRefusesAnEmptyText()
+		{
+			using (var f = new frmEventDescForm49())
+			{
+				f.Show();
+				Type(f, "txtDirAppointment", " ");
+				Click(f, "btnSave");
+				Assert.Equal("Error : Description is empty", ((StatusBar)Get(f, "statusBar")).Panels[0].Text);
+				Assert.True(f.Visible);
+			}
+		}
 	}
 }
