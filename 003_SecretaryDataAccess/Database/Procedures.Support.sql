@@ -2947,9 +2947,16 @@ CREATE PROCEDURE sp_get_RtfSystemField_By_TypeId(
     IN `TypeId` INT
 )
 BEGIN
-    SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
-        t.`FieldValue`
-    FROM `RtfSystemField` t;
+    -- TypeId 1: the resolution settings (Certified True Copy wording) sp_upd_ResolutionSetting writes.
+    IF `TypeId` = 1 THEN
+        SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
+            t.`FieldValue`
+        FROM `ResolutionSetting` t;
+    ELSE
+        SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
+            t.`FieldValue`
+        FROM `RtfSystemField` t;
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ShareCategory_All$$

@@ -93,5 +93,34 @@ namespace Secretary.Tests.Screens
 				Assert.True(f.Visible);
 			}
 		}
+
+		[Fact]
+		public void CertifiedTrueCopyWordingIsSavedAndReadBack()
+		{
+			string wording = "Certified true copy " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (var f = new frmResolutionSetting { Package = frmResolutionSetting.Selection.CertifiedTrueCopy })
+			{
+				f.Show();
+				Type(f, "rtfFieldValue", wording);
+				Assert.Equal("YesNo", ClickAnswering(f, "btnSave", DialogResult.Yes));
+			}
+			using (var f = new frmResolutionSetting { Package = frmResolutionSetting.Selection.CertifiedTrueCopy })
+			{
+				f.Show();
+				Assert.Equal(wording, ((Control)Get(f, "rtfFieldValue")).Text.Trim());
+			}
+		}
+
+		[Fact]
+		public void CertifiedTrueCopyRefusesAnEmptyWording()
+		{
+			using (var f = new frmResolutionSetting { Package = frmResolutionSetting.Selection.CertifiedTrueCopy })
+			{
+				f.Show();
+				Type(f, "rtfFieldValue", " ");
+				Click(f, "btnSave");
+				Assert.Equal("Error : Description is empty", Status(f));
+			}
+		}
 	}
 }
