@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Secretary.BusinessFacade;
 using Secretary.Common;
@@ -120,6 +121,38 @@ namespace Secretary.Tests.Screens
 				Type(f, "rtfFieldValue", " ");
 				Click(f, "btnSave");
 				Assert.Equal("Error : Description is empty", Status(f));
+			}
+		}
+
+		[Fact]
+		public void FormSettingSavesTheFourHeadingRows()
+		{
+			using (var f = new frmFormSetting())
+			{
+				f.Show();
+				((CheckBox)Get(f, "chkIsPropercase")).Checked = true;
+				((ComboBox)Get(f, "cbAlignment")).SelectedIndex = 2;
+				Assert.Equal("YesNo", ClickAnswering(f, "btnSave", DialogResult.Yes));
+			}
+			DsFormSetting ds = new FormSettingInfo().GetAll();
+			Assert.Equal(new object[] { 1, 2, 3, 4 }, Column(ds.FormSetting, "TypeId").OrderBy(x => x).ToArray());
+			foreach (DsFormSetting.FormSettingRow row in ds.FormSetting)
+			{
+				if (row.TypeId == 1) { Assert.True(row.IsPropercase); Assert.Contains("|FORM NO|", row.RtfData); }
+				if (row.TypeId == 2) Assert.Contains("|Companies Act, 1965|", row.RtfData);
+				if (row.TypeId == 4) Assert.Equal(2, row.Alignment);
+			}
+		}
+
+		[Fact]
+		public void FormSettingRefusesATextWithoutItsToken()
+		{
+			using (var f = new frmFormSetting())
+			{
+				f.Show();
+				Type(f, "rtfFormNo", "FORM");
+				Click(f, "btnSave");
+				Assert.Equal("Error : |FORM NO| must stay in the text", Status(f));
 			}
 		}
 	}
