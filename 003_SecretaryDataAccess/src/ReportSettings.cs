@@ -96,6 +96,8 @@ namespace Secretary.DataAccess
 			cmd.CommandText = "sp_get_SignatureHeight";
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.Parameters.Add("@SignatureHeight", SqlDbType.Decimal).Direction = ParameterDirection.Output;
+			cmd.Parameters["@SignatureHeight"].Precision = 18;
+			cmd.Parameters["@SignatureHeight"].Scale = 2;
 			return cmd;
 		}
 
@@ -122,6 +124,8 @@ namespace Secretary.DataAccess
 			cmd.CommandText = "sp_upd_SignatureHeight";
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.Parameters.Add("@SignatureHeight", SqlDbType.Decimal);
+			cmd.Parameters["@SignatureHeight"].Precision = 18;
+			cmd.Parameters["@SignatureHeight"].Scale = 2;
 			cmd.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
 			return cmd;
 		}

@@ -155,5 +155,46 @@ namespace Secretary.Tests.Screens
 				Assert.Equal("Error : |FORM NO| must stay in the text", Status(f));
 			}
 		}
+
+		[Fact]
+		public void ReportSettingSavesTheSignatureHeightAndTheSystemFields()
+		{
+			var rsInfo = new ReportSettingInfo();
+			decimal before = rsInfo.Get_SignatureHeight();
+			try
+			{
+				using (var f = new frmReportSetting())
+				{
+					f.Shown += delegate { ((DevExpress.XtraEditors.CalcEdit)Get(f, "txtSignatureHeight")).Value = 3.5m; };
+					AddTwoEditOneDeleteOne(f, "txtFieldName", "cmRtfSystemField", "FieldName", x => rsInfo.GetAll().RtfSystemField);
+				}
+				Assert.Equal(3.5m, rsInfo.Get_SignatureHeight());
+			}
+			finally { rsInfo.Update_SignatureHeight(before); }
+		}
+
+		[Fact]
+		public void ReportSettingRefusesASignatureHeightOutside2To5Point5()
+		{
+			using (var f = new frmReportSetting())
+			{
+				f.Show();
+				((DevExpress.XtraEditors.CalcEdit)Get(f, "txtSignatureHeight")).Value = 9;
+				Click(f, "btnSave");
+				Assert.Equal("Error : Signature Height must be between 2 and 5.5", Status(f));
+			}
+		}
+
+		[Fact]
+		public void ReportSettingRefusesAFieldTheSystemFills()
+		{
+			using (var f = new frmReportSetting())
+			{
+				f.Show();
+				Type(f, "txtFieldName", "Company Name");
+				Click(f, "btnAdd");
+				Assert.Equal("Error : This Field Name is filled by the system", Status(f));
+			}
+		}
 	}
 }
