@@ -141,5 +141,60 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(0, PersonId(f));
 			}
 		}
+
+		static int NewTaxAgent(Form f, string name, string cardNo)
+		{
+			Click(f, "btnNew");
+			Type(f, "txtTaxAgentName", name); Type(f, "txtCardNo", cardNo);
+			Type(f, "txtAddress", "2 Jalan Test"); Type(f, "txtPostCode", "50000"); Type(f, "txtTown", "Kuala Lumpur");
+			ClickAnswering(f, "btnSave", DialogResult.Yes);
+			Assert.Equal("Record Saved", Status(f));
+			return (int)Get(f, "taxAgentId");
+		}
+
+		[Fact]
+		public void TaxAgentMasterAddsFindsEditsMergesAndDeletes()
+		{
+			string a = Unique("Lim Tax Services"), b = Unique("Lim Tax Agents");
+			var tInfo = new TaxAgentMasterInfo();
+			using (var f = new frmTaxAgentMaster { privilegeId = 2 })
+			{
+				f.Show();
+				int first = NewTaxAgent(f, a, Unique("C"));
+				Assert.Equal("2 Jalan Test", tInfo.GetTaxAgentMaster(first).TaxAgentMasterAddress[0].Address);
+				Type(f, "txtLicenseNo", "TA/123");
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				Assert.Equal("TA/123", tInfo.GetTaxAgentMaster(first).TaxAgentMaster[0].LicenseNo);
+
+				int second = NewTaxAgent(f, b, Unique("C"));
+				// With the second open, the search offers the first as the merge target.
+				Type(f, "txtSearchName", a);
+				Click(f, "btnSearch");
+				Assert.Equal("1 record(s) found", Status(f));
+				ClickAnswering(f, "btnMerge", DialogResult.Yes);
+				Assert.Equal("Record Merged", Status(f));
+				Assert.Equal(0, tInfo.GetTaxAgentMaster(second).TaxAgentMaster.Count);
+
+				ClickAnswering(f, "btnDelete", DialogResult.Yes);
+				Assert.Equal(0, tInfo.GetTaxAgentMaster(first).TaxAgentMaster.Count);
+			}
+		}
+
+		[Fact]
+		public void TaxAgentMasterRefusesACardAnotherAgentHolds()
+		{
+			string card = Unique("C");
+			using (var f = new frmTaxAgentMaster { privilegeId = 2 })
+			{
+				f.Show();
+				int id = NewTaxAgent(f, Unique("Tan Tax"), card);
+				Click(f, "btnNew");
+				Type(f, "txtTaxAgentName", Unique("Other Tax")); Type(f, "txtCardNo", card);
+				Click(f, "btnSave");
+				Assert.Equal("Error : This Tax Agent already exist in Database.Create new not allow.", Status(f));
+				var tInfo = new TaxAgentMasterInfo();
+				tInfo.Delete_TaxAgentMaster(id, tInfo.Get_TrackId(id));
+			}
+		}
 	}
 }
