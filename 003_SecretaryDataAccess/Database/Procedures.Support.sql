@@ -2757,11 +2757,14 @@ CREATE PROCEDURE sp_get_Personals(
     IN `IsAuditor` TINYINT(1)
 )
 BEGIN
+    -- the count as INT, which frmSchPersonal reads with GetInt32
+    DECLARE v_Total INT;
     -- the number of people found, then the people
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM Personal p
+    SELECT COUNT(*) INTO v_Total FROM Personal p
     WHERE (Name IS NULL OR p.Name LIKE CONCAT('%', Name, '%')) AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
       AND (IsCompany IS NULL OR COALESCE(p.IsCompany, 0) = IsCompany) AND (COALESCE(IsAuditor, 0) = 0 OR p.IsAuditor = 1);
+    SELECT v_Total AS Total;
     SELECT p.PersonId, p.Name, CONCAT_WS('-', p.ICNo0, p.ICNo1, p.ICNo2) AS ICNumber, p.PassportNo, p.RaceId, p.CountryResId,
            CONCAT_WS('-', p.BusRegisterNo0, p.BusRegisterNo1) AS BusRegisterNumber
     FROM Personal p
@@ -2783,11 +2786,14 @@ CREATE PROCEDURE sp_get_Personals2(
     IN `ExcPersonId` INT
 )
 BEGIN
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM Personal p
+    -- the count as INT, which frmSchPersonal reads with GetInt32
+    DECLARE v_Total INT;
+    SELECT COUNT(*) INTO v_Total FROM Personal p
     WHERE p.PersonId <> COALESCE(ExcPersonId, 0)
       AND (Name IS NULL OR p.Name LIKE CONCAT('%', Name, '%')) AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
       AND (IsCompany IS NULL OR COALESCE(p.IsCompany, 0) = IsCompany) AND (COALESCE(IsAuditor, 0) = 0 OR p.IsAuditor = 1);
+    SELECT v_Total AS Total;
     SELECT p.PersonId, p.Name, CONCAT_WS('-', p.ICNo0, p.ICNo1, p.ICNo2) AS ICNumber, p.PassportNo,
            CONCAT_WS('-', p.BusRegisterNo0, p.BusRegisterNo1) AS BusRegisterNumber
     FROM Personal p

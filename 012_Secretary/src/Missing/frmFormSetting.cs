@@ -290,9 +290,9 @@ namespace Secretary
 			// 
 			// rtfFormNo
 			// 
-			this.rtfFormNo.Location = new System.Drawing.Point(130, 24);
+			this.rtfFormNo.Location = new System.Drawing.Point(150, 24);
 			this.rtfFormNo.Name = "rtfFormNo";
-			this.rtfFormNo.Size = new System.Drawing.Size(330, 50);
+			this.rtfFormNo.Size = new System.Drawing.Size(310, 50);
 			this.rtfFormNo.TabIndex = 1;
 			// 
 			// btnDefFormNo
@@ -307,9 +307,9 @@ namespace Secretary
 			// chkIsPropercase
 			// 
 			this.chkIsPropercase.Text = "Form number in proper case (Form 48A, not FORM 48A)";
-			this.chkIsPropercase.Location = new System.Drawing.Point(130, 78);
+			this.chkIsPropercase.Location = new System.Drawing.Point(150, 78);
 			this.chkIsPropercase.Name = "chkIsPropercase";
-			this.chkIsPropercase.Size = new System.Drawing.Size(330, 19);
+			this.chkIsPropercase.Size = new System.Drawing.Size(310, 19);
 			this.chkIsPropercase.TabIndex = 3;
 			// 
 			// lblAct
@@ -323,9 +323,9 @@ namespace Secretary
 			// 
 			// rtfAct
 			// 
-			this.rtfAct.Location = new System.Drawing.Point(130, 102);
+			this.rtfAct.Location = new System.Drawing.Point(150, 102);
 			this.rtfAct.Name = "rtfAct";
-			this.rtfAct.Size = new System.Drawing.Size(330, 50);
+			this.rtfAct.Size = new System.Drawing.Size(310, 50);
 			this.rtfAct.TabIndex = 5;
 			// 
 			// btnDefAct
@@ -348,9 +348,9 @@ namespace Secretary
 			// 
 			// rtfSection
 			// 
-			this.rtfSection.Location = new System.Drawing.Point(130, 160);
+			this.rtfSection.Location = new System.Drawing.Point(150, 160);
 			this.rtfSection.Name = "rtfSection";
-			this.rtfSection.Size = new System.Drawing.Size(330, 50);
+			this.rtfSection.Size = new System.Drawing.Size(310, 50);
 			this.rtfSection.TabIndex = 8;
 			// 
 			// btnDefSection
@@ -378,7 +378,7 @@ namespace Secretary
 			"Right",
 			"Centre"});
 			this.cbAlignment.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-			this.cbAlignment.Location = new System.Drawing.Point(130, 218);
+			this.cbAlignment.Location = new System.Drawing.Point(150, 218);
 			this.cbAlignment.Name = "cbAlignment";
 			this.cbAlignment.Size = new System.Drawing.Size(150, 22);
 			this.cbAlignment.TabIndex = 11;
