@@ -1836,6 +1836,72 @@ BEGIN
     SET PartnerId = COALESCE((SELECT MIN(t.PartnerId) FROM AuditorPartner t WHERE t.PersonId = PersonId AND t.PartnerName = PartnerName), 0);
 END$$
 
+-- An audit firm's partners (DsPersonal.AuditorPartner), saved with the firm by Personals.Edit_Personal.
+DROP PROCEDURE IF EXISTS sp_add_AuditorPartner$$
+CREATE PROCEDURE sp_add_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT,
+    IN `OrderNo` INT,
+    IN `PartnerName` VARCHAR(200),
+    IN `LicenseNo` VARCHAR(200),
+    IN `Designation` VARCHAR(200)
+)
+BEGIN
+    INSERT INTO `AuditorPartner` (`PersonId`, `PartnerId`, `OrderNo`, `PartnerName`, `LicenseNo`, `Designation`, `TrackId`, `CreateDateTime`)
+    VALUES (`PersonId`, `PartnerId`, `OrderNo`, `PartnerName`, `LicenseNo`, `Designation`, UUID(), NOW());
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+END$$
+
+DROP PROCEDURE IF EXISTS sp_upd_AuditorPartner$$
+CREATE PROCEDURE sp_upd_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT,
+    IN `OrderNo` INT,
+    IN `PartnerName` VARCHAR(200),
+    IN `LicenseNo` VARCHAR(200),
+    IN `Designation` VARCHAR(200)
+)
+BEGIN
+    UPDATE `AuditorPartner` t
+    SET t.`OrderNo` = `OrderNo`,
+        t.`PartnerName` = `PartnerName`,
+        t.`LicenseNo` = `LicenseNo`,
+        t.`Designation` = `Designation`,
+        t.`EditDateTime` = NOW()
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+END$$
+
+DROP PROCEDURE IF EXISTS sp_del_AuditorPartner$$
+CREATE PROCEDURE sp_del_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT
+)
+BEGIN
+    DELETE t FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+END$$
+
 DROP PROCEDURE IF EXISTS sp_get_BankBranch_All$$
 CREATE PROCEDURE sp_get_BankBranch_All()
 BEGIN
@@ -2700,6 +2766,16 @@ BEGIN
         t.`IsPublicCompany`
     FROM `CompanyDirectorship` t
     WHERE (`PersonId` IS NULL OR t.`PersonId` = `PersonId`);
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE (`PersonId` IS NULL OR t.`PersonId` = `PersonId`)
+    ORDER BY t.`OrderNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Personal_PersonId$$

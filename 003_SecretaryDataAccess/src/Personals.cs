@@ -153,6 +153,13 @@ namespace Secretary.DataAccess
 						da.DeleteCommand = GetDeletePersonalAddressCmd(conn);
 						da.DeleteCommand.Transaction = trans;
 						da.Update(dsComp, "PersonalAddress");
+						da.InsertCommand = GetAuditorPartnerCmd(conn, "sp_add_AuditorPartner");
+						da.InsertCommand.Transaction = trans;
+						da.UpdateCommand = GetAuditorPartnerCmd(conn, "sp_upd_AuditorPartner");
+						da.UpdateCommand.Transaction = trans;
+						da.DeleteCommand = GetDeleteAuditorPartnerCmd(conn);
+						da.DeleteCommand.Transaction = trans;
+						da.Update(dsComp, "AuditorPartner");
 						trans.Commit();
 					}
 					catch
@@ -248,6 +255,35 @@ namespace Secretary.DataAccess
 			return cmd;
 		}
 
+		private SqlCommand GetAuditorPartnerCmd(SqlConnection conn, string procedure)
+		{
+			SqlCommand cmd = new SqlCommand();
+			cmd.Connection = conn;
+			cmd.CommandText = procedure;
+			cmd.CommandType = CommandType.StoredProcedure;
+			cmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceColumn = "PersonId";
+			cmd.Parameters.Add("@PartnerId", SqlDbType.Int).SourceColumn = "PartnerId";
+			cmd.Parameters.Add("@OrderNo", SqlDbType.Int).SourceColumn = "OrderNo";
+			cmd.Parameters.Add("@PartnerName", SqlDbType.VarChar, 200).SourceColumn = "PartnerName";
+			cmd.Parameters.Add("@LicenseNo", SqlDbType.VarChar, 200).SourceColumn = "LicenseNo";
+			cmd.Parameters.Add("@Designation", SqlDbType.VarChar, 200).SourceColumn = "Designation";
+			cmd.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
+			return cmd;
+		}
+
+		private SqlCommand GetDeleteAuditorPartnerCmd(SqlConnection conn)
+		{
+			SqlCommand cmd = new SqlCommand();
+			cmd.Connection = conn;
+			cmd.CommandText = "sp_del_AuditorPartner";
+			cmd.CommandType = CommandType.StoredProcedure;
+			cmd.Parameters.Add("@PersonId", SqlDbType.Int).SourceVersion = DataRowVersion.Original;
+			cmd.Parameters["@PersonId"].SourceColumn = "PersonId";
+			cmd.Parameters.Add("@PartnerId", SqlDbType.Int).SourceVersion = DataRowVersion.Original;
+			cmd.Parameters["@PartnerId"].SourceColumn = "PartnerId";
+			return cmd;
+		}
+
 		private SqlCommand GetDeletePersonalAddressCmd(SqlConnection conn)
 		{
 			SqlCommand cmd = new SqlCommand();
@@ -302,6 +338,7 @@ namespace Secretary.DataAccess
 			da.TableMappings.Add("Table", "Personal");
 			da.TableMappings.Add("Table1", "PersonalAddress");
 			da.TableMappings.Add("Table2", "PersonalDirectorship");
+			da.TableMappings.Add("Table3", "AuditorPartner");
 			da.SelectCommand = GetPersonalCmd();
 			da.SelectCommand.Parameters["@PersonId"].Value = personId;
 			da.Fill(ds);

@@ -46,6 +46,21 @@ namespace Secretary
 		private DevExpress.XtraGrid.Columns.GridColumn colPostCode;
 		private DevExpress.XtraGrid.Columns.GridColumn colTown;
 		private DevExpress.XtraGrid.Columns.GridColumn colState;
+		private DevExpress.XtraEditors.GroupControl gControlPartner;
+		private DevExpress.XtraGrid.GridControl gCAuditorPartner;
+		private DevExpress.XtraGrid.Views.Grid.GridView gVAuditorPartner;
+		private DevExpress.XtraGrid.Columns.GridColumn colPartnerName;
+		private DevExpress.XtraGrid.Columns.GridColumn colLicenseNo;
+		private DevExpress.XtraGrid.Columns.GridColumn colDesignation;
+		private System.Windows.Forms.Label lblPartnerName;
+		private DevExpress.XtraEditors.TextEdit txtPartnerName;
+		private System.Windows.Forms.Label lblPartnerLicenseNo;
+		private DevExpress.XtraEditors.TextEdit txtPartnerLicenseNo;
+		private System.Windows.Forms.Label lblDesignation;
+		private DevExpress.XtraEditors.TextEdit txtDesignation;
+		private DevExpress.XtraEditors.SimpleButton btnAddPartner;
+		private DevExpress.XtraEditors.SimpleButton btnDeletePartner;
+		private CurrencyManager cmAuditorPartner;
 		private DevExpress.XtraEditors.SimpleButton btnFind;
 		private DevExpress.XtraEditors.SimpleButton btnNew;
 		private DevExpress.XtraEditors.SimpleButton btnSave;
@@ -88,6 +103,7 @@ namespace Secretary
 			dsPersonal = new DsPersonal();
 			gCPersonalAddress.DataSource = dsPersonal;
 			gCPersonalAddress.DataMember = "PersonalAddress";
+			BindPartners();
 			txtName.Text = string.Empty;
 			chkIsAuditor.Checked = false;
 			chkIsAuditor.Enabled = true;
@@ -123,6 +139,72 @@ namespace Secretary
 			txtEmail.Text = row.IsEmailNull() ? "" : row.Email;
 			gCPersonalAddress.DataSource = dsPersonal;
 			gCPersonalAddress.DataMember = "PersonalAddress";
+			BindPartners();
+		}
+
+		/// <summary>An audit firm's partners, added and removed here and saved with the firm.</summary>
+		private void BindPartners()
+		{
+			gCAuditorPartner.DataSource = dsPersonal;
+			gCAuditorPartner.DataMember = "AuditorPartner";
+			cmAuditorPartner = (CurrencyManager)this.BindingContext[dsPersonal, "AuditorPartner"];
+			gControlPartner.Enabled = personId != 0 && chkIsAuditor.Checked;
+		}
+
+		private void btnAddPartner_Click(object sender, System.EventArgs e)
+		{
+			StatusBar_Message(string.Empty);
+			errorProvider.SetError(txtPartnerName, string.Empty);
+			string partnerName = txtPartnerName.Text.Trim();
+			if (partnerName.Length == 0)
+			{
+				Refuse(txtPartnerName, "Partner Name was empty");
+				return;
+			}
+			foreach (DsPersonal.AuditorPartnerRow row in dsPersonal.AuditorPartner)
+			{
+				if (row.RowState != DataRowState.Deleted && string.Compare(row.PartnerName, partnerName, true) == 0)
+				{
+					Refuse(txtPartnerName, "This Partner already inserted");
+					return;
+				}
+			}
+			if (pInfo.Exist_AuditorPartner(personId, partnerName))
+			{
+				Refuse(txtPartnerName, "Duplicate Partner");
+				return;
+			}
+
+			DsPersonal.AuditorPartnerRow partner = dsPersonal.AuditorPartner.NewAuditorPartnerRow();
+			partner.PersonId = personId;
+			// The new partner id and order are one past the firm's highest, or 1 for the first.
+			object maxId = dsPersonal.AuditorPartner.Compute("MAX(PartnerId)", null);
+			partner.PartnerId = (maxId is DBNull) ? 1 : (int)maxId + 1;
+			object maxOrder = dsPersonal.AuditorPartner.Compute("MAX(OrderNo)", null);
+			partner.OrderNo = (maxOrder is DBNull) ? 1 : (int)maxOrder + 1;
+			partner.PartnerName = partnerName;
+			partner.LicenseNo = txtPartnerLicenseNo.Text.Trim();
+			partner.Designation = txtDesignation.Text.Trim();
+			partner.TrackId = Convert.ToString(Guid.Empty);
+			dsPersonal.AuditorPartner.AddAuditorPartnerRow(partner);
+		}
+
+		private void btnDeletePartner_Click(object sender, System.EventArgs e)
+		{
+			StatusBar_Message(string.Empty);
+			errorProvider.SetError(txtPartnerName, string.Empty);
+			if (cmAuditorPartner == null || cmAuditorPartner.Position == -1)
+				return;
+			DsPersonal.AuditorPartnerRow partner = (DsPersonal.AuditorPartnerRow)((DataRowView)cmAuditorPartner.Current).Row;
+			if (partner.RowState != DataRowState.Added && pInfo.Exist_AuditorPartner_In_Activity(personId, partner.PartnerId))
+			{
+				Refuse(txtPartnerName, "Delete not allow when Activities already created");
+				return;
+			}
+			DialogResult dlg = MessageBox.Show(string.Format("Delete this partner [ {0} ] ?", partner.PartnerName),
+				"Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			if (dlg == DialogResult.Yes)
+				partner.Delete();
 		}
 
 		private void btnFind_Click(object sender, System.EventArgs e)
@@ -395,6 +477,20 @@ namespace Secretary
 			this.colPostCode = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colTown = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colState = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.gControlPartner = new DevExpress.XtraEditors.GroupControl();
+			this.gCAuditorPartner = new DevExpress.XtraGrid.GridControl();
+			this.gVAuditorPartner = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.colPartnerName = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colLicenseNo = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.colDesignation = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.lblPartnerName = new System.Windows.Forms.Label();
+			this.txtPartnerName = new DevExpress.XtraEditors.TextEdit();
+			this.lblPartnerLicenseNo = new System.Windows.Forms.Label();
+			this.txtPartnerLicenseNo = new DevExpress.XtraEditors.TextEdit();
+			this.lblDesignation = new System.Windows.Forms.Label();
+			this.txtDesignation = new DevExpress.XtraEditors.TextEdit();
+			this.btnAddPartner = new DevExpress.XtraEditors.SimpleButton();
+			this.btnDeletePartner = new DevExpress.XtraEditors.SimpleButton();
 			this.btnFind = new DevExpress.XtraEditors.SimpleButton();
 			this.btnNew = new DevExpress.XtraEditors.SimpleButton();
 			this.btnSave = new DevExpress.XtraEditors.SimpleButton();
@@ -413,6 +509,10 @@ namespace Secretary
 			this.gControlParticulars.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.gCPersonalAddress)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gVPersonalAddress)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gControlPartner)).BeginInit();
+			this.gControlPartner.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.gCAuditorPartner)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gVAuditorPartner)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
 			this.SuspendLayout();
@@ -627,9 +727,144 @@ namespace Secretary
 			this.colState.VisibleIndex = 3;
 			this.colState.Width = 110;
 			// 
+			// gControlPartner
+			// 
+			this.gControlPartner.Controls.Add(this.gCAuditorPartner);
+			this.gControlPartner.Controls.Add(this.lblPartnerName);
+			this.gControlPartner.Controls.Add(this.txtPartnerName);
+			this.gControlPartner.Controls.Add(this.lblPartnerLicenseNo);
+			this.gControlPartner.Controls.Add(this.txtPartnerLicenseNo);
+			this.gControlPartner.Controls.Add(this.lblDesignation);
+			this.gControlPartner.Controls.Add(this.txtDesignation);
+			this.gControlPartner.Controls.Add(this.btnAddPartner);
+			this.gControlPartner.Controls.Add(this.btnDeletePartner);
+			this.gControlPartner.Location = new System.Drawing.Point(3, 359);
+			this.gControlPartner.Name = "gControlPartner";
+			this.gControlPartner.Size = new System.Drawing.Size(594, 134);
+			this.gControlPartner.TabIndex = 2;
+			this.gControlPartner.Text = "Audit Firm Partners";
+			// 
+			// gCAuditorPartner
+			// 
+			this.gCAuditorPartner.Location = new System.Drawing.Point(8, 22);
+			this.gCAuditorPartner.MainView = this.gVAuditorPartner;
+			this.gCAuditorPartner.Name = "gCAuditorPartner";
+			this.gCAuditorPartner.Size = new System.Drawing.Size(578, 50);
+			this.gCAuditorPartner.TabIndex = 0;
+			this.gCAuditorPartner.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.gVAuditorPartner});
+			// 
+			// gVAuditorPartner
+			// 
+			this.gVAuditorPartner.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.colPartnerName,
+			this.colLicenseNo,
+			this.colDesignation});
+			this.gVAuditorPartner.GridControl = this.gCAuditorPartner;
+			this.gVAuditorPartner.Name = "gVAuditorPartner";
+			this.gVAuditorPartner.OptionsBehavior.Editable = false;
+			this.gVAuditorPartner.OptionsView.ShowGroupPanel = false;
+			this.gVAuditorPartner.OptionsView.ShowIndicator = false;
+			// 
+			// colPartnerName
+			// 
+			this.colPartnerName.Caption = "Partner";
+			this.colPartnerName.FieldName = "PartnerName";
+			this.colPartnerName.Name = "colPartnerName";
+			this.colPartnerName.Visible = true;
+			this.colPartnerName.VisibleIndex = 0;
+			this.colPartnerName.Width = 260;
+			// 
+			// colLicenseNo
+			// 
+			this.colLicenseNo.Caption = "Licence No.";
+			this.colLicenseNo.FieldName = "LicenseNo";
+			this.colLicenseNo.Name = "colLicenseNo";
+			this.colLicenseNo.Visible = true;
+			this.colLicenseNo.VisibleIndex = 1;
+			this.colLicenseNo.Width = 140;
+			// 
+			// colDesignation
+			// 
+			this.colDesignation.Caption = "Designation";
+			this.colDesignation.FieldName = "Designation";
+			this.colDesignation.Name = "colDesignation";
+			this.colDesignation.Visible = true;
+			this.colDesignation.VisibleIndex = 2;
+			this.colDesignation.Width = 160;
+			// 
+			// lblPartnerName
+			// 
+			this.lblPartnerName.AutoSize = true;
+			this.lblPartnerName.Location = new System.Drawing.Point(8, 81);
+			this.lblPartnerName.Name = "lblPartnerName";
+			this.lblPartnerName.Size = new System.Drawing.Size(60, 14);
+			this.lblPartnerName.TabIndex = 1;
+			this.lblPartnerName.Text = "Partner";
+			// 
+			// txtPartnerName
+			// 
+			this.txtPartnerName.Properties.MaxLength = 200;
+			this.txtPartnerName.Location = new System.Drawing.Point(90, 78);
+			this.txtPartnerName.Name = "txtPartnerName";
+			this.txtPartnerName.Size = new System.Drawing.Size(200, 22);
+			this.txtPartnerName.TabIndex = 2;
+			// 
+			// lblPartnerLicenseNo
+			// 
+			this.lblPartnerLicenseNo.AutoSize = true;
+			this.lblPartnerLicenseNo.Location = new System.Drawing.Point(300, 81);
+			this.lblPartnerLicenseNo.Name = "lblPartnerLicenseNo";
+			this.lblPartnerLicenseNo.Size = new System.Drawing.Size(70, 14);
+			this.lblPartnerLicenseNo.TabIndex = 3;
+			this.lblPartnerLicenseNo.Text = "Licence No.";
+			// 
+			// txtPartnerLicenseNo
+			// 
+			this.txtPartnerLicenseNo.Properties.MaxLength = 200;
+			this.txtPartnerLicenseNo.Location = new System.Drawing.Point(380, 78);
+			this.txtPartnerLicenseNo.Name = "txtPartnerLicenseNo";
+			this.txtPartnerLicenseNo.Size = new System.Drawing.Size(206, 22);
+			this.txtPartnerLicenseNo.TabIndex = 4;
+			// 
+			// lblDesignation
+			// 
+			this.lblDesignation.AutoSize = true;
+			this.lblDesignation.Location = new System.Drawing.Point(8, 107);
+			this.lblDesignation.Name = "lblDesignation";
+			this.lblDesignation.Size = new System.Drawing.Size(80, 14);
+			this.lblDesignation.TabIndex = 5;
+			this.lblDesignation.Text = "Designation";
+			// 
+			// txtDesignation
+			// 
+			this.txtDesignation.Properties.MaxLength = 200;
+			this.txtDesignation.Location = new System.Drawing.Point(90, 104);
+			this.txtDesignation.Name = "txtDesignation";
+			this.txtDesignation.Size = new System.Drawing.Size(200, 22);
+			this.txtDesignation.TabIndex = 6;
+			// 
+			// btnAddPartner
+			// 
+			this.btnAddPartner.Location = new System.Drawing.Point(430, 103);
+			this.btnAddPartner.Name = "btnAddPartner";
+			this.btnAddPartner.Size = new System.Drawing.Size(75, 23);
+			this.btnAddPartner.TabIndex = 7;
+			this.btnAddPartner.Text = "Add";
+			this.btnAddPartner.Click += new System.EventHandler(this.btnAddPartner_Click);
+			// 
+			// btnDeletePartner
+			// 
+			this.btnDeletePartner.Location = new System.Drawing.Point(511, 103);
+			this.btnDeletePartner.Name = "btnDeletePartner";
+			this.btnDeletePartner.Size = new System.Drawing.Size(75, 23);
+			this.btnDeletePartner.TabIndex = 8;
+			this.btnDeletePartner.Text = "Delete";
+			this.btnDeletePartner.Click += new System.EventHandler(this.btnDeletePartner_Click);
+			// 
 			// btnFind
 			// 
-			this.btnFind.Location = new System.Drawing.Point(3, 359);
+			this.btnFind.Location = new System.Drawing.Point(3, 499);
 			this.btnFind.Name = "btnFind";
 			this.btnFind.Size = new System.Drawing.Size(78, 23);
 			this.btnFind.TabIndex = 1;
@@ -638,7 +873,7 @@ namespace Secretary
 			// 
 			// btnNew
 			// 
-			this.btnNew.Location = new System.Drawing.Point(87, 359);
+			this.btnNew.Location = new System.Drawing.Point(87, 499);
 			this.btnNew.Name = "btnNew";
 			this.btnNew.Size = new System.Drawing.Size(78, 23);
 			this.btnNew.TabIndex = 2;
@@ -647,7 +882,7 @@ namespace Secretary
 			// 
 			// btnSave
 			// 
-			this.btnSave.Location = new System.Drawing.Point(171, 359);
+			this.btnSave.Location = new System.Drawing.Point(171, 499);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(78, 23);
 			this.btnSave.TabIndex = 3;
@@ -656,7 +891,7 @@ namespace Secretary
 			// 
 			// btnDelete
 			// 
-			this.btnDelete.Location = new System.Drawing.Point(255, 359);
+			this.btnDelete.Location = new System.Drawing.Point(255, 499);
 			this.btnDelete.Name = "btnDelete";
 			this.btnDelete.Size = new System.Drawing.Size(78, 23);
 			this.btnDelete.TabIndex = 4;
@@ -665,7 +900,7 @@ namespace Secretary
 			// 
 			// btnMerge
 			// 
-			this.btnMerge.Location = new System.Drawing.Point(339, 359);
+			this.btnMerge.Location = new System.Drawing.Point(339, 499);
 			this.btnMerge.Name = "btnMerge";
 			this.btnMerge.Size = new System.Drawing.Size(78, 23);
 			this.btnMerge.TabIndex = 5;
@@ -674,7 +909,7 @@ namespace Secretary
 			// 
 			// btnClose
 			// 
-			this.btnClose.Location = new System.Drawing.Point(423, 359);
+			this.btnClose.Location = new System.Drawing.Point(423, 499);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(78, 23);
 			this.btnClose.TabIndex = 6;
@@ -727,7 +962,7 @@ namespace Secretary
 			// 
 			this.barDockControlBottom.CausesValidation = false;
 			this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.barDockControlBottom.Location = new System.Drawing.Point(0, 389);
+			this.barDockControlBottom.Location = new System.Drawing.Point(0, 529);
 			this.barDockControlBottom.Size = new System.Drawing.Size(600, 24);
 			// 
 			// barDockControlLeft
@@ -735,14 +970,14 @@ namespace Secretary
 			this.barDockControlLeft.CausesValidation = false;
 			this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
 			this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
-			this.barDockControlLeft.Size = new System.Drawing.Size(0, 389);
+			this.barDockControlLeft.Size = new System.Drawing.Size(0, 529);
 			// 
 			// barDockControlRight
 			// 
 			this.barDockControlRight.CausesValidation = false;
 			this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
 			this.barDockControlRight.Location = new System.Drawing.Point(600, 0);
-			this.barDockControlRight.Size = new System.Drawing.Size(0, 389);
+			this.barDockControlRight.Size = new System.Drawing.Size(0, 529);
 			// 
 			// errorProvider
 			// 
@@ -754,7 +989,7 @@ namespace Secretary
 			this.Appearance.Options.UseFont = true;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(600, 413);
+			this.ClientSize = new System.Drawing.Size(600, 553);
 			this.Controls.Add(this.btnFind);
 			this.Controls.Add(this.btnNew);
 			this.Controls.Add(this.btnSave);
@@ -762,6 +997,7 @@ namespace Secretary
 			this.Controls.Add(this.btnMerge);
 			this.Controls.Add(this.btnClose);
 			this.Controls.Add(this.gCPersonalAddress);
+			this.Controls.Add(this.gControlPartner);
 			this.Controls.Add(this.gControlParticulars);
 			this.Controls.Add(this.barDockControlLeft);
 			this.Controls.Add(this.barDockControlRight);
@@ -778,6 +1014,11 @@ namespace Secretary
 			this.gControlParticulars.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.gCPersonalAddress)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gVPersonalAddress)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gControlPartner)).EndInit();
+			this.gControlPartner.ResumeLayout(false);
+			this.gControlPartner.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.gCAuditorPartner)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gVAuditorPartner)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
 			this.ResumeLayout(false);

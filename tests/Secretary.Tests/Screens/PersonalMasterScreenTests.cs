@@ -196,5 +196,32 @@ namespace Secretary.Tests.Screens
 				tInfo.Delete_TaxAgentMaster(id, tInfo.Get_TrackId(id));
 			}
 		}
+
+		[Fact]
+		public void CompanyMasterKeepsAnAuditFirmsPartnersAndRefusesADuplicatePartner()
+		{
+			var pInfo = new PersonalInfo();
+			using (var f = new frmCompanyMaster { privilegeId = 2 })
+			{
+				f.Show();
+				Type(f, "txtName", Unique("Ong & Co")); ((CheckBox)Get(f, "chkIsAuditor")).Checked = true;
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				int firm = PersonId(f);
+				Type(f, "txtPartnerName", "Ong Boon Hock"); Type(f, "txtPartnerLicenseNo", "AF 0001"); Type(f, "txtDesignation", "Partner");
+				Click(f, "btnAddPartner");
+				Type(f, "txtPartnerName", "Ng Siew Lan"); Click(f, "btnAddPartner");
+				Type(f, "txtPartnerName", "ong boon hock"); Click(f, "btnAddPartner");
+				Assert.Equal("Error : This Partner already inserted", Status(f));
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				Assert.Equal(new object[] { "Ong Boon Hock", "Ng Siew Lan" }, Column(pInfo.GetPersonal(firm).AuditorPartner, "PartnerName"));
+
+				Select(f, "cmAuditorPartner", "PartnerName", "Ng Siew Lan");
+				ClickAnswering(f, "btnDeletePartner", DialogResult.Yes);
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				Assert.Equal(new object[] { "Ong Boon Hock" }, Column(pInfo.GetPersonal(firm).AuditorPartner, "PartnerName"));
+				Assert.True(pInfo.Exist_AuditorPartner(firm, "Ong Boon Hock"));
+				pInfo.Delete_Personal(firm, pInfo.Get_TrackId(firm));
+			}
+		}
 	}
 }
