@@ -3200,6 +3200,8 @@ namespace Secretary.Common {
             private global::System.Data.DataColumn columnICNumber;
 
             private global::System.Data.DataColumn columnCountryResId;
+            
+            private global::System.Data.DataColumn columnRaceId;
 
             private global::System.Data.DataColumn columnBusRegisterNumber;
 
@@ -3293,6 +3295,7 @@ namespace Secretary.Common {
             internal void InitVars() {
                 this.columnICNumber = base.Columns["ICNumber"];
                 this.columnCountryResId = base.Columns["CountryResId"];
+                this.columnRaceId = base.Columns["RaceId"];
                 this.columnBusRegisterNumber = base.Columns["BusRegisterNumber"];
                 this.columnPersonId = base.Columns["PersonId"];
                 this.columnName = base.Columns["Name"];
@@ -3304,6 +3307,9 @@ namespace Secretary.Common {
                 base.Columns.Add(this.columnICNumber);
                 this.columnCountryResId = new global::System.Data.DataColumn("CountryResId", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountryResId);
+                // frmSchPersonal fills RaceId for its race column when it searches people.
+                this.columnRaceId = new global::System.Data.DataColumn("RaceId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRaceId);
                 this.columnBusRegisterNumber = new global::System.Data.DataColumn("BusRegisterNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBusRegisterNumber);
                 this.columnPersonId = new global::System.Data.DataColumn("PersonId", typeof(int), null, global::System.Data.MappingType.Element);

@@ -740,7 +740,7 @@ namespace Secretary
 			this.gControlPartner.Controls.Add(this.btnDeletePartner);
 			this.gControlPartner.Location = new System.Drawing.Point(3, 359);
 			this.gControlPartner.Name = "gControlPartner";
-			this.gControlPartner.Size = new System.Drawing.Size(594, 134);
+			this.gControlPartner.Size = new System.Drawing.Size(594, 156);
 			this.gControlPartner.TabIndex = 2;
 			this.gControlPartner.Text = "Audit Firm Partners";
 			// 
@@ -749,7 +749,7 @@ namespace Secretary
 			this.gCAuditorPartner.Location = new System.Drawing.Point(8, 22);
 			this.gCAuditorPartner.MainView = this.gVAuditorPartner;
 			this.gCAuditorPartner.Name = "gCAuditorPartner";
-			this.gCAuditorPartner.Size = new System.Drawing.Size(578, 50);
+			this.gCAuditorPartner.Size = new System.Drawing.Size(578, 72);
 			this.gCAuditorPartner.TabIndex = 0;
 			this.gCAuditorPartner.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
 			this.gVAuditorPartner});
@@ -796,7 +796,7 @@ namespace Secretary
 			// lblPartnerName
 			// 
 			this.lblPartnerName.AutoSize = true;
-			this.lblPartnerName.Location = new System.Drawing.Point(8, 81);
+			this.lblPartnerName.Location = new System.Drawing.Point(8, 103);
 			this.lblPartnerName.Name = "lblPartnerName";
 			this.lblPartnerName.Size = new System.Drawing.Size(60, 14);
 			this.lblPartnerName.TabIndex = 1;
@@ -805,7 +805,7 @@ namespace Secretary
 			// txtPartnerName
 			// 
 			this.txtPartnerName.Properties.MaxLength = 200;
-			this.txtPartnerName.Location = new System.Drawing.Point(90, 78);
+			this.txtPartnerName.Location = new System.Drawing.Point(90, 100);
 			this.txtPartnerName.Name = "txtPartnerName";
 			this.txtPartnerName.Size = new System.Drawing.Size(200, 22);
 			this.txtPartnerName.TabIndex = 2;
@@ -813,7 +813,7 @@ namespace Secretary
 			// lblPartnerLicenseNo
 			// 
 			this.lblPartnerLicenseNo.AutoSize = true;
-			this.lblPartnerLicenseNo.Location = new System.Drawing.Point(300, 81);
+			this.lblPartnerLicenseNo.Location = new System.Drawing.Point(300, 103);
 			this.lblPartnerLicenseNo.Name = "lblPartnerLicenseNo";
 			this.lblPartnerLicenseNo.Size = new System.Drawing.Size(70, 14);
 			this.lblPartnerLicenseNo.TabIndex = 3;
@@ -822,7 +822,7 @@ namespace Secretary
 			// txtPartnerLicenseNo
 			// 
 			this.txtPartnerLicenseNo.Properties.MaxLength = 200;
-			this.txtPartnerLicenseNo.Location = new System.Drawing.Point(380, 78);
+			this.txtPartnerLicenseNo.Location = new System.Drawing.Point(380, 100);
 			this.txtPartnerLicenseNo.Name = "txtPartnerLicenseNo";
 			this.txtPartnerLicenseNo.Size = new System.Drawing.Size(206, 22);
 			this.txtPartnerLicenseNo.TabIndex = 4;
@@ -830,7 +830,7 @@ namespace Secretary
 			// lblDesignation
 			// 
 			this.lblDesignation.AutoSize = true;
-			this.lblDesignation.Location = new System.Drawing.Point(8, 107);
+			this.lblDesignation.Location = new System.Drawing.Point(8, 129);
 			this.lblDesignation.Name = "lblDesignation";
 			this.lblDesignation.Size = new System.Drawing.Size(80, 14);
 			this.lblDesignation.TabIndex = 5;
@@ -839,14 +839,14 @@ namespace Secretary
 			// txtDesignation
 			// 
 			this.txtDesignation.Properties.MaxLength = 200;
-			this.txtDesignation.Location = new System.Drawing.Point(90, 104);
+			this.txtDesignation.Location = new System.Drawing.Point(90, 126);
 			this.txtDesignation.Name = "txtDesignation";
 			this.txtDesignation.Size = new System.Drawing.Size(200, 22);
 			this.txtDesignation.TabIndex = 6;
 			// 
 			// btnAddPartner
 			// 
-			this.btnAddPartner.Location = new System.Drawing.Point(430, 103);
+			this.btnAddPartner.Location = new System.Drawing.Point(430, 125);
 			this.btnAddPartner.Name = "btnAddPartner";
 			this.btnAddPartner.Size = new System.Drawing.Size(75, 23);
 			this.btnAddPartner.TabIndex = 7;
@@ -855,7 +855,7 @@ namespace Secretary
 			// 
 			// btnDeletePartner
 			// 
-			this.btnDeletePartner.Location = new System.Drawing.Point(511, 103);
+			this.btnDeletePartner.Location = new System.Drawing.Point(511, 125);
 			this.btnDeletePartner.Name = "btnDeletePartner";
 			this.btnDeletePartner.Size = new System.Drawing.Size(75, 23);
 			this.btnDeletePartner.TabIndex = 8;
@@ -864,7 +864,7 @@ namespace Secretary
 			// 
 			// btnFind
 			// 
-			this.btnFind.Location = new System.Drawing.Point(3, 499);
+			this.btnFind.Location = new System.Drawing.Point(3, 521);
 			this.btnFind.Name = "btnFind";
 			this.btnFind.Size = new System.Drawing.Size(78, 23);
 			this.btnFind.TabIndex = 1;
@@ -873,7 +873,7 @@ namespace Secretary
 			// 
 			// btnNew
 			// 
-			this.btnNew.Location = new System.Drawing.Point(87, 499);
+			this.btnNew.Location = new System.Drawing.Point(87, 521);
 			this.btnNew.Name = "btnNew";
 			this.btnNew.Size = new System.Drawing.Size(78, 23);
 			this.btnNew.TabIndex = 2;
@@ -882,7 +882,7 @@ namespace Secretary
 			// 
 			// btnSave
 			// 
-			this.btnSave.Location = new System.Drawing.Point(171, 499);
+			this.btnSave.Location = new System.Drawing.Point(171, 521);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(78, 23);
 			this.btnSave.TabIndex = 3;
@@ -891,7 +891,7 @@ namespace Secretary
 			// 
 			// btnDelete
 			// 
-			this.btnDelete.Location = new System.Drawing.Point(255, 499);
+			this.btnDelete.Location = new System.Drawing.Point(255, 521);
 			this.btnDelete.Name = "btnDelete";
 			this.btnDelete.Size = new System.Drawing.Size(78, 23);
 			this.btnDelete.TabIndex = 4;
@@ -900,7 +900,7 @@ namespace Secretary
 			// 
 			// btnMerge
 			// 
-			this.btnMerge.Location = new System.Drawing.Point(339, 499);
+			this.btnMerge.Location = new System.Drawing.Point(339, 521);
 			this.btnMerge.Name = "btnMerge";
 			this.btnMerge.Size = new System.Drawing.Size(78, 23);
 			this.btnMerge.TabIndex = 5;
@@ -909,7 +909,7 @@ namespace Secretary
 			// 
 			// btnClose
 			// 
-			this.btnClose.Location = new System.Drawing.Point(423, 499);
+			this.btnClose.Location = new System.Drawing.Point(423, 521);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(78, 23);
 			this.btnClose.TabIndex = 6;
@@ -962,7 +962,7 @@ namespace Secretary
 			// 
 			this.barDockControlBottom.CausesValidation = false;
 			this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.barDockControlBottom.Location = new System.Drawing.Point(0, 529);
+			this.barDockControlBottom.Location = new System.Drawing.Point(0, 551);
 			this.barDockControlBottom.Size = new System.Drawing.Size(600, 24);
 			// 
 			// barDockControlLeft
@@ -970,14 +970,14 @@ namespace Secretary
 			this.barDockControlLeft.CausesValidation = false;
 			this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
 			this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
-			this.barDockControlLeft.Size = new System.Drawing.Size(0, 529);
+			this.barDockControlLeft.Size = new System.Drawing.Size(0, 551);
 			// 
 			// barDockControlRight
 			// 
 			this.barDockControlRight.CausesValidation = false;
 			this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
 			this.barDockControlRight.Location = new System.Drawing.Point(600, 0);
-			this.barDockControlRight.Size = new System.Drawing.Size(0, 529);
+			this.barDockControlRight.Size = new System.Drawing.Size(0, 551);
 			// 
 			// errorProvider
 			// 
@@ -989,7 +989,7 @@ namespace Secretary
 			this.Appearance.Options.UseFont = true;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(600, 553);
+			this.ClientSize = new System.Drawing.Size(600, 575);
 			this.Controls.Add(this.btnFind);
 			this.Controls.Add(this.btnNew);
 			this.Controls.Add(this.btnSave);
