@@ -383,5 +383,54 @@ namespace Secretary.Tests.Screens
 
 		[Fact]
 		public void CompanyProfileRefusesAnEmptyName() { RefusesAnEmpty(new frmCompanyProfileInfo(), "txtCompName", "Company Name was empty"); }
+
+		// A race or country saved through its list, then a person saved through frmPersonal using it.
+		static int PersonUsing(string combo, object value, string name)
+		{
+			using (var f = new frmPersonal { privilegeId = 2 })
+			{
+				f.Show();
+				Type(f, "txtName", name);
+				((ComboBox)Get(f, combo)).SelectedValue = value;
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				return (int)Get(f, "personId");
+			}
+		}
+
+		[Fact]
+		public void RaceRefusesDeletingOneAPersonUses()
+		{
+			string race = Unique("Race"), person = Unique("Siti");
+			int raceId, personId;
+			using (var f = new frmRace())
+			{
+				f.Show();
+				Type(f, "txtName", race); Click(f, "btnAdd");
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				Select(f, "cmRace", "Name", race);
+				raceId = ((DsRace.RaceRow)((DataRowView)((CurrencyManager)Get(f, "cmRace")).Current).Row).RaceId;
+			}
+			personId = PersonUsing("cbRaceId", raceId, person);
+			try { RefusesDeletingInUse(new frmRace(), "cmRace", "RaceId", raceId, "Delete not allow. This Race is used by " + person); }
+			finally { new PersonalInfo().Delete_Personal(personId, new PersonalInfo().Get_TrackId(personId)); }
+		}
+
+		[Fact]
+		public void CountryRefusesDeletingOneAPersonUses()
+		{
+			string country = Unique("Land");
+			int countryId, personId;
+			using (var f = new frmCountry())
+			{
+				f.Show();
+				Type(f, "txtName", country); Click(f, "btnAdd");
+				ClickAnswering(f, "btnSave", DialogResult.Yes);
+				Select(f, "cmCountry", "Name", country);
+				countryId = ((DsCountry.CountryRow)((DataRowView)((CurrencyManager)Get(f, "cmCountry")).Current).Row).CountryId;
+			}
+			personId = PersonUsing("cbCountryResId", countryId, Unique("Ahmad"));
+			try { RefusesDeletingInUse(new frmCountry(), "cmCountry", "CountryId", countryId, "Delete not allow. This Country is in use"); }
+			finally { new PersonalInfo().Delete_Personal(personId, new PersonalInfo().Get_TrackId(personId)); }
+		}
 	}
 }
