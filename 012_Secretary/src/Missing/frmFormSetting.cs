@@ -306,7 +306,7 @@ namespace Secretary
 			// 
 			// chkIsPropercase
 			// 
-			this.chkIsPropercase.Text = "Form number in proper case (Form 48A, not FORM 48A)";
+			this.chkIsPropercase.Text = "Proper case (Form 48A, not FORM 48A)";
 			this.chkIsPropercase.Location = new System.Drawing.Point(150, 78);
 			this.chkIsPropercase.Name = "chkIsPropercase";
 			this.chkIsPropercase.Size = new System.Drawing.Size(310, 19);
