@@ -15,8 +15,9 @@ CREATE PROCEDURE sp_add_AuditorAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `AuditorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `AuditorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -491,8 +492,9 @@ CREATE PROCEDURE sp_add_DirectorAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `DirectorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `DirectorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -663,8 +665,9 @@ CREATE PROCEDURE sp_add_ManagerAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `ManagerAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `ManagerAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -784,8 +787,9 @@ CREATE PROCEDURE sp_add_SecretaryAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `SecretaryAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `SecretaryAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -906,8 +910,9 @@ CREATE PROCEDURE sp_add_TaxAgentAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `TaxAgentAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `TaxAgentAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -3695,8 +3700,21 @@ CREATE PROCEDURE sp_get_SignExtDirector(
     IN `UseType` INT
 )
 BEGIN
+    -- The company's serving directors, and with a UseType other than 0 also those the activity appoints.
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
+        t.`DirectorName`,
+        t.`IsMale`,
+        t.`RaceId`,
+        0 AS `ActId`,
+        0 AS `ActSubId`,
+        0 AS `IsSubSet`
+    FROM `CompanyDirector` t
+    WHERE COALESCE(t.`IsRRRR`, 0) = 0
+      AND t.`CompId` = `CompId`
+    UNION
+    SELECT COALESCE(t.`CompId`, 0),
+        COALESCE(t.`PersonId`, 0),
         t.`DirectorName`,
         t.`IsMale`,
         t.`RaceId`,
@@ -3704,10 +3722,13 @@ BEGIN
         t.`ActSubId`,
         t.`IsSubSet`
     FROM `DirectorActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    WHERE `UseType` <> 0
+      AND t.`EventId` IN (10, 11, 12, 13, 14)
+      AND t.`CompId` = `CompId`
+      AND t.`ActId` = `ActId`
+      AND t.`ActSubId` = `ActSubId`
+      AND t.`IsSubSet` = `IsSubSet`
+      AND NOT EXISTS (SELECT 1 FROM `CompanyDirector` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRRRR`, 0) = 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignExtSecretary$$
@@ -3719,15 +3740,37 @@ CREATE PROCEDURE sp_get_SignExtSecretary(
     IN `UseType` INT
 )
 BEGIN
+    -- The company's serving secretaries, and with a UseType other than 0 also those the activity appoints.
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         t.`SecretaryName`,
         t.`SecretaryLicenseNo`,
         t.`IsMale`,
-        t.`RaceId`
+        t.`RaceId`,
+        0 AS `ActId`,
+        0 AS `ActSubId`,
+        0 AS `IsSubSet`
     FROM `CompanySecretary` t
     WHERE COALESCE(t.`IsRR`, 0) = 0
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+      AND t.`CompId` = `CompId`
+    UNION
+    SELECT COALESCE(t.`CompId`, 0),
+        COALESCE(t.`PersonId`, 0),
+        t.`SecretaryName`,
+        t.`SecretaryLicenseNo`,
+        t.`IsMale`,
+        t.`RaceId`,
+        t.`ActId`,
+        t.`ActSubId`,
+        t.`IsSubSet`
+    FROM `SecretaryActDetail` t
+    WHERE `UseType` <> 0
+      AND t.`EventId` = 11
+      AND t.`CompId` = `CompId`
+      AND t.`ActId` = `ActId`
+      AND t.`ActSubId` = `ActSubId`
+      AND t.`IsSubSet` = `IsSubSet`
+      AND NOT EXISTS (SELECT 1 FROM `CompanySecretary` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRR`, 0) = 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignFormDirector$$
@@ -3751,20 +3794,7 @@ CREATE PROCEDURE sp_get_SignFormSecretary(
     IN `UseType` INT
 )
 BEGIN
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`PersonId`, 0) AS `PersonId`,
-        t.`SecretaryName`,
-        t.`SecretaryLicenseNo`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `SecretaryActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    CALL sp_get_SignExtSecretary(`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `UseType`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignResDirector$$
@@ -5555,8 +5585,9 @@ CREATE PROCEDURE sp_add_OpenBankAct(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `OpenBankAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `OpenBankAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
+        CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
