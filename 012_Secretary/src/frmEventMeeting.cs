@@ -8,7 +8,7 @@ namespace Secretary
 {
     /// <summary>
     /// Setting > Resolution Format > Meeting: the meeting and AGM events the meeting activities
-    /// pick from. Add and Edit open frmEvent2Info, which saves the event. System events (ids 1-7,
+    /// pick from. Add and Edit open frmEvent3Info, which saves the event. System events (ids 1-7,
     /// which the AGM screens use by number) and events an activity has used are not deleted.
     /// </summary>
     public partial class frmEventMeeting : DevExpress.XtraEditors.XtraForm
@@ -63,9 +63,9 @@ namespace Secretary
 
         private void AddEvent()
         {
-            using (frmEvent2Info f = new frmEvent2Info())
+            using (frmEvent3Info f = new frmEvent3Info())
             {
-                f.Package = frmEvent2Info.Selection.AddEvent;
+                f.Package = frmEvent3Info.Selection.AddEvent;
                 f.BindData(dsEvent, cm);
                 if (f.ShowDialog(this) != DialogResult.OK)
                 {
@@ -107,9 +107,9 @@ namespace Secretary
                 return;
             }
 
-            using (frmEvent2Info f = new frmEvent2Info())
+            using (frmEvent3Info f = new frmEvent3Info())
             {
-                f.Package = frmEvent2Info.Selection.EditEvent;
+                f.Package = frmEvent3Info.Selection.EditEvent;
                 f.BindData(dsEvent, cm);
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {

@@ -456,10 +456,10 @@ namespace Secretary
 
 						if(rowEventMeet.EventId == (int) EventInfo.AGMEventMeeting.AdoptPostBudget)
 						{
-							using (frmAGMEvent6 frm = new frmAGMEvent6())
+							using (frmAGMEvent1 frm = new frmAGMEvent1())
 							{
 								frm.compId = compId;
-								frm.SelectionUse = frmAGMEvent6.ActionCode.Meeting;
+								frm.SelectionUse = frmAGMEvent1.ActionCode.Meeting;
 								frm.eventId = rowMeetActDetail.EventId;
 								frm.BindData(dsMeet_act, cmMeetActDetail);
 
@@ -593,10 +593,10 @@ namespace Secretary
 								break;
 
 							case (int)EventInfo.AGMEventMeeting.AdoptPostBudget:
-								using (frmAGMEvent6 frm = new frmAGMEvent6())
+								using (frmAGMEvent1 frm = new frmAGMEvent1())
 								{
 									frm.compId = compId;
-									frm.SelectionUse = frmAGMEvent6.ActionCode.Meeting;
+									frm.SelectionUse = frmAGMEvent1.ActionCode.Meeting;
 									frm.eventId = rowMeetActDetail.EventId;
 									frm.BindData(dsMeet_act, cmMeetActDetail);
 

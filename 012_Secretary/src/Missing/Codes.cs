@@ -12,14 +12,15 @@ namespace Secretary
 
     public class EventInfo
     {
-        /// <summary>AGM / meeting events (1 and 2 exclude each other, 4 appoints auditors, 6 is edited at once: frmMultiplePost.11/.13).</summary>
+        /// <summary>AGM / meeting events, numbered as the forms that edit them (1 and 2 exclude each other and open frmAGMEvent1,
+        /// 3 frmAGMEvent3, 4 frmAGMEvent4, 5 the auditors in frmAGMEvent5, 6 is edited at once: frmMultiplePost.11/.13).</summary>
         public enum AGMEventMeeting
         {
             AdoptReport = 1,
             AdoptReport_Tabled = 2,
-            AdoptDirectorReport = 3,
-            Auditors = 4,
-            DirectorReport = 5,
+            DirectorReport = 3,
+            AdoptDirectorReport = 4,
+            Auditors = 5,
             AdoptPostBudget = 6
         }
     }

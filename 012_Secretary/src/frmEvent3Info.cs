@@ -8,7 +8,7 @@ using Secretary.BusinessFacade;
 
 namespace Secretary
 {
-    public partial class frmEvent2Info : DevExpress.XtraEditors.XtraForm
+    public partial class frmEvent3Info : DevExpress.XtraEditors.XtraForm
     {
         private DsCompany dsComp = new DsCompany();
         private Secretary.BusinessFacade.CompanyInfo cInfo = new CompanyInfo();
@@ -17,9 +17,16 @@ namespace Secretary
         private SEventInfo eInfo = new SEventInfo();
 
         // Selection option enum
-        public enum Selection{AddEvent, EditEvent, EditMeeting, EditAGM, EditManual};
+        public enum Selection{AddEvent, EditEvent, EditMeeting, EditAGM, EditManual, AddEvent_From_Activity, EditEvent_MemberAct};
 
-        public frmEvent2Info()
+        public int compId;
+        public string body;
+        public string agenda;
+        public string resoBody;
+        public int eventId;
+        public string curEventName;
+
+        public frmEvent3Info()
         {
             // Call Package before BindData or showing the form, since both branch on the
             // selection.
@@ -32,6 +39,7 @@ namespace Secretary
             txtEventName.Text = string.Empty;
             richEditControlBody.Text = string.Empty;
             richEditControlAgenda.Text = string.Empty;
+            richEditControlResoBody.Text = string.Empty;
         }
 
         // Bind Dataset
@@ -42,7 +50,7 @@ namespace Secretary
                 throw new ArgumentNullException("dsEventMeeting", "Allot must not be null");
             }
 
-            // Clone dataset to dataview in frmEvent2Info Form
+            // Clone dataset to dataview in frmEvent3Info Form
             dsEvent = dsE;
 
             // Clone CurrencyManager
@@ -53,6 +61,7 @@ namespace Secretary
             {
                 // New Event Record
                 case Selection.AddEvent:
+                case Selection.AddEvent_From_Activity:
                     ClearField();
                     btnUseDefault.Visible = false;
                     txtEventName.Enabled = true;
@@ -73,6 +82,7 @@ namespace Secretary
                             txtEventName.Text = row.EventName;
                             richEditControlBody.RtfText = row.Body;
                             richEditControlAgenda.RtfText = row.Agenda;
+                            richEditControlResoBody.RtfText = row.IsResoBodyNull() ? string.Empty : row.ResoBody;
                             // System events keep a fixed name and are the only ones whose wording
                             // can be restored.
                             txtEventName.Enabled =!row.IsSystem;
@@ -120,6 +130,7 @@ namespace Secretary
                         curEventName = rowMeetActD.EventName;
                         richEditControlBody.RtfText = rowMeetActD.Body;
                         richEditControlAgenda.RtfText = rowMeetActD.Agenda;
+                        richEditControlResoBody.RtfText = rowMeetActD.IsResoBodyNull() ? string.Empty : rowMeetActD.ResoBody;
 
                         // An EventId of 0 here means the activity row has no event template to
                         // restore from, so the default button is hidden.
@@ -142,6 +153,7 @@ namespace Secretary
                         curEventName = rowAGMActD.EventName;
                         richEditControlBody.RtfText = rowAGMActD.Body;
                         richEditControlAgenda.RtfText = rowAGMActD.Agenda;
+                        richEditControlResoBody.RtfText = rowAGMActD.IsResoBodyNull() ? string.Empty : rowAGMActD.ResoBody;
 
                         if (rowAGMActD.EventId != 0)
                         { btnUseDefault.Visible = true; }
@@ -168,12 +180,24 @@ namespace Secretary
                     lblEventName.Visible = false;
                     richEditControlBody.RtfText = body;
                     richEditControlAgenda.RtfText = agenda;
+                    richEditControlResoBody.RtfText = resoBody;
 
                     btnUseDefault.Visible = false;
                     break;
 
+                // Member event texts: the name is shown, the texts come back to the caller
+                case Selection.EditEvent_MemberAct:
+                    txtEventName.Text = curEventName;
+                    txtEventName.Enabled = false;
+                    richEditControlBody.RtfText = body;
+                    richEditControlAgenda.RtfText = agenda;
+                    richEditControlResoBody.RtfText = resoBody;
+                    this.ActiveControl = btnSave;
+                    break;
+
                 // New Event Record
                 case Selection.AddEvent:
+                case Selection.AddEvent_From_Activity:
                     // Put focus on the first editing control
                     this.ActiveControl = txtEventName;
                     break;
@@ -227,6 +251,7 @@ namespace Secretary
             {
                 // New Event Record
                 case Selection.AddEvent:
+                case Selection.AddEvent_From_Activity:
 
                     if (eventName.Length == 0)
                     {
@@ -294,18 +319,28 @@ namespace Secretary
                 switch (dSelected)
                 {
                     case Selection.EditManual:
+                    case Selection.EditEvent_MemberAct:
                         body = richEditControlBody.RtfText;
                         agenda = richEditControlAgenda.RtfText;
+                        resoBody = richEditControlResoBody.RtfText;
                         DialogResult = DialogResult.OK;
                         break;
 
                     case Selection.AddEvent:
+                    case Selection.AddEvent_From_Activity:
                         row = dsEvent.EventMeeting.NewEventMeetingRow();
                         row.EventId = 0; // New record
                         row.EventName = eventName;
                         row.Body = richEditControlBody.RtfText;
                         row.Agenda = richEditControlAgenda.RtfText;
+                        row.ResoBody = richEditControlResoBody.RtfText;
                         row.IsSystem = false;
+                        // From an activity the new event goes to the end of the list, in use
+                        if (dSelected == Selection.AddEvent_From_Activity)
+                        {
+                            row.OrderNo = eInfo.GetMaxOrderNo_Meeting() + 1;
+                            row.NotUse = false;
+                        }
                         // new Guid() is the all-zero Guid, not a generated one, so every row added
                         // here gets the same TrackId text.
                         row.TrackId = Convert.ToString(new Guid());
@@ -331,6 +366,7 @@ namespace Secretary
 
                             row.Body = richEditControlBody.RtfText;
                             row.Agenda = richEditControlAgenda.RtfText;
+                            row.ResoBody = richEditControlResoBody.RtfText;
 
                             // Update the bindingSource
                             cm.EndCurrentEdit();
@@ -345,6 +381,7 @@ namespace Secretary
                         rowMeetActD.EventName = eventName;
                         rowMeetActD.Body = richEditControlBody.RtfText;
                         rowMeetActD.Agenda = richEditControlAgenda.RtfText;
+                        rowMeetActD.ResoBody = richEditControlResoBody.RtfText;
                         rowMeetActD.EditBy = Main.gUserId;
 
                         actInfo.Update_MeetActDetail(dsDataset);
@@ -356,6 +393,7 @@ namespace Secretary
                         rowAGMActD.EventName = eventName;
                         rowAGMActD.Body = richEditControlBody.RtfText;
                         rowAGMActD.Agenda = richEditControlAgenda.RtfText;
+                        rowAGMActD.ResoBody = richEditControlResoBody.RtfText;
                         rowAGMActD.EditBy = Main.gUserId;
 
                         actInfo.Update_AGMActDetail(dsDataset);
@@ -437,6 +475,21 @@ namespace Secretary
                         {
                             richEditControlBody.RtfText = eventRow.Body;
                             richEditControlAgenda.RtfText = eventRow.Agenda;
+                            richEditControlResoBody.RtfText = eventRow.IsResoBodyNull() ? string.Empty : eventRow.ResoBody;
+                        }
+                    }
+                    break;
+
+                case Selection.EditEvent_MemberAct:
+                    // Member events keep their default wording in the member event list
+                    dsE = eInfo.GetAll_Member();
+                    foreach (DsEvent.EventMemberRow eventRow in dsE.EventMember)
+                    {
+                        if (eventRow.EventId == eventId)
+                        {
+                            richEditControlBody.RtfText = eventRow.Body;
+                            richEditControlAgenda.RtfText = eventRow.IsAgendaNull() ? string.Empty : eventRow.Agenda;
+                            richEditControlResoBody.RtfText = eventRow.IsResoBodyNull() ? string.Empty : eventRow.ResoBody;
                         }
                     }
                     break;
