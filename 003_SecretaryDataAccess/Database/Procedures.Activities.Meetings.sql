@@ -990,6 +990,12 @@ BEGIN
         t.`ResoBodyIsEmpty`
     FROM `MeetFirstDirectorMeeting` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    SELECT t.`CompId`,
+        t.`PersonName`,
+        t.`Title`,
+        t.`TrackId`
+    FROM `MeetAttendance` t
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ActivitiesOther$$

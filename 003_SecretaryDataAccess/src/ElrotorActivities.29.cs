@@ -429,6 +429,7 @@ namespace Secretary.DataAccess
             da.TableMappings.Add("Table", "MeetAct");
             da.TableMappings.Add("Table1", "MeetActDetail");
             da.TableMappings.Add("Table2", "MeetFirstDirectorMeeting");
+            da.TableMappings.Add("Table3", "MeetAttendance");
             da.SelectCommand = GetMeet_ActivityCmd();
             da.SelectCommand.Parameters["@CompId"].Value = compId;
             // Fill opens and closes the command's connection itself when it finds it closed.
