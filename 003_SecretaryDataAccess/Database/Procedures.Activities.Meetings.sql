@@ -1752,8 +1752,13 @@ BEGIN
         WHERE t.`CompId` <=> `CompId`
           AND t.`ChargeNo` <=> `ChargeNo`;
     ELSE
-        INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, `TrackId`, `CreateDateTime`)
-        VALUES (`CompId`, `ChargeNo`, `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, UUID(), NOW());
+        INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `ChargeNumber`, `CustomChargeNo`, `UseCustomChargeNo`, `NameOfChargee`, `DateCharge`,
+            `CertificateDate`, `RateOfInterest`, `ChargeAmt`, `PropertyHeld`, `IsOpenCharge`, `EventName`,
+            `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, `TrackId`, `CreateDateTime`)
+        SELECT `CompId`, `ChargeNo`, c.`ChargeNumber`, c.`CustomChargeNo`, c.`UseCustomChargeNo`, c.`NameOfChargee`, c.`DateCharge`,
+            c.`CertificateDate`, c.`RateOfInterest`, c.`ChargeAmt`, c.`PropertyHeld`, c.`IsOpenCharge`, 'Discharge',
+            `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, UUID(), NOW()
+        FROM (SELECT 1) one LEFT JOIN `CompanyCharge` c ON c.`CompId` = `CompId` AND c.`ChargeNo` = `ChargeNo`;
     END IF;
 END$$
 
@@ -2229,8 +2234,8 @@ CREATE PROCEDURE sp_add_ChargeActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDischarge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ChargeNo`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `ChargeNumber`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDischarge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ChargeNo`, CAST(`ChargeNo` AS CHAR), `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`IsBlankDateDisCharge`,
         t.`CertificateDate`,
         t.`RateOfInterest`,
@@ -2346,7 +2351,17 @@ BEGIN
         t.`DateDisCharge`,
         t.`IsBlankDateCharge`
     FROM `ChargeActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    UNION ALL
+    -- the company's charges not yet discharged, offered for discharge (event 0) until this activity discharges them
+    SELECT 0, c.`CertificateDate`, c.`RateOfInterest`, c.`NameOfChargee`, c.`ChargeAmt`, c.`PropertyHeld`, c.`Body`, c.`Agenda`,
+        c.`Remark`, c.`CreateBy`, c.`CreateDateTime`, c.`EditBy`, c.`EditDateTime`, c.`TrackId`, NULL, 0, c.`IsOpenCharge`,
+        c.`CompId`, c.`ChargeNo`, c.`ChargeNumber`, c.`CustomChargeNo`, c.`UseCustomChargeNo`, 0, NULL, c.`EventName`,
+        c.`DateCharge`, NULL, 0
+    FROM `CompanyCharge` c
+    WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsDischarge`, 0) = 0 AND COALESCE(c.`IsHistory`, 0) = 0
+      AND EXISTS(SELECT 1 FROM `ChargeAct` a WHERE a.`CompId` = c.`CompId` AND COALESCE(a.`IsPosted`, 0) = 0)
+      AND NOT EXISTS(SELECT 1 FROM `ChargeActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`ChargeNo` = c.`ChargeNo`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ChargeActDetail_LastChargeNo$$
