@@ -1074,7 +1074,14 @@ BEGIN
     FROM `AGMActDetailInfo` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`);
+      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`)
+    UNION ALL
+    -- for the screen, the company's serving directors not yet listed for this event, unticked
+    SELECT d.`CompId`, `EventId`, `OrderNo`, d.`PersonId`, d.`DirectorName`, d.`IsMale`, d.`RaceId`, 0, 0
+    FROM `CompanyDirector` d
+    WHERE `ViewDataset` = 1 AND d.`CompId` = `CompId` AND COALESCE(d.`IsRRRR`, 0) = 0
+      AND NOT EXISTS(SELECT 1 FROM `AGMActDetailInfo` x WHERE x.`CompId` = d.`CompId` AND x.`EventId` = `EventId`
+                     AND x.`OrderNo` = `OrderNo` AND x.`PersonId` = d.`PersonId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_AGMActDetailInfo_All$$
@@ -1319,7 +1326,14 @@ BEGIN
     FROM `MeetActDetailInfo` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`);
+      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`)
+    UNION ALL
+    -- for the screen, the company's serving directors not yet listed for this event, unticked
+    SELECT d.`CompId`, `EventId`, `OrderNo`, d.`PersonId`, d.`DirectorName`, d.`IsMale`, d.`RaceId`, 0, 0
+    FROM `CompanyDirector` d
+    WHERE `ViewDataset` = 1 AND d.`CompId` = `CompId` AND COALESCE(d.`IsRRRR`, 0) = 0
+      AND NOT EXISTS(SELECT 1 FROM `MeetActDetailInfo` x WHERE x.`CompId` = d.`CompId` AND x.`EventId` = `EventId`
+                     AND x.`OrderNo` = `OrderNo` AND x.`PersonId` = d.`PersonId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MeetActDetailInfo_All$$
@@ -1638,6 +1652,12 @@ BEGIN
       AND t.`EventId` <=> `EventId`
       AND t.`OrderNo` <=> `OrderNo`
       AND t.`PersonId` <=> `PersonId`;
+    -- a listed director ticked or given a fee for the first time
+    IF ROW_COUNT() = 0 AND NOT EXISTS(SELECT 1 FROM `AGMActDetailInfo` t WHERE t.`CompId` <=> `CompId` AND t.`EventId` <=> `EventId`
+                                      AND t.`OrderNo` <=> `OrderNo` AND t.`PersonId` <=> `PersonId`) THEN
+        INSERT INTO `AGMActDetailInfo` (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, `TrackId`, `CreateDateTime`)
+        VALUES (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, UUID(), NOW());
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_AGMActDetailInfoCir$$
@@ -2078,6 +2098,12 @@ BEGIN
       AND t.`EventId` <=> `EventId`
       AND t.`OrderNo` <=> `OrderNo`
       AND t.`PersonId` <=> `PersonId`;
+    -- a listed director ticked or given a fee for the first time
+    IF ROW_COUNT() = 0 AND NOT EXISTS(SELECT 1 FROM `MeetActDetailInfo` t WHERE t.`CompId` <=> `CompId` AND t.`EventId` <=> `EventId`
+                                      AND t.`OrderNo` <=> `OrderNo` AND t.`PersonId` <=> `PersonId`) THEN
+        INSERT INTO `MeetActDetailInfo` (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, `TrackId`, `CreateDateTime`)
+        VALUES (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, UUID(), NOW());
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_MeetAttendance$$
