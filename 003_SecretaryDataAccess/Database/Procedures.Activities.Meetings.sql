@@ -30,7 +30,8 @@ CREATE PROCEDURE sp_add_AGMAct(
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
     INSERT INTO `AGMAct` (`CompId`, `AGMNo`, `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `AGMNo`, `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, v_TrackId, NOW());
+    -- a new AGM has no number (-1) until one is given
+    VALUES (`CompId`, COALESCE(`AGMNo`, -1), `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`IsShowDirectorFeeTable`,
         t.`AGMNo`,
@@ -822,7 +823,7 @@ CREATE PROCEDURE sp_get_ActivitiesAGM(
 )
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        t.`IsShowDirectorFeeTable`,
+        COALESCE(t.`IsShowDirectorFeeTable`, 0) AS `IsShowDirectorFeeTable`,
         t.`AGMNo`,
         t.`Address`,
         t.`PostCode`,

@@ -5633,8 +5633,9 @@ CREATE PROCEDURE sp_add_OpenBankActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `OpenBankActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, v_TrackId, NOW());
+    -- the event's name goes with the row, as the activity and the reports list it
+    INSERT INTO `OpenBankActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `EventName`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, (SELECT e.`EventName` FROM `EventOpenBank` e WHERE e.`EventId` = `EventId`), `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,

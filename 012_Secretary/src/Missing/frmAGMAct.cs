@@ -175,7 +175,7 @@ namespace Secretary
                 return;
             try
             {
-                row["AGMNo"] = number > 0 ? (object)number : DBNull.Value;
+                row.AGMNo = number > 0 ? number : -1;
                 row.Address = txtAddress.Text.Trim();
                 row.PostCode = txtPostCode.Text.Trim();
                 row.Town = txtTown.Text.Trim();

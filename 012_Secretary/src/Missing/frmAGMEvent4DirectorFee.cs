@@ -126,7 +126,6 @@ namespace Secretary
                 row["OrderNo"] = orderNo;
                 row["PersonId"] = minId - 1;
                 row["IsSelect"] = true;
-                row["TrackId"] = Guid.NewGuid().ToString();
                 table.Rows.Add(row);
             }
             row["PersonName"] = txtPersonName.Text.Trim();
