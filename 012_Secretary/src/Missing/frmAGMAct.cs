@@ -265,9 +265,9 @@ namespace Secretary
             this.lblState = Label("lblState", "State", 10, 110);
             this.lblStartDate = Label("lblStartDate", "Date of AGM", 10, 22);
             this.lblStartTime = Label("lblStartTime", "Start Time", 10, 48);
-            this.lblEndTime = Label("lblEndTime", "End Time", 250, 48);
+            this.lblEndTime = Label("lblEndTime", "End Time", 240, 48);
             this.lblNoticeDate = Label("lblNoticeDate", "Notice Date", 10, 74);
-            this.lblLastAGMDate = Label("lblLastAGMDate", "Last AGM Date", 250, 74);
+            this.lblLastAGMDate = Label("lblLastAGMDate", "Last AGM Date", 240, 74);
             this.lblAnnualReturnDate = Label("lblAnnualReturnDate", "Annual Return", 10, 100);
             this.lblChairName = Label("lblChairName", "Chairperson", 12, 350);
             this.grpVenue.SuspendLayout();
@@ -355,9 +355,9 @@ namespace Secretary
             this.txtStartTime.TabIndex = 1;
             this.txtStartTime.Text = "10:00 AM";
             // txtEndTime
-            this.txtEndTime.Location = new System.Drawing.Point(360, 48);
+            this.txtEndTime.Location = new System.Drawing.Point(340, 48);
             this.txtEndTime.Name = "txtEndTime";
-            this.txtEndTime.Size = new System.Drawing.Size(120, 20);
+            this.txtEndTime.Size = new System.Drawing.Size(100, 20);
             this.txtEndTime.TabIndex = 2;
             this.txtEndTime.Text = "11:00 AM";
             // dtNoticeDate
@@ -366,7 +366,7 @@ namespace Secretary
             this.dtNoticeDate.Size = new System.Drawing.Size(120, 20);
             this.dtNoticeDate.TabIndex = 3;
             // dtLastAGMDate
-            this.dtLastAGMDate.Location = new System.Drawing.Point(360, 74);
+            this.dtLastAGMDate.Location = new System.Drawing.Point(340, 74);
             this.dtLastAGMDate.Name = "dtLastAGMDate";
             this.dtLastAGMDate.Size = new System.Drawing.Size(120, 20);
             this.dtLastAGMDate.TabIndex = 4;

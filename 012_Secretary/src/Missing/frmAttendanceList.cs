@@ -256,7 +256,7 @@ namespace Secretary
             this.txtPersonName.Location = new System.Drawing.Point(80, 21);
             this.txtPersonName.Name = "txtPersonName";
             this.txtPersonName.Properties.MaxLength = 100;
-            this.txtPersonName.Size = new System.Drawing.Size(420, 20);
+            this.txtPersonName.Size = new System.Drawing.Size(380, 20);
             this.txtPersonName.TabIndex = 0;
             // 
             // lblTitle
@@ -271,7 +271,7 @@ namespace Secretary
             this.txtTitle.Location = new System.Drawing.Point(80, 49);
             this.txtTitle.Name = "txtTitle";
             this.txtTitle.Properties.MaxLength = 100;
-            this.txtTitle.Size = new System.Drawing.Size(420, 20);
+            this.txtTitle.Size = new System.Drawing.Size(380, 20);
             this.txtTitle.TabIndex = 1;
             // 
             // btnAdd
