@@ -9,7 +9,7 @@ using Secretary.BusinessFacade;
 namespace Secretary
 {
     /// <summary>
-    /// The memorandum and articles clauses, after frmEvent2Info's AddEvent and EditMeeting paths.
+    /// The memorandum and articles clauses, after frmEvent3Info's AddEvent and EditMeeting paths.
     /// The Add modes make a new clause in the event list the caller binds (DsEvent
     /// EventMnAMemorandum or EventMnAArticle) and return its eventId; the Edit modes change the
     /// name and body of the company's clause (DsCompany IncMnAMemorandum or IncMnAArticle) current

@@ -299,7 +299,7 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
-		// Adds a meeting event through frmEvent2Info, the dialog Add opens; gives back the error the
+		// Adds a meeting event through frmEvent3Info, the dialog Add opens; gives back the error the
 		// dialog showed on its name, if it stayed open.
 		static string AddMeetingEvent(string name, string minutes)
 		{
