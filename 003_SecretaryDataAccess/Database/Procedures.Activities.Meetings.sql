@@ -213,7 +213,7 @@ BEGIN
     VALUES (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`ChargeNo`,
-        t.`ChargeNumber`,
+        COALESCE(t.`ChargeNumber`, CAST(t.`ChargeNo` AS CHAR)) AS `ChargeNumber`,
         t.`CustomChargeNo`,
         t.`UseCustomChargeNo`,
         t.`EventName`,
@@ -234,7 +234,7 @@ BEGIN
         t.`TrackId`,
         t.`IsFirstTime`,
         t.`IsHistory`,
-        t.`IsDischarge`,
+        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDischarge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t
     WHERE t.`TrackId` = v_TrackId;
@@ -1150,7 +1150,7 @@ CREATE PROCEDURE sp_get_CompanyCharge_Active_History(
 BEGIN
     SELECT t.`CompId`,
         t.`ChargeNo`,
-        t.`ChargeNumber`,
+        COALESCE(t.`ChargeNumber`, CAST(t.`ChargeNo` AS CHAR)) AS `ChargeNumber`,
         t.`CustomChargeNo`,
         t.`UseCustomChargeNo`,
         t.`EventName`,
@@ -1171,7 +1171,7 @@ BEGIN
         t.`TrackId`,
         t.`IsFirstTime`,
         COALESCE(t.`IsHistory`, t.`DateDisCharge` IS NOT NULL) AS `IsHistory`,
-        t.`IsDischarge`,
+        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDischarge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);

@@ -2286,7 +2286,7 @@ BEGIN
         t.`IsInitial`,
         COALESCE(t.`IsHistory`, t.`DateOut` IS NOT NULL) AS `IsHistory`,
         t.`IsMale`,
-        t.`CertNumber`,
+        COALESCE(t.`CertNumber`, CAST(t.`CertNo` AS CHAR)) AS `CertNumber`,
         t.`EventNumber`,
         t.`EventName`,
         t.`UseCustomID`,

@@ -1762,7 +1762,7 @@ namespace Secretary
             cbSTypeId.ValueMember = "STypeId";
             if (currentAction == ActionCode.Add)
             {
-                cbSTypeId.SelectedValue = "2";
+                cbSTypeId.SelectedValue = 2;
             }
         }
         private void LoadEventMembers()
@@ -1781,7 +1781,7 @@ namespace Secretary
             cbSHeldId.ValueMember = "SHeldId";
             if (currentAction == ActionCode.Add)
             {
-                cbSHeldId.SelectedValue = "1";
+                cbSHeldId.SelectedValue = 1;
             }
         }
 
@@ -1793,7 +1793,7 @@ namespace Secretary
             cbSCatId.ValueMember = "SCatId";
             if (currentAction == ActionCode.Add)
             {
-                cbSCatId.SelectedValue = "2";
+                cbSCatId.SelectedValue = 2;
             }
         }
 

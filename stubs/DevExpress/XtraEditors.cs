@@ -341,7 +341,7 @@ namespace DevExpress.XtraEditors
         private string Format(decimal value)
         {
             MaskProperties mask = Properties.Mask;
-            return mask.UseMaskAsDisplayFormat && mask.EditMask.Length > 0
+            return mask.UseMaskAsDisplayFormat && mask.EditMask.Length > 0 && mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.RegEx
                 ? value.ToString(mask.EditMask, CultureInfo.CurrentCulture)
                 : value.ToString(CultureInfo.CurrentCulture);
         }

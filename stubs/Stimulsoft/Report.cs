@@ -353,7 +353,7 @@ namespace Stimulsoft.Report
         #endregion
 
         #region Report assemblies
-        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile)));
+        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile.Replace('\\', Path.DirectorySeparatorChar))));
 
         public static StiReport GetReportFromAssembly(Stream assemblyStream)
         {
