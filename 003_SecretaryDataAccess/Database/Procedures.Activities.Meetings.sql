@@ -210,7 +210,7 @@ CREATE PROCEDURE sp_add_CompanyCharge(
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
     INSERT INTO `CompanyCharge` (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, v_TrackId, NOW());
+    VALUES (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, COALESCE(`IsDisCharge`, `DateDisCharge` IS NOT NULL), `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`ChargeNo`,
         COALESCE(t.`ChargeNumber`, CAST(t.`ChargeNo` AS CHAR)) AS `ChargeNumber`,
@@ -234,7 +234,7 @@ BEGIN
         t.`TrackId`,
         t.`IsFirstTime`,
         t.`IsHistory`,
-        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDischarge`,
+        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDisCharge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t
     WHERE t.`TrackId` = v_TrackId;
@@ -1171,7 +1171,7 @@ BEGIN
         t.`TrackId`,
         t.`IsFirstTime`,
         COALESCE(t.`IsHistory`, t.`DateDisCharge` IS NOT NULL) AS `IsHistory`,
-        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDischarge`,
+        COALESCE(t.`IsDischarge`, t.`DateDisCharge` IS NOT NULL) AS `IsDisCharge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);

@@ -446,6 +446,73 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		static frmCompanyInfo OpenCompany(int compId)
+		{
+			var f = new frmCompanyInfo();
+			f.compId = compId;
+			f.Package = frmCompanyInfo.Selection.Edit;
+			f.Show();
+			return f;
+		}
+
+		[Fact]
+		public void ChargeAddedFromCompanyInfoIsListedWithItsNumber()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			using (frmCompanyInfo info = OpenCompany(compId))
+			using (var f = new frmChargeFirstTime())
+			using (Answer(DialogResult.Yes))
+			{
+				f.Package = frmChargeFirstTime.Selection.Add_FirstTime;
+				f.compId = compId;
+				f.BindData((DsElrotorActivity)Get(info, "dsIniCharge"), (CurrencyManager)Get(info, "cmCompCharge"));
+				f.Show();
+				((Control)Get(f, "txtChargeNo")).Text = "1";
+				((Control)Get(f, "txtChargeAmt")).Text = "500000";
+				((Control)Get(f, "txtRateOfInterest")).Text = "5";
+				((Control)Get(f, "txtNameOfChargee")).Text = "MAYBANK BERHAD";
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			using (frmCompanyInfo info = OpenCompany(compId))
+			{
+				var charges = (DataView)Get(info, "dViewCCharge");
+				Assert.Equal(1, charges.Count);
+				Assert.Equal("1", charges[0]["ChargeNumber"]);
+			}
+		}
+
+		[Fact]
+		public void MemberAddedFromCompanyInfoKeepsTheShareDefaultsAndItsCertificateNo()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			using (frmCompanyInfo info = OpenCompany(compId))
+			using (var f = new frmIniMemberInfo())
+			using (Answer(DialogResult.Yes))
+			{
+				f.Package = frmIniMemberInfo.ActionCode.Add;
+				f.compId = compId;
+				f.isCompany = false;
+				f.BindData((DsElrotorActivity)Get(info, "dsMember"), (CurrencyManager)Get(info, "cmMember"));
+				f.Show();
+				Assert.Equal(2, Convert.ToInt32(((ComboBox)Get(f, "cbSCatId")).SelectedValue));
+				Call(f, "picCreateNew_Click");
+				((TextBox)Get(f, "txtName")).Text = Unique("Member");
+				((Control)Get(f, "txtICNo0")).Text = "820303";
+				((Control)Get(f, "txtICNo1")).Text = "07";
+				((Control)Get(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
+				((TextBox)Get(f, "txtAddress")).Text = "21 Jalan Kiara";
+				var certNo = (DevExpress.XtraEditors.CalcEdit)Get(f, "txtCertNo");
+				certNo.Text = "7";
+				certNo.GetType().GetMethod("OnLeave", All).Invoke(certNo, new object[] { EventArgs.Empty });
+				((Control)Get(f, "txtEventNo")).Text = "1";
+				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+			}
+			using (frmCompanyInfo info = OpenCompany(compId))
+				Assert.Equal("7", ((DataView)Get(info, "dView"))[0]["CertNumber"]);
+		}
+
 		[Fact]
 		public void Opt2DialogGivesOneOrTwo()
 		{
