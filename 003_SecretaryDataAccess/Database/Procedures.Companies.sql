@@ -34,7 +34,11 @@ BEGIN
         c.ToWorkDay = w.ToWorkDay, c.FromWorkHour = w.FromWorkHour, c.ToWorkHour = w.ToWorkHour, c.UseSecondWorkDate = w.UseSecondWorkDate,
         c.ElrotorFromWorkDay = w.ElrotorFromWorkDay, c.ElrotorToWorkDay = w.ElrotorToWorkDay, c.ElrotorFromWorkHour = w.ElrotorFromWorkHour,
         c.ElrotorToWorkHour = w.ElrotorToWorkHour, c.AccountDuePlusMonth = d.AccountDuePlusMonth,
-        c.AnnualReturnDuePlusMonth = d.AnnualReturnDuePlusMonth, c.StatusId = COALESCE(c.StatusId, 0), c.EditBy = c.CreateBy
+        c.AnnualReturnDuePlusMonth = d.AnnualReturnDuePlusMonth, c.StatusId = COALESCE(c.StatusId, 0), c.EditBy = c.CreateBy,
+        -- blank address, capital and lodging, which the incorporation screen reads as it opens
+        c.RegAddress = '', c.RegPostCode = '', c.RegTown = '', c.RegState = '', c.ApprovalNo = COALESCE(c.ApprovalNo, ''),
+        c.AuthoriseCapitalOrdinary = 0, c.ParValueOrdinary = 0, c.AuthoriseCapitalPreference = 0, c.ParValuePreference = 0,
+        c.IsCompanyLodge = 0, c.SLodgeIsShowExCompanyNameInRpt = 0, c.SLodgeState = ''
     WHERE c.CompId = LAST_INSERT_ID();
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`WarrantSuffix`,
