@@ -482,6 +482,7 @@ namespace Secretary
             // 
             // llblDeleteSecretary
             // 
+            this.llblDeleteSecretary.AutoSize = true;
             this.llblDeleteSecretary.Location = new System.Drawing.Point(674, 21);
             this.llblDeleteSecretary.Name = "llblDeleteSecretary";
             this.llblDeleteSecretary.Size = new System.Drawing.Size(43, 14);
@@ -492,6 +493,7 @@ namespace Secretary
             // 
             // llblEditSecretary
             // 
+            this.llblEditSecretary.AutoSize = true;
             this.llblEditSecretary.Location = new System.Drawing.Point(640, 21);
             this.llblEditSecretary.Name = "llblEditSecretary";
             this.llblEditSecretary.Size = new System.Drawing.Size(29, 14);
@@ -502,6 +504,7 @@ namespace Secretary
             // 
             // llblAddSecretary
             // 
+            this.llblAddSecretary.AutoSize = true;
             this.llblAddSecretary.Location = new System.Drawing.Point(606, 21);
             this.llblAddSecretary.Name = "llblAddSecretary";
             this.llblAddSecretary.Size = new System.Drawing.Size(29, 14);
