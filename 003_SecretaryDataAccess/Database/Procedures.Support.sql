@@ -690,6 +690,8 @@ CREATE PROCEDURE sp_add_PersonalAddress(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
+    -- the first address of a person added in the same call (Add_Personal) belongs to that person
+    IF `PersonId` = 0 THEN SET `PersonId` = LAST_INSERT_ID(); END IF;
     INSERT INTO `PersonalAddress` (`PersonId`, `AddressId`, `OrderNo`, `Address`, `PostCode`, `Town`, `State`, `TrackId`, `CreateDateTime`)
     VALUES (`PersonId`, `AddressId`, `OrderNo`, `Address`, `PostCode`, `Town`, `State`, v_TrackId, NOW());
     SELECT t.`PersonId`,
