@@ -34,12 +34,16 @@ BEGIN
         c.ToWorkDay = w.ToWorkDay, c.FromWorkHour = w.FromWorkHour, c.ToWorkHour = w.ToWorkHour, c.UseSecondWorkDate = w.UseSecondWorkDate,
         c.ElrotorFromWorkDay = w.ElrotorFromWorkDay, c.ElrotorToWorkDay = w.ElrotorToWorkDay, c.ElrotorFromWorkHour = w.ElrotorFromWorkHour,
         c.ElrotorToWorkHour = w.ElrotorToWorkHour, c.AccountDuePlusMonth = d.AccountDuePlusMonth,
-        c.AnnualReturnDuePlusMonth = d.AnnualReturnDuePlusMonth, c.StatusId = COALESCE(c.StatusId, 0), c.EditBy = c.CreateBy,
-        -- blank address, capital and lodging, which the incorporation screen reads as it opens
-        c.RegAddress = '', c.RegPostCode = '', c.RegTown = '', c.RegState = '', c.ApprovalNo = COALESCE(c.ApprovalNo, ''),
-        c.AuthoriseCapitalOrdinary = 0, c.ParValueOrdinary = 0, c.AuthoriseCapitalPreference = 0, c.ParValuePreference = 0,
-        c.IsCompanyLodge = 0, c.SLodgeIsShowExCompanyNameInRpt = 0, c.SLodgeState = ''
+        c.AnnualReturnDuePlusMonth = d.AnnualReturnDuePlusMonth, c.StatusId = COALESCE(c.StatusId, 0), c.EditBy = c.CreateBy
     WHERE c.CompId = LAST_INSERT_ID();
+    -- every field but the dates starts blank or 0, not null: Incorporation reads and saves them all
+    SELECT CONCAT('UPDATE `Company` SET ', GROUP_CONCAT(CONCAT('`', COLUMN_NAME, '` = COALESCE(`', COLUMN_NAME, '`, ',
+        IF(DATA_TYPE IN ('varchar', 'text'), '''''', '0'), ')')), ' WHERE `CompId` = ?') INTO @sql_blank
+    FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'Company' AND DATA_TYPE <> 'datetime';
+    SET @new_CompId = LAST_INSERT_ID();
+    PREPARE stmt_blank FROM @sql_blank;
+    EXECUTE stmt_blank USING @new_CompId;
+    DEALLOCATE PREPARE stmt_blank;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`WarrantSuffix`,
         t.`DividendSuffix`,
