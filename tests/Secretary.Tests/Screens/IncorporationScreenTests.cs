@@ -248,5 +248,75 @@ namespace Secretary.Tests.Screens
 			}
 			Assert.Equal(before, events.GetAll_MnAMemorandum().EventMnAMemorandum.Count);
 		}
+
+		// A name added as Create Search Name adds it: only the fields its screen sets, then status 4.
+		[Fact]
+		public void IncorporationOpensAndSavesANameAddedOnSearchName()
+		{
+			var companies = new CompanyInfo();
+			DsCompany added = CompanyAndUserTests.NewCompany("Inc Name " + Guid.NewGuid().ToString("N").Substring(0, 8));
+			companies.Add_Company(added);
+			int compId = added.Company[0].CompId;
+			DsCompany ds = companies.GetCompany(compId);
+			ds.Company[0].StatusId = 4;
+			ds.Company[0].ApprovalNo = "AP-2";
+			companies.Edit_Company(ds);
+			companies.Edit_Company_Approval(ds);
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			using (var form = new frmIncorporation())
+			{
+				form.compId = compId;
+				form.Package = frmIncorporation.Selection.Incor_Member;
+				form.Show();
+				((Control)Field(form, "txtAuthoriseCapitalOrdinary")).Text = "100000";
+				((Control)Field(form, "txtParValueOrdinary")).Text = "1";
+				((Control)Field(form, "txtParValuePreference")).Text = "1";
+				((Control)Field(form, "txtRegAddress")).Text = "3 Jalan Tiga";
+				Assert.True((bool)form.GetType().GetMethod("ValidEntry_Capital", All).Invoke(form, null));
+				form.GetType().GetMethod("SaveCompany", All).Invoke(form, null);
+				form.statusId = -1;
+			}
+			DsCompany.CompanyRow row = companies.GetCompany(compId).Company[0];
+			Assert.Equal(100000m, row.AuthoriseCapitalOrdinary);
+			Assert.Equal("3 Jalan Tiga", row.RegAddress);
+		}
+
+		[Fact]
+		public void SecretaryPageLinksShowTheirText()
+		{
+			int compId = NewIncorporatingCompany();
+			using (var form = new frmIncorporation())
+			{
+				form.compId = compId;
+				form.Package = frmIncorporation.Selection.Incor_Secretary;
+				form.Show();
+				foreach (string name in new[] { "llblAddSecretary", "llblEditSecretary", "llblDeleteSecretary" })
+				{
+					var link = (LinkLabel)Field(form, name);
+					Assert.True(link.Height >= link.PreferredHeight, name);
+				}
+				form.statusId = -1;
+			}
+		}
+
+		// A first director typed in as a new person keeps the address given with it.
+		[Fact]
+		public void NewDirectorPersonKeepsItsAddress()
+		{
+			using (var dlg = new frmIncDirector())
+			{
+				dlg.GetType().GetField("directorName", All).SetValue(dlg, "New Person " + Guid.NewGuid().ToString("N").Substring(0, 8));
+				dlg.GetType().GetField("address", All).SetValue(dlg, "4 Jalan Empat");
+				dlg.GetType().GetMethod("AddNewRecord_Into_Personal", All).Invoke(dlg, null);
+				int personId = (int)Field(dlg, "personId");
+				DsPersonal person = new PersonalInfo().GetPersonal(personId);
+				Assert.Equal(1, person.PersonalAddress.Count);
+				Assert.Equal("4 Jalan Empat", person.PersonalAddress[0].Address);
+			}
+		}
 	}
 }
