@@ -1827,6 +1827,8 @@ CREATE PROCEDURE sp_get_RptCoverLetterIncorporation(
 )
 BEGIN
     CALL sp_get_CALDAVIOInfo(`CompId`);
+    -- then the letter and its list of documents, which the cover letter prints
+    CALL sp_get_CoverLetterIncorporation2(`CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RptHeader$$

@@ -58,6 +58,8 @@ namespace Secretary.Tests.Screens
 			Assert.Equal(new[] { "Stamp duty", "Filing fee" }, new[] { read.CoverLetterInfo[0].ReportName, read.CoverLetterInfo[1].ReportName });
 			Assert.Equal(2, read.CoverLetterInfo[1].OrderNo);
 			Assert.Equal(0, read.CoverLetterInfo[1].ReportId);
+			// the incorporation report's cover letter prints both lines
+			Assert.Equal(2, activities.Get_RptCoverLetter_Incorporation(compId).CoverLetterInfo.Count);
 		}
 
 		[Fact]
