@@ -471,9 +471,9 @@ namespace Secretary {
         }
 
         private void LoadRaces() {
-            this.cbRace.DataSource = SupportData.AllRaces;
-            this.cbRace.DisplayMember = "Race.Name";
-            this.cbRace.ValueMember = "Race.RaceId";
+            this.cbRace.DataSource = SupportData.AllRaces.Race;
+            this.cbRace.DisplayMember = "Name";
+            this.cbRace.ValueMember = "RaceId";
         }
 
         /// <summary>

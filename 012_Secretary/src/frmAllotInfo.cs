@@ -42,9 +42,9 @@ namespace Secretary
 
 		private void LoadCountries()
 		{
-			cbCountryResId.DataSource = SupportData.AllCountries;
-			cbCountryResId.DisplayMember = "Country" + "." + "Name";
-			cbCountryResId.ValueMember = "Country" + "." + "CountryId";
+			cbCountryResId.DataSource = SupportData.AllCountries.Country;
+			cbCountryResId.DisplayMember = "Name";
+			cbCountryResId.ValueMember = "CountryId";
 			cbCountryResId.SelectedValue = "131";
 		}
 
@@ -55,9 +55,9 @@ namespace Secretary
 		private void LoadShareTypes()
 		{
 			dsShareType = sInfo.GetAll_ShareType();
-			cbSTypeId.DataSource = dsShareType;
-			cbSTypeId.DisplayMember = "ShareType" + "." + "Name";
-			cbSTypeId.ValueMember = "ShareType" + "." + "STypeId";
+			cbSTypeId.DataSource = dsShareType.ShareType;
+			cbSTypeId.DisplayMember = "Name";
+			cbSTypeId.ValueMember = "STypeId";
 			if (currentAction == ActionCode.Add)
 			{
 				cbSTypeId.SelectedValue = "2";
@@ -67,9 +67,9 @@ namespace Secretary
 		private void LoadShareHelds()
 		{
 			dsShareHeld = sInfo.GetAll_ShareHeld();
-			cbSHeldId.DataSource = dsShareHeld;
-			cbSHeldId.DisplayMember = "ShareHeld" + "." + "Name";
-			cbSHeldId.ValueMember = "ShareHeld" + "." + "SHeldId";
+			cbSHeldId.DataSource = dsShareHeld.ShareHeld;
+			cbSHeldId.DisplayMember = "Name";
+			cbSHeldId.ValueMember = "SHeldId";
 			if (currentAction == ActionCode.Add)
 			{
 				cbSHeldId.SelectedValue = "1";
@@ -78,9 +78,9 @@ namespace Secretary
 		private void LoadShareCategories()
 		{
 			dsShareCategory = sInfo.GetAll_ShareCategory();
-			cbSCatId.DataSource = dsShareCategory;
-			cbSCatId.DisplayMember = "ShareCategory" + "." + "Name";
-			cbSCatId.ValueMember = "ShareCategory" + "." + "SCatId";
+			cbSCatId.DataSource = dsShareCategory.ShareCategory;
+			cbSCatId.DisplayMember = "Name";
+			cbSCatId.ValueMember = "SCatId";
 			if (currentAction == ActionCode.Add)
 			{
 				cbSCatId.SelectedValue = "2";

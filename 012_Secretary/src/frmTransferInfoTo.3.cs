@@ -428,9 +428,9 @@ namespace Secretary
 
         private void LoadRaces()
         {
-            cbRace.DataSource = SupportData.AllRaces;
-            cbRace.DisplayMember = "Race.Name";
-            cbRace.ValueMember = "Race.RaceId";
+            cbRace.DataSource = SupportData.AllRaces.Race;
+            cbRace.DisplayMember = "Name";
+            cbRace.ValueMember = "RaceId";
         }
         #endregion
 

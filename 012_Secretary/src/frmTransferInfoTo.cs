@@ -267,9 +267,9 @@ namespace Secretary
 		/// </summary>
 		private void LoadCountries() 
 		{      
-			cbCountryResId.DataSource = SupportData.AllCountries;
-			cbCountryResId.DisplayMember = "Country.Name";
-			cbCountryResId.ValueMember = "Country.CountryId";
+			cbCountryResId.DataSource = SupportData.AllCountries.Country;
+			cbCountryResId.DisplayMember = "Name";
+			cbCountryResId.ValueMember = "CountryId";
 			cbCountryResId.SelectedValue = "131";
 		}
 
@@ -277,9 +277,9 @@ namespace Secretary
         {
             dsShareType = sInfo.GetAll_ShareType();
 
-            cbSTypeId.DataSource = dsShareType;
-            cbSTypeId.DisplayMember = "ShareType.Name";
-            cbSTypeId.ValueMember = "ShareType.STypeId";
+            cbSTypeId.DataSource = dsShareType.ShareType;
+            cbSTypeId.DisplayMember = "Name";
+            cbSTypeId.ValueMember = "STypeId";
 
             // Only in View mode is the current share type preselected. In other modes the combo
             // keeps whatever binding gives it by default.
@@ -293,9 +293,9 @@ namespace Secretary
         {
             dsShareHeld = sInfo.GetAll_ShareHeld();
 
-            cbSHeldId.DataSource = dsShareHeld;
-            cbSHeldId.DisplayMember = "ShareHeld.Name";
-            cbSHeldId.ValueMember = "ShareHeld.SHeldId";
+            cbSHeldId.DataSource = dsShareHeld.ShareHeld;
+            cbSHeldId.DisplayMember = "Name";
+            cbSHeldId.ValueMember = "SHeldId";
 
             // In View mode the held type is always set to SHeldId "1", not to a value carried in
             // from the caller.
@@ -309,9 +309,9 @@ namespace Secretary
         {
             dsShareCategory = sInfo.GetAll_ShareCategory();
 
-            cbSCatId.DataSource = dsShareCategory;
-            cbSCatId.DisplayMember = "ShareCategory.Name";
-            cbSCatId.ValueMember = "ShareCategory.SCatId";
+            cbSCatId.DataSource = dsShareCategory.ShareCategory;
+            cbSCatId.DisplayMember = "Name";
+            cbSCatId.ValueMember = "SCatId";
 
             // As with share types, the current category is applied only in View mode.
             if (currentAction == ActionCode.View)
