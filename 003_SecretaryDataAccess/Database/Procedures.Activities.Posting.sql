@@ -2020,6 +2020,11 @@ BEGIN
         SET c.DateOut = MPostDate, c.IsHistory = 1
         WHERE d.CompId = CompId AND d.ActId = ActIdMem AND d.ActSubId = ActSubIdMem AND d.IsSubSet = IsSubsetMem AND d.IsNew = 0
           AND COALESCE(c.IsHistory, 0) = 0;
+        -- a lost certificate (the LinkCertNo of its replacement) leaves them too
+        UPDATE CompanyCertificate c JOIN MemberActDetail d ON d.CompId = c.CompId AND d.LinkCertNo = c.CertNo
+        SET c.DateOut = MPostDate, c.IsHistory = 1
+        WHERE d.CompId = CompId AND d.ActId = ActIdMem AND d.ActSubId = ActSubIdMem AND d.IsSubSet = IsSubsetMem AND d.EventId = 5
+          AND COALESCE(c.IsHistory, 0) = 0;
         UPDATE MemberAct a SET a.IsPosted = 1, a.PostDate = MPostDate, a.MPostId = MPostId, a.PostBy = PostBy
         WHERE a.CompId = CompId AND a.ActId = ActIdMem AND a.ActSubId = ActSubIdMem AND a.IsSubSet = IsSubsetMem;
     END IF;

@@ -28,8 +28,6 @@ namespace Secretary
         public decimal unitShareOtherwise;
         private DsElrotorActivity ds;
         private CurrencyManager cm;
-        private ElrotorActivityInfo actInfo = new ElrotorActivityInfo();
-        private CertificateNoCancelInfo cncInfo = new CertificateNoCancelInfo();
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ErrorProvider errorProvider;
         private DevExpress.XtraEditors.LabelControl lblCertNoCaption;
@@ -223,17 +221,20 @@ namespace Secretary
         /// <summary>
         /// Allocates the new certificate number as frmTransferInfoTo's SaveRecord does: the first
         /// one is asked for, later ones are the next free number, and cancelled numbers are passed
-        /// over, each kept as an EventId-6 row.
+        /// over, each kept as an EventId-6 row. frmLoss takes its replacement numbers here too.
         /// </summary>
-        private bool AllocateCertNo()
+        public static bool AllocateCertNo(IWin32Window owner, int compId, int actId, int actSubId, int isSubSet, out decimal certNo)
         {
+            ElrotorActivityInfo actInfo = new ElrotorActivityInfo();
+            CertificateNoCancelInfo cncInfo = new CertificateNoCancelInfo();
+            certNo = 0;
             if (actInfo.Check_CertificateNo_IsFirstTimeUse(compId))
             {
                 using (frmNewEventNo frm = new frmNewEventNo())
                 {
                     frm.Package = frmNewEventNo.ActionCode.CertificateNo;
                     frm.compId = compId;
-                    if (frm.ShowDialog(this) != DialogResult.OK)
+                    if (frm.ShowDialog(owner) != DialogResult.OK)
                         return false;
                     certNo = frm.eventNo;
                     actInfo.Update_Member_CertificateNo(compId, certNo);
@@ -281,7 +282,7 @@ namespace Secretary
         {
             if (!ValidEntry())
                 return;
-            if (Package == ActionCode.Add && !AllocateCertNo())
+            if (Package == ActionCode.Add && !AllocateCertNo(this, compId, actId, actSubId, isSubSet, out certNo))
                 return;
             this.DialogResult = DialogResult.OK;
         }
