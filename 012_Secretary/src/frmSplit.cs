@@ -632,13 +632,22 @@ namespace Secretary
 			this.gridControlMaster.DataSource = this.dsSplit;
 			this.gridControlMaster.DataMember = "SplitMaster";
 			
-			this.cmSplitFrom = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitFrom"];
-			this.gridControlFrom.DataSource = dsSplit;
-			this.gridControlFrom.DataMember = "SplitMaster.SplitMasterSplitFrom";
-			
-			this.cmSplitTo = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitTo"];
-			this.gridControlTo.DataSource = this.dsSplit;
-			this.gridControlTo.DataMember = "SplitMaster.SplitMasterSplitTo";	
+			// Mono's BindingContext cannot follow a relation from an empty master list.
+			if (this.dsSplit.SplitMaster.Count > 0)
+			{
+				this.cmSplitFrom = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitFrom"];
+				this.gridControlFrom.DataSource = dsSplit;
+				this.gridControlFrom.DataMember = "SplitMaster.SplitMasterSplitFrom";
+
+				this.cmSplitTo = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitTo"];
+				this.gridControlTo.DataSource = this.dsSplit;
+				this.gridControlTo.DataMember = "SplitMaster.SplitMasterSplitTo";	
+			}
+			else
+			{
+				this.gridControlFrom.DataSource = null;
+				this.gridControlTo.DataSource = null;
+			}
 
 			base.OnLoad (e);
 		}
@@ -978,13 +987,22 @@ namespace Secretary
 			this.gridControlMaster.DataSource = this.dsSplit;
 			this.gridControlMaster.DataMember = "SplitMaster";
 			
-			this.cmSplitFrom = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitFrom"];
-			this.gridControlFrom.DataSource = this.dsSplit;
-			this.gridControlFrom.DataMember = "SplitMaster.SplitMasterSplitFrom";
-			
-			this.cmSplitTo = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitTo"];
-			this.gridControlTo.DataSource = this.dsSplit;
-			this.gridControlTo.DataMember = "SplitMaster.SplitMasterSplitTo";
+			// Mono's BindingContext cannot follow a relation from an empty master list.
+			if (this.dsSplit.SplitMaster.Count > 0)
+			{
+				this.cmSplitFrom = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitFrom"];
+				this.gridControlFrom.DataSource = this.dsSplit;
+				this.gridControlFrom.DataMember = "SplitMaster.SplitMasterSplitFrom";
+
+				this.cmSplitTo = (CurrencyManager)this.BindingContext[this.dsSplit, "SplitMaster.SplitMasterSplitTo"];
+				this.gridControlTo.DataSource = this.dsSplit;
+				this.gridControlTo.DataMember = "SplitMaster.SplitMasterSplitTo";
+			}
+			else
+			{
+				this.gridControlFrom.DataSource = null;
+				this.gridControlTo.DataSource = null;
+			}
 		}
 
 		/// <summary>

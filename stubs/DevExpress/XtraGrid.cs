@@ -392,6 +392,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Lays the grid's columns out: the visible GridColumns by VisibleIndex, then the hidden ones; no GridColumns shows every field.</summary>
+        /// <summary>
+        /// The fields of a data member, also of a relation path ("Master.MasterDetail") of a DataSet,
+        /// which ListBindingHelper does not follow.
+        /// </summary>
+        static PropertyDescriptorCollection FieldsOf(object dataSource, string dataMember)
+        {
+            var set = dataSource as System.Data.DataSet;
+            if (set != null && dataMember != null && dataMember.Contains("."))
+            {
+                string[] parts = dataMember.Split('.');
+                System.Data.DataTable table = set.Tables[parts[0]];
+                for (int i = 1; i < parts.Length && table != null; i++)
+                    table = set.Relations.Contains(parts[i]) ? set.Relations[parts[i]].ChildTable : null;
+                if (table != null)
+                    return ListBindingHelper.GetListItemProperties(table);
+            }
+            return ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(dataSource, dataMember));
+        }
+
         internal void BuildColumns()
         {
             if (grid == null || initializing) return;
@@ -407,8 +426,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             grid.AutoGenerateColumns = false;
             grid.Columns.Clear();
-            PropertyDescriptorCollection fields = grid.DataSource == null ? null
-                : ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(grid.DataSource, grid.DataMember));
+            PropertyDescriptorCollection fields = grid.DataSource == null ? null : FieldsOf(grid.DataSource, grid.DataMember);
             var ordered = Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex)
                 .Concat(Columns.Where(c => !(c.Visible && c.VisibleIndex >= 0)));
             foreach (GridColumn c in ordered)

@@ -631,13 +631,22 @@ namespace Secretary
 			this.gridControlMaster.DataSource = this.dsConso;
 			this.gridControlMaster.DataMember = "ConsoMaster";
 			
-			this.cmConsoFrom = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoFrom"];
-			this.gridControlFrom.DataSource = dsConso;
-			this.gridControlFrom.DataMember = "ConsoMaster.ConsoMasterConsoFrom";
-			
-			this.cmConsoTo = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoTo"];
-			this.gridControlTo.DataSource = this.dsConso;
-			this.gridControlTo.DataMember = "ConsoMaster.ConsoMasterConsoTo";	
+			// Mono's BindingContext cannot follow a relation from an empty master list.
+			if (this.dsConso.ConsoMaster.Count > 0)
+			{
+				this.cmConsoFrom = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoFrom"];
+				this.gridControlFrom.DataSource = dsConso;
+				this.gridControlFrom.DataMember = "ConsoMaster.ConsoMasterConsoFrom";
+
+				this.cmConsoTo = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoTo"];
+				this.gridControlTo.DataSource = this.dsConso;
+				this.gridControlTo.DataMember = "ConsoMaster.ConsoMasterConsoTo";	
+			}
+			else
+			{
+				this.gridControlFrom.DataSource = null;
+				this.gridControlTo.DataSource = null;
+			}
 
 			base.OnLoad (e);
 		}
@@ -977,13 +986,22 @@ namespace Secretary
 			this.gridControlMaster.DataSource = this.dsConso;
 			this.gridControlMaster.DataMember = "ConsoMaster";
 			
-			this.cmConsoFrom = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoFrom"];
-			this.gridControlFrom.DataSource = this.dsConso;
-			this.gridControlFrom.DataMember = "ConsoMaster.ConsoMasterConsoFrom";
-			
-			this.cmConsoTo = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoTo"];
-			this.gridControlTo.DataSource = this.dsConso;
-			this.gridControlTo.DataMember = "ConsoMaster.ConsoMasterConsoTo";
+			// Mono's BindingContext cannot follow a relation from an empty master list.
+			if (this.dsConso.ConsoMaster.Count > 0)
+			{
+				this.cmConsoFrom = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoFrom"];
+				this.gridControlFrom.DataSource = this.dsConso;
+				this.gridControlFrom.DataMember = "ConsoMaster.ConsoMasterConsoFrom";
+
+				this.cmConsoTo = (CurrencyManager)this.BindingContext[this.dsConso, "ConsoMaster.ConsoMasterConsoTo"];
+				this.gridControlTo.DataSource = this.dsConso;
+				this.gridControlTo.DataMember = "ConsoMaster.ConsoMasterConsoTo";
+			}
+			else
+			{
+				this.gridControlFrom.DataSource = null;
+				this.gridControlTo.DataSource = null;
+			}
 		}
 
 		/// <summary>

@@ -59,6 +59,11 @@ namespace Secretary.Tests.Screens
 			public Answers() { timer.Tick += Tick; timer.Start(); }
 			void Tick(object sender, EventArgs e)
 			{
+				try { Tick2(); } catch (Exception ex) { System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "EXC " + ex + "\n"); }
+			}
+			void Tick2()
+			{
+				System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "tick " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + ":" + x.Modal + ":" + x.Visible)) + "\n");
 				if (steps.Count == 0) { foreach (Form o in Application.OpenForms) if (o.Modal) System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "EMPTY saw " + o.GetType().Name + " " + o.Text + " " + string.Join("|", o.Controls.Cast<Control>().Select(c => c.Text)) + "\n"); return; }
 				foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
 				{
