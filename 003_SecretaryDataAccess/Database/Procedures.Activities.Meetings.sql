@@ -30,7 +30,8 @@ CREATE PROCEDURE sp_add_AGMAct(
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
     INSERT INTO `AGMAct` (`CompId`, `AGMNo`, `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `AGMNo`, `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, v_TrackId, NOW());
+    -- a new AGM has no number (-1) until one is given
+    VALUES (`CompId`, COALESCE(`AGMNo`, -1), `Address`, `PostCode`, `Town`, `State`, `LastAGMDate`, `AnnualReturnDate`, `NoticeDate`, `StartDateTime`, `EndDateTime`, `ChairBy`, `ChairPersonId`, `ChairName`, `ChairIsMale`, `ChairRaceId`, `CreateBy`, `AnnualReturnSignBy`, `ShareHoldingSortBy`, `IsSecretaryAttendMeeting`, `IsTransferSharesDuringPeriod`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`IsShowDirectorFeeTable`,
         t.`AGMNo`,
@@ -464,7 +465,7 @@ BEGIN
     VALUES (`CompId`, `EventId`, `Body`, `ResoBody`, `Agenda`, `CompanyName`, `LastAccMadeDate`, `CurLastAccMadeDate`, `Address`, `PostCode`, `Town`, `State`, `AuthoriseCapital`, `ParValue`, `SCatId`, `FromAuthoriseCapital`, `FromParValue`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
@@ -792,7 +793,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_OtherActDetail_By_EventId$$
@@ -802,7 +803,7 @@ CREATE PROCEDURE sp_exists_OtherActDetail_By_EventId(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `OtherActDetail` t WHERE t.`CompId` = `CompId` AND t.`EventId` = `EventId` AND t.`MPostId` IS NULL), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_PostMaster_EGMInfo$$
@@ -822,8 +823,8 @@ CREATE PROCEDURE sp_get_ActivitiesAGM(
 )
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        t.`IsShowDirectorFeeTable`,
-        t.`AGMNo`,
+        COALESCE(t.`IsShowDirectorFeeTable`, 0) AS `IsShowDirectorFeeTable`,
+        COALESCE(t.`AGMNo`, -1) AS `AGMNo`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,
@@ -990,6 +991,12 @@ BEGIN
         t.`ResoBodyIsEmpty`
     FROM `MeetFirstDirectorMeeting` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    SELECT t.`CompId`,
+        t.`PersonName`,
+        t.`Title`,
+        t.`TrackId`
+    FROM `MeetAttendance` t
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ActivitiesOther$$
@@ -1027,7 +1034,8 @@ BEGIN
         t.`CurLastAccMadeDate`,
         t.`LastAccMadeDate`
     FROM `OtherActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`MPostId` IS NULL;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_AGMAct_LastAGMNo$$
@@ -1068,7 +1076,14 @@ BEGIN
     FROM `AGMActDetailInfo` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`);
+      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`)
+    UNION ALL
+    -- for the screen, the company's serving directors not yet listed for this event, unticked
+    SELECT d.`CompId`, `EventId`, `OrderNo`, d.`PersonId`, d.`DirectorName`, d.`IsMale`, d.`RaceId`, 0, 0
+    FROM `CompanyDirector` d
+    WHERE `ViewDataset` = 1 AND d.`CompId` = `CompId` AND COALESCE(d.`IsRRRR`, 0) = 0
+      AND NOT EXISTS(SELECT 1 FROM `AGMActDetailInfo` x WHERE x.`CompId` = d.`CompId` AND x.`EventId` = `EventId`
+                     AND x.`OrderNo` = `OrderNo` AND x.`PersonId` = d.`PersonId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_AGMActDetailInfo_All$$
@@ -1169,7 +1184,7 @@ BEGIN
         t.`EditDateTime`,
         t.`TrackId`,
         t.`IsFirstTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`DateDisCharge` IS NOT NULL) AS `IsHistory`,
         t.`IsDischarge`,
         t.`IsOpenCharge`
     FROM `CompanyCharge` t
@@ -1313,7 +1328,14 @@ BEGIN
     FROM `MeetActDetailInfo` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`EventId` IS NULL OR t.`EventId` = `EventId`)
-      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`);
+      AND (`OrderNo` IS NULL OR t.`OrderNo` = `OrderNo`)
+    UNION ALL
+    -- for the screen, the company's serving directors not yet listed for this event, unticked
+    SELECT d.`CompId`, `EventId`, `OrderNo`, d.`PersonId`, d.`DirectorName`, d.`IsMale`, d.`RaceId`, 0, 0
+    FROM `CompanyDirector` d
+    WHERE `ViewDataset` = 1 AND d.`CompId` = `CompId` AND COALESCE(d.`IsRRRR`, 0) = 0
+      AND NOT EXISTS(SELECT 1 FROM `MeetActDetailInfo` x WHERE x.`CompId` = d.`CompId` AND x.`EventId` = `EventId`
+                     AND x.`OrderNo` = `OrderNo` AND x.`PersonId` = d.`PersonId`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MeetActDetailInfo_All$$
@@ -1632,6 +1654,12 @@ BEGIN
       AND t.`EventId` <=> `EventId`
       AND t.`OrderNo` <=> `OrderNo`
       AND t.`PersonId` <=> `PersonId`;
+    -- a listed director ticked or given a fee for the first time
+    IF ROW_COUNT() = 0 AND NOT EXISTS(SELECT 1 FROM `AGMActDetailInfo` t WHERE t.`CompId` <=> `CompId` AND t.`EventId` <=> `EventId`
+                                      AND t.`OrderNo` <=> `OrderNo` AND t.`PersonId` <=> `PersonId`) THEN
+        INSERT INTO `AGMActDetailInfo` (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, `TrackId`, `CreateDateTime`)
+        VALUES (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, UUID(), NOW());
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_AGMActDetailInfoCir$$
@@ -1746,8 +1774,13 @@ BEGIN
         WHERE t.`CompId` <=> `CompId`
           AND t.`ChargeNo` <=> `ChargeNo`;
     ELSE
-        INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, `TrackId`, `CreateDateTime`)
-        VALUES (`CompId`, `ChargeNo`, `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, UUID(), NOW());
+        INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `ChargeNumber`, `CustomChargeNo`, `UseCustomChargeNo`, `NameOfChargee`, `DateCharge`,
+            `CertificateDate`, `RateOfInterest`, `ChargeAmt`, `PropertyHeld`, `IsOpenCharge`, `EventName`,
+            `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, `TrackId`, `CreateDateTime`)
+        SELECT `CompId`, `ChargeNo`, c.`ChargeNumber`, c.`CustomChargeNo`, c.`UseCustomChargeNo`, c.`NameOfChargee`, c.`DateCharge`,
+            c.`CertificateDate`, c.`RateOfInterest`, c.`ChargeAmt`, c.`PropertyHeld`, c.`IsOpenCharge`, 'Discharge',
+            `DateDisCharge`, `Remark`, `IsDisCharge`, `EventId`, `EditBy`, UUID(), NOW()
+        FROM (SELECT 1) one LEFT JOIN `CompanyCharge` c ON c.`CompId` = `CompId` AND c.`ChargeNo` = `ChargeNo`;
     END IF;
 END$$
 
@@ -2067,6 +2100,12 @@ BEGIN
       AND t.`EventId` <=> `EventId`
       AND t.`OrderNo` <=> `OrderNo`
       AND t.`PersonId` <=> `PersonId`;
+    -- a listed director ticked or given a fee for the first time
+    IF ROW_COUNT() = 0 AND NOT EXISTS(SELECT 1 FROM `MeetActDetailInfo` t WHERE t.`CompId` <=> `CompId` AND t.`EventId` <=> `EventId`
+                                      AND t.`OrderNo` <=> `OrderNo` AND t.`PersonId` <=> `PersonId`) THEN
+        INSERT INTO `MeetActDetailInfo` (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, `TrackId`, `CreateDateTime`)
+        VALUES (`CompId`, `EventId`, `OrderNo`, `PersonId`, `PersonName`, `Fee`, `IsSelect`, `PersonRaceId`, `PersonIsMale`, UUID(), NOW());
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_MeetAttendance$$
@@ -2223,8 +2262,8 @@ CREATE PROCEDURE sp_add_ChargeActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDischarge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ChargeNo`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `ChargeNumber`, `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDischarge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ChargeNo`, CAST(`ChargeNo` AS CHAR), `EventId`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `UseCustomChargeNo`, `CustomChargeNo`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`IsBlankDateDisCharge`,
         t.`CertificateDate`,
         t.`RateOfInterest`,
@@ -2340,7 +2379,17 @@ BEGIN
         t.`DateDisCharge`,
         t.`IsBlankDateCharge`
     FROM `ChargeActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    UNION ALL
+    -- the company's charges not yet discharged, offered for discharge (event 0) until this activity discharges them
+    SELECT 0, c.`CertificateDate`, c.`RateOfInterest`, c.`NameOfChargee`, c.`ChargeAmt`, c.`PropertyHeld`, c.`Body`, c.`Agenda`,
+        c.`Remark`, c.`CreateBy`, c.`CreateDateTime`, c.`EditBy`, c.`EditDateTime`, c.`TrackId`, NULL, 0, c.`IsOpenCharge`,
+        c.`CompId`, c.`ChargeNo`, c.`ChargeNumber`, c.`CustomChargeNo`, c.`UseCustomChargeNo`, 0, NULL, c.`EventName`,
+        c.`DateCharge`, NULL, 0
+    FROM `CompanyCharge` c
+    WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsDischarge`, 0) = 0 AND COALESCE(c.`IsHistory`, 0) = 0
+      AND EXISTS(SELECT 1 FROM `ChargeAct` a WHERE a.`CompId` = c.`CompId` AND COALESCE(a.`IsPosted`, 0) = 0)
+      AND NOT EXISTS(SELECT 1 FROM `ChargeActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`ChargeNo` = c.`ChargeNo`);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ChargeActDetail_LastChargeNo$$

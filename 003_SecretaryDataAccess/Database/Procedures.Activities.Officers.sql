@@ -133,7 +133,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -223,7 +223,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -337,7 +337,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -414,7 +414,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -474,7 +474,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`TrackId` = v_TrackId;
@@ -2321,7 +2321,7 @@ BEGIN
         t.`HaveNewAuditor`,
         t.`NewAuditorName`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventAuditor` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         t.`AddressId`,
         t.`Address`,
@@ -2387,7 +2387,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -2476,7 +2476,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -2623,7 +2623,7 @@ BEGIN
         t.`EventName`,
         t.`MainDirectorName`,
         t.`DirectorNameView`,
-        t.`DirectorNameRptView`,
+        COALESCE(t.`DirectorNameRptView`, t.`DirectorName`) AS `DirectorNameRptView`,
         t.`AltForDirectorName`,
         t.`PLCCompanyNames`,
         t.`MPostDate`,
@@ -2849,7 +2849,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -2994,7 +2994,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -3184,7 +3184,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
@@ -3196,15 +3196,21 @@ CREATE PROCEDURE sp_get_CoverLetter_AllSignBy(
     IN `IsIncorporationStatus` TINYINT(1)
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`Title`,
-        t.`PersonName`,
-        t.`LicenseNo`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignCTC` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the company's secretaries sign its cover letter (Title 1, as in SignCTC): the proposed ones
+    -- before incorporation, the ones in office after it
+    IF `IsIncorporationStatus` THEN
+        SELECT t.`CompId`, t.`PersonId`, 1 AS `Title`, t.`SecretaryName` AS `PersonName`,
+            t.`SecretaryLicenseNo` AS `LicenseNo`, t.`IsMale`, t.`RaceId`
+        FROM `IncCompanySecretary` t
+        WHERE t.`CompId` = `CompId`
+        ORDER BY t.`OrderNo`;
+    ELSE
+        SELECT t.`CompId`, t.`PersonId`, 1 AS `Title`, t.`SecretaryName` AS `PersonName`,
+            t.`SecretaryLicenseNo` AS `LicenseNo`, t.`IsMale`, t.`RaceId`
+        FROM `CompanySecretary` t
+        WHERE t.`CompId` = `CompId` AND COALESCE(t.`IsRR`, 0) = 0
+        ORDER BY t.`OrderNo`;
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_DirectorAct_IsSubSet$$
@@ -3254,7 +3260,7 @@ BEGIN
         t.`UseCustomID`,
         t.`CustomID`,
         t.`CustomText`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventDirector` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%D') AS `EventDateDayNoStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -3472,7 +3478,7 @@ BEGIN
         t.`OrderNo`,
         t.`IsManagingDirector`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventManager` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%Y') AS `EventDateYearStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -3581,7 +3587,7 @@ BEGIN
         COALESCE(t.`SecretaryName`, '') AS `SecretaryName`,
         COALESCE(t.`OrderNo`, 0) AS `OrderNo`,
         COALESCE(t.`EventId`, 0) AS `EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventSecretary` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%Y') AS `EventDateYearStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -3842,7 +3848,7 @@ BEGIN
         t.`TaxAgentId`,
         t.`TaxAgentName`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventTaxAgent` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         t.`AddressId`,
         t.`Address`,
@@ -4159,7 +4165,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`MPostDate`,
         t.`RRMPostDate`,
         t.`EventName`,
@@ -4286,7 +4292,7 @@ BEGIN
         t.`EditDateTime`,
         COALESCE(t.`IsMale`, 0) AS `IsMale`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRRRDate` IS NOT NULL) AS `IsHistory`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
@@ -4459,7 +4465,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         t.`CountryAdjective`,
@@ -4540,7 +4546,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -4550,7 +4556,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`CompId` <=> `CompId`
       AND t.`OpenType` <=> `OpenType`
@@ -4649,7 +4655,7 @@ BEGIN
         t.`EditBy`,
         t.`EditDateTime`,
         t.`TrackId`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`,
         t.`IsMale`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
@@ -4742,7 +4748,7 @@ BEGIN
         t.`EditBy`,
         COALESCE(t.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)) AS `CreateDateTime`,
         t.`EditDateTime`,
-        t.`IsHistory`,
+        COALESCE(t.`IsHistory`, t.`RRDate` IS NOT NULL) AS `IsHistory`,
         t.`EventName`
     FROM `CompanyTaxAgent` t
     WHERE t.`CompId` <=> `CompId`
@@ -5552,7 +5558,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5562,7 +5568,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE t.`TrackId` = v_TrackId;
 END$$
@@ -5627,8 +5633,9 @@ CREATE PROCEDURE sp_add_OpenBankActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `OpenBankActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, v_TrackId, NOW());
+    -- the event's name goes with the row, as the activity and the reports list it
+    INSERT INTO `OpenBankActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `EventName`, `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, (SELECT e.`EventName` FROM `EventOpenBank` e WHERE e.`EventId` = `EventId`), `OpenType`, `BankName`, `BankBranch`, `AccountNo`, `UniqueId`, `Condition`, `Signatary`, `Body`, `CreateBy`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
@@ -5847,7 +5854,7 @@ BEGIN
         t.`OpenOn`,
         t.`UniqueId`,
         t.`TrackId`,
-        t.`OpenTypeName`,
+        COALESCE(t.`OpenTypeName`, CASE t.`OpenType` WHEN 1 THEN 'Current Account' WHEN 2 THEN 'Fixed Deposit' ELSE 'E-Banking' END) AS `OpenTypeName`,
         t.`CloseOn`,
         t.`Condition`,
         t.`RTFCode`,
@@ -5857,7 +5864,7 @@ BEGIN
         t.`CreateDateTime`,
         t.`EditBy`,
         t.`EditDateTime`,
-        t.`IsHistory`
+        COALESCE(t.`IsHistory`, t.`CloseOn` IS NOT NULL) AS `IsHistory`
     FROM `CompanyOpenBank` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
 END$$

@@ -526,6 +526,12 @@ CREATE PROCEDURE sp_get_CoverLetterIncorporation2(
     IN `CompId` INT
 )
 BEGIN
+    -- a company's incorporation cover letter starts blank the first time it is opened
+    IF NOT EXISTS(SELECT 1 FROM `CoverLetterIncorporation` t WHERE t.`CompId` = `CompId`) THEN
+        INSERT INTO `CoverLetterIncorporation` (`CompId`, `HaveAGM`, `IsShowEventDateAndFee`, `IsShowSignName`, `PaymentType`,
+            `PaymentType2`, `AmountIsNull`, `Amount2IsNull`, `HavePayment`)
+        VALUES (`CompId`, 0, 0, 0, 0, 0, 1, 1, 0);
+    END IF;
     SELECT t.`CompId`,
         t.`HaveAGM`,
         t.`MPostDate`,
@@ -559,8 +565,9 @@ BEGIN
         t.`ReportDate`,
         t.`IsSelect`,
         t.`TrackId`
-    FROM `CoverLetterInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    FROM `CoverLetterInfoIncorporation` t
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    ORDER BY t.`OrderNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CoverLetterInfo_MaxOrderNo$$
@@ -1452,7 +1459,8 @@ BEGIN
         t.`CurLastAccMadeDate`,
         t.`LastAccMadeDate`
     FROM `OtherActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`MPostId` = `MPostId`;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`IsShowDirectorFeeTable`, 0) AS `IsShowDirectorFeeTable`,
         t.`Address`,
@@ -1828,18 +1836,18 @@ CREATE PROCEDURE sp_get_RptHeader(
 BEGIN
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`ReferenceNo`,
-        t.`ApprovalNo`,
-        CAST(NULL AS CHAR) AS `CompanyName`,
-        CAST(NULL AS CHAR) AS `CompanyNameEndsWithDot`,
+        COALESCE(t.`ApprovalNo`, '') AS `ApprovalNo`,
+        t.`Name` AS `CompanyName`,
+        CONCAT(t.`Name`, CASE WHEN t.`Name` LIKE '%.' THEN '' ELSE '.' END) AS `CompanyNameEndsWithDot`,
         t.`WorkingHourDesc`,
         t.`UseWorkingHourDesc`,
         t.`ExCompanyName`,
         t.`IsShowExCompanyNameInRpt`,
         t.`RegAddress`,
-        t.`RegState`,
+        COALESCE(t.`RegState`, '') AS `RegState`,
         t.`RegTown`,
         t.`RegPostCode`,
-        CAST(NULL AS CHAR) AS `BusRegisterNo`,
+        CASE WHEN COALESCE(t.`BusRegisterNo1`, '') = '' THEN COALESCE(t.`BusRegisterNo0`, '') ELSE CONCAT(t.`BusRegisterNo0`, '-', t.`BusRegisterNo1`) END AS `BusRegisterNo`,
         t.`BusRegisterNo0`,
         t.`BusRegisterNo1`,
         t.`BusAddress`,
@@ -1850,8 +1858,8 @@ BEGIN
         t.`TelNo1`,
         t.`FaxNo0`,
         t.`FaxNo1`,
-        t.`DeclareTown`,
-        t.`DeclareState`,
+        COALESCE(t.`DeclareTown`, '') AS `DeclareTown`,
+        COALESCE(t.`DeclareState`, '') AS `DeclareState`,
         t.`FromWorkDay`,
         t.`ToWorkHour`,
         t.`FromWorkHour`,
@@ -1862,9 +1870,9 @@ BEGIN
         t.`ElrotorToWorkHour`,
         t.`ElrotorFromWorkHour`,
         COALESCE(t.`BookKeptAddressUse`, 0) AS `BookKeptAddressUse`,
-        CAST(NULL AS SIGNED) AS `IsBlankLastARMadeDate`,
+        t.`LastARMadeDate` IS NULL AS `IsBlankLastARMadeDate`,
         t.`LastARMadeDate`,
-        CAST(NULL AS SIGNED) AS `IsBlankLastAccMadeDate`,
+        t.`LastAccMadeDate` IS NULL AS `IsBlankLastAccMadeDate`,
         t.`LastAccMadeDate`,
         t.`SLodgeName`,
         t.`IsCompanyLodge`,
@@ -1962,6 +1970,30 @@ CREATE PROCEDURE sp_post_MultipleActivity(
 )
 BEGIN
     DECLARE r INT DEFAULT 1;
+    IF HaveOther = 1 THEN
+        -- 1 new / 2 changed registered address, 3 books kept elsewhere, 4 / 8 authorised capital,
+        -- 5 change of name, 6 / 7 financial year end.
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId IN (1, 2)
+        SET c.RegAddress = o.Address, c.RegPostCode = o.PostCode, c.RegTown = o.Town, c.RegState = o.State
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 3
+        SET c.BookKeptAddressUse = 1, c.BookKeptAddress = o.Address, c.BookKeptPostCode = o.PostCode, c.BookKeptTown = o.Town, c.BookKeptState = o.State
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 4
+        SET c.AuthoriseCapitalOrdinary = o.AuthoriseCapital, c.ParValueOrdinary = o.ParValue
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 8
+        SET c.AuthoriseCapitalPreference = o.AuthoriseCapital, c.ParValuePreference = o.ParValue
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId = 5
+        SET c.ExCompanyName = c.Name, c.ExDateOfChange = MPostDate, c.Name = o.CompanyName
+        WHERE c.CompId = CompId;
+        UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId IS NULL AND o.EventId IN (6, 7)
+        SET c.LastAccMadeDate = o.LastAccMadeDate
+        WHERE c.CompId = CompId;
+        UPDATE OtherActDetail o SET o.MPostId = MPostId, o.MPostDate = MPostDate
+        WHERE o.CompId = CompId AND o.MPostId IS NULL;
+    END IF;
     IF HaveDirector = 1 THEN
         CALL sp_post_DirectorAct(CompId, ActIdDir, ActSubIdDir, IsSubsetDir, MPostId, MPostDate, 1, MPostId, PostBy, TrackIdDir, r);
     END IF;
@@ -2385,6 +2417,15 @@ BEGIN
     UPDATE MemberAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE DividendAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE OpenBankAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 5
+    SET c.Name = c.ExCompanyName WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 4
+    SET c.AuthoriseCapitalOrdinary = o.FromAuthoriseCapital, c.ParValueOrdinary = o.FromParValue WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 8
+    SET c.AuthoriseCapitalPreference = o.FromAuthoriseCapital, c.ParValuePreference = o.FromParValue WHERE c.CompId = CompId;
+    UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId IN (6, 7)
+    SET c.LastAccMadeDate = o.CurLastAccMadeDate WHERE c.CompId = CompId;
+    UPDATE OtherActDetail o SET o.MPostId = NULL, o.MPostDate = NULL WHERE o.CompId = CompId AND o.MPostId = MPostId;
     DELETE p FROM PostMaster p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetterInfo p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetter p WHERE p.CompId = CompId AND p.MPostId = MPostId;

@@ -947,6 +947,7 @@ BEGIN
     -- the company's certificates in issue, with what a certificate prints about the company
     SELECT c.CertNo, 0 AS IsSelect, COALESCE(c.CertNumber, CAST(CAST(c.CertNo AS DECIMAL(18,0)) AS CHAR)) AS CertNumber,
            COALESCE(c.UnitShareCash, 0) + COALESCE(c.UnitShareOtherwise, 0) AS UnitShare, c.PersonId AS MemberId, c.MemberName,
+           COALESCE(c.UnitShareCash, 0) AS UnitShareCash, COALESCE(c.UnitShareOtherwise, 0) AS UnitShareOtherwise,
            COALESCE(m.AuthoriseCapitalOrdinary, 0) AS AuthoriseCapital, COALESCE(m.ParValueOrdinary, 0) AS ParValue,
            IF(COALESCE(m.ParValueOrdinary, 0) = 0, '', CAST(CAST(m.AuthoriseCapitalOrdinary / m.ParValueOrdinary AS DECIMAL(18,0)) AS CHAR))
                AS AuthoriseCapitalDivideParValue,
@@ -1402,8 +1403,8 @@ BEGIN
         COALESCE(t.`PurposeId`, 0) AS `PurposeId`,
         COALESCE(t.`TypeId`, 0) AS `TypeId`,
         COALESCE(t.`CALDAVIOId`, 0) AS `CALDAVIOId`,
-        t.`CALDAVIOCode`,
-        t.`CALDAVIOName`,
+        COALESCE(t.`CALDAVIOCode`, CAST(t.`CALDAVIOId` AS CHAR)) AS `CALDAVIOCode`,
+        COALESCE(t.`CALDAVIOName`, (SELECT c.`Name` FROM `CALDAVIO` c WHERE c.`CALDAVIOId` = t.`CALDAVIOId`), '') AS `CALDAVIOName`,
         t.`SectionC1`,
         t.`SectionC2`,
         t.`SectionC3`,
@@ -1458,10 +1459,10 @@ BEGIN
         t.`BusTown`,
         t.`BusState`,
         COALESCE(t.`BookKeptAddressUse`, 0) AS `BookKeptAddressUse`,
-        t.`BookKeptAddress`,
-        t.`BookKeptPostCode`,
-        t.`BookKeptTown`,
-        t.`BookKeptState`,
+        COALESCE(t.`BookKeptAddress`, '') AS `BookKeptAddress`,
+        COALESCE(t.`BookKeptPostCode`, '') AS `BookKeptPostCode`,
+        COALESCE(t.`BookKeptTown`, '') AS `BookKeptTown`,
+        COALESCE(t.`BookKeptState`, '') AS `BookKeptState`,
         t.`FromWorkDay`,
         t.`ToWorkDay`,
         t.`FromWorkHour`,
@@ -1484,14 +1485,14 @@ BEGIN
         t.`DeclareTown`,
         t.`DeclareState`,
         t.`AuthoriseCapitalOrdinary`,
-        t.`PaidUpCapitalOrdinary`,
+        COALESCE(t.`PaidUpCapitalOrdinary`, 0) AS `PaidUpCapitalOrdinary`,
         t.`ParValueOrdinary`,
-        t.`UnitShareOrdinary`,
+        COALESCE(t.`UnitShareOrdinary`, 0) AS `UnitShareOrdinary`,
         t.`PreferenceText`,
         t.`AuthoriseCapitalPreference`,
         t.`ParValuePreference`,
-        t.`PaidUpCapitalPreference`,
-        t.`UnitSharePreference`,
+        COALESCE(t.`PaidUpCapitalPreference`, 0) AS `PaidUpCapitalPreference`,
+        COALESCE(t.`UnitSharePreference`, 0) AS `UnitSharePreference`,
         t.`LastAccMadeDate`,
         t.`NextAccDueDate`,
         t.`FirstAccIsAlarm`,
@@ -1549,7 +1550,7 @@ BEGIN
         t.`SLodgeEmail`,
         t.`SLodgeContactPerson`,
         t.`IsCompanyLodge`,
-        t.`IsShowExCompanyNameInRpt`
+        COALESCE(t.`IsShowExCompanyNameInRpt`, 0) AS `IsShowExCompanyNameInRpt`
     FROM `Company` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
@@ -2087,10 +2088,13 @@ BEGIN
     SELECT c.CompId, c.TrackId, CAST(ROW_NUMBER() OVER (ORDER BY IF(SortBy = 1, c.ReferenceNo, c.Name)) AS SIGNED) AS ItemNo,
            (SELECT MAX(a.AuditorName) FROM CompanyAuditor a WHERE a.CompId = c.CompId AND COALESCE(a.IsRR, 0) = 0) AS AuditorName,
            c.FirstAccRemindDate, c.SecondAccRemindDate, c.ThirdAccRemindDate, c.FirstARRemindDate, c.SecondARRemindDate,
-           c.ThirdARRemindDate, c.Name AS CompanyName, c.ReferenceNo, CAST(NULL AS CHAR) AS IDName
+           c.ThirdARRemindDate, c.Name AS CompanyName, c.ReferenceNo,
+           (SELECT i.Name FROM Identifier i WHERE i.IdentId = c.IdentId) AS IDName,
+           c.BusRegisterNo0, c.BusRegisterNo1, c.DateIncorporate, c.LastAccMadeDate, c.NextAccDueDate, c.LastARMadeDate, c.NextARDueDate,
+           (SELECT MAX(a.LastAGMDate) FROM AGMAct a WHERE a.CompId = c.CompId) AS AGMDate, c.Remark
     FROM Company c
     WHERE (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
       AND (ProfileId IS NULL OR ProfileId = 0 OR c.ProfileId = ProfileId)
       AND (COALESCE(ShowOnlyNonActiveCompany, 0) = 0 OR c.IsNonActive = 1)
       AND (COALESCE(LastAcMadeupMonth, 0) = 0 OR MONTH(c.LastAccMadeDate) = LastAcMadeupMonth)
@@ -2129,6 +2133,7 @@ CREATE PROCEDURE sp_get_Personals_For_Companies(
     IN `ICNo2` VARCHAR(4)
 )
 BEGIN
+    DECLARE v_Total INT; -- an INT column: the search screen reads the count with GetInt32
     -- the number of people found, then the people (directors, secretaries and members of the companies)
     CREATE TEMPORARY TABLE IF NOT EXISTS tmp_persons (PersonId INT, PersonName VARCHAR(200), ICNumber VARCHAR(20), PassportNo VARCHAR(20));
     DELETE FROM tmp_persons;
@@ -2141,7 +2146,8 @@ BEGIN
       AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
     GROUP BY p.PersonId;
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM tmp_persons;
+    SELECT COUNT(*) INTO v_Total FROM tmp_persons;
+    SELECT v_Total AS Total;
     SELECT PersonId, PersonName, ICNumber, PassportNo FROM tmp_persons ORDER BY PersonName;
     DROP TEMPORARY TABLE tmp_persons;
 END$$
@@ -2155,7 +2161,7 @@ BEGIN
            EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId) AS IsDirector,
            EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId) AS IsSecretary,
            EXISTS(SELECT 1 FROM CompanyCertificate m WHERE m.CompId = c.CompId AND m.PersonId = PersonId) AS IsMember,
-           c.BusRegisterNo0, c.BusRegisterNo1, c.StatusId, c.Name AS CompanyName
+           COALESCE(c.BusRegisterNo0, '') AS BusRegisterNo0, COALESCE(c.BusRegisterNo1, '') AS BusRegisterNo1, c.StatusId, c.Name AS CompanyName
     FROM Company c
     WHERE EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId)
        OR EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId)
@@ -2201,16 +2207,16 @@ CREATE PROCEDURE sp_get_ReminderLetter_Infos(
     IN `IncludeNonActiveCompany` TINYINT(1)
 )
 BEGIN
-    SELECT c.CompId, CAST(NULL AS CHAR) AS IDName, c.NextARDueDate, DATE_FORMAT(c.NextARDueDate, '%d/%m/%Y') AS NextARDueDateStr,
+    SELECT c.CompId, (SELECT i.Name FROM Identifier i WHERE i.IdentId = c.IdentId) AS IDName, c.NextARDueDate, DATE_FORMAT(c.NextARDueDate, '%d/%m/%Y') AS NextARDueDateStr,
            c.NextARDueDate IS NULL AS IsBlankNextARDueDate, c.LastAccMadeDate IS NULL AS IsBlankLastAccMadeDate, c.NextAccDueDate,
            DATE_FORMAT(c.NextAccDueDate, '%d/%m/%Y') AS NextAccDueDateStr, c.NextAccDueDate IS NULL AS IsBlankNextAccDueDate,
            c.LastAccMadeDate, c.DateIncorporate, c.Name, c.BusAddress AS CustomerAddress, c.BusPostCode AS CustomerPostCode,
-           c.BusTown AS CustomerTown, c.BusState AS CustomerState, c.RegAddress AS Address, COALESCE(r.UseAddress, 'Reg') AS UseAddress,
+           c.BusTown AS CustomerTown, c.BusState AS CustomerState, c.RegAddress AS Address, COALESCE(r.UseAddress, 'Registered') AS UseAddress,
            1 AS IsPrint, c.BookKeptAddress AS AccAddress, c.BookKeptPostCode AS AccPostcode, c.BookKeptState AS AccState,
            c.BookKeptTown AS AccTown, c.RegAddress, c.RegPostCode, c.RegTown, c.RegState, c.BusAddress, c.BusPostCode, c.BusState, c.BusTown
     FROM Company c LEFT JOIN ReminderLetterDefAddress r ON r.CompId = c.CompId
     WHERE (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
-      AND (IdentId IS NULL OR IdentId = 0 OR c.IdentId = IdentId)
+      AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)
       AND (COALESCE(YearEnd, 0) = 0 OR YEAR(c.LastAccMadeDate) = YearEnd)
       AND (COALESCE(FilterByDateIncorporate, 0) = 0 OR c.DateIncorporate BETWEEN DateIncorFrom AND DateIncorTo)
       AND (COALESCE(IncludeNonActiveCompany, 0) = 1 OR COALESCE(c.IsNonActive, 0) = 0)
@@ -2229,15 +2235,15 @@ CREATE PROCEDURE sp_get_Rpt_PendingActivities(
     IN `CompanyName` VARCHAR(100)
 )
 BEGIN
-    SELECT a.CompId, c.Name AS CompanyName, a.CreateBy, CAST(NULL AS CHAR) AS CreateByName, a.CreateDateTime AS CreateDate,
+    SELECT a.CompId, c.Name AS CompanyName, a.CreateBy, (SELECT u.Name FROM `User` u WHERE u.UserId = a.CreateBy) AS CreateByName, a.CreateDateTime AS CreateDate,
            a.EventType, a.ActivityType, a.ActName AS DetailsInfo
-    FROM (SELECT CompId, CreateBy, CreateDateTime, 'Director' AS EventType, 'Director' AS ActivityType, ActName FROM DirectorAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Secretary', 'Secretary', ActName FROM SecretaryAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Manager', 'Manager', ActName FROM ManagerAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Auditor', 'Auditor', ActName FROM AuditorAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Tax Agent', 'Tax Agent', ActName FROM TaxAgentAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Member', 'Member', ActName FROM MemberAct WHERE COALESCE(IsPosted, 0) = 0
-          UNION ALL SELECT CompId, CreateBy, CreateDateTime, 'Dividend', 'Dividend', ActName FROM DividendAct WHERE COALESCE(IsPosted, 0) = 0) a
+    FROM (SELECT t.CompId, CreateBy, CreateDateTime, 'Director' AS EventType, 'Director' AS ActivityType, ActName FROM DirectorAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Secretary', 'Secretary', ActName FROM SecretaryAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Manager', 'Manager', ActName FROM ManagerAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Auditor', 'Auditor', ActName FROM AuditorAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Tax Agent', 'Tax Agent', ActName FROM TaxAgentAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Member', 'Member', ActName FROM MemberAct t WHERE COALESCE(IsPosted, 0) = 0
+          UNION ALL SELECT t.CompId, CreateBy, CreateDateTime, 'Dividend', 'Dividend', ActName FROM DividendAct t WHERE COALESCE(IsPosted, 0) = 0) a
     JOIN Company c ON c.CompId = a.CompId
     WHERE (CompId IS NULL OR CompId = 0 OR a.CompId = CompId)
       AND (CompanyName IS NULL OR c.Name LIKE CONCAT('%', CompanyName, '%'))

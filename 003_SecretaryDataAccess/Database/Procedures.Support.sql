@@ -70,7 +70,7 @@ BEGIN
     -- one row per certificate number of the range
     DECLARE n DECIMAL(18,0) DEFAULT FromCertNo;
     WHILE n <= ToCertNo DO
-        INSERT INTO CertificateNoCancel (CompId, CertNo, Reason, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Reason, CreateBy, UUID(), NOW());
+        INSERT INTO CertificateNoCancel (CompId, CertNo, Remark, CreateBy, TrackId, CreateDateTime) VALUES (CompId, n, Remark, CreateBy, UUID(), NOW());
         SET n = n + 1;
     END WHILE;
 END$$
@@ -1361,7 +1361,7 @@ CREATE PROCEDURE sp_exists_CertificateNoCancel_Assigned(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `CertificateNoCancel` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` AND t.`CertNo` = `CertNo`), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_CompanyProfile$$
@@ -1745,7 +1745,7 @@ CREATE PROCEDURE sp_exists_TaxAgentMaster_Name(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `TaxAgentMaster` t), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM `TaxAgentMaster` t WHERE t.`TaxAgentName` = `Name`), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_TaxAgentMaster_Name_n_Nos$$
@@ -1834,6 +1834,72 @@ CREATE PROCEDURE sp_get_AuditorPartner_PartnerId(
 )
 BEGIN
     SET PartnerId = COALESCE((SELECT MIN(t.PartnerId) FROM AuditorPartner t WHERE t.PersonId = PersonId AND t.PartnerName = PartnerName), 0);
+END$$
+
+-- An audit firm's partners (DsPersonal.AuditorPartner), saved with the firm by Personals.Edit_Personal.
+DROP PROCEDURE IF EXISTS sp_add_AuditorPartner$$
+CREATE PROCEDURE sp_add_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT,
+    IN `OrderNo` INT,
+    IN `PartnerName` VARCHAR(200),
+    IN `LicenseNo` VARCHAR(200),
+    IN `Designation` VARCHAR(200)
+)
+BEGIN
+    INSERT INTO `AuditorPartner` (`PersonId`, `PartnerId`, `OrderNo`, `PartnerName`, `LicenseNo`, `Designation`, `TrackId`, `CreateDateTime`)
+    VALUES (`PersonId`, `PartnerId`, `OrderNo`, `PartnerName`, `LicenseNo`, `Designation`, UUID(), NOW());
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+END$$
+
+DROP PROCEDURE IF EXISTS sp_upd_AuditorPartner$$
+CREATE PROCEDURE sp_upd_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT,
+    IN `OrderNo` INT,
+    IN `PartnerName` VARCHAR(200),
+    IN `LicenseNo` VARCHAR(200),
+    IN `Designation` VARCHAR(200)
+)
+BEGIN
+    UPDATE `AuditorPartner` t
+    SET t.`OrderNo` = `OrderNo`,
+        t.`PartnerName` = `PartnerName`,
+        t.`LicenseNo` = `LicenseNo`,
+        t.`Designation` = `Designation`,
+        t.`EditDateTime` = NOW()
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
+END$$
+
+DROP PROCEDURE IF EXISTS sp_del_AuditorPartner$$
+CREATE PROCEDURE sp_del_AuditorPartner(
+    IN `PersonId` INT,
+    IN `PartnerId` INT
+)
+BEGIN
+    DELETE t FROM `AuditorPartner` t
+    WHERE t.`PersonId` <=> `PersonId`
+      AND t.`PartnerId` <=> `PartnerId`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_BankBranch_All$$
@@ -2700,6 +2766,16 @@ BEGIN
         t.`IsPublicCompany`
     FROM `CompanyDirectorship` t
     WHERE (`PersonId` IS NULL OR t.`PersonId` = `PersonId`);
+    SELECT t.`PersonId`,
+        t.`PartnerId`,
+        t.`OrderNo`,
+        t.`PartnerName`,
+        t.`LicenseNo`,
+        t.`Designation`,
+        t.`TrackId`
+    FROM `AuditorPartner` t
+    WHERE (`PersonId` IS NULL OR t.`PersonId` = `PersonId`)
+    ORDER BY t.`OrderNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_Personal_PersonId$$
@@ -2757,11 +2833,13 @@ CREATE PROCEDURE sp_get_Personals(
     IN `IsAuditor` TINYINT(1)
 )
 BEGIN
+    DECLARE v_Total INT; -- an INT column: the search screens read the count with GetInt32
     -- the number of people found, then the people
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM Personal p
+    SELECT COUNT(*) INTO v_Total FROM Personal p
     WHERE (Name IS NULL OR p.Name LIKE CONCAT('%', Name, '%')) AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
       AND (IsCompany IS NULL OR COALESCE(p.IsCompany, 0) = IsCompany) AND (COALESCE(IsAuditor, 0) = 0 OR p.IsAuditor = 1);
+    SELECT v_Total AS Total;
     SELECT p.PersonId, p.Name, CONCAT_WS('-', p.ICNo0, p.ICNo1, p.ICNo2) AS ICNumber, p.PassportNo, p.RaceId, p.CountryResId,
            CONCAT_WS('-', p.BusRegisterNo0, p.BusRegisterNo1) AS BusRegisterNumber
     FROM Personal p
@@ -2783,11 +2861,13 @@ CREATE PROCEDURE sp_get_Personals2(
     IN `ExcPersonId` INT
 )
 BEGIN
-    SELECT CAST(COUNT(*) AS SIGNED) AS Total FROM Personal p
+    DECLARE v_Total INT; -- an INT column: the search screens read the count with GetInt32
+    SELECT COUNT(*) INTO v_Total FROM Personal p
     WHERE p.PersonId <> COALESCE(ExcPersonId, 0)
       AND (Name IS NULL OR p.Name LIKE CONCAT('%', Name, '%')) AND (PassportNo IS NULL OR p.PassportNo LIKE CONCAT('%', PassportNo, '%'))
       AND (ICNo0 IS NULL OR p.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR p.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR p.ICNo2 = ICNo2)
       AND (IsCompany IS NULL OR COALESCE(p.IsCompany, 0) = IsCompany) AND (COALESCE(IsAuditor, 0) = 0 OR p.IsAuditor = 1);
+    SELECT v_Total AS Total;
     SELECT p.PersonId, p.Name, CONCAT_WS('-', p.ICNo0, p.ICNo1, p.ICNo2) AS ICNumber, p.PassportNo,
            CONCAT_WS('-', p.BusRegisterNo0, p.BusRegisterNo1) AS BusRegisterNumber
     FROM Personal p
@@ -2895,7 +2975,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_ReportType_CompanyProfile$$
 CREATE PROCEDURE sp_get_ReportType_CompanyProfile()
 BEGIN
-    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r ORDER BY r.ReportId;
+    SELECT r.ReportId, r.ReportName, r.IsSelect FROM ReportType r WHERE r.ReportId BETWEEN 101 AND 199 ORDER BY r.ReportId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ReportType_ForDirector$$
@@ -2947,9 +3027,16 @@ CREATE PROCEDURE sp_get_RtfSystemField_By_TypeId(
     IN `TypeId` INT
 )
 BEGIN
-    SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
-        t.`FieldValue`
-    FROM `RtfSystemField` t;
+    -- TypeId 1: the resolution settings (Certified True Copy wording) sp_upd_ResolutionSetting writes.
+    IF `TypeId` = 1 THEN
+        SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
+            t.`FieldValue`
+        FROM `ResolutionSetting` t;
+    ELSE
+        SELECT COALESCE(t.`FieldName`, '') AS `FieldName`,
+            t.`FieldValue`
+        FROM `RtfSystemField` t;
+    END IF;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ShareCategory_All$$
@@ -3074,9 +3161,14 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_User_All_IncludeAll$$
 CREATE PROCEDURE sp_get_User_All_IncludeAll()
 BEGIN
-    SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
+    -- an "All" row (UserId 0) first, then the users
+    SELECT 0 AS UserId, 'All' AS Name, '' AS Password, 0 AS PrivilegeId, 0 AS NotAllowPostActivity, 0 AS NotAllowRollBackToInc,
+           0 AS NotAllowRollBackToSearchName, 0 AS NotAllowUnPostActivity, 0 AS NotCreateCompany, 0 AS NotCreateSearchName,
+           0 AS NotSearchCompany, 0 AS NotSearchPersonal, 0 AS NotShowReminder
+    UNION ALL
+    SELECT * FROM (SELECT u.UserId, u.Name, u.Password, u.PrivilegeId, u.NotAllowPostActivity, u.NotAllowRollBackToInc, u.NotAllowRollBackToSearchName,
            u.NotAllowUnPostActivity, u.NotCreateCompany, u.NotCreateSearchName, u.NotSearchCompany, u.NotSearchPersonal, u.NotShowReminder
-    FROM `User` u ORDER BY u.Name;
+    FROM `User` u ORDER BY u.Name LIMIT 18446744073709551615) t;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_User_Login$$
@@ -3216,13 +3308,13 @@ BEGIN
     SET t.`CertNo` = `CertNo`,
         t.`Remark` = `Remark`,
         t.`EditDateTime` = NOW()
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`CertNo`, 0) AS `CertNo`,
         t.`Remark`,
         t.`CreateBy`
     FROM `CertificateNoCancel` t
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`CertNo` <=> `CertNo`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_upd_CompanyProfile$$

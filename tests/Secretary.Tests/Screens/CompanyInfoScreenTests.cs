@@ -1,0 +1,463 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary.Common;
+using Secretary.BusinessFacade;
+using Xunit;
+
+namespace Secretary.Tests.Screens
+{
+	// Company Info and the dialogs it opens, driven through their own handlers against the database
+	// of scripts/db.sh. Needs a display.
+	public class CompanyInfoScreenTests
+	{
+		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+		static object Get(object o, string field) { return o.GetType().GetField(field, All).GetValue(o); }
+		static void Call(object o, string method) { o.GetType().GetMethod(method, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
+		static string Error(Form f, string control) { return ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, control)); }
+
+		static string Unique(string prefix) { return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
+
+		// A company profile and a CALDAVIO entry with unique names, as their master screens save them.
+		static int NewProfile(string name)
+		{
+			var info = new CompanyProfileInfo();
+			var ds = new DsCompanyProfile();
+			DsCompanyProfile.CompanyProfileRow row = ds.CompanyProfile.NewCompanyProfileRow();
+			row.ProfileId = -1; row.CompName = name; row.Address = "1 Jalan Test"; row.Postcode = "50000"; row.Town = "Kuala Lumpur"; row.State = "Selangor";
+			ds.CompanyProfile.AddCompanyProfileRow(row);
+			info.Update(ds);
+			return info.AllCompanyProfiles().CompanyProfile.Cast<DsCompanyProfile.CompanyProfileRow>().First(r => r.CompName == name).ProfileId;
+		}
+
+		static int NewCALDAVIO(string name)
+		{
+			var info = new CALDAVIOInfo();
+			var ds = new DsCALDAVIO();
+						DsCALDAVIO.CALDAVIORow row = ds.CALDAVIO.NewCALDAVIORow();
+			row.CALDAVIOId = -1;
+			row.Name = name;
+			ds.CALDAVIO.AddCALDAVIORow(row);
+			info.Update(ds);
+			return info.GetAll_CALDAVIO().CALDAVIO.Cast<DsCALDAVIO.CALDAVIORow>().First(r => r.Name == name).CALDAVIOId;
+		}
+
+		static void MoveTo(Form f, string table, Func<DataRow, bool> which)
+		{
+			var cm = (CurrencyManager)Get(f, "cm");
+			for (int i = 0; i < cm.Count; i++)
+				if (which(((DataRowView)cm.List[i]).Row)) { cm.Position = i; return; }
+			throw new Exception("row not listed in " + table);
+		}
+
+		static void LogIn()
+		{
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			SupportData.Load();
+		}
+
+		// Answers every modal window (the confirmations the save asks) with the given result until disposed.
+		static Timer Answer(DialogResult result)
+		{
+			var timer = new Timer { Interval = 150 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+					if (open.Modal) open.DialogResult = result;
+			};
+			timer.Start();
+			return timer;
+		}
+
+		// A new company saved through Company Info's own Save, as Create Company opens it.
+		static frmCompanyInfo NewCompanyScreen(string name)
+		{
+			LogIn();
+			NewProfile(Unique("Profile"));
+			var f = new frmCompanyInfo();
+			f.compId = 0;
+			f.Package = frmCompanyInfo.Selection.Add;
+			f.Show();
+			((TextBox)Get(f, "txtName")).Text = name;
+			((TextBox)Get(f, "txtRegAddress")).Text = "1 Jalan Test\r\nTaman Test";
+			((TextBox)Get(f, "txtRegPostCode")).Text = "50000";
+			((TextBox)Get(f, "txtRegTown")).Text = "Kuala Lumpur";
+			f.GetType().GetField("caldavioId", All).SetValue(f, NewCALDAVIO(Unique("Caldavio")));
+			return f;
+		}
+
+		static int SaveNewCompany(string name)
+		{
+			using (frmCompanyInfo f = NewCompanyScreen(name))
+			using (Answer(DialogResult.Yes))
+			{
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				return f.compId;
+			}
+		}
+
+		[Fact]
+		public void CompanyInfoSavesANewCompanyThatReopensForEditing()
+		{
+			string name = Unique("TEST CO");
+			int compId = SaveNewCompany(name);
+			Assert.True(compId > 0);
+			DsCompany saved = new CompanyInfo().GetCompany(compId);
+			Assert.Equal(name, saved.Company[0].Name);
+			Assert.Equal(4, saved.Company[0].StatusId);
+
+			using (var f = new frmCompanyInfo())
+			using (Answer(DialogResult.Yes))
+			{
+				f.compId = compId;
+				f.Package = frmCompanyInfo.Selection.Edit;
+				f.Show();
+				Assert.Equal(name, ((TextBox)Get(f, "txtName")).Text);
+				((TextBox)Get(f, "txtName")).Text = name + " BHD";
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			Assert.Equal(name + " BHD", new CompanyInfo().GetCompany(compId).Company[0].Name);
+		}
+
+		[Fact]
+		public void CompanyInfoRefusesACompanyWithoutAName()
+		{
+			using (frmCompanyInfo f = NewCompanyScreen(""))
+			{
+				Call(f, "btnSave_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Name was empty", Error(f, "txtName"));
+				Assert.Equal(0, f.compId);
+			}
+		}
+
+		[Fact]
+		public void FirstDirectorIsAddedFromCompanyInfo()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyDirector_Active_n_History(compId);
+			using (var form = new Form())
+			using (var f = new frmIniDirectorInfo())
+			using (Answer(DialogResult.Yes))
+			{
+				var cm = (CurrencyManager)form.BindingContext[ds, "CompanyDirector"];
+				f.Package = frmIniDirectorInfo.ActionCode.Add_FirstTime;
+				f.compId = compId;
+				f.BindData(ds, cm);
+				f.Show();
+				Call(f, "picCreateNew_Click");
+				string name = Unique("Director");
+				((TextBox)Get(f, "txtName")).Text = name;
+				((TextBox)Get(f, "txtICNo0")).Text = "700101";
+				((TextBox)Get(f, "txtICNo1")).Text = "14";
+				((TextBox)Get(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
+				((DevExpress.XtraEditors.DateEdit)Get(f, "dtAppointDate")).DateTime = DateTime.Today;
+				((TextBox)Get(f, "txtAddress")).Text = "2 Jalan Director";
+				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.Equal(name, act.Get_CompanyDirector_Active_n_History(compId).CompanyDirector[0].DirectorName);
+			}
+		}
+
+		static frmOpenBank OpenBankDialog(int compId, DsElrotorActivity ds, Form owner)
+		{
+			var f = new frmOpenBank();
+			f.Package = frmOpenBank.ActionCode.OpenCurrentAccount;
+			f.compId = compId;
+			f.eventId = 1;
+			f.openType = 1;
+			f.isInitial = true;
+			f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyOpenBank"]);
+			f.Show();
+			((ComboBox)Get(f, "cbBankName")).Text = "MAYBANK";
+			((ComboBox)Get(f, "cbBankBranch")).Text = "KL MAIN";
+			((TextBox)Get(f, "txtAccountNo")).Text = "123-456";
+			((DateTimePicker)Get(f, "dtOpenOn")).Value = new DateTime(2026, 1, 5);
+			return f;
+		}
+
+		[Fact]
+		public void BankAccountIsOpenedOnceAndRefusedTwice()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyOpenBank_Active_n_History(compId);
+			using (var owner = new Form())
+			{
+				using (frmOpenBank f = OpenBankDialog(compId, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				}
+				DsElrotorActivity.CompanyOpenBankRow saved = act.Get_CompanyOpenBank_Active_n_History(compId).CompanyOpenBank[0];
+				Assert.Equal("123-456", saved.AccountNo);
+				Assert.False(saved.IsHistory);
+				using (frmOpenBank f = OpenBankDialog(compId, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.NotEqual(DialogResult.OK, f.DialogResult);
+					Assert.Equal("Duplicate Account No", Error(f, "txtAccountNo"));
+				}
+			}
+		}
+
+		// An audit firm as the personal master saves it.
+		static int NewAuditFirm(string name)
+		{
+			var ds = new DsPersonal();
+			DsPersonal.PersonalRow person = ds.Personal.NewPersonalRow();
+			person.PersonId = -1; person.Name = name; person.IsAuditor = true; person.IsCompany = true; person.FirmNo = "AF" + name.Substring(name.Length - 4);
+			person.CreateBy = 1;
+			ds.Personal.AddPersonalRow(person);
+			DsPersonal.PersonalAddressRow address = ds.PersonalAddress.NewPersonalAddressRow();
+			address.PersonId = -1; address.OrderNo = 1; address.Address = "3 Jalan Audit"; address.PostCode = "50000"; address.Town = "Kuala Lumpur"; address.State = "Selangor";
+			ds.PersonalAddress.AddPersonalAddressRow(address);
+			new PersonalInfo().Add_Personal(ds);
+			return ds.Personal[0].PersonId;
+		}
+
+		static frmAuditor AuditorDialog(int compId, int firm, DsElrotorActivity ds, Form owner)
+		{
+			var f = new frmAuditor();
+			f.Package = frmAuditor.ActionCode.Add_FirstTime;
+			f.compId = compId;
+			f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyAuditor"]);
+			f.Show();
+			// as the Search button does with the firm frmSchPersonal returns
+			f.GetType().GetMethod("LoadAuditor", All).Invoke(f, new object[] { firm });
+			((DateTimePicker)Get(f, "dtAppointDate")).Value = new DateTime(2026, 2, 1);
+			return f;
+		}
+
+		[Fact]
+		public void AuditorIsAppointedOnceAndRefusedTwice()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			string firmName = Unique("AUDIT FIRM");
+			int firm = NewAuditFirm(firmName);
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyAuditor_Active_n_History(compId);
+			using (var owner = new Form())
+			{
+				using (frmAuditor f = AuditorDialog(compId, firm, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				}
+				DsElrotorActivity.CompanyAuditorRow saved = act.Get_CompanyAuditor_Active_n_History(compId).CompanyAuditor[0];
+				Assert.Equal(firmName, saved.AuditorName);
+				Assert.Equal(new DateTime(2026, 2, 1), saved.AppointDate);
+				using (frmAuditor f = AuditorDialog(compId, firm, ds, owner))
+				{
+					Call(f, "btnSave_Click");
+					Assert.NotEqual(DialogResult.OK, f.DialogResult);
+					Assert.Equal("This Auditor already inserted", Error(f, "txtName"));
+				}
+			}
+		}
+
+		static int NewTaxAgent(string name)
+		{
+			var ds = new DsTaxAgentMaster();
+			DsTaxAgentMaster.TaxAgentMasterRow agent = ds.TaxAgentMaster.NewTaxAgentMasterRow();
+			agent.TaxAgentId = -1; agent.TaxAgentName = name; agent.CardTypeId = 1; agent.CardNo = name.Substring(name.Length - 8); agent.LicenseNo = "TA-1";
+			ds.TaxAgentMaster.AddTaxAgentMasterRow(agent);
+			var info = new TaxAgentMasterInfo();
+			info.Add_TaxAgentMaster(ds);
+			return info.GetTaxAgentId(name, 1, name.Substring(name.Length - 8));
+		}
+
+		[Fact]
+		public void TaxAgentIsFoundAppointedAndRefusedWithoutAnAppointDate()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			string agentName = Unique("TAX AGENT");
+			int agentId = NewTaxAgent(agentName);
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyTaxAgent_Active_n_History(compId);
+			using (var owner = new Form())
+			using (var f = new frmTaxAgent())
+			{
+				f.Package = frmTaxAgent.ActionCode.Add_FirstTime;
+				f.compId = compId;
+				f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyTaxAgent"]);
+				f.Show();
+				var name = (ComboBox)Get(f, "cbName");
+				name.Text = agentName;
+				Call(f, "btnSearch_Click");
+				name.SelectedValue = agentId;
+				Call(f, "cbName_SelectionChangeCommitted");
+				var appoint = (DateTimePicker)Get(f, "dtAppointDate");
+				appoint.Checked = false;
+				Call(f, "btnSave_Click");
+				Assert.Equal("Appoint Date not assign", Error(f, "dtAppointDate"));
+
+				appoint.Checked = true;
+				appoint.Value = new DateTime(2026, 3, 1);
+				Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			DsElrotorActivity.CompanyTaxAgentRow saved = act.Get_CompanyTaxAgent_Active_n_History(compId).CompanyTaxAgent[0];
+			Assert.Equal(agentName, saved.TaxAgentName);
+			Assert.Equal("TA-1", saved.LicenseNo);
+		}
+
+		[Fact]
+		public void ArticleNoIsAddedOnceAndRefusedTwice()
+		{
+			string article = Unique("Article");
+			using (var f = new frmArticleNo())
+			{
+				f.Package = frmArticleNo.Selection.ArticleNo;
+				f.Show();
+				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				Call(f, "btnAdd_Click");
+				Assert.True(new ArticleNoInfo().Exists_ArticleNo(article));
+				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				Call(f, "btnAdd_Click");
+				Assert.Equal("Duplicate Article No", Error(f, "txtArticleNo"));
+			}
+		}
+
+		[Fact]
+		public void Dialog1ReturnsTheChosenProfileAndCALDAVIO()
+		{
+			string profile = Unique("Profile"), caldavio = Unique("Caldavio");
+			int profileId = NewProfile(profile), caldavioId = NewCALDAVIO(caldavio);
+			using (var f = new frmDialog1())
+			{
+				f.Package = frmDialog1.Selection.CompanyProfile;
+				f.Show();
+				MoveTo(f, "CompanyProfile", r => (string)r["CompName"] == profile);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(profileId, f.anId);
+				Assert.Equal(profile, f.name);
+			}
+			using (var f = new frmDialog1())
+			{
+				f.Package = frmDialog1.Selection.From_CALDAVIO;
+				f.Show();
+				MoveTo(f, "CALDAVIO", r => (string)r["Name"] == caldavio);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(caldavioId, f.anId);
+				Assert.Equal(caldavio, f.name);
+				Assert.Equal(caldavioId.ToString(), f.code);
+			}
+		}
+
+		[Fact]
+		public void Dialog2ReturnsTheOccupationTyped()
+		{
+			using (var f = new frmDialog2())
+			{
+				f.Package = frmDialog2.Selection.From_Occupation;
+				f.Show();
+				string wanted = Unique("Clerk");
+				var ds = new DsOccupation();
+								DsOccupation.OccupationRow row = ds.Occupation.NewOccupationRow();
+				row.OccupationId = -1;
+				row.Name = wanted;
+				ds.Occupation.AddOccupationRow(row);
+				new OccupationInfo().Update(ds);
+				((TextBox)Get(f, "txtName")).Text = wanted;
+				MoveTo(f, "Occupation", r => (string)r["Name"] == wanted);
+				Call(f, "btnSelect_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(wanted, f.name);
+			}
+		}
+
+		[Fact]
+		public void Dialog2RefusesWhenNoDirectorIsThere()
+		{
+			using (var f = new frmDialog2())
+			{
+				f.Package = frmDialog2.Selection.From_ActiveDirector_NotIsAltDirector;
+				f.compId = -5;
+				f.Show();
+				Call(f, "btnSelect_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Item not select", Error(f, "btnSelect"));
+				Assert.Equal(0, f.personId);
+			}
+		}
+
+		static frmCompanyNatureBusiness NatureBusinessDialog(DsCompany ds)
+		{
+			var f = new frmCompanyNatureBusiness();
+			f.dsComp = ds;
+			f.nbName = ds.CompanyNatureBusiness[1].NBName;
+			f.description = ds.CompanyNatureBusiness[1].Description;
+			f.summaryDesc = ds.CompanyNatureBusiness[1].SummaryDesc;
+			f.orderId = 2;
+			f.Package = frmCompanyNatureBusiness.ActionCode.Edit;
+			f.Show();
+			return f;
+		}
+
+		static DsCompany TwoNatureBusinessLines()
+		{
+			var ds = new DsCompany();
+			foreach (string name in new[] { "Trading", "Property" })
+			{
+				DsCompany.CompanyNatureBusinessRow nb = ds.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
+				nb.CompId = -1; nb.OrderId = ds.CompanyNatureBusiness.Count + 1; nb.NBName = name;
+				nb.Description = nb.SummaryDesc = name; nb.ShowInMandA = nb.ShowInAnnualReturn = true;
+				ds.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nb);
+			}
+			return ds;
+		}
+
+		[Fact]
+		public void NatureBusinessDialogGivesBackTheEditedLine()
+		{
+			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
+			{
+				((TextBox)Get(f, "txtSummaryDesc")).Text = "Property development";
+				((ComboBox)Get(f, "cbOrderId")).SelectedItem = 1;
+				Call(f, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Property development", f.summaryDesc);
+				Assert.Equal(1, f.orderId);
+				Assert.Equal("Property", f.nbName);
+			}
+		}
+
+		[Fact]
+		public void NatureBusinessDialogRefusesABlankSummary()
+		{
+			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
+			{
+				((TextBox)Get(f, "txtSummaryDesc")).Text = " ";
+				Call(f, "btnOK_Click");
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Description is empty", Error(f, "txtSummaryDesc"));
+			}
+		}
+
+		[Fact]
+		public void Opt2DialogGivesOneOrTwo()
+		{
+			using (var f = new frmOpt2DialogNew())
+			{
+				f.Package = frmOpt2DialogNew.Selection.Current_Or_Fixed;
+				f.Show();
+				((RadioButton)Get(f, "rbtnOption2")).Checked = true;
+				Call(f, "btnOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+				Assert.Equal(2, f.chooseResult);
+			}
+		}
+	}
+}
