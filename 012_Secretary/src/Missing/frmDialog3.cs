@@ -114,6 +114,7 @@ namespace Secretary
             }
             DsOccupation ds = new DsOccupation();
             DsOccupation.OccupationRow row = ds.Occupation.NewOccupationRow();
+            row.OccupationId = 0;
             row.Name = name;
             ds.Occupation.AddOccupationRow(row);
             oInfo.Update(ds);

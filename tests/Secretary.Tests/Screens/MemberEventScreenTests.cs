@@ -27,6 +27,7 @@ namespace Secretary.Tests.Screens
 
 		public MemberEventScreenTests()
 		{
+			SupportData.Load();
 			DsCompany ds = Secretary.Tests.Database.CompanyAndUserTests.NewCompany("MEMBERS " + tag + " SDN BHD");
 			companies.Add_Company(ds);
 			compId = ds.Company[0].CompId;
@@ -59,16 +60,11 @@ namespace Secretary.Tests.Screens
 			public Answers() { timer.Tick += Tick; timer.Start(); }
 			void Tick(object sender, EventArgs e)
 			{
-				try { Tick2(); } catch (Exception ex) { System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "EXC " + ex + "\n"); }
-			}
-			void Tick2()
-			{
-				System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "tick " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + ":" + x.Modal + ":" + x.Visible)) + "\n");
-				if (steps.Count == 0) { foreach (Form o in Application.OpenForms) if (o.Modal) System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "EMPTY saw " + o.GetType().Name + " " + o.Text + " " + string.Join("|", o.Controls.Cast<Control>().Select(c => c.Text)) + "\n"); return; }
+				if (steps.Count == 0) return;
 				foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
 				{
 					if (!open.Modal || !open.Visible || seen.Contains(open)) continue;
-					if (open.GetType().Name != steps.Peek().Key) { System.IO.File.AppendAllText("/tmp/i24/dbg.txt", steps.Peek().Key + " saw " + open.GetType().Name + " " + open.Text + "\n"); return; }
+					if (open.GetType().Name != steps.Peek().Key) return;
 					seen.Add(open);
 					Action<Form> act = steps.Dequeue().Value;
 					// run after this tick, so the windows it opens are answered too
@@ -99,6 +95,9 @@ namespace Secretary.Tests.Screens
 				Type(f, "txtAddress", "1 Jalan Satu");
 				Type(f, "txtPostCode", "50000");
 				Type(f, "txtTown", "Kuala Lumpur");
+				var race = (ComboBox)Get(f, "cbRace");
+				if (race.Items.Count > 0)
+					race.SelectedIndex = 0;
 				Type(f, "txtUnitShareCash", units.ToString());
 				Type(f, "txtUnitShareOtherwise", "0");
 				Call(f, "btnSave_Click");
@@ -117,8 +116,6 @@ namespace Secretary.Tests.Screens
 				Type(f, "txtUnitShareCash", units.ToString());
 				Type(f, "txtUnitShareOtherwise", "0");
 				Call(f, "btnSave_Click");
-				var ep = (ErrorProvider)Get(f, "errorProvider");
-				foreach (FieldInfo fi in f.GetType().GetFields(All)) { var c = fi.GetValue(f) as Control; if (c != null && ep.GetError(c) != "") System.IO.File.AppendAllText("/tmp/i24/dbg.txt", "ERR " + fi.Name + " " + ep.GetError(c) + "\n"); }
 			};
 		}
 
