@@ -5865,7 +5865,8 @@ CREATE PROCEDURE sp_exists_MemberAct_HaveSubActivity(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM `MemberAct` t WHERE t.`CompId` = `CompId` AND t.`ActId` = `ActId` AND t.`ActSubId` = `ActSubId` AND t.`IsSubSet` = `IsSubSet` AND COALESCE(t.`IsPosted`, 0) = 0), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberAct t WHERE t.CompId = CompId AND t.RootActId = ActId AND t.RootActSubId = ActSubId
+        AND NOT (t.ActId = ActId AND t.ActSubId = ActSubId AND t.IsSubSet = IsSubSet)), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_MemberAct_or_PostMaster$$
