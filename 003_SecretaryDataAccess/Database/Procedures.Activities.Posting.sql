@@ -167,7 +167,9 @@ CREATE PROCEDURE sp_add_PrintInfo(
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
     INSERT INTO `PrintInfo` (`CompId`, `LetterDate`, `IsEGM`, `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, `SignFormByDirector`, `CheckAllResDirector`, `CheckAllMembers`, `SignatureHeight`, `DirectorSignInThree`, `MemberSignInThree`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `LetterDate`, `IsEGM`, `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, `SignFormByDirector`, `CheckAllResDirector`, `CheckAllMembers`, `SignatureHeight`, `DirectorSignInThree`, `MemberSignInThree`, v_TrackId, NOW());
+    -- the cover letter adds the first row with its letter date and signers only: the rest start as the report dialog starts them
+    VALUES (`CompId`, `LetterDate`, COALESCE(`IsEGM`, 0), `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, COALESCE(`SignFormByDirector`, 0), COALESCE(`CheckAllResDirector`, 0), COALESCE(`CheckAllMembers`, 0),
+        COALESCE(`SignatureHeight`, (SELECT COALESCE(MAX(r.`SignatureHeight`), 0) FROM `ReportSetting` r)), COALESCE(`DirectorSignInThree`, 0), COALESCE(`MemberSignInThree`, 0), v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`CheckAllResDirector`,
         t.`CheckAllMembers`,
@@ -354,6 +356,12 @@ CREATE PROCEDURE sp_get_CoverLetter2(
     IN `CompId` INT
 )
 BEGIN
+    -- a company's cover letter starts blank the first time it is opened: Print writes its header row
+    IF `CompId` IS NOT NULL AND NOT EXISTS(SELECT 1 FROM `CoverLetter` t WHERE t.`CompId` = `CompId`) THEN
+        INSERT INTO `CoverLetter` (`CompId`, `HaveAGM`, `IsShowEventDateAndFee`, `IsShowSignName`, `PaymentType`,
+            `PaymentType2`, `AmountIsNull`, `Amount2IsNull`, `HavePayment`)
+        VALUES (`CompId`, 0, 0, 0, -1, -1, 1, 1, 0);
+    END IF;
     SELECT t.`CompId`,
         t.`HaveAGM`,
         t.`MPostDate`,

@@ -353,7 +353,8 @@ namespace Stimulsoft.Report
         #endregion
 
         #region Report assemblies
-        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile)));
+        /// <summary>The program names the file beside it with a Windows separator (StartupPath + "\\" + name): on Mono that is read as a folder separator too.</summary>
+        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile.Replace('\\', Path.DirectorySeparatorChar))));
 
         public static StiReport GetReportFromAssembly(Stream assemblyStream)
         {

@@ -49,7 +49,7 @@ namespace Secretary
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            if (MyBackgroundWorker == null || MyBackgroundWorker.CancellationPending)
+            if (MyBackgroundWorker == null || MyBackgroundWorker.CancellationPending || !MyBackgroundWorker.IsBusy)
             {
                 timer1.Enabled = false;
                 this.Close();
