@@ -353,8 +353,7 @@ namespace Stimulsoft.Report
         #endregion
 
         #region Report assemblies
-        /// <summary>The program names the file beside it with a Windows separator (StartupPath + "\\" + name): on Mono that is read as a folder separator too.</summary>
-        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile.Replace('\\', Path.DirectorySeparatorChar))));
+        public static StiReport GetReportFromAssembly(string assemblyFile) => GetReportFromAssembly(Assembly.Load(File.ReadAllBytes(assemblyFile)));
 
         public static StiReport GetReportFromAssembly(Stream assemblyStream)
         {
