@@ -45,7 +45,7 @@ namespace Secretary
         private string dragName;
         public DsReportType dsFormType = new DsReportType();
         public DsReportType dsLetterType = new DsReportType();
-        public DsElrotorActivity dsRptCertificate = new DsElrotorActivity();
+        public DsElrotorActivity dsRptCertificate;
         private DevExpress.XtraEditors.DateEdit dtLetterDate;
         private System.Windows.Forms.ErrorProvider errorProvider;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
