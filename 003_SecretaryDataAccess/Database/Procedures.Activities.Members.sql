@@ -4234,6 +4234,8 @@ BEGIN
     -- the certificates the member activity issues
     SELECT d.CertNo, 1 AS IsSelect, COALESCE(d.CertNumber, CAST(CAST(d.CertNo AS DECIMAL(18,0)) AS CHAR)) AS CertNumber,
            COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS UnitShare, d.MemberId, d.MemberName,
+           -- the certificate dialog's Share(C), Share(O) and total columns read the two parts
+           COALESCE(d.UnitShareCash, 0) AS UnitShareCash, COALESCE(d.UnitShareOtherwise, 0) AS UnitShareOtherwise,
            COALESCE(m.AuthoriseCapitalOrdinary, 0) AS AuthoriseCapital, COALESCE(m.ParValueOrdinary, 0) AS ParValue,
            IF(COALESCE(m.ParValueOrdinary, 0) = 0, '', CAST(CAST(m.AuthoriseCapitalOrdinary / m.ParValueOrdinary AS DECIMAL(18,0)) AS CHAR))
                AS AuthoriseCapitalDivideParValue,
