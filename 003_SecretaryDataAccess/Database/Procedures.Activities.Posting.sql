@@ -167,7 +167,9 @@ CREATE PROCEDURE sp_add_PrintInfo(
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
     INSERT INTO `PrintInfo` (`CompId`, `LetterDate`, `IsEGM`, `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, `SignFormByDirector`, `CheckAllResDirector`, `CheckAllMembers`, `SignatureHeight`, `DirectorSignInThree`, `MemberSignInThree`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `LetterDate`, `IsEGM`, `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, `SignFormByDirector`, `CheckAllResDirector`, `CheckAllMembers`, `SignatureHeight`, `DirectorSignInThree`, `MemberSignInThree`, v_TrackId, NOW());
+    -- the cover letter adds the first row with its letter date and signers only: the rest start as the report dialog starts them
+    VALUES (`CompId`, `LetterDate`, COALESCE(`IsEGM`, 0), `SignExtDirectorPersonId`, `SignExtDirectorName`, `SignExtSecretaryPersonId`, `SignExtSecretaryName`, `SignFormDirectorPersonId`, `SignFormDirectorName`, `SignFormSecretaryPersonId`, `SignFormSecretaryName`, COALESCE(`SignFormByDirector`, 0), COALESCE(`CheckAllResDirector`, 0), COALESCE(`CheckAllMembers`, 0),
+        COALESCE(`SignatureHeight`, (SELECT COALESCE(MAX(r.`SignatureHeight`), 0) FROM `ReportSetting` r)), COALESCE(`DirectorSignInThree`, 0), COALESCE(`MemberSignInThree`, 0), v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`CheckAllResDirector`,
         t.`CheckAllMembers`,
@@ -354,6 +356,12 @@ CREATE PROCEDURE sp_get_CoverLetter2(
     IN `CompId` INT
 )
 BEGIN
+    -- a company's cover letter starts blank the first time it is opened: Print writes its header row
+    IF `CompId` IS NOT NULL AND NOT EXISTS(SELECT 1 FROM `CoverLetter` t WHERE t.`CompId` = `CompId`) THEN
+        INSERT INTO `CoverLetter` (`CompId`, `HaveAGM`, `IsShowEventDateAndFee`, `IsShowSignName`, `PaymentType`,
+            `PaymentType2`, `AmountIsNull`, `Amount2IsNull`, `HavePayment`)
+        VALUES (`CompId`, 0, 0, 0, -1, -1, 1, 1, 0);
+    END IF;
     SELECT t.`CompId`,
         t.`HaveAGM`,
         t.`MPostDate`,
@@ -637,7 +645,7 @@ BEGIN
         t.`UseCustomID`,
         t.`CustomID`,
         t.`CustomText`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventDirector` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%D') AS `EventDateDayNoStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -695,7 +703,7 @@ BEGIN
         COALESCE(t.`SecretaryName`, '') AS `SecretaryName`,
         COALESCE(t.`OrderNo`, 0) AS `OrderNo`,
         COALESCE(t.`EventId`, 0) AS `EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventSecretary` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%Y') AS `EventDateYearStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -742,7 +750,7 @@ BEGIN
         t.`OrderNo`,
         t.`IsManagingDirector`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventManager` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         DATE_FORMAT(t.`EventDate`, '%Y') AS `EventDateYearStr`,
         DATE_FORMAT(t.`EventDate`, '%b') AS `EventDateMonth3Str`,
@@ -787,7 +795,7 @@ BEGIN
         t.`HaveNewAuditor`,
         t.`NewAuditorName`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventAuditor` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         t.`AddressId`,
         t.`Address`,
@@ -815,7 +823,7 @@ BEGIN
         t.`TaxAgentId`,
         t.`TaxAgentName`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventTaxAgent` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`EventDate`,
         t.`AddressId`,
         t.`Address`,
