@@ -620,6 +620,8 @@ namespace Secretary
             // 
             this.splitContainerControl5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl5.Horizontal = false;
+            this.splitContainerControl5.Size = new System.Drawing.Size(849, 544);
+            this.splitContainerControl5.SplitterPosition = 345;
             this.splitContainerControl5.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl5.Name = "splitContainerControl5";
             this.splitContainerControl5.Panel1.Controls.Add(this.xtraTabControl1);
@@ -636,8 +638,6 @@ namespace Secretary
             this.splitContainerControl5.Panel2.Controls.Add(this.chkIsShowDirectorFeeTable);
             this.splitContainerControl5.Panel2.Controls.Add(this.dgAGMActDetailInfo);
             this.splitContainerControl5.Panel2.Text = "Panel2";
-            this.splitContainerControl5.Size = new System.Drawing.Size(849, 544);
-            this.splitContainerControl5.SplitterPosition = 345;
             this.splitContainerControl5.TabIndex = 452;
             this.splitContainerControl5.Text = "splitContainerControl5";
             // 

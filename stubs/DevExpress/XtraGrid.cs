@@ -72,6 +72,15 @@ namespace DevExpress.XtraGrid
             mainView?.BuildColumns();
             base.OnDataMemberChanged(e);
         }
+
+        /// <summary>As the grid does when the user clicks outside it: the focused row's edits go to the data source.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            EndEdit();
+            if (DataSource != null && BindingContext != null)
+                BindingContext[DataSource, DataMember].EndCurrentEdit();
+            base.OnLeave(e);
+        }
     }
 }
 
