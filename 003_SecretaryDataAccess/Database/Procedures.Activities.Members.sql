@@ -205,8 +205,8 @@ CREATE PROCEDURE sp_add_DividendActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `DividendActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `ShareHoldingSortBy`, `WarrantSuffix`, `DividendSuffix`, `WarrantPrefix`, `DividendPrefix`, `NextWarrantNo`, `NextDividendNo`, `STTotalDividend`, `ETotalDividend`, `FTotalDividend`, `PaymentDate`, `MemberRegDate`, `YearEnd`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `ShareHoldingSortBy`, `WarrantSuffix`, `DividendSuffix`, `WarrantPrefix`, `DividendPrefix`, `NextWarrantNo`, `NextDividendNo`, `STTotalDividend`, `ETotalDividend`, `FTotalDividend`, `PaymentDate`, `MemberRegDate`, `YearEnd`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `DividendActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, `EventName`, `ShareHoldingSortBy`, `WarrantSuffix`, `DividendSuffix`, `WarrantPrefix`, `DividendPrefix`, `NextWarrantNo`, `NextDividendNo`, `STTotalDividend`, `ETotalDividend`, `FTotalDividend`, `PaymentDate`, `MemberRegDate`, `YearEnd`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `EventId`, (SELECT e.EventName FROM EventDividend e WHERE e.EventId = `EventId`), `ShareHoldingSortBy`, `WarrantSuffix`, `DividendSuffix`, `WarrantPrefix`, `DividendPrefix`, `NextWarrantNo`, `NextDividendNo`, `STTotalDividend`, `ETotalDividend`, `FTotalDividend`, `PaymentDate`, `MemberRegDate`, `YearEnd`, `CreateBy`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
