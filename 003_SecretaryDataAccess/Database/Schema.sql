@@ -743,7 +743,7 @@ CREATE TABLE `CompanyOpenBank` (
     `Condition` VARCHAR(100),
     `RTFCode` VARCHAR(200),
     `Signatary` TEXT,
-    `Body` VARCHAR(200),
+    `Body` TEXT,
     `CreateBy` INT,
     `CreateDateTime` DATETIME DEFAULT CURRENT_TIMESTAMP,
     `EditBy` INT,
