@@ -60,7 +60,7 @@ namespace Secretary
 			cbSTypeId.ValueMember = "STypeId";
 			if (currentAction == ActionCode.Add)
 			{
-				cbSTypeId.SelectedValue = "2";
+				cbSTypeId.SelectedValue = 2;
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Secretary
 			cbSHeldId.ValueMember = "SHeldId";
 			if (currentAction == ActionCode.Add)
 			{
-				cbSHeldId.SelectedValue = "1";
+				cbSHeldId.SelectedValue = 1;
 			}
 		}
 		private void LoadShareCategories()
@@ -83,7 +83,7 @@ namespace Secretary
 			cbSCatId.ValueMember = "SCatId";
 			if (currentAction == ActionCode.Add)
 			{
-				cbSCatId.SelectedValue = "2";
+				cbSCatId.SelectedValue = 2;
 			}
 		}
 		/// <summary>

@@ -263,6 +263,27 @@ namespace Secretary.Tests.Screens
 			Assert.Equal(new[] { Tuple.Create(A, 1m, 100m), Tuple.Create(B, 2m, 100m), Tuple.Create(A, 3m, 20m), Tuple.Create(C, 4m, 50m) }, Holdings());
 		}
 
+		[Fact]
+		public void AllotteeDialogPreselectsCategoryTypeAndHeld()
+		{
+			NewMemberActivity();
+			object[] seen = null;
+			using (var f = Open<frmAllot>())
+			{
+				f.eventId = 1;
+				using (var a = new Answers().Then("frmOpt2DialogNew", Ok).Then("frmAllotInfo", d =>
+				{
+					seen = new[] { "cbSCatId", "cbSTypeId", "cbSHeldId" }.Select(c => ((ComboBox)Get(d, c)).SelectedValue).ToArray();
+					Call(d, "btnCancel_Click");
+				}))
+				{
+					Call(f, "btnAdd_Click");
+					Assert.Equal(0, a.Left);
+				}
+			}
+			Assert.Equal(new object[] { 2, 2, 1 }, seen);
+		}
+
 		// frmTransfer: the From side (certificate picked) and then each transferee.
 		frmTransfer TransferFrom(decimal certNo)
 		{
