@@ -45,7 +45,7 @@ namespace Secretary
 			cbCountryResId.DataSource = SupportData.AllCountries.Country;
 			cbCountryResId.DisplayMember = "Name";
 			cbCountryResId.ValueMember = "CountryId";
-			cbCountryResId.SelectedValue = "131";
+			cbCountryResId.SelectedValue = 131;
 		}
 
 		/// <summary>

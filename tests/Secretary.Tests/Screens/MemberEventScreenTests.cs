@@ -264,7 +264,7 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
-		public void AllotteeDialogPreselectsCategoryTypeAndHeld()
+		public void AllotteeDialogPreselectsNationalityCategoryTypeAndHeld()
 		{
 			NewMemberActivity();
 			object[] seen = null;
@@ -273,7 +273,7 @@ namespace Secretary.Tests.Screens
 				f.eventId = 1;
 				using (var a = new Answers().Then("frmOpt2DialogNew", Ok).Then("frmAllotInfo", d =>
 				{
-					seen = new[] { "cbSCatId", "cbSTypeId", "cbSHeldId" }.Select(c => ((ComboBox)Get(d, c)).SelectedValue).ToArray();
+					seen = new[] { "cbCountryResId", "cbSCatId", "cbSTypeId", "cbSHeldId" }.Select(c => ((ComboBox)Get(d, c)).SelectedValue).ToArray();
 					Call(d, "btnCancel_Click");
 				}))
 				{
@@ -281,7 +281,7 @@ namespace Secretary.Tests.Screens
 					Assert.Equal(0, a.Left);
 				}
 			}
-			Assert.Equal(new object[] { 2, 2, 1 }, seen);
+			Assert.Equal(new object[] { 131, 2, 2, 1 }, seen);
 		}
 
 		// frmTransfer: the From side (certificate picked) and then each transferee.
