@@ -3001,7 +3001,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_ReportType_FormType$$
 CREATE PROCEDURE sp_get_ReportType_FormType()
 BEGIN
-    SELECT r.ReportId, r.ReportName, 1 AS IsSelect FROM ReportType r WHERE r.IsForm = 1 ORDER BY r.ReportId;
+    SELECT r.ReportId, r.ReportName, 1 AS IsSelect FROM ReportType r WHERE r.IsForm = 1 AND r.ReportId < 101 ORDER BY r.ReportId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ReportType_ForSecretary$$
@@ -3013,7 +3013,7 @@ END$$
 DROP PROCEDURE IF EXISTS sp_get_ReportType_LetterType$$
 CREATE PROCEDURE sp_get_ReportType_LetterType()
 BEGIN
-    SELECT r.ReportId, r.ReportName, 1 AS IsSelect FROM ReportType r WHERE r.IsForm = 0 ORDER BY r.ReportId;
+    SELECT r.ReportId, r.ReportName, 1 AS IsSelect FROM ReportType r WHERE r.IsForm = 0 AND r.ReportId < 101 ORDER BY r.ReportId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RtfSystemField_All$$
