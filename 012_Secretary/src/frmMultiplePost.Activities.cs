@@ -302,6 +302,8 @@ namespace Secretary
         {
             this.rowAGMAct = this.dsAGM_act.AGMAct.NewAGMActRow();
             this.rowAGMAct.CompId = this.compId;
+            // the number btnCreateActivityMee_Click took from the AGM No dialog or the next number (-1: none)
+            this.rowAGMAct.AGMNo = this.aGMNo;
             this.rowAGMAct.CreateBy = Main.gUserId;
             this.rowAGMAct.TrackId = Convert.ToString(new Guid());
             this.dsAGM_act.AGMAct.AddAGMActRow(this.rowAGMAct);
