@@ -3254,7 +3254,7 @@ namespace Secretary.BusinessFacade
         {
             using(ElrotorActivities dbElrotorAct = new ElrotorActivities())
             {
-                return dbElrotorAct.Exist_CertificateNo(compId);
+                return dbElrotorAct.Exist_AGMNo(compId);
             }
         }
 
