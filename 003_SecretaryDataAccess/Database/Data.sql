@@ -245,7 +245,7 @@ INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary,
     (101, 'Nature of Business', 0, 0, 0, 0, 0, 1), (102, 'Directors', 0, 0, 0, 0, 0, 1), (103, 'Secretaries', 0, 0, 0, 0, 0, 1),
     (104, 'Managers', 0, 0, 0, 0, 0, 1), (105, 'Share Capital and Members', 0, 0, 0, 0, 0, 1), (106, 'Auditors', 0, 0, 0, 0, 0, 1),
     (107, 'Tax Agents', 0, 0, 0, 0, 0, 1), (108, 'Bankers', 0, 0, 0, 0, 0, 1), (109, 'Charges', 0, 0, 0, 0, 0, 1);
--- Issue #47: the meeting letters Combine Report offers for an AGM (25-27) and a general meeting (30-31), the ids its lists and MultipleRpt's pages read.
+-- Issue #25: the meeting letters Combine Report offers for an AGM (25-27) and a general meeting (30-31), the ids its lists and MultipleRpt's pages read.
 INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
     (25, 'Circular Resolution in lieu of Annual General Meeting', 0, 0, 0, 0, 0, 0), (26, 'Notice of Annual General Meeting', 0, 0, 0, 0, 0, 0),
     (27, 'Minutes of Annual General Meeting', 0, 0, 0, 0, 0, 0), (30, 'Notice of Extraordinary General Meeting', 0, 0, 0, 0, 0, 0),
