@@ -15,9 +15,8 @@ namespace Secretary.Tests.Screens
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-		static object Get(object o, string field) { return o.GetType().GetField(field, All).GetValue(o); }
 		static void Call(object o, string method) { o.GetType().GetMethod(method, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
-		static string Error(Form f, string control) { return ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, control)); }
+		static string Error(Form f, string control) { return ((ErrorProvider)Screen.Get<object>(f, "errorProvider")).GetError((Control)Screen.Get<object>(f, control)); }
 
 		static string Unique(string prefix) { return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
 
@@ -47,7 +46,7 @@ namespace Secretary.Tests.Screens
 
 		static void MoveTo(Form f, string table, Func<DataRow, bool> which)
 		{
-			var cm = (CurrencyManager)Get(f, "cm");
+			var cm = (CurrencyManager)Screen.Get<object>(f, "cm");
 			for (int i = 0; i < cm.Count; i++)
 				if (which(((DataRowView)cm.List[i]).Row)) { cm.Position = i; return; }
 			throw new Exception("row not listed in " + table);
@@ -85,10 +84,10 @@ namespace Secretary.Tests.Screens
 			f.compId = 0;
 			f.Package = frmCompanyInfo.Selection.Add;
 			f.Show();
-			((TextBox)Get(f, "txtName")).Text = name;
-			((TextBox)Get(f, "txtRegAddress")).Text = "1 Jalan Test\r\nTaman Test";
-			((TextBox)Get(f, "txtRegPostCode")).Text = "50000";
-			((TextBox)Get(f, "txtRegTown")).Text = "Kuala Lumpur";
+			((TextBox)Screen.Get<object>(f, "txtName")).Text = name;
+			((TextBox)Screen.Get<object>(f, "txtRegAddress")).Text = "1 Jalan Test\r\nTaman Test";
+			((TextBox)Screen.Get<object>(f, "txtRegPostCode")).Text = "50000";
+			((TextBox)Screen.Get<object>(f, "txtRegTown")).Text = "Kuala Lumpur";
 			f.GetType().GetField("caldavioId", All).SetValue(f, NewCALDAVIO(Unique("Caldavio")));
 			return f;
 		}
@@ -120,8 +119,8 @@ namespace Secretary.Tests.Screens
 				f.compId = compId;
 				f.Package = frmCompanyInfo.Selection.Edit;
 				f.Show();
-				Assert.Equal(name, ((TextBox)Get(f, "txtName")).Text);
-				((TextBox)Get(f, "txtName")).Text = name + " BHD";
+				Assert.Equal(name, ((TextBox)Screen.Get<object>(f, "txtName")).Text);
+				((TextBox)Screen.Get<object>(f, "txtName")).Text = name + " BHD";
 				Call(f, "btnSave_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
@@ -157,12 +156,12 @@ namespace Secretary.Tests.Screens
 				f.Show();
 				Call(f, "picCreateNew_Click");
 				string name = Unique("Director");
-				((TextBox)Get(f, "txtName")).Text = name;
-				((TextBox)Get(f, "txtICNo0")).Text = "700101";
-				((TextBox)Get(f, "txtICNo1")).Text = "14";
-				((TextBox)Get(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
-				((DevExpress.XtraEditors.DateEdit)Get(f, "dtAppointDate")).DateTime = DateTime.Today;
-				((TextBox)Get(f, "txtAddress")).Text = "2 Jalan Director";
+				((TextBox)Screen.Get<object>(f, "txtName")).Text = name;
+				((TextBox)Screen.Get<object>(f, "txtICNo0")).Text = "700101";
+				((TextBox)Screen.Get<object>(f, "txtICNo1")).Text = "14";
+				((TextBox)Screen.Get<object>(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
+				((DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtAppointDate")).DateTime = DateTime.Today;
+				((TextBox)Screen.Get<object>(f, "txtAddress")).Text = "2 Jalan Director";
 				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
 				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
 				Assert.Equal(name, act.Get_CompanyDirector_Active_n_History(compId).CompanyDirector[0].DirectorName);
@@ -179,10 +178,10 @@ namespace Secretary.Tests.Screens
 			f.isInitial = true;
 			f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyOpenBank"]);
 			f.Show();
-			((ComboBox)Get(f, "cbBankName")).Text = "MAYBANK";
-			((ComboBox)Get(f, "cbBankBranch")).Text = "KL MAIN";
-			((TextBox)Get(f, "txtAccountNo")).Text = "123-456";
-			((DateTimePicker)Get(f, "dtOpenOn")).Value = new DateTime(2026, 1, 5);
+			((ComboBox)Screen.Get<object>(f, "cbBankName")).Text = "MAYBANK";
+			((ComboBox)Screen.Get<object>(f, "cbBankBranch")).Text = "KL MAIN";
+			((TextBox)Screen.Get<object>(f, "txtAccountNo")).Text = "123-456";
+			((DateTimePicker)Screen.Get<object>(f, "dtOpenOn")).Value = new DateTime(2026, 1, 5);
 			return f;
 		}
 
@@ -235,7 +234,7 @@ namespace Secretary.Tests.Screens
 			f.Show();
 			// as the Search button does with the firm frmSchPersonal returns
 			f.GetType().GetMethod("LoadAuditor", All).Invoke(f, new object[] { firm });
-			((DateTimePicker)Get(f, "dtAppointDate")).Value = new DateTime(2026, 2, 1);
+			((DateTimePicker)Screen.Get<object>(f, "dtAppointDate")).Value = new DateTime(2026, 2, 1);
 			return f;
 		}
 
@@ -292,12 +291,12 @@ namespace Secretary.Tests.Screens
 				f.compId = compId;
 				f.BindData(ds, (CurrencyManager)owner.BindingContext[ds, "CompanyTaxAgent"]);
 				f.Show();
-				var name = (ComboBox)Get(f, "cbName");
+				var name = (ComboBox)Screen.Get<object>(f, "cbName");
 				name.Text = agentName;
 				Call(f, "btnSearch_Click");
 				name.SelectedValue = agentId;
 				Call(f, "cbName_SelectionChangeCommitted");
-				var appoint = (DateTimePicker)Get(f, "dtAppointDate");
+				var appoint = (DateTimePicker)Screen.Get<object>(f, "dtAppointDate");
 				appoint.Checked = false;
 				Call(f, "btnSave_Click");
 				Assert.Equal("Appoint Date not assign", Error(f, "dtAppointDate"));
@@ -320,10 +319,10 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmArticleNo.Selection.ArticleNo;
 				f.Show();
-				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				((TextBox)Screen.Get<object>(f, "txtArticleNo")).Text = article;
 				Call(f, "btnAdd_Click");
 				Assert.True(new ArticleNoInfo().Exists_ArticleNo(article));
-				((TextBox)Get(f, "txtArticleNo")).Text = article;
+				((TextBox)Screen.Get<object>(f, "txtArticleNo")).Text = article;
 				Call(f, "btnAdd_Click");
 				Assert.Equal("Duplicate Article No", Error(f, "txtArticleNo"));
 			}
@@ -370,7 +369,7 @@ namespace Secretary.Tests.Screens
 				row.Name = wanted;
 				ds.Occupation.AddOccupationRow(row);
 				new OccupationInfo().Update(ds);
-				((TextBox)Get(f, "txtName")).Text = wanted;
+				((TextBox)Screen.Get<object>(f, "txtName")).Text = wanted;
 				MoveTo(f, "Occupation", r => (string)r["Name"] == wanted);
 				Call(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -424,8 +423,8 @@ namespace Secretary.Tests.Screens
 		{
 			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
 			{
-				((TextBox)Get(f, "txtSummaryDesc")).Text = "Property development";
-				((ComboBox)Get(f, "cbOrderId")).SelectedItem = 1;
+				((TextBox)Screen.Get<object>(f, "txtSummaryDesc")).Text = "Property development";
+				((ComboBox)Screen.Get<object>(f, "cbOrderId")).SelectedItem = 1;
 				Call(f, "btnOK_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 				Assert.Equal("Property development", f.summaryDesc);
@@ -439,7 +438,7 @@ namespace Secretary.Tests.Screens
 		{
 			using (frmCompanyNatureBusiness f = NatureBusinessDialog(TwoNatureBusinessLines()))
 			{
-				((TextBox)Get(f, "txtSummaryDesc")).Text = " ";
+				((TextBox)Screen.Get<object>(f, "txtSummaryDesc")).Text = " ";
 				Call(f, "btnOK_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 				Assert.Equal("Description is empty", Error(f, "txtSummaryDesc"));
@@ -465,18 +464,18 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmChargeFirstTime.Selection.Add_FirstTime;
 				f.compId = compId;
-				f.BindData((DsElrotorActivity)Get(info, "dsIniCharge"), (CurrencyManager)Get(info, "cmCompCharge"));
+				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsIniCharge"), (CurrencyManager)Screen.Get<object>(info, "cmCompCharge"));
 				f.Show();
-				((Control)Get(f, "txtChargeNo")).Text = "1";
-				((Control)Get(f, "txtChargeAmt")).Text = "500000";
-				((Control)Get(f, "txtRateOfInterest")).Text = "5";
-				((Control)Get(f, "txtNameOfChargee")).Text = "MAYBANK BERHAD";
+				((Control)Screen.Get<object>(f, "txtChargeNo")).Text = "1";
+				((Control)Screen.Get<object>(f, "txtChargeAmt")).Text = "500000";
+				((Control)Screen.Get<object>(f, "txtRateOfInterest")).Text = "5";
+				((Control)Screen.Get<object>(f, "txtNameOfChargee")).Text = "MAYBANK BERHAD";
 				Call(f, "btnSave_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
 			using (frmCompanyInfo info = OpenCompany(compId))
 			{
-				var charges = (DataView)Get(info, "dViewCCharge");
+				var charges = (DataView)Screen.Get<object>(info, "dViewCCharge");
 				Assert.Equal(1, charges.Count);
 				Assert.Equal("1", charges[0]["ChargeNumber"]);
 			}
@@ -493,24 +492,24 @@ namespace Secretary.Tests.Screens
 				f.Package = frmIniMemberInfo.ActionCode.Add;
 				f.compId = compId;
 				f.isCompany = false;
-				f.BindData((DsElrotorActivity)Get(info, "dsMember"), (CurrencyManager)Get(info, "cmMember"));
+				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsMember"), (CurrencyManager)Screen.Get<object>(info, "cmMember"));
 				f.Show();
-				Assert.Equal(2, Convert.ToInt32(((ComboBox)Get(f, "cbSCatId")).SelectedValue));
+				Assert.Equal(2, Convert.ToInt32(((ComboBox)Screen.Get<object>(f, "cbSCatId")).SelectedValue));
 				Call(f, "picCreateNew_Click");
-				((TextBox)Get(f, "txtName")).Text = Unique("Member");
-				((Control)Get(f, "txtICNo0")).Text = "820303";
-				((Control)Get(f, "txtICNo1")).Text = "07";
-				((Control)Get(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
-				((TextBox)Get(f, "txtAddress")).Text = "21 Jalan Kiara";
-				var certNo = (DevExpress.XtraEditors.CalcEdit)Get(f, "txtCertNo");
+				((TextBox)Screen.Get<object>(f, "txtName")).Text = Unique("Member");
+				((Control)Screen.Get<object>(f, "txtICNo0")).Text = "820303";
+				((Control)Screen.Get<object>(f, "txtICNo1")).Text = "07";
+				((Control)Screen.Get<object>(f, "txtICNo2")).Text = (Environment.TickCount % 10000).ToString("0000");
+				((TextBox)Screen.Get<object>(f, "txtAddress")).Text = "21 Jalan Kiara";
+				var certNo = (DevExpress.XtraEditors.CalcEdit)Screen.Get<object>(f, "txtCertNo");
 				certNo.Text = "7";
 				certNo.GetType().GetMethod("OnLeave", All).Invoke(certNo, new object[] { EventArgs.Empty });
-				((Control)Get(f, "txtEventNo")).Text = "1";
+				((Control)Screen.Get<object>(f, "txtEventNo")).Text = "1";
 				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
 				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
 			}
 			using (frmCompanyInfo info = OpenCompany(compId))
-				Assert.Equal("7", ((DataView)Get(info, "dView"))[0]["CertNumber"]);
+				Assert.Equal("7", ((DataView)Screen.Get<object>(info, "dView"))[0]["CertNumber"]);
 		}
 
 		[Fact]
@@ -520,7 +519,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmOpt2DialogNew.Selection.Current_Or_Fixed;
 				f.Show();
-				((RadioButton)Get(f, "rbtnOption2")).Checked = true;
+				((RadioButton)Screen.Get<object>(f, "rbtnOption2")).Checked = true;
 				Call(f, "btnOK_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 				Assert.Equal(2, f.chooseResult);

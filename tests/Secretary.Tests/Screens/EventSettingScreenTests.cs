@@ -63,23 +63,6 @@ namespace Secretary.Tests.Screens
 			return what + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
-		// Answers the first modal window a timer finds while the caller's dialog loop runs.
-		static void WhenADialogOpens(Action<Form> act)
-		{
-			var timer = new Timer { Interval = 200 };
-			timer.Tick += delegate
-			{
-				foreach (Form open in Application.OpenForms)
-					if (open.Modal)
-					{
-						timer.Stop();
-						act(open);
-						return;
-					}
-			};
-			timer.Start();
-		}
-
 		// The screens of the events with fixed ids: one resolution text per event, saved by Save.
 		[Theory]
 		[InlineData(typeof(frmEventDirector), "Appointment of Director", "Removal of Director", "Director")]
@@ -251,7 +234,7 @@ namespace Secretary.Tests.Screens
 				Select(f, "Open Current Account");
 				Assert.False(Field<Button>(f, "btnDelete").Enabled);
 				Select(f, name);
-				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Screen.WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
 				Click(f, "btnDelete");
 			}
 			Assert.DoesNotContain(new SEventInfo().GetAll_OpenBank().EventOpenBank.Rows.Cast<DataRow>(), r => (string)r["EventName"] == name);
@@ -307,7 +290,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmEventMeeting())
 			{
 				f.Show();
-				WhenADialogOpens(d =>
+				Screen.WhenADialogOpens(d =>
 				{
 					Name(d, name);
 					Type(d, "richEditControlBody", minutes);
@@ -336,7 +319,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Show();
 				Select(f, name);
-				WhenADialogOpens(d =>
+				Screen.WhenADialogOpens(d =>
 				{
 					Type(d, "richEditControlBody", edited);
 					Click(d, "btnSave");
@@ -394,7 +377,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Show();
 				Select(f, name);
-				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Screen.WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
 				Click(f, "btnDelete");
 			}
 			var left = new SEventInfo().GetAll_Meeting().EventMeeting.Rows.Cast<DsEvent.EventMeetingRow>().ToList();
@@ -430,7 +413,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Show();
 				Select(f, name);
-				WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
+				Screen.WhenADialogOpens(d => d.DialogResult = DialogResult.Yes);
 				Click(f, "btnDelete");
 			}
 			Assert.False(info.Exist_EventFirstDirectorMeeting_EventName(name));

@@ -42,10 +42,9 @@ namespace Secretary.Tests.Screens
 			companies.Delete_Company(compId, companies.Get_TrackId(compId));
 		}
 
-		static object Get(object o, string field) { return o.GetType().GetField(field, All).GetValue(o); }
 		static void Set(object o, string field, object value) { o.GetType().GetField(field, All).SetValue(o, value); }
 		static void Call(object o, string method) { o.GetType().GetMethod(method, All).Invoke(o, new object[] { null, EventArgs.Empty }); }
-		static void Type(Form f, string control, string text) { ((Control)Get(f, control)).Text = text; }
+		static void Type(Form f, string control, string text) { ((Control)Screen.Get<object>(f, control)).Text = text; }
 		static void Link(object o, string method) { o.GetType().GetMethod(method, All).Invoke(o, new object[] { null, null }); }
 
 		// Answers, in order, the modal windows a handler opens: each step names the window's class
@@ -95,7 +94,7 @@ namespace Secretary.Tests.Screens
 				Type(f, "txtAddress", "1 Jalan Satu");
 				Type(f, "txtPostCode", "50000");
 				Type(f, "txtTown", "Kuala Lumpur");
-				var race = (ComboBox)Get(f, "cbRace");
+				var race = (ComboBox)Screen.Get<object>(f, "cbRace");
 				if (race.Items.Count > 0)
 					race.SelectedIndex = 0;
 				Type(f, "txtUnitShareCash", units.ToString());
@@ -111,7 +110,7 @@ namespace Secretary.Tests.Screens
 			return f =>
 			{
 				Call(f, "btnBrPersonal_Click");
-				if (((Control)Get(f, "txtAddress")).Text == "")
+				if (((Control)Screen.Get<object>(f, "txtAddress")).Text == "")
 					Type(f, "txtAddress", "1 Jalan Satu");
 				Type(f, "txtUnitShareCash", units.ToString());
 				Type(f, "txtUnitShareOtherwise", "0");
@@ -136,7 +135,7 @@ namespace Secretary.Tests.Screens
 			return f =>
 			{
 				Call(f, "btnSearch_Click");
-				var ds = (DsElrotorActivity)Get(f, "dsSchCertNo");
+				var ds = (DsElrotorActivity)Screen.Get<object>(f, "dsSchCertNo");
 				foreach (DsElrotorActivity.SchCertNosRow row in ds.SchCertNos)
 					row.IsSelect = certNos.Contains(row.CertNo);
 				Call(f, "btnSelect_Click");
@@ -153,9 +152,9 @@ namespace Secretary.Tests.Screens
 				f.Show();
 				using (var a = new Answers().Then(MessageBox, Yes))
 					Call(f, "btnCreateActivityMem_Click");
-				actId = (int)Get(f, "curActIdMem");
-				actSubId = (int)Get(f, "curActSubIdMem");
-				isSubSet = (int)Get(f, "curIsSubSetMem");
+				actId = (int)Screen.Get<object>(f, "curActIdMem");
+				actSubId = (int)Screen.Get<object>(f, "curActSubIdMem");
+				isSubSet = (int)Screen.Get<object>(f, "curIsSubSetMem");
 			}
 			trackId = activities.Get_MemberAct(compId, actId, actSubId, isSubSet).MemberAct[0].TrackId;
 		}
@@ -273,7 +272,7 @@ namespace Secretary.Tests.Screens
 				f.eventId = 1;
 				using (var a = new Answers().Then("frmOpt2DialogNew", Ok).Then("frmAllotInfo", d =>
 				{
-					seen = new[] { "cbCountryResId", "cbSCatId", "cbSTypeId", "cbSHeldId" }.Select(c => ((ComboBox)Get(d, c)).SelectedValue).ToArray();
+					seen = new[] { "cbCountryResId", "cbSCatId", "cbSTypeId", "cbSHeldId" }.Select(c => ((ComboBox)Screen.Get<object>(d, c)).SelectedValue).ToArray();
 					Call(d, "btnCancel_Click");
 				}))
 				{
@@ -326,7 +325,7 @@ namespace Secretary.Tests.Screens
 					Call(f, "btnAddTo_Click");
 					Assert.Equal(0, answers.Left);
 				}
-				Assert.Equal("Error : Unit share not tally", ((StatusBar)Get(f, "statusBar")).Panels[0].Text);
+				Assert.Equal("Error : Unit share not tally", ((StatusBar)Screen.Get<object>(f, "statusBar")).Panels[0].Text);
 				DsElrotorActivity ds = activities.Get_MemberActDetail_Transfer(compId, actId, actSubId, isSubSet, f.itemNo, 2, f.eventNo);
 				Assert.Single(ds.TransferFrom);
 				Assert.Empty(ds.TransferTo);
@@ -395,7 +394,7 @@ namespace Secretary.Tests.Screens
 					Call(f, "btnAdd_Click");
 					Assert.Equal(0, a.Left);
 				}
-				Assert.Single(((DsElrotorActivity)Get(f, "dsLoss")).MemberActDetailLoss);
+				Assert.Single(((DsElrotorActivity)Screen.Get<object>(f, "dsLoss")).MemberActDetailLoss);
 				f.Close();
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
@@ -414,7 +413,7 @@ namespace Secretary.Tests.Screens
 				f.Show();
 				Type(f, "txtEventNo", "2");
 				Call(f, "btnOK_Click");
-				Assert.Equal("Invalid Number.", ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, "txtEventNo")));
+				Assert.Equal("Invalid Number.", ((ErrorProvider)Screen.Get<object>(f, "errorProvider")).GetError((Control)Screen.Get<object>(f, "txtEventNo")));
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 				Type(f, "txtEventNo", "4");
 				Call(f, "btnOK_Click");
@@ -433,7 +432,7 @@ namespace Secretary.Tests.Screens
 				f.BindData(new DsElrotorActivity(), null);
 				f.Show();
 				Call(f, "btnOK_Click");
-				Assert.Equal("Unit share is zero", ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, "txtUnitShareCash")));
+				Assert.Equal("Unit share is zero", ((ErrorProvider)Screen.Get<object>(f, "errorProvider")).GetError((Control)Screen.Get<object>(f, "txtUnitShareCash")));
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
 			}
 		}
@@ -449,7 +448,7 @@ namespace Secretary.Tests.Screens
 					Type(f, "txtName", name);
 					Call(f, "btnSave_Click");
 					Assert.Equal(again ? DialogResult.None : DialogResult.OK, f.DialogResult);
-					Assert.Equal(again ? "Duplicate Occupation" : "", ((ErrorProvider)Get(f, "errorProvider")).GetError((Control)Get(f, "txtName")));
+					Assert.Equal(again ? "Duplicate Occupation" : "", ((ErrorProvider)Screen.Get<object>(f, "errorProvider")).GetError((Control)Screen.Get<object>(f, "txtName")));
 				}
 			Assert.True(new OccupationInfo().Exist(name));
 		}

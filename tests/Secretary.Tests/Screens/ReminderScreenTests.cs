@@ -14,23 +14,6 @@ namespace Secretary.Tests.Screens
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
-		// Acts on the first modal window, other than the one given, that a timer finds while a dialog loop runs.
-		static void WhenADialogOpens(Form besides, Action<Form> act)
-		{
-			var timer = new Timer { Interval = 200 };
-			timer.Tick += delegate
-			{
-				foreach (Form open in Application.OpenForms)
-					if (open.Modal && open != besides)
-					{
-						timer.Stop();
-						act(open);
-						return;
-					}
-			};
-			timer.Start();
-		}
-
 		static DsReminder.ReminderRow[] Rows(DsReminder ds)
 		{
 			return ds.Reminder.Rows.Cast<DsReminder.ReminderRow>().ToArray();
@@ -38,13 +21,7 @@ namespace Secretary.Tests.Screens
 
 		static Main OpenMain()
 		{
-			using (var login = new frmLogin())
-			{
-				Assert.True(login.CheckLogin("admin", "admin"));
-				Main.dsCurrentUser = login.dsuser;
-			}
-			Main.gServerName = "127.0.0.1";
-			Main.gComputerName = Environment.MachineName;
+			Screen.LogIn("admin", "admin");
 			SupportData.Load();
 			var main = new Main();
 			main.Show();
@@ -58,10 +35,10 @@ namespace Secretary.Tests.Screens
 			string note = "File annual return " + Guid.NewGuid().ToString("N").Substring(0, 6);
 			using (Main main = OpenMain())
 			{
-				WhenADialogOpens(null, reminder =>
+				Screen.WhenADialogOpens(reminder =>
 				{
 					reminder.Controls["txtNote"].Text = note;
-					WhenADialogOpens(reminder, question => question.DialogResult = DialogResult.Yes);
+					Screen.WhenADialogOpens(question => question.DialogResult = DialogResult.Yes, reminder);
 					((Button)reminder.Controls["btnSave"]).PerformClick();
 				});
 				typeof(Main).GetMethod("btnAddReminder_Click", All).Invoke(main, new object[] { null, EventArgs.Empty });
@@ -79,7 +56,7 @@ namespace Secretary.Tests.Screens
 				var rows = (DsReminder)typeof(Main).GetField("dsReminder", All).GetValue(main);
 				cm.Position = rows.Reminder.Rows.IndexOf(Rows(rows).Single(r => r.Note == note));
 				string asked = null;
-				WhenADialogOpens(null, question => { asked = question.Text; question.DialogResult = DialogResult.Yes; });
+				Screen.WhenADialogOpens(question => { asked = question.Text; question.DialogResult = DialogResult.Yes; });
 				typeof(Main).GetMethod("btnDeleteReminder_Click", All).Invoke(main, new object[] { null, EventArgs.Empty });
 				Assert.NotNull(asked);
 				Assert.DoesNotContain(Rows(new ReminderInfo().GetAll(Main.gUserId)), r => r.Note == note);

@@ -14,7 +14,6 @@ namespace Secretary.Tests.Screens
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-		static T Get<T>(Form f, string field) { return (T)f.GetType().GetField(field, All).GetValue(f); }
 
 		static void Run(Form f, string handler)
 		{
@@ -46,7 +45,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchPersonalCompanies())
 			{
 				f.Show();
-				Get<Control>(f, "txtName").Text = row.DirectorName;
+				Screen.Get<Control>(f, "txtName").Text = row.DirectorName;
 				// A failed read shows its message in a message box: close it so the test reports it.
 				var timer = new Timer { Interval = 200 };
 				timer.Tick += delegate
@@ -60,7 +59,7 @@ namespace Secretary.Tests.Screens
 				};
 				timer.Start();
 				try { Run(f, "btnSearch_Click"); } finally { timer.Stop(); }
-				Assert.Equal("1 Record(s) Found.", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("1 Record(s) Found.", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);

@@ -20,7 +20,6 @@ namespace Secretary.Tests.Screens
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-		static T Get<T>(Form f, string field) { return (T)f.GetType().GetField(field, All).GetValue(f); }
 
 		static void Run(Form f, string handler)
 		{
@@ -62,7 +61,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmSchCompany.Selection.FromMain;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -79,7 +78,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchCompany())
 			{
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = Unique("No such company");
+				Screen.Get<TextBox>(f, "txtName").Text = Unique("No such company");
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
@@ -95,10 +94,10 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmSearchName.Selection.Add;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
-				Get<ComboBox>(f, "cbStatus").SelectedIndex = 4;
-				Get<TextBox>(f, "txtApprovalNo").Text = "AP-17";
+				Screen.Get<ComboBox>(f, "cbStatus").SelectedIndex = 4;
+				Screen.Get<TextBox>(f, "txtApprovalNo").Text = "AP-17";
 				string nbName = AddNatureBusiness();
 				var timer = new Timer { Interval = 200 };
 				timer.Tick += delegate
@@ -107,7 +106,7 @@ namespace Secretary.Tests.Screens
 						if (open is frmSchNatureBusiness)
 						{
 							timer.Stop();
-							Get<TextBox>(open, "txtName").Text = nbName;
+							Screen.Get<TextBox>(open, "txtName").Text = nbName;
 							Run(open, "btnSearch_Click");
 							Run(open, "btnSelect_Click");
 							return;
@@ -139,7 +138,7 @@ namespace Secretary.Tests.Screens
 				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
 				Run(f, "btnSave_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal("Error : Name was empty", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("Error : Name was empty", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 
@@ -156,11 +155,11 @@ namespace Secretary.Tests.Screens
 				f.compId = compId;
 				f.Show();
 				f.GetType().GetField("caldavioId", All).SetValue(f, 1);
-				Get<TextBox>(f, "txtName").Text = taken;
-				Get<TextBox>(f, "txtReferenceNo").Text = other.Company[0].ReferenceNo;
+				Screen.Get<TextBox>(f, "txtName").Text = taken;
+				Screen.Get<TextBox>(f, "txtReferenceNo").Text = other.Company[0].ReferenceNo;
 				Run(f, "btnSave_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal("Error : This propose company already exist in the database", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("Error : This propose company already exist in the database", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 
@@ -222,7 +221,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmSchCompany2.Selection.OtherDirectorship;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -236,7 +235,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchCompany2())
 			{
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = Unique("No such company");
+				Screen.Get<TextBox>(f, "txtName").Text = Unique("No such company");
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
@@ -261,10 +260,10 @@ namespace Secretary.Tests.Screens
 			{
 				f.dsComp = new DsCompany();
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = nbName;
+				Screen.Get<TextBox>(f, "txtName").Text = nbName;
 				Run(f, "btnSearch_Click");
-				Assert.Equal("Wholesale trade", Get<Control>(f, "txtDescription").Text);
-				Get<Control>(f, "txtSummaryDesc").Text = "Trading";
+				Assert.Equal("Wholesale trade", Screen.Get<Control>(f, "txtDescription").Text);
+				Screen.Get<Control>(f, "txtSummaryDesc").Text = "Trading";
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 				Assert.Equal(nbName, f.nbName);
@@ -283,11 +282,11 @@ namespace Secretary.Tests.Screens
 			{
 				f.dsComp = dsComp;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = nbName;
+				Screen.Get<TextBox>(f, "txtName").Text = nbName;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal("Error : This Nature of Business Name already inserted", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("Error : This Nature of Business Name already inserted", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 
@@ -330,7 +329,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchJALRATOPersonal())
 			{
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -346,7 +345,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchJALRATOPersonal())
 			{
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = Unique("NOBODY");
+				Screen.Get<TextBox>(f, "txtName").Text = Unique("NOBODY");
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
@@ -364,7 +363,7 @@ namespace Secretary.Tests.Screens
 			using (var f = new frmSchJALRATOCompany())
 			{
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -385,7 +384,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Package = frmSchJALRATOPersonalBusiness.Selection.FromJALRATO_Personal;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = name;
+				Screen.Get<TextBox>(f, "txtName").Text = name;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -428,7 +427,7 @@ namespace Secretary.Tests.Screens
 				f.compId = compId;
 				f.actId = 1;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = member;
+				Screen.Get<TextBox>(f, "txtName").Text = member;
 				Run(f, "btnSearch_Click");
 				Assert.Equal(1, f.dsSchCertNo.SchCertNosMaster.Count);
 				Assert.Equal("700101-10-5555", f.dsSchCertNo.SchCertNosMaster[0].ICNumber);
@@ -451,11 +450,11 @@ namespace Secretary.Tests.Screens
 			{
 				f.compId = compId;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = member;
+				Screen.Get<TextBox>(f, "txtName").Text = member;
 				Run(f, "btnSearch_Click");
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal("Error : Please select the certificate.", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("Error : Please select the certificate.", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 
@@ -468,12 +467,12 @@ namespace Secretary.Tests.Screens
 			{
 				f.compId = compId;
 				f.Show();
-				Get<TextBox>(f, "txtName").Text = "MEMBER";
+				Screen.Get<TextBox>(f, "txtName").Text = "MEMBER";
 				Run(f, "btnSearch_Click");
 				Tick(f.dsSchCertNo, 1, 3);
 				Run(f, "btnSelect_Click");
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal("Error : Please select the certificates of one member only.", Get<StatusBar>(f, "statusBar").Panels[0].Text);
+				Assert.Equal("Error : Please select the certificates of one member only.", Screen.Get<StatusBar>(f, "statusBar").Panels[0].Text);
 			}
 		}
 
