@@ -1467,9 +1467,10 @@ namespace Secretary
             lblLodgeName.Visible = !rBtnSelfLodge.Checked;
             btnBrProfileId.Visible = !rBtnSelfLodge.Checked;
             panelSelfLodge.Visible = rBtnSelfLodge.Checked;
-            this.btnPrint.Top = 456;
-            this.btnCancel.Top = 456;
-            this.Height = 550;
+            // Below the panel, wherever font scaling has stretched it to (456 as laid out).
+            this.btnPrint.Top = this.panelSelfLodge.Bottom + 6;
+            this.btnCancel.Top = this.btnPrint.Top;
+            this.Height = 550 + this.btnPrint.Top - 456;
             txtSLodgeName.Focus();
         }
 

@@ -1,0 +1,34 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Secretary.BusinessFacade;
+using Secretary.Common;
+using Secretary.Tests.Database;
+using Xunit;
+
+namespace Secretary.Tests.Screens
+{
+	// Faults found by using finished screens (Form 13A self lodge, Form 49 tabs, event order numbers,
+	// auditor partner), driven through the screens' own handlers against the database of
+	// scripts/db.sh. Needs a display.
+	public class FoundInUseScreenTests
+	{
+		[Fact]
+		public void Form13APrintCanBeClickedInSelfLodgeMode()
+		{
+			DsCompany ds = CompanyAndUserTests.NewCompany("SELF LODGED NAME");
+			ds.Company[0].IsCompanyLodge = false;
+			ds.Company[0].SLodgeState = "";
+			ds.Company[0].UseCash = false;
+			ds.Company[0].Amount = 0;
+			using (var f = new frmPrintForm13A { dsComp = ds })
+			{
+				f.Show();
+				var print = Screen.Get<Button>(f, "btnPrint");
+				Assert.Same(print, f.GetChildAtPoint(new Point(print.Left + print.Width / 2, print.Top + print.Height / 2)));
+				Assert.True(print.Bottom <= Screen.Get<Control>(f, "statusBar").Top);
+			}
+		}
+	}
+}
