@@ -30,5 +30,19 @@ namespace Secretary.Tests.Screens
 				Assert.True(print.Bottom <= Screen.Get<Control>(f, "statusBar").Top);
 			}
 		}
+
+		[Fact]
+		public void Form49RefusalShowsTheTabOfTheEmptyBox()
+		{
+			foreach (string box in new[] { "txtFirstSecretary", "txtFirstDirector" })
+				using (var f = new frmEventDescForm49())
+				{
+					f.Show();
+					Screen.Get<Control>(f, box).Text = " ";
+					Screen.Call(f, "btnSave_Click");
+					Assert.Equal("Description is empty", Screen.Error(f, box));
+					Assert.Same(Screen.Get<Control>(f, box).Parent, Screen.Get<TabControl>(f, "tabControl1").SelectedTab);
+				}
+		}
 	}
 }
