@@ -23,6 +23,7 @@ namespace Secretary
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            LoadRegMalaysiaState();
             LoadAllEvents_Memo();
             LoadAllEvents_Article();
             ReLoad();
@@ -42,6 +43,15 @@ namespace Secretary
         private void StatusBar_Message(string message)
         {
             barStatus.Caption = message;
+        }
+
+        /// <summary>Fills and binds the registered-address state list, as LoadWithMalaysiaState the witness one.</summary>
+        private void LoadRegMalaysiaState()
+        {
+            dsRegState = new MalaysiaStateInfo().GetAll();
+            cbRegState.DataSource = dsRegState.MalaysiaState;
+            cbRegState.DisplayMember = "Name";
+            cbRegState.ValueMember = "Name";
         }
 
         /// <summary>Adds a state name missing from the registered-address list (as ReFill_WithMalaysiaState).</summary>
