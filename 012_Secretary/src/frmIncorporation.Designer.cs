@@ -1685,6 +1685,7 @@ namespace Secretary
             this.btnEditEventMemo.TabIndex = 1;
             this.btnEditEventMemo.Text = "Edit";
             this.btnEditEventMemo.ToolTip = "Edit Event";
+            this.btnEditEventMemo.Click += new System.EventHandler(this.btnEditEventMemo_Click);
             // 
             // btnDeleteEventMemo
             // 
@@ -1912,6 +1913,7 @@ namespace Secretary
             this.btnEditEventArticle.TabIndex = 1;
             this.btnEditEventArticle.Text = "Edit";
             this.btnEditEventArticle.ToolTip = "Edit Event";
+            this.btnEditEventArticle.Click += new System.EventHandler(this.btnEditEventArticle_Click);
             // 
             // btnDeleteEventArticle
             // 
