@@ -179,7 +179,9 @@ namespace Secretary
             r.Body = string.Empty;
             r.Agenda = string.Empty;
             r.ResoBody = string.Empty;
-            r.OrderNo = eInfo.GetMaxOrderNo_FirstDirectorMeeting() + 1;
+            // After the stored events and those added since the last Save.
+            object added = dsEvent.EventMeeting.Compute("Max(OrderNo)", "");
+            r.OrderNo = Math.Max(eInfo.GetMaxOrderNo_FirstDirectorMeeting(), added is DBNull ? 0 : Convert.ToInt32(added)) + 1;
             r.IsSystem = false;
             r.NotUse = false;
             r.TrackId = Convert.ToString(new Guid());

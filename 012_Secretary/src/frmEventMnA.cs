@@ -186,7 +186,9 @@ namespace Secretary
             r["EventId"] = 0; // New record
             r["EventName"] = string.Empty;
             r["Body"] = string.Empty;
-            r["OrderNo"] = (IsArticle ? eInfo.GetMaxOrderNo_EventMnAArticle() : eInfo.GetMaxOrderNo_EventMnAMemorandum()) + 1;
+            // After the stored clauses and those added since the last Save.
+            object added = table.Compute("Max(OrderNo)", "");
+            r["OrderNo"] = Math.Max(IsArticle ? eInfo.GetMaxOrderNo_EventMnAArticle() : eInfo.GetMaxOrderNo_EventMnAMemorandum(), added is DBNull ? 0 : Convert.ToInt32(added)) + 1;
             r["IsSystem"] = false;
             r["TrackId"] = Convert.ToString(new Guid());
             table.Rows.Add(r);

@@ -44,5 +44,28 @@ namespace Secretary.Tests.Screens
 					Assert.Same(Screen.Get<Control>(f, box).Parent, Screen.Get<TabControl>(f, "tabControl1").SelectedTab);
 				}
 		}
+
+		[Fact]
+		public void FirstDirectorMeetingEventsAddedBeforeOneSaveTakeTheNextNumbersInTurn()
+		{
+			string first = "Bank Mandate " + Guid.NewGuid().ToString("N").Substring(0, 8), second = first + " 2";
+			var f = new frmEventFirstDirectorMeeting();
+			f.Show();
+			foreach (string name in new[] { first, second })
+			{
+				Screen.Call(f, "btnAdd_Click");
+				Screen.Get<TextBox>(f, "txtEventName").Text = name;
+			}
+			Screen.Call(f, "btnSave_Click");
+			Assert.True(f.IsDisposed);
+
+			var info = new SEventInfo();
+			int max = info.GetMaxOrderNo_FirstDirectorMeeting();
+			DsEvent ds = info.GetAll_FirstDirectorMeeting();
+			var added = ds.EventMeeting.Rows.Cast<DsEvent.EventMeetingRow>().Where(r => r.EventName == first || r.EventName == second).ToList();
+			Assert.Equal(new[] { max - 1, max }, added.OrderBy(r => r.EventName).Select(r => r.OrderNo));
+			added.ForEach(r => r.Delete());
+			info.Update_FirstDirectorMeeting(ds);
+		}
 	}
 }
