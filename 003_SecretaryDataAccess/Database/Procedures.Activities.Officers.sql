@@ -56,8 +56,11 @@ CREATE PROCEDURE sp_add_AuditorActDetail(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `AuditorActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `EventId`, `EventDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `CreateBy`, `PartnerId`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `EventId`, `EventDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `CreateBy`, `PartnerId`, v_TrackId, NOW());
+    INSERT INTO `AuditorActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `EventId`, `EventDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `CreateBy`, `PartnerId`, `TrackId`, `CreateDateTime`, `PartnerName`, `LicenseNo`, `Designation`)
+    VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `EventId`, `EventDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `CreateBy`, `PartnerId`, v_TrackId, NOW(),
+        (SELECT p.`PartnerName` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        (SELECT p.`LicenseNo` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        (SELECT p.`Designation` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`));
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
@@ -111,8 +114,11 @@ CREATE PROCEDURE sp_add_CompanyAuditor(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `CompanyAuditor` (`CompId`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `PartnerId`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `PartnerId`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `CompanyAuditor` (`CompId`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `PartnerId`, `CreateBy`, `TrackId`, `CreateDateTime`, `PartnerName`, `LicenseNo`, `Designation`)
+    VALUES (`CompId`, `PersonId`, `AuditorName`, `Occupation`, `FirmNo`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `PartnerId`, `CreateBy`, v_TrackId, NOW(),
+        (SELECT p.`PartnerName` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        (SELECT p.`LicenseNo` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        (SELECT p.`Designation` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`));
     SELECT t.`LicenseNo`,
         t.`PartnerName`,
         t.`CompId`,
@@ -4039,6 +4045,9 @@ BEGIN
         t.`State` = `State`,
         t.`EditBy` = `EditBy`,
         t.`PartnerId` = `PartnerId`,
+        t.`PartnerName` = (SELECT p.`PartnerName` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        t.`LicenseNo` = (SELECT p.`LicenseNo` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        t.`Designation` = (SELECT p.`Designation` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
         t.`EditDateTime` = NOW()
     WHERE t.`CompId` <=> `CompId`
       AND t.`ActId` <=> `ActId`
@@ -4140,6 +4149,9 @@ BEGIN
         t.`FirmNo` = `FirmNo`,
         t.`EditBy` = `EditBy`,
         t.`PartnerId` = `PartnerId`,
+        t.`PartnerName` = (SELECT p.`PartnerName` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        t.`LicenseNo` = (SELECT p.`LicenseNo` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
+        t.`Designation` = (SELECT p.`Designation` FROM `AuditorPartner` p WHERE p.`PersonId` = `PersonId` AND p.`PartnerId` = `PartnerId`),
         t.`EditDateTime` = NOW()
     WHERE t.`CompId` <=> `CompId`
       AND t.`PersonId` <=> `PersonId`

@@ -39,7 +39,7 @@ namespace Secretary
         private System.Windows.Forms.Label lblFirmNo;
         private System.Windows.Forms.TextBox txtFirmNo;
         private System.Windows.Forms.Label lblPartnerName;
-        private System.Windows.Forms.TextBox txtPartnerName;
+        private System.Windows.Forms.ComboBox cbPartner;
         private System.Windows.Forms.Label lblAddress;
         private System.Windows.Forms.TextBox txtAddress;
         private System.Windows.Forms.Label lblPostCode;
@@ -81,7 +81,7 @@ namespace Secretary
             this.lblFirmNo = new System.Windows.Forms.Label();
             this.txtFirmNo = new System.Windows.Forms.TextBox();
             this.lblPartnerName = new System.Windows.Forms.Label();
-            this.txtPartnerName = new System.Windows.Forms.TextBox();
+            this.cbPartner = new System.Windows.Forms.ComboBox();
             this.lblAddress = new System.Windows.Forms.Label();
             this.txtAddress = new System.Windows.Forms.TextBox();
             this.lblPostCode = new System.Windows.Forms.Label();
@@ -147,13 +147,13 @@ namespace Secretary
             this.lblPartnerName.Name = "lblPartnerName";
             this.lblPartnerName.Text = "Partner";
             // 
-            // txtPartnerName
+            // cbPartner
             // 
-            this.txtPartnerName.Location = new System.Drawing.Point(110, 65);
-            this.txtPartnerName.MaxLength = 100;
-            this.txtPartnerName.Name = "txtPartnerName";
-            this.txtPartnerName.Size = new System.Drawing.Size(300, 22);
-            this.txtPartnerName.TabIndex = 1;
+            this.cbPartner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbPartner.Location = new System.Drawing.Point(110, 65);
+            this.cbPartner.Name = "cbPartner";
+            this.cbPartner.Size = new System.Drawing.Size(300, 22);
+            this.cbPartner.TabIndex = 1;
             // 
             // lblAddress
             // 
@@ -300,7 +300,7 @@ namespace Secretary
             this.Controls.Add(this.lblFirmNo);
             this.Controls.Add(this.txtFirmNo);
             this.Controls.Add(this.lblPartnerName);
-            this.Controls.Add(this.txtPartnerName);
+            this.Controls.Add(this.cbPartner);
             this.Controls.Add(this.lblAddress);
             this.Controls.Add(this.txtAddress);
             this.Controls.Add(this.lblPostCode);
@@ -346,7 +346,8 @@ namespace Secretary
                 personId = (int)row["PersonId"];
                 txtName.Text = row["AuditorName"].ToString();
                 txtFirmNo.Text = row["FirmNo"].ToString();
-                txtPartnerName.Text = row["PartnerName"].ToString();
+                ShowPartners(pInfo.GetPersonal(personId).AuditorPartner);
+                cbPartner.SelectedValue = row["PartnerId"];
                 txtAddress.Text = row["Address"].ToString();
                 txtPostCode.Text = row["PostCode"].ToString();
                 txtTown.Text = row["Town"].ToString();
@@ -402,6 +403,19 @@ namespace Secretary
                 txtTown.Text = address["Town"].ToString();
                 txtState.Text = address["State"].ToString();
             }
+            ShowPartners(dsPerson.AuditorPartner);
+        }
+
+        /// <summary>Offers the firm's partners, kept on Setting > Company Master, and none to pick from.</summary>
+        private void ShowPartners(DataTable partners)
+        {
+            DataRow none = partners.NewRow();
+            none["PartnerId"] = 0;
+            none["PartnerName"] = string.Empty;
+            partners.Rows.InsertAt(none, 0);
+            cbPartner.DataSource = partners;
+            cbPartner.DisplayMember = "PartnerName";
+            cbPartner.ValueMember = "PartnerId";
         }
 
         private bool ValidEntry()
@@ -462,9 +476,8 @@ namespace Secretary
             row["Town"] = txtTown.Text;
             row["State"] = txtState.Text;
             row["AddressId"] = 0;
-            string partner = txtPartnerName.Text.Trim();
-            row["PartnerId"] = partner.Length > 0 && pInfo.Exist_AuditorPartner(personId, partner) ? pInfo.Get_PartnerId(personId, partner) : 0;
-            row["PartnerName"] = partner;
+            row["PartnerId"] = cbPartner.SelectedValue ?? 0;
+            row["PartnerName"] = cbPartner.Text;
             if (IsFirstTime)
             {
                 row["AppointDate"] = dtAppointDate.Value.Date;

@@ -211,7 +211,7 @@ namespace Secretary.Tests.Screens
 		}
 
 		// An audit firm as the personal master saves it.
-		static int NewAuditFirm(string name)
+		internal static int NewAuditFirm(string name)
 		{
 			var ds = new DsPersonal();
 			DsPersonal.PersonalRow person = ds.Personal.NewPersonalRow();
@@ -225,7 +225,7 @@ namespace Secretary.Tests.Screens
 			return ds.Personal[0].PersonId;
 		}
 
-		static frmAuditor AuditorDialog(int compId, int firm, DsElrotorActivity ds, Form owner)
+		internal static frmAuditor AuditorDialog(int compId, int firm, DsElrotorActivity ds, Form owner)
 		{
 			var f = new frmAuditor();
 			f.Package = frmAuditor.ActionCode.Add_FirstTime;

@@ -67,5 +67,34 @@ namespace Secretary.Tests.Screens
 			added.ForEach(r => r.Delete());
 			info.Update_FirstDirectorMeeting(ds);
 		}
+
+		[Fact]
+		public void AuditorSavedWithAPartnerOfTheFirmKeepsIt()
+		{
+			DsCompany company = CompanyAndUserTests.NewCompany("AUDITED CO");
+			new CompanyInfo().Add_Company(company);
+			int compId = company.Company[0].CompId;
+			int firm = CompanyInfoScreenTests.NewAuditFirm("PARTNERED FIRM " + Guid.NewGuid().ToString("N").Substring(0, 8));
+			var pInfo = new PersonalInfo();
+			DsPersonal person = pInfo.GetPersonal(firm);
+			DsPersonal.AuditorPartnerRow partner = person.AuditorPartner.NewAuditorPartnerRow();
+			partner.PersonId = firm; partner.PartnerId = 1; partner.OrderNo = 1; partner.PartnerName = "Ong Boon Hock"; partner.LicenseNo = "AF 0001"; partner.Designation = "Partner";
+			person.AuditorPartner.AddAuditorPartnerRow(partner);
+			pInfo.Edit_Personal(person);
+
+			var act = new ElrotorActivityInfo();
+			DsElrotorActivity ds = act.Get_CompanyAuditor_Active_n_History(compId);
+			using (var owner = new Form())
+			using (frmAuditor f = CompanyInfoScreenTests.AuditorDialog(compId, firm, ds, owner))
+			{
+				var partners = Screen.Get<ComboBox>(f, "cbPartner");
+				partners.SelectedIndex = partners.FindStringExact("Ong Boon Hock");
+				Screen.Call(f, "btnSave_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			DsElrotorActivity.CompanyAuditorRow saved = act.Get_CompanyAuditor_Active_n_History(compId).CompanyAuditor[0];
+			Assert.Equal(1, saved.PartnerId);
+			Assert.Equal("Ong Boon Hock", saved.PartnerName);
+		}
 	}
 }
