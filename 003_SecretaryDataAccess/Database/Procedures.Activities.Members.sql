@@ -2333,7 +2333,7 @@ BEGIN
     LEFT JOIN (SELECT x.CompId, MAX(x.LastAGMDate) AS LastAGMDate FROM AGMAct x WHERE x.CompId = CompId GROUP BY x.CompId) a ON a.CompId = m.CompId
     WHERE m.CompId = CompId
     GROUP BY m.CompId, m.ParValueOrdinary, m.AuthoriseCapitalOrdinary, a.LastAGMDate;
-    SELECT h.PersonId, MAX(h.MemberName) AS MemberName, MAX(h.FolioNo) AS FolioNo, MAX(h.ICNo0) AS ICNo0, MAX(h.ICNo1) AS ICNo1,
+    SELECT `CompId` AS CompId, h.PersonId, MAX(h.MemberName) AS MemberName, MAX(h.FolioNo) AS FolioNo, MAX(h.ICNo0) AS ICNo0, MAX(h.ICNo1) AS ICNo1,
            MAX(h.ICNo2) AS ICNo2, MAX(h.PassportNo) AS PassportNo, MAX(h.OldICNo) AS OldICNo, MAX(h.IsMale) AS IsMale,
            MAX(h.IsCompany) AS IsCompany, MAX(h.BusRegisterNo0) AS BusRegisterNo0, MAX(h.BusRegisterNo1) AS BusRegisterNo1,
            MAX(h.Address) AS Address, MAX(h.PostCode) AS PostCode, MAX(h.State) AS State, MAX(h.Town) AS Town,

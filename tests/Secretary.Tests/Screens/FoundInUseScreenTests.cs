@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,6 +96,32 @@ namespace Secretary.Tests.Screens
 			DsElrotorActivity.CompanyAuditorRow saved = act.Get_CompanyAuditor_Active_n_History(compId).CompanyAuditor[0];
 			Assert.Equal(1, saved.PartnerId);
 			Assert.Equal("Ong Boon Hock", saved.PartnerName);
+		}
+
+		[Fact]
+		public void CompanyProfileListsTheMembersHoldings()
+		{
+			var companies = new CompanyInfo();
+			string name = "Profile Shares " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			int compId = RegisterScreenTests.MakeCompany(companies, new ElrotorActivityInfo(), name);
+			try
+			{
+				using (var screen = new frmRptCompanyProfile())
+				{
+					screen.Show();
+					Screen.Get<TextBox>(screen, "txtCompanyName").Text = name;
+					Screen.Call(screen, "btnSearch_Click");
+					Screen.Get<DataTable>(screen, "dtCompany").Rows[0]["IsSelect"] = true;
+					Screen.Get<DsReportType>(screen, "dsSection").ReportType.FindByReportId(105).IsSelect = true;
+					string text = RegisterScreenTests.Preview(screen, "btnPrintProfile");
+					Assert.Contains("Lim Mei Ling", text);
+					Assert.Contains("40,000", text);
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(compId, companies.Get_TrackId(compId));
+			}
 		}
 	}
 }
