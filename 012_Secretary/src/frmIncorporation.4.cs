@@ -555,20 +555,10 @@ namespace Secretary
         {
             Edit_IncMnAMemo();
         }
-
-        private void btnEditEventMemo_Click(object sender, EventArgs e)
-        {
-            Edit_IncMnAMemo();
-        }
         #endregion
 
         #region Event Article
         private void dgArticles_DoubleClick(object sender, EventArgs e)
-        {
-            Edit_IncMnAArticle();
-        }
-
-        private void btnEditEventArticle_Click(object sender, EventArgs e)
         {
             Edit_IncMnAArticle();
         }

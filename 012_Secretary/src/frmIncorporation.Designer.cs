@@ -1685,7 +1685,7 @@ namespace Secretary
             this.btnEditEventMemo.TabIndex = 1;
             this.btnEditEventMemo.Text = "Edit";
             this.btnEditEventMemo.ToolTip = "Edit Event";
-            this.btnEditEventMemo.Click += new System.EventHandler(this.btnEditEventMemo_Click);
+            this.btnEditEventMemo.Click += new System.EventHandler(this.dgMemos_DoubleClick);
             // 
             // btnDeleteEventMemo
             // 
@@ -1913,7 +1913,7 @@ namespace Secretary
             this.btnEditEventArticle.TabIndex = 1;
             this.btnEditEventArticle.Text = "Edit";
             this.btnEditEventArticle.ToolTip = "Edit Event";
-            this.btnEditEventArticle.Click += new System.EventHandler(this.btnEditEventArticle_Click);
+            this.btnEditEventArticle.Click += new System.EventHandler(this.dgArticles_DoubleClick);
             // 
             // btnDeleteEventArticle
             // 
