@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts or stops the program's database: MariaDB with its own data folder under .run/,
 # and the SQL Server stand-in (stubs/SqlServer) in front of it on 127.0.0.1:1433.
-#   scripts/db.sh start   - start both (create the databases on first start), wait until both answer
+#   scripts/db.sh start   - start both (create the databases on first start), wait until both answer,
+#                           and make the server's shared folders (server_folders below)
 #   scripts/db.sh stop    - stop both
 set -e
 PATH="$PATH:/usr/sbin:/sbin"
@@ -16,6 +17,7 @@ DB_USER=sa
 DB_PASSWORD=Secretary2008
 SQL="$ROOT/003_SecretaryDataAccess/Database"
 STANDIN="$ROOT/bin/SqlServer/SqlServer.exe"
+SETTINGS="$ROOT/018_SecretaryCommon/Secretary.Settings.xml"
 
 root_sql() { mariadb --no-defaults --socket="$SOCK" -u root "$@"; }
 
@@ -47,6 +49,15 @@ load_db() {
   done
 }
 
+# The server's shares \\<server>\ComElrotor Attachment Documents (Attachment) and \\<server>\ComElrotorApplication
+# (Reload From Server), with <server> the settings' LastServerName before its "\JALRATO": run with MONO_IOMAP=all,
+# the program reads them as the folders /<server>/...
+server_folders() {
+  local server
+  server="$(sed -n 's/.*name="LastServerName" value="\([^"\\]*\).*/\1/p' "$SETTINGS")"
+  mkdir -p "/$server/ComElrotor Attachment Documents" "/$server/ComElrotorApplication"
+}
+
 start() {
   mkdir -p "$RUN"
   if [ ! -d "$DATA/mysql" ]; then
@@ -72,6 +83,7 @@ start() {
     echo $! > "$RUN/sqlserver.pid"
     wait_for answers $TDS_PORT || { echo "the SQL Server stand-in did not start, see $RUN/sqlserver.log" >&2; exit 1; }
   fi
+  server_folders
   echo "database running: MariaDB on 127.0.0.1:$DB_PORT, SQL Server stand-in on 127.0.0.1:$TDS_PORT"
 }
 

@@ -16,7 +16,9 @@ namespace Secretary
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            Secretary.Main.gServerName = MyConfiguration.LastServerName;
+            // LastServerName is the server with its JALRATO part ("SRV\JALRATO"); gServerName is the server alone.
+            Secretary.Main.gServerNameWithJALRATO = MyConfiguration.LastServerName;
+            Secretary.Main.gServerName = MyConfiguration.LastServerName.Split('\\')[0];
             Secretary.Main.gComputerName = Environment.MachineName;
             SupportData.Load();
 

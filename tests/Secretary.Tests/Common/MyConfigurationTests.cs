@@ -14,7 +14,7 @@ namespace Secretary.Tests.Common
         public void ShippedSettingsPointAtThisMachine()
         {
             Assert.Contains("Data Source=127.0.0.1", MyConfiguration.ConnectionString);
-            Assert.Equal("127.0.0.1", MyConfiguration.LastServerName);
+            Assert.Equal(@"localhost\JALRATO", MyConfiguration.LastServerName);
         }
 
         [Fact]
