@@ -129,6 +129,11 @@ namespace Secretary
             private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
             private bool cut = false;
             /// <summary>
+            /// Where a path's last folder or file name begins: after a "\" or, as Mono joins the
+            /// paths Directory.GetDirectories and FileInfo give, after a "/".
+            /// </summary>
+            private static readonly char[] pathSeparators = { '\\', '/' };
+            /// <summary>
             /// Image index given to the next row added by paste or AttachDocument.
             /// </summary>
             private int cutImageId = 0;
@@ -469,9 +474,9 @@ namespace Secretary
                         // "\\SRV\Docs\42\Form" renamed to "Forms" gives "\\SRV\Docs\42\Forms". The
                         // disk move comes first, so if it throws the node keeps its old name and
                         // path.
-                        System.IO.Directory.Move(tmpNode.Tag.ToString(), tmpNode.Tag.ToString().Substring(0, tmpNode.Tag.ToString().LastIndexOf("\\") + 1) + fd.aName);
+                        System.IO.Directory.Move(tmpNode.Tag.ToString(), tmpNode.Tag.ToString().Substring(0, tmpNode.Tag.ToString().LastIndexOfAny(pathSeparators) + 1) + fd.aName);
                         treeView1.SelectedNode.Text = fd.aName;
-                        treeView1.SelectedNode.Tag = tmpNode.Tag.ToString().Substring(0, tmpNode.Tag.ToString().LastIndexOf("\\") + 1) + fd.aName;
+                        treeView1.SelectedNode.Tag = tmpNode.Tag.ToString().Substring(0, tmpNode.Tag.ToString().LastIndexOfAny(pathSeparators) + 1) + fd.aName;
                         FillFilesandDirs(treeView1.SelectedNode);
                         ShowFileInfo();
 
@@ -829,7 +834,7 @@ namespace Secretary
                     node = new TreeNode();
                     {
                         node.Tag = direc;
-                        node.Text = direc.Substring(direc.LastIndexOf("\\") + 1);
+                        node.Text = direc.Substring(direc.LastIndexOfAny(pathSeparators) + 1);
                         node.ImageIndex = 1;
                         parentNode.Nodes.Add(node);
                     }
@@ -837,7 +842,7 @@ namespace Secretary
                 if (fillFiles)
                 {
                     comunalItem = new ListViewItem();
-                    comunalItem.Text = direc.Substring(direc.LastIndexOf("\\") + 1);
+                    comunalItem.Text = direc.Substring(direc.LastIndexOfAny(pathSeparators) + 1);
                     comunalItem.Tag = direc;
                     comunalItem.ImageIndex = 1;
                     listView1.Items.Add(comunalItem);
@@ -985,7 +990,7 @@ namespace Secretary
                 if (cut)
                 {
                     ListViewItem NewItem = new ListViewItem();
-                    NewItem.Text = item.Substring(item.LastIndexOf("\\") + 1);
+                    NewItem.Text = item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                     NewItem.Tag = treeView1.SelectedNode.Tag.ToString() + "\\" + NewItem.Text;
                     NewItem.ImageIndex = cutImageId;
                     // Only a same-named file stops the paste.
@@ -1029,9 +1034,9 @@ namespace Secretary
                         else
                         {
                             if (count == 0)
-                                NewItem.Text = "Copyof_" + item.Substring(item.LastIndexOf("\\") + 1);
+                                NewItem.Text = "Copyof_" + item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                             else
-                                NewItem.Text = "Copy" + count.ToString() + "of_" + item.Substring(item.LastIndexOf("\\") + 1);
+                                NewItem.Text = "Copy" + count.ToString() + "of_" + item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                             NewItem.Tag = treeView1.SelectedNode.Tag.ToString() + "\\" + NewItem.Text;
                         }
                     } while (!exist);
@@ -1046,7 +1051,7 @@ namespace Secretary
                 else
                 {
                     ListViewItem NewItem = new ListViewItem();
-                    NewItem.Text = item.Substring(item.LastIndexOf("\\") + 1);
+                    NewItem.Text = item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                     NewItem.Tag = treeView1.SelectedNode.Tag.ToString() + "\\" + NewItem.Text;
                     NewItem.ImageIndex = cutImageId;
                     if (System.IO.File.Exists(NewItem.Tag.ToString()))
@@ -1074,9 +1079,9 @@ namespace Secretary
                         else
                         {
                             if (count == 0)
-                                NewItem.Text = "Copyof_" + item.Substring(item.LastIndexOf("\\") + 1);
+                                NewItem.Text = "Copyof_" + item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                             else
-                                NewItem.Text = "Copy" + count.ToString() + "of_" + item.Substring(item.LastIndexOf("\\") + 1);
+                                NewItem.Text = "Copy" + count.ToString() + "of_" + item.Substring(item.LastIndexOfAny(pathSeparators) + 1);
                             NewItem.Tag = treeView1.SelectedNode.Tag.ToString() + "\\" + NewItem.Text;
                         }
                     } while (!exist);
@@ -1440,9 +1445,9 @@ namespace Secretary
                     {
                         try
                         {
-                            System.IO.File.Move(listView1.FocusedItem.Tag.ToString(), listView1.FocusedItem.Tag.ToString().Substring(0, listView1.FocusedItem.Tag.ToString().LastIndexOf("\\") + 1) + fd.aName + existingFile.Extension);
+                            System.IO.File.Move(listView1.FocusedItem.Tag.ToString(), listView1.FocusedItem.Tag.ToString().Substring(0, listView1.FocusedItem.Tag.ToString().LastIndexOfAny(pathSeparators) + 1) + fd.aName + existingFile.Extension);
                             listView1.FocusedItem.Text = fd.aName + existingFile.Extension;
-                            listView1.FocusedItem.Tag = listView1.FocusedItem.Tag.ToString().Substring(0, listView1.FocusedItem.Tag.ToString().LastIndexOf("\\") + 1) + fd.aName + existingFile.Extension;
+                            listView1.FocusedItem.Tag = listView1.FocusedItem.Tag.ToString().Substring(0, listView1.FocusedItem.Tag.ToString().LastIndexOfAny(pathSeparators) + 1) + fd.aName + existingFile.Extension;
                         }
                         catch(Exception eb)
                         {
