@@ -43,7 +43,8 @@ namespace Secretary
                 // that reads reloadServerSoftware sees it as true during this shutdown.
                 reloadServerSoftware = true;
                 System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(updateClient);
-                psi.Arguments = serverPath;
+                // Quoted, as Mono splits the command line the way a shell does and drops unquoted backslashes.
+                psi.Arguments = "\"" + serverPath + "\"";
                 psi.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
                 System.Diagnostics.Process.Start(psi);
 
