@@ -1,0 +1,114 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Secretary.Common.Configuration;
+using Xunit;
+
+namespace Secretary.Tests.Screens
+{
+	// Attachment (frmAttachDoc): a company's folders and documents on the server's share, named by the
+	// settings' LastServerName, which scripts/db.sh makes on this machine; and the server names the start
+	// takes from that setting.
+	public class AttachmentScreenTests
+	{
+		[Fact]
+		public void StartTakesTheServerNamesFromTheSettings()
+		{
+			Main.gServerName = Main.gServerNameWithJALRATO = null;
+			Screen.Answer(DialogResult.Cancel);
+			typeof(Main).Assembly.GetType("Secretary.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+			Assert.Equal(MyConfiguration.LastServerName, Main.gServerNameWithJALRATO);
+			Assert.Equal(MyConfiguration.LastServerName, Main.gServerName + @"\JALRATO");
+		}
+
+		// The company's folder, made by the screen on its first opening as a client of the server.
+		static frmAttachDoc Open()
+		{
+			Main.gComputerName = Environment.MachineName;
+			Main.gServerName = "localhost";
+			var f = new frmAttachDoc { compId = Process.GetCurrentProcess().Id };
+			f.Show();
+			return f;
+		}
+
+		static TreeNode Node(frmAttachDoc f, string name)
+		{
+			return Screen.Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>().Single(n => n.Text == name);
+		}
+
+		// Answers the name dialog with name, once it opens (after the one skipped); a message in its place is
+		// closed, for the test to fail on what it then finds.
+		static void Name(string name, Form skip = null)
+		{
+			Screen.WhenADialogOpens(d =>
+			{
+				if (!(d is frmDialogText)) { d.Close(); return; }
+				Screen.Get<Control>(d, "txtName").Text = name;
+				Screen.Get<Button>(d, "btnOK").PerformClick();
+			}, skip);
+		}
+
+		[Fact]
+		public void AddsARootFolderAndADocumentAndListsTheDocument()
+		{
+			string document = Path.Combine(Path.GetTempPath(), "board-minutes.txt");
+			File.WriteAllText(document, "Minutes of the board meeting");
+			frmAttachDoc f = Open();
+			string company = Screen.Get<string>(f, "rootFullPath");
+			try
+			{
+				Assert.Equal(new[] { "Form", "Other", "Resolution" }, Screen.Get<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+
+				Name("Minutes");
+				Screen.Call(f, "addRootFolderToolStripMenuItem_Click_1");
+				Assert.True(Directory.Exists(Path.Combine(company, "Minutes")));
+
+				Screen.Get<TreeView>(f, "treeView1").SelectedNode = Node(f, "Minutes");
+				Screen.Get<OpenFileDialog>(f, "openFileDialog1").FileName = document;
+				// The file dialog opens on the document; Open, then the name to save it as.
+				Screen.WhenADialogOpens(files => { Name("minutes-2024", files); files.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick(); });
+				Screen.Call(f, "addAttachmentToolStripMenuItem_Click");
+				Assert.True(File.Exists(Path.Combine(company, "Minutes", "minutes-2024.txt")));
+
+				// Listed again from the folder, each file with the shell's icon of its kind.
+				var tree = Screen.Get<TreeView>(f, "treeView1");
+				tree.SelectedNode = Node(f, "Form");
+				tree.SelectedNode = Node(f, "Minutes");
+				ListViewItem row = Screen.Get<ListView>(f, "listView1").Items.Cast<ListViewItem>().Single();
+				Assert.Equal("minutes-2024.txt", row.Text);
+				Assert.Equal("Text Document", row.SubItems[2].Text);
+			}
+			finally
+			{
+				f.Dispose();
+				Directory.Delete(company, true);
+			}
+		}
+
+		[Fact]
+		public void RenamedFolderStaysInTheCompanysFolder()
+		{
+			frmAttachDoc f = Open();
+			string company = Screen.Get<string>(f, "rootFullPath");
+			try
+			{
+				// The folder as the screen lists it from the share, not as it made it.
+				Screen.Get<TreeView>(f, "treeView1").SelectedNode = Node(f, "Form");
+				Name("Forms");
+				Screen.Call(f, "editFolderToolStripMenuItem_Click");
+
+				Assert.True(Directory.Exists(Path.Combine(company, "Forms")));
+				Assert.False(Directory.Exists(Path.Combine(company, "Form")));
+			}
+			finally
+			{
+				f.Dispose();
+				Directory.Delete(company, true);
+			}
+		}
+	}
+}
