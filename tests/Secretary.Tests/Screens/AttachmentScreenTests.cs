@@ -25,7 +25,8 @@ namespace Secretary.Tests.Screens
 			Assert.Equal(MyConfiguration.LastServerName, Main.gServerName + @"\JALRATO");
 		}
 
-		// The company's folder, made by the screen on its first opening as a client of the server.
+		// The company's folder, made by the screen on its first opening as a client of the server; the company is
+		// numbered by this run's process, for a folder of its own on the shared folder.
 		static frmAttachDoc Open()
 		{
 			Main.gComputerName = Environment.MachineName;
@@ -86,6 +87,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Dispose();
 				Directory.Delete(company, true);
+				File.Delete(document);
 			}
 		}
 
