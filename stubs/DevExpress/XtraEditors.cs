@@ -341,16 +341,17 @@ namespace DevExpress.XtraEditors
         private string Format(decimal value)
         {
             MaskProperties mask = Properties.Mask;
+            // "d", the whole-number mask, is a format of integers only
             return mask.UseMaskAsDisplayFormat && mask.EditMask.Length > 0 && mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.RegEx
-                ? value.ToString(mask.EditMask, CultureInfo.CurrentCulture)
+                ? (mask.EditMask == "d" ? decimal.Truncate(value).ToString("0", CultureInfo.CurrentCulture) : value.ToString(mask.EditMask, CultureInfo.CurrentCulture))
                 : value.ToString(CultureInfo.CurrentCulture);
         }
 
-        /// <summary>Only a (partly typed) number: optional sign, digits and group separators, one decimal separator unless the mask is n0.</summary>
+        /// <summary>Only a (partly typed) number: optional sign, digits and group separators, one decimal separator unless the mask is n0 or d.</summary>
         protected override bool AcceptsText(string text)
         {
             NumberFormatInfo nf = CultureInfo.CurrentCulture.NumberFormat;
-            bool noDecimals = Properties.Mask.EditMask == "n0";
+            bool noDecimals = Properties.Mask.EditMask == "n0" || Properties.Mask.EditMask == "d";
             string pattern = "^" + Regex.Escape(nf.NegativeSign) + "?[0-9" + Regex.Escape(nf.NumberGroupSeparator) + "]*"
                 + (noDecimals ? "" : "(" + Regex.Escape(nf.NumberDecimalSeparator) + "[0-9]*)?") + "$";
             return Regex.IsMatch(text, pattern);
