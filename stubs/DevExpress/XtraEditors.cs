@@ -254,7 +254,18 @@ namespace DevExpress.XtraEditors
     /// <summary>A text box for a date with a drop-down calendar; an empty box is a null EditValue and DateTime.MinValue (the null date).</summary>
     public class DateEdit : TextEdit
     {
-        private ToolStripDropDown popup;
+        private CalendarDropDown popup;
+
+        /// <summary>Mono keeps the keyboard with a drop-down closed from code, so no box of the dialog would get typed keys
+        /// again; a drop-down whose item is clicked gives the keyboard back, so a picked date closes it as an item click.</summary>
+        private class CalendarDropDown : ToolStripDropDown
+        {
+            internal void Pick()
+            {
+                OnItemClicked(new ToolStripItemClickedEventArgs(Items[0]));
+                Close(ToolStripDropDownCloseReason.ItemClicked);
+            }
+        }
 
         public DateEdit() : base(new RepositoryItemDateEdit())
         {
@@ -304,8 +315,8 @@ namespace DevExpress.XtraEditors
             if (ReadOnly || !Enabled) return;
             var calendar = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue != null && DateTime >= calendar.MinDate) calendar.SetDate(DateTime);
-            calendar.DateSelected += (s, e) => { DateTime = e.Start; popup.Close(); };
-            popup = new ToolStripDropDown { Padding = Padding.Empty };
+            calendar.DateSelected += (s, e) => { DateTime = e.Start; popup.Pick(); };
+            popup = new CalendarDropDown { Padding = Padding.Empty };
             popup.Items.Add(new ToolStripControlHost(calendar) { Margin = Padding.Empty, Padding = Padding.Empty });
             popup.Show(this, new Point(0, Height));
         }
