@@ -160,12 +160,6 @@ namespace StiReports
             "\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n__RP__\r\n ";
         }
 
-        public void RichText115__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
-        }
-
         public void RichText129__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // As RichText337__GetValue, its twin in the same place over the same data.

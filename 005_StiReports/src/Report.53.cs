@@ -588,7 +588,6 @@ namespace StiReports
             this.RichText115.GrowToHeight = true;
             this.RichText115.Guid = "55215adb151240aba88b3f431dd3747a";
             this.RichText115.Name = "RichText115";
-            this.RichText115.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText115__GetValue);
             this.RichText115.Wysiwyg = true;
             this.RichText115.Border = new Stimulsoft.Base.Drawing.StiBorder(((Stimulsoft.Base.Drawing.StiBorderSides)(0)), System.Drawing.Color.Black, 1, ((Stimulsoft.Base.Drawing.StiPenStyle)(0)), false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black))), false);
             this.RichText115.Interaction = null;

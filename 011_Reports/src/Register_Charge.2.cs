@@ -24,7 +24,7 @@ namespace Reports
         public Stimulsoft.Report.Components.StiText Text7;
         public Stimulsoft.Report.Components.StiText Text8;
         public Stimulsoft.Report.Components.StiText Text9;
-        public Stimulsoft.Report.Components.StiText Text10;
+        public Stimulsoft.Report.Components.StiRichText Text10;
         public CompanyChargeDataSource CompanyCharge;
 
         public Register_Charge()
@@ -127,10 +127,10 @@ namespace Reports
             this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.77, 0, 2.11, 0.6);
             this.Text9.Name = "Text9";
             this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
-            this.Text10 = new Stimulsoft.Report.Components.StiText();
+            this.Text10 = new Stimulsoft.Report.Components.StiRichText();
             this.Text10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16.88, 0, 2.11, 0.6);
             this.Text10.Name = "Text10";
-            this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+            this.Text10.DataColumn = "CompanyCharge.Remark";
             this.PageHeader1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
             this.Text1});
             this.HeaderCompanyCharge.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
@@ -251,11 +251,6 @@ namespace Reports
         public void Text10Header__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             e.Value = "Remarks";
-        }
-
-        public void Text10__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            e.Value = ToString(sender, CompanyCharge.Remark, true);
         }
     }
 }

@@ -302,7 +302,11 @@ namespace Stimulsoft.Report
         {
             string value;
             bool waits = false;
-            if (text.EndValue != null) value = text.EndValue(text);
+            // a rich text bound to a data column ("Source.Column") prints that column of the current row
+            string column = (text as StiRichText)?.DataColumn ?? "";
+            StiDataSource bound = column.Contains(".") ? report.Dictionary.DataSources[column.Substring(0, column.IndexOf('.'))] : null;
+            if (bound != null) value = report.ToString(bound[column.Substring(column.IndexOf('.') + 1)]);
+            else if (text.EndValue != null) value = text.EndValue(text);
             else if (text.TextValue != null) { value = text.TextValue; waits = true; }
             else
             {

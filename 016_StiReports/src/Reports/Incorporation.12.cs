@@ -537,6 +537,7 @@ namespace Reports
             this.RichText1 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
             this.RichText1.Name = "RichText1";
+            this.RichText1.DataColumn = "IncMnAMemorandumRpt.Body";
             this.Data2 = new Stimulsoft.Report.Components.StiDataBand();
             this.Data2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 1.2);
             this.Data2.Name = "Data2";
@@ -741,6 +742,7 @@ namespace Reports
             this.RichText11 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
             this.RichText11.Name = "RichText11";
+            this.RichText11.DataColumn = "IncMnAArticleRpt.Body";
             this.Page4 = new Stimulsoft.Report.Components.StiPage();
             this.Page4.PageHeight = 29.7;
             this.Page4.PageWidth = 21;
@@ -761,6 +763,7 @@ namespace Reports
             this.RichText29 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
             this.RichText29.Name = "RichText29";
+            this.RichText29.DataColumn = "IncMnAArticleRpt.Body";
             this.M_APage5 = new Stimulsoft.Report.Components.StiPage();
             this.M_APage5.PageHeight = 29.7;
             this.M_APage5.PageWidth = 21;
@@ -970,12 +973,6 @@ namespace Reports
         {
             // Numbers the objects of the company: "1.", "2.", ...
             e.Value = ToString(sender, Line + ".", true);
-        }
-
-        public void RichText12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            // The object of the company, from the column the rich text is bound to.
-            e.Value = ToString(sender, CompanyNatureBusiness.SummaryDesc, true);
         }
 
         /// <summary>

@@ -40,7 +40,6 @@ namespace Reports
             this.RichText12.GrowToHeight = true;
             this.RichText12.Guid = "be39555cec7b45f482e0748e3a72467f";
             this.RichText12.Name = "RichText12";
-            this.RichText12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText12__GetValue);
             this.RichText12.Wysiwyg = true;
             this.RichText12.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.RichText12.Interaction = null;
