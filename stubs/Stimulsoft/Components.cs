@@ -219,7 +219,9 @@ namespace Stimulsoft.Report.Components
         internal StiGetValueEventArgs InvokeGetValue()
         {
             var e = new StiGetValueEventArgs { Value = Text };
-            GetValue?.Invoke(this, e);
+            // a text whose code reads a missing date (no DateTime to unbox, see ChangeType) prints empty
+            try { GetValue?.Invoke(this, e); }
+            catch (NullReferenceException) { e.Value = ""; }
             return e;
         }
     }
