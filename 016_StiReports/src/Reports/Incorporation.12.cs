@@ -548,6 +548,7 @@ namespace Reports
             this.RichText2 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
             this.RichText2.Name = "RichText2";
+            this.RichText2.DataColumn = "CompanyNatureBusiness.Description";
             this.GroupFooter1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
             this.GroupFooter1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 0.6);
             this.GroupFooter1.Name = "GroupFooter1";

@@ -154,8 +154,8 @@ namespace Secretary.Tests.Screens
 			int incId = IncorporationScreenTests.NewIncorporatingCompany();
 			DsCompany dsClause = companies.GetCompany_Incorporation(incId, true);
 			DsCompany.IncMnAMemorandumRow clause = dsClause.IncMnAMemorandum.NewIncMnAMemorandumRow();
-			clause.CompId = incId; clause.EventId = 1; clause.EventName = "Name"; clause.OrderNo = 1; clause.IsSystem = false;
-			clause.Body = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fnil Times New Roman;}}\f0\fs24 The registered office is in Perak " + unique + @".\par}";
+			clause.CompId = incId; clause.EventId = 3; clause.EventName = "Objects"; clause.OrderNo = 1; clause.IsSystem = false;
+			clause.Body = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fnil Times New Roman;}}\f0\fs24 The objects of the company are trading in Perak " + unique + @".\par}";
 			clause.TrackId = Guid.NewGuid().ToString();
 			dsClause.IncMnAMemorandum.AddIncMnAMemorandumRow(clause);
 			companies.Add_IncMnAMemorandum(dsClause);
@@ -188,7 +188,9 @@ namespace Secretary.Tests.Screens
 				StiReport report = StiReport.GetReportFromAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Incorporation.dll"));
 				report["CompanyNo"] = "No Rujukan";
 
-				Assert.Contains("The registered office is in Perak " + unique, Render(report, dsComp));
+				string text = Render(report, dsComp);
+				Assert.Contains("The objects of the company are trading in Perak " + unique, text);
+				Assert.Contains("General trading.", text);
 				form.statusId = -1;
 			}
 			companies.Delete_Company(incId, companies.Get_TrackId(incId));
