@@ -219,9 +219,7 @@ namespace Stimulsoft.Report.Components
         internal StiGetValueEventArgs InvokeGetValue()
         {
             var e = new StiGetValueEventArgs { Value = Text };
-            // a text whose code reads a missing date (no DateTime to unbox, see ChangeType) prints empty
-            try { GetValue?.Invoke(this, e); }
-            catch (NullReferenceException) { e.Value = ""; }
+            GetValue?.Invoke(this, e);
             return e;
         }
     }

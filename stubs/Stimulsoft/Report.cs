@@ -157,14 +157,13 @@ namespace Stimulsoft.Report
         #region Values for report code
         public static object ChangeType(object value, Type conversionType) => ChangeType(value, conversionType, true);
 
-        /// <summary>Converts a cell to the column's type; with convertNulls an empty cell gives "" for text, no date (null) for a date and the default of other value types.</summary>
+        /// <summary>Converts a cell to the column's type; with convertNulls an empty cell gives "" for text and the default of other value types.</summary>
         public static object ChangeType(object value, Type conversionType, bool convertNulls)
         {
             if (value == null || value is DBNull)
             {
                 if (!convertNulls) return null;
                 if (conversionType == typeof(string)) return string.Empty;
-                if (conversionType == typeof(DateTime)) return null;
                 return conversionType.IsValueType && Nullable.GetUnderlyingType(conversionType) == null ? Activator.CreateInstance(conversionType) : null;
             }
             if (conversionType.IsInstanceOfType(value)) return value;
