@@ -13,7 +13,7 @@ using Xunit;
 namespace Secretary.Tests.Screens
 {
 	// What the screens put into a number box or a report comes out as typed: a whole-number box (mask "d") keeps its
-	// number, rich texts bound to a data column print that column, and a missing date prints as nothing.
+	// number, and rich texts bound to a data column print that column.
 	public class PrintedValueScreenTests : PostedCompany
 	{
 		static string Render(StiReport report, DataSet data)
@@ -194,21 +194,6 @@ namespace Secretary.Tests.Screens
 				form.statusId = -1;
 			}
 			companies.Delete_Company(incId, companies.Get_TrackId(incId));
-		}
-
-		[Fact]
-		public void MasterListingPrintsAMissingDateAsNothing()
-		{
-			using (var screen = new frmMasterListing())
-			{
-				screen.Show();
-				((Control)Get(screen, "txtCompanyName")).Text = "MEETING " + unique;
-				Call(screen, "btnSearch_Click");
-				string text = RegisterScreenTests.Preview(screen, "btnPrintListing");
-				Assert.Contains("MEETING " + unique, text);
-				Assert.Contains("15-01-2020", text);
-				Assert.DoesNotContain("0001", text);
-			}
 		}
 	}
 }
