@@ -223,7 +223,6 @@ namespace Secretary
             this.txtICNo0.Name = "txtICNo0";
             this.txtICNo0.Size = new System.Drawing.Size(55, 22);
             this.txtICNo0.TabIndex = 370;
-            this.txtICNo0.TextChanged += new System.EventHandler(this.txtICNo0_TextChanged);
             // 
             // txtICNo1
             // 
@@ -235,7 +234,6 @@ namespace Secretary
             this.txtICNo1.Size = new System.Drawing.Size(25, 22);
             this.txtICNo1.TabIndex = 371;
             this.txtICNo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtICNo1.TextChanged += new System.EventHandler(this.txtICNo1_TextChanged);
             // 
             // txtICNo2
             // 
@@ -246,7 +244,6 @@ namespace Secretary
             this.txtICNo2.Name = "txtICNo2";
             this.txtICNo2.Size = new System.Drawing.Size(40, 22);
             this.txtICNo2.TabIndex = 372;
-            this.txtICNo2.TextChanged += new System.EventHandler(this.txtICNo2_TextChanged);
             // 
             // label19
             // 
@@ -462,7 +459,6 @@ namespace Secretary
             this.rbtnNonCitizen.TabStop = true;
             this.rbtnNonCitizen.Text = "Non Citizen";
             this.rbtnNonCitizen.UseVisualStyleBackColor = true;
-            this.rbtnNonCitizen.CheckedChanged += new System.EventHandler(this.rbtnNonCitizen_CheckedChanged);
             // 
             // rBtnCitizen
             // 
@@ -475,7 +471,6 @@ namespace Secretary
             this.rBtnCitizen.TabStop = true;
             this.rBtnCitizen.Text = "Citizen";
             this.rBtnCitizen.UseVisualStyleBackColor = true;
-            this.rBtnCitizen.CheckedChanged += new System.EventHandler(this.rBtnCitizen_CheckedChanged);
             // 
             // label7
             // 
@@ -508,7 +503,6 @@ namespace Secretary
             this.txtBusRegisterNo0.Name = "txtBusRegisterNo0";
             this.txtBusRegisterNo0.Size = new System.Drawing.Size(148, 22);
             this.txtBusRegisterNo0.TabIndex = 213;
-            this.txtBusRegisterNo0.TextChanged += new System.EventHandler(this.txtBusRegisterNo0_TextChanged);
             // 
             // label13
             // 
@@ -771,7 +765,6 @@ namespace Secretary
             this.picEditName.TabIndex = 431;
             this.picEditName.TabStop = false;
             this.picEditName.Visible = false;
-            this.picEditName.Click += new System.EventHandler(this.picEditName_Click);
             // 
             // picEditICNo
             // 
@@ -783,7 +776,6 @@ namespace Secretary
             this.picEditICNo.TabIndex = 430;
             this.picEditICNo.TabStop = false;
             this.picEditICNo.Visible = false;
-            this.picEditICNo.Click += new System.EventHandler(this.picEditICNo_Click);
             // 
             // picEditPassport
             // 
@@ -795,7 +787,6 @@ namespace Secretary
             this.picEditPassport.TabIndex = 431;
             this.picEditPassport.TabStop = false;
             this.picEditPassport.Visible = false;
-            this.picEditPassport.Click += new System.EventHandler(this.picEditPassport_Click);
             // 
             // lblRepresentBy
             // 
@@ -856,7 +847,6 @@ namespace Secretary
             this.txtUnitShareOtherwise.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtUnitShareOtherwise.Size = new System.Drawing.Size(107, 21);
             this.txtUnitShareOtherwise.TabIndex = 446;
-            this.txtUnitShareOtherwise.EditValueChanged += new System.EventHandler(this.txtUnitShareOtherwise_EditValueChanged);
             // 
             // txtUnitShareCash
             // 
@@ -872,7 +862,6 @@ namespace Secretary
             this.txtUnitShareCash.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtUnitShareCash.Size = new System.Drawing.Size(107, 21);
             this.txtUnitShareCash.TabIndex = 445;
-            this.txtUnitShareCash.EditValueChanged += new System.EventHandler(this.txtUnitShareCash_EditValueChanged);
             // 
             // txtTotalUnitShare
             // 
@@ -984,7 +973,6 @@ namespace Secretary
             this.chkUseCustomID.Size = new System.Drawing.Size(110, 19);
             this.chkUseCustomID.TabIndex = 470;
             this.chkUseCustomID.ToolTip = "Example: Singapore IC No.";
-            this.chkUseCustomID.CheckedChanged += new System.EventHandler(this.chkUseCustomID_CheckedChanged);
             // 
             // imageList1
             // 
@@ -999,7 +987,6 @@ namespace Secretary
             this.picBrSuperiorTaxComp.Size = new System.Drawing.Size(26, 23);
             this.picBrSuperiorTaxComp.TabIndex = 472;
             this.picBrSuperiorTaxComp.ToolTip = "Browse Member from Superior TaxComp";
-            this.picBrSuperiorTaxComp.Click += new System.EventHandler(this.picBrSuperiorTaxComp_Click);
             this.picBrSuperiorTaxComp.Text = "Tax";
             // 
             // picCreateNew
@@ -1011,7 +998,6 @@ namespace Secretary
             this.picCreateNew.Size = new System.Drawing.Size(25, 23);
             this.picCreateNew.TabIndex = 471;
             this.picCreateNew.ToolTip = "Create New Member";
-            this.picCreateNew.Click += new System.EventHandler(this.picCreateNew_Click);
             this.picCreateNew.Text = "New";
             // 
             // btnBrPersonal
@@ -1024,7 +1010,6 @@ namespace Secretary
             this.btnBrPersonal.TabIndex = 470;
             this.btnBrPersonal.Text = "...";
             this.btnBrPersonal.ToolTip = "Browse Member";
-            this.btnBrPersonal.Click += new System.EventHandler(this.btnBrPersonal_Click);
             // 
             // picCreateNewAddress
             // 
@@ -1036,7 +1021,6 @@ namespace Secretary
             this.picCreateNewAddress.TabIndex = 475;
             this.picCreateNewAddress.ToolTip = "Create New Address";
             this.picCreateNewAddress.Visible = false;
-            this.picCreateNewAddress.Click += new System.EventHandler(this.picCreateNewAddress_Click);
             this.picCreateNewAddress.Text = "New";
             // 
             // btnBrAddress
@@ -1050,7 +1034,6 @@ namespace Secretary
             this.btnBrAddress.Text = "...";
             this.btnBrAddress.ToolTip = "Browse Address";
             this.btnBrAddress.Visible = false;
-            this.btnBrAddress.Click += new System.EventHandler(this.btnBrAddress_Click);
             // 
             // btnCancel
             // 
@@ -1061,7 +1044,6 @@ namespace Secretary
             this.btnCancel.Size = new System.Drawing.Size(68, 23);
             this.btnCancel.TabIndex = 386;
             this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
             // 
@@ -1072,7 +1054,6 @@ namespace Secretary
             this.btnSave.Size = new System.Drawing.Size(68, 23);
             this.btnSave.TabIndex = 385;
             this.btnSave.Text = "Save";
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnBrOccupation
             // 
@@ -1084,7 +1065,6 @@ namespace Secretary
             this.btnBrOccupation.TabIndex = 432;
             this.btnBrOccupation.Text = "...";
             this.btnBrOccupation.ToolTip = "Browse Occupation";
-            this.btnBrOccupation.Click += new System.EventHandler(this.btnBrOccupation_Click);
             // 
             // txtAmtDue
             // 

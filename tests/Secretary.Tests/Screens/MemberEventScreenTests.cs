@@ -15,7 +15,7 @@ namespace Secretary.Tests.Screens
 	// through their list screens' own handlers, with the dialogs they open answered as a user would,
 	// on an incorporated company of its own whose two members got their certificates from a first
 	// posted allotment. Holdings are read back after posting. Needs a display.
-	public class MemberEventScreenTests : IDisposable
+	public partial class MemberEventScreenTests : IDisposable
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 		readonly CompanyInfo companies = new CompanyInfo();
