@@ -1458,7 +1458,8 @@ CREATE PROCEDURE sp_chk_Isvalid_MemberActDetail_FirstCertNo(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(CertNo > 0 AND NOT EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo >= CertNo), 1, 0);
+    SET `Return` = IF(CertNo > 0 AND NOT EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo >= CertNo)
+        AND NOT EXISTS(SELECT 1 FROM CompanyCertificate c WHERE c.CompId = CompId AND c.CertNo >= CertNo), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_Isvalid_MemberActDetail_FirstConsoNo$$
@@ -1766,7 +1767,8 @@ CREATE PROCEDURE sp_exists_CertificateNo(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo > 0), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo > 0)
+        OR EXISTS(SELECT 1 FROM CompanyCertificate c WHERE c.CompId = CompId AND c.CertNo > 0), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_CertNo_Already_DateOut$$
@@ -2135,7 +2137,8 @@ CREATE PROCEDURE sp_get_CertificateNo_NextCertNo(
     OUT `NextCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) + 1 INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId)) + 1
+        INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CertificateNos$$
@@ -3042,7 +3045,8 @@ CREATE PROCEDURE sp_get_MemberActDetail_LastCertNo(
     OUT `LastCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) INTO LastCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId))
+        INTO LastCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_LastConsoNo$$
@@ -3270,7 +3274,8 @@ CREATE PROCEDURE sp_get_MemberActDetail_NextCertNo(
     OUT `NextCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) + 1 INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId)) + 1
+        INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_NextEventNo$$
