@@ -1520,7 +1520,10 @@ CREATE PROCEDURE sp_chk_MemberActDetail_CertNo_InSequence(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = 1;
+    -- the certificates the activity issues run on without a gap or a number used twice
+    SET `Return` = (SELECT IF(COUNT(*) = 0 OR (COUNT(*) = COUNT(DISTINCT t.CertNo) AND COUNT(*) = MAX(t.CertNo) - MIN(t.CertNo) + 1), 1, 0)
+        FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId AND t.IsSubSet = IsSubSet
+          AND t.IsNew = 1 AND t.CertNo > 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_MemberActDetail_ReCleaningBugItem$$
@@ -1534,7 +1537,9 @@ CREATE PROCEDURE sp_chk_MemberActDetail_ReCleaningBugItem(
 BEGIN
     DELETE t FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId AND t.IsSubSet = IsSubSet
       AND t.MemberId IS NULL AND t.CertNo IS NULL;
-    SET `Return` = 1;
+    -- a bad item is one the cleaning could not take away: a row still without its member or certificate
+    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId
+        AND t.IsSubSet = IsSubSet AND (t.MemberId IS NULL OR t.CertNo IS NULL)), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_SplitNo_IsFirstTimeUse$$
@@ -2832,7 +2837,8 @@ BEGIN
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
+      AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_AllotRestrictInfo$$
