@@ -2860,7 +2860,8 @@ BEGIN
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
+      AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_Consolidate$$
@@ -4080,8 +4081,9 @@ BEGIN
         t.`AmtPaid`,
         t.`AmtDue`,
         t.`PremiumAmt`
-    FROM `CompanyCertificate` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    FROM `MemberActDetail` t
+    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+      AND t.`CompId` = `CompId` AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RegDirector_DirectorShareHolding$$
