@@ -250,14 +250,21 @@ namespace Reports
         }
 
         /// <summary>
-        /// Form 24 goes with an allotment; it prints only when the activities hold a new holding.
+        /// Form 24 goes with an allotment; it prints only when it is ticked on the report screen.
         /// </summary>
         private void Form24Page_Conditions(object sender, System.EventArgs e)
         {
-            if (MemberActDetail.Count == 0)
-            {
-                ((StiComponent)sender).Enabled = false;
-            }
+            ((StiComponent)sender).Enabled = Ticked(19);
+        }
+
+        /// <summary>
+        /// Whether the form of this report id was ticked on the report screen (the ActRptHeader flag
+        /// Generate_DsReport sets for it).
+        /// </summary>
+        private bool Ticked(int reportId)
+        {
+            object ticked = ActRptHeader["HaveReportId" + reportId];
+            return ticked is bool && (bool)ticked;
         }
 
         public void Text5__GetValue(object sender, StiGetValueEventArgs e)
