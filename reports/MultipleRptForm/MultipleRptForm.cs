@@ -4,6 +4,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
 
     public partial class MultipleRptForm : StiReport
@@ -14,6 +15,12 @@ namespace Reports
         public SecretaryActDetailDataSource SecretaryActDetail;
         public MemberActDetailDataSource MemberActDetail;
         public ChargeActDetailDataSource ChargeActDetail;
+        public StiDataTableSource MultipleExtResolution;
+        public StiDataTableSource ActiveDirectorNames;
+        public StiDataTableSource OtherActDetail;
+        public StiDataTableSource Form32A;
+        public StiDataTableSource AGMAct;
+        public StiDataTableSource DividendActDetail;
         public StiPage Form49Page;
         public StiDataBand DataActRptHeader49;
         public StiText Text1;
@@ -43,8 +50,8 @@ namespace Reports
         }
 
         /// <summary>
-        /// A page for each statutory form the posted activities call for: the form, the company, and a
-        /// line for each activity row the form reports.
+        /// A page for each statutory form the report screen offers and the user ticks: the form, the
+        /// company, and a line for each activity row the form reports.
         /// </summary>
         private void InitializeComponent()
         {
@@ -54,6 +61,12 @@ namespace Reports
             this.SecretaryActDetail = new SecretaryActDetailDataSource();
             this.MemberActDetail = new MemberActDetailDataSource();
             this.ChargeActDetail = new ChargeActDetailDataSource();
+            this.MultipleExtResolution = new StiDataTableSource("DsElrotorActivity.MultipleExtResolution", "MultipleExtResolution");
+            this.ActiveDirectorNames = new StiDataTableSource("DsElrotorActivity.ActiveDirectorNames", "ActiveDirectorNames");
+            this.OtherActDetail = new StiDataTableSource("DsElrotorActivity.OtherActDetail", "OtherActDetail");
+            this.Form32A = new StiDataTableSource("DsElrotorActivity.Form32A", "Form32A");
+            this.AGMAct = new StiDataTableSource("DsElrotorActivity.AGMAct", "AGMAct");
+            this.DividendActDetail = new StiDataTableSource("DsElrotorActivity.DividendActDetail", "DividendActDetail");
             this.ReportAlias = "All Form";
             this.ReportName = "All Form";
             this.Form49Page = new StiPage();
@@ -178,8 +191,45 @@ namespace Reports
             this.DataActRptHeader34,
             this.DataChargeActDetail});
             this.Pages.Clear();
+            this.Pages.Add(FormPage("ResolutionPage", 12, "RESOLUTIONS OF THE BOARD OF DIRECTORS" + Environment.NewLine + "passed in writing",
+                Band("DataResolution12", "MultipleExtResolution", this.Resolutions),
+                Band("DataActiveDirectorNames12", "ActiveDirectorNames", this.DirectorSigns)));
+            this.Pages.Add(FormPage("ExtractResolutionPage", 13, "EXTRACT OF THE RESOLUTIONS OF THE BOARD OF DIRECTORS",
+                Band("DataResolution13", "MultipleExtResolution", this.Resolutions),
+                Band("DataExtractSigners13", "MultipleExtResolution", this.ExtractSigners)));
+            this.Pages.Add(FormPage("Form48EPage", 14, "FORM 48E" + Environment.NewLine + "Notice of resignation, removal or death of secretary",
+                Band("DataSecretaryActDetail14", "SecretaryActDetail", this.Text23__GetValue)));
+            this.Pages.Add(FormPage("Form48FPage", 15, "FORM 48F" + Environment.NewLine + "Consent to act as secretary",
+                Band("DataSecretaryActDetail15", "SecretaryActDetail", this.Text23__GetValue)));
             this.Pages.Add(this.Form49Page);
+            this.Pages.Add(FormPage("Form48APage", 17, "FORM 48A" + Environment.NewLine + "Statutory declaration by a person before appointment as director",
+                Band("DataDirectorActDetail17", "DirectorActDetail", this.Text21__GetValue)));
+            this.Pages.Add(FormPage("Form11Page", 18, "FORM 11" + Environment.NewLine + "Notice of resolution",
+                Band("DataOtherActDetail18", "OtherActDetail", this.OtherEvent),
+                Band("DataMemberActDetail18", "MemberActDetail", this.Text24__GetValue)));
             this.Pages.Add(this.Form24Page);
+            this.Pages.Add(FormPage("Form32APage", 20, "FORM 32A" + Environment.NewLine + "Transfer of securities",
+                Band("DataForm32A20", "Form32A", this.Transfer)));
+            this.Pages.Add(FormPage("Form25Page", 24, "FORM 25" + Environment.NewLine + "Return of allotment of shares otherwise than in cash",
+                Band("DataMemberActDetail24", "MemberActDetail", this.Text24__GetValue)));
+            this.Pages.Add(FormPage("Form41Page", 32, "FORM 41" + Environment.NewLine + "Memorandum of satisfaction of registered charge",
+                Band("DataChargeActDetail32", "ChargeActDetail", this.Discharge)));
+            this.Pages.Add(FormPage("Form42Page", 33, "FORM 42" + Environment.NewLine + "Memorandum of release of part of property from charge",
+                Band("DataChargeActDetail33", "ChargeActDetail", this.Discharge)));
+            this.Pages.Add(FormPage("Form42BPage", 34, "FORM 42B" + Environment.NewLine + "Memorandum of release of whole of property from charge",
+                Band("DataChargeActDetail34", "ChargeActDetail", this.Discharge)));
+            this.Pages.Add(FormPage("Form43Page", 35, "FORM 43" + Environment.NewLine + "Statutory declaration verifying memorandum of satisfaction",
+                Band("DataChargeActDetail35", "ChargeActDetail", this.Discharge)));
+            this.Pages.Add(FormPage("NoticeAGMPage", 36, "NOTICE OF ANNUAL GENERAL MEETING",
+                Band("DataAGMAct36", "AGMAct", this.Meeting)));
+            this.Pages.Add(FormPage("MinutesAGMPage", 44, "MINUTES OF ANNUAL GENERAL MEETING",
+                Band("DataAGMAct44", "AGMAct", this.Meeting)));
+            this.Pages.Add(FormPage("AnnualReturnPage", 47, "ANNUAL RETURN",
+                Band("DataAGMAct47", "AGMAct", this.Meeting)));
+            this.Pages.Add(FormPage("DividendVoucherPage", 51, "DIVIDEND VOUCHER",
+                Band("DataDividendActDetail51", "DividendActDetail", this.Dividend)));
+            this.Pages.Add(FormPage("DividendWarrantPage", 52, "DIVIDEND WARRANT",
+                Band("DataDividendActDetail52", "DividendActDetail", this.Dividend)));
             this.Pages.Add(this.Form34Page);
             this.DataSources.Add(this.ActRptHeader);
             this.DataSources.Add(this.DirectorActDetail);
@@ -187,7 +237,150 @@ namespace Reports
             this.DataSources.Add(this.SecretaryActDetail);
             this.DataSources.Add(this.MemberActDetail);
             this.DataSources.Add(this.ChargeActDetail);
+            this.DataSources.Add(this.MultipleExtResolution);
+            this.DataSources.Add(this.ActiveDirectorNames);
+            this.DataSources.Add(this.OtherActDetail);
+            this.DataSources.Add(this.Form32A);
+            this.DataSources.Add(this.AGMAct);
+            this.DataSources.Add(this.DividendActDetail);
         }
+
+        /// <summary>
+        /// A form's page: its title and the company, then a band for each kind of row it reports. It
+        /// prints when the form is ticked on the report screen, which offers only the forms the
+        /// activities call for.
+        /// </summary>
+        private StiPage FormPage(string name, int reportId, string title, params StiDataBand[] bands)
+        {
+            StiPage page = new StiPage();
+            page.Name = name;
+            page.PageHeight = 29.7;
+            page.PageWidth = 21;
+            StiDataBand header = Band("DataActRptHeader" + reportId, "ActRptHeader", delegate(object sender, StiGetValueEventArgs e)
+            {
+                e.Value = title + Environment.NewLine + Environment.NewLine + ToString(sender, ActRptHeader.CompanyName, true) + Environment.NewLine + "(Company No. " + ToString(sender, ActRptHeader.BusRegisterNo, true) + ")";
+            });
+            header.Height = 3.6;
+            header.Components[0].Height = 3.6;
+            page.Components.Add(header);
+            page.Components.AddRange(bands);
+            page.BeforePrint += delegate(object sender, System.EventArgs e) { ((StiComponent)sender).Enabled = Ticked(reportId); };
+            return page;
+        }
+
+        /// <summary>A data band over the source with one text of the given value, a few lines high.</summary>
+        private static StiDataBand Band(string name, string source, StiGetValueEventHandler value)
+        {
+            StiDataBand band = new StiDataBand();
+            band.Name = name;
+            band.DataSourceName = source;
+            band.ClientRectangle = new RectangleD(0, 0, 19, 1.8);
+            StiText text = new StiText();
+            text.Name = name + "Text";
+            text.ClientRectangle = new RectangleD(0, 0, 19, 1.8);
+            text.GetValue += value;
+            band.Components.Add(text);
+            return band;
+        }
+
+        private static string Str(object value) { return value == null || value is DBNull ? "" : value.ToString(); }
+
+        private static decimal Dec(object value) { return value == null || value is DBNull ? 0m : Convert.ToDecimal(value); }
+
+        private static string Day(object value) { return value is DateTime ? ((DateTime)value).ToString("dd/MM/yyyy") : ""; }
+
+        private bool Have(string flag) { object have = MultipleExtResolution[flag]; return have is bool && (bool)have; }
+
+        /// <summary>The flags Generate_DsReport sets for each resolution the activities pass, with what each resolves.</summary>
+        private static readonly string[,] ResolutionNames = {
+            { "HaveAppointDir", "Appointment of Director" }, { "HaveAppointAltDir", "Appointment of Alternate Director" },
+            { "HaveAppointMDDir", "Appointment as Managing Director" }, { "HaveResignDir", "Resignation of Director" },
+            { "HaveRemovalDir", "Removal of Director" }, { "HaveRetireDir", "Retirement of Director" },
+            { "HaveRevokeAltDir", "Revocation of Alternate Director" }, { "HaveResignMDDir", "Resignation as Managing Director" },
+            { "HaveRemovalMDDir", "Removal as Managing Director" }, { "HaveResignAltDir", "Resignation of Alternate Director" },
+            { "HaveDeceaseDir", "Decease of Director" }, { "HaveDeceaseAltDir", "Decease of Alternate Director" },
+            { "HaveCeaseAltDir", "Cessation of Alternate Director" }, { "HaveAppointElrotor", "Appointment of Secretary" },
+            { "HaveResignElrotor", "Resignation of Secretary" }, { "HaveRemovalElrotor", "Removal of Secretary" },
+            { "HaveDeceaseElrotor", "Decease of Secretary" }, { "HaveAppointMan", "Appointment of Manager" },
+            { "HaveResignMan", "Resignation of Manager" }, { "HaveRemovalMan", "Removal of Manager" },
+            { "HaveDeceaseMan", "Decease of Manager" }, { "HaveAppointAud", "Appointment of Auditor" },
+            { "HaveResignAud", "Resignation of Auditor" }, { "HaveRemovalAud", "Removal of Auditor" },
+            { "HaveDeceaseAud", "Decease of Auditor" }, { "HaveAppointTAG", "Appointment of Tax Agent" },
+            { "HaveResignTAG", "Resignation of Tax Agent" }, { "HaveRemovalTAG", "Removal of Tax Agent" },
+            { "HaveDeceaseTAG", "Decease of Tax Agent" }, { "HaveAllotMem", "Allotment of Shares" },
+            { "HaveTransferMem", "Transfer of Shares" }, { "HaveSplitMem", "Split of Share Certificate" },
+            { "HaveLossMem", "Loss of Share Certificate" }, { "HaveChangeRegAddress", "Change of Registered Address" },
+            { "HaveChangeBookKeptAddress", "Change of Address where Books are Kept" },
+            { "HaveIncAuthoriseCapital", "Increase of Authorised Capital" }, { "HaveChangeCompanyName", "Change of Company Name" },
+            { "HaveFixFinancialYear", "Financial Year End" }, { "HaveChangeFinancialYear", "Change of Financial Year End" },
+            { "HaveDividend", "Dividend" } };
+
+        public void Resolutions(object sender, StiGetValueEventArgs e)
+        {
+            string text = "";
+            for (int i = 0; i < ResolutionNames.GetLength(0); i++)
+            {
+                if (Have(ResolutionNames[i, 0]))
+                    text += "RESOLVED : " + ResolutionNames[i, 1] + Environment.NewLine;
+            }
+            e.Value = text;
+        }
+
+        public void DirectorSigns(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "..............................." + Environment.NewLine + Str(ActiveDirectorNames["DirectorName"]) + ", Director";
+        }
+
+        public void ExtractSigners(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Certified true extract" + Environment.NewLine + Str(MultipleExtResolution["SignExtDirectorName"]) + ", Director" + Environment.NewLine + Str(MultipleExtResolution["SignExtSecretaryName"]) + ", Secretary";
+        }
+
+        public void OtherEvent(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = Str(OtherActDetail["EventName"]);
+        }
+
+        public void Transfer(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Transferor : " + Str(Form32A["FromMemberName"]) + ", certificate " + Str(Form32A["FromCertNumbers"]) + Environment.NewLine + "Transferee : " + Str(Form32A["MemberName"]) + " : " + (Dec(Form32A["UnitShareCash"]) + Dec(Form32A["UnitShareOtherwise"])).ToString("#,###,###,##0") + " " + Str(Form32A["SCatName"]) + " shares, consideration RM" + Dec(Form32A["ConsiderAmt"]).ToString("#,###,###,##0.00");
+        }
+
+        public void Discharge(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Charge " + ToString(sender, ChargeActDetail.ChargeNumber, true) + " of " + ChargeActDetail.DateCharge.ToString("dd/MM/yyyy") + " to " + ToString(sender, ChargeActDetail.NameOfChargee, true) + Environment.NewLine + "Discharged : " + Day(ChargeActDetail["DateDisCharge"]);
+        }
+
+        public void Meeting(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Annual General Meeting No. " + Dec(AGMAct["AGMNo"]).ToString("0") + " : " + Day(AGMAct["StartDateTime"]) + Environment.NewLine + (Str(AGMAct["Address"]) + " " + Str(AGMAct["PostCode"]) + " " + Str(AGMAct["Town"]) + " " + Str(AGMAct["State"])).Trim();
+        }
+
+        public void Dividend(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = Str(DividendActDetail["EventName"]) + " for the year ended " + Day(DividendActDetail["YearEnd"]) + ", payable " + Day(DividendActDetail["PaymentDate"]) + Environment.NewLine + "Total dividend RM" + (Dec(DividendActDetail["STTotalDividend"]) + Dec(DividendActDetail["FTotalDividend"]) + Dec(DividendActDetail["ETotalDividend"])).ToString("#,###,###,##0.00");
+        }
+
+        // The rows each form reports: the secretaries resigning, removed or deceased (48E) and those
+        // appointed (48F), the directors appointed (48A), the increase of capital or change of name
+        // (11), the shares allotted otherwise than in cash (25), the charges discharged (41 to 43).
+        public void DataSecretaryActDetail14__GetFilter(object sender, StiFilterEventArgs e) { int id = Convert.ToInt32(SecretaryActDetail["EventId"]); e.Value = id >= 20 && id <= 22; }
+
+        public void DataSecretaryActDetail15__GetFilter(object sender, StiFilterEventArgs e) { e.Value = Convert.ToInt32(SecretaryActDetail["EventId"]) == 11; }
+
+        public void DataDirectorActDetail17__GetFilter(object sender, StiFilterEventArgs e) { int id = Convert.ToInt32(DirectorActDetail["EventId"]); e.Value = id == 11 || id == 12; }
+
+        public void DataOtherActDetail18__GetFilter(object sender, StiFilterEventArgs e) { int id = Convert.ToInt32(OtherActDetail["EventId"]); e.Value = id == 4 || id == 5; }
+
+        public void DataMemberActDetail24__GetFilter(object sender, StiFilterEventArgs e) { e.Value = MemberActDetail.UnitShareOtherwise > 0; }
+
+        public void DataChargeActDetail32__GetFilter(object sender, StiFilterEventArgs e) { e.Value = Convert.ToInt32(ChargeActDetail["EventId"]) == 2; }
+
+        public void DataChargeActDetail33__GetFilter(object sender, StiFilterEventArgs e) { DataChargeActDetail32__GetFilter(sender, e); }
+
+        public void DataChargeActDetail34__GetFilter(object sender, StiFilterEventArgs e) { DataChargeActDetail32__GetFilter(sender, e); }
+
+        public void DataChargeActDetail35__GetFilter(object sender, StiFilterEventArgs e) { DataChargeActDetail32__GetFilter(sender, e); }
 
         public void Text1__GetValue(object sender, StiGetValueEventArgs e)
         {
@@ -216,14 +409,11 @@ namespace Reports
 
         /// <summary>
         /// Form 49 goes with the appointments, resignations and changes of directors, managers and
-        /// secretaries; it prints only when the activities hold one.
+        /// secretaries; it prints only when it is ticked on the report screen.
         /// </summary>
         private void Form49Page_Conditions(object sender, System.EventArgs e)
         {
-            if (DirectorActDetail.Count == 0 && ManagerActDetail.Count == 0 && SecretaryActDetail.Count == 0)
-            {
-                ((StiComponent)sender).Enabled = false;
-            }
+            ((StiComponent)sender).Enabled = Ticked(16);
         }
 
         public void Text3__GetValue(object sender, StiGetValueEventArgs e)

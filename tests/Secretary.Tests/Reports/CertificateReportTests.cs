@@ -65,7 +65,8 @@ namespace Secretary.Tests.Reports
         public void FormsPrintOnlyForTheActivitiesPosted()
         {
             var data = new DataSet("DsElrotorActivity");
-            ReportRun.Table(data, "ActRptHeader", new object[] { "CompanyName", typeof(string), "BusRegisterNo", typeof(string) }, new object[] { "Alpha Sdn. Bhd.", "123456-A" });
+            // Form 49 ticked on the report screen, Form 24 not
+            ReportRun.Table(data, "ActRptHeader", new object[] { "CompanyName", typeof(string), "BusRegisterNo", typeof(string), "HaveReportId16", typeof(bool), "HaveReportId19", typeof(bool) }, new object[] { "Alpha Sdn. Bhd.", "123456-A", true, false });
             ReportRun.Table(data, "DirectorActDetail", new object[] { "DirectorName", typeof(string), "EventName", typeof(string), "EventDate", typeof(DateTime), "ICNo0", typeof(string), "ICNo1", typeof(string), "ICNo2", typeof(string) },
                 new object[] { "Ahmad bin Ali", "Appointment", new DateTime(2024, 6, 1), "800101", "14", "5555" });
             ReportRun.Table(data, "MemberActDetail", new object[] { "MemberName", typeof(string), "IsNew", typeof(bool) });

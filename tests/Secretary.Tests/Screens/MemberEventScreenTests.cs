@@ -63,7 +63,12 @@ namespace Secretary.Tests.Screens
 				foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
 				{
 					if (!open.Modal || !open.Visible || seen.Contains(open)) continue;
-					if (open.GetType().Name != steps.Peek().Key) return;
+					if (open.GetType().Name != steps.Peek().Key)
+					{
+						// a message no step waits for is closed, so the steps left say the test failed
+						if (open.GetType().Name == MessageBox) open.DialogResult = DialogResult.Cancel;
+						return;
+					}
 					seen.Add(open);
 					Action<Form> act = steps.Dequeue().Value;
 					// run after this tick, so the windows it opens are answered too
