@@ -2179,7 +2179,7 @@ CREATE PROCEDURE sp_get_CertificateNos(
 )
 BEGIN
     -- the number of certificates found, then the certificates: the company's active ones, with the
-    -- activity that issued them, and those issued earlier in this activity and not posted yet
+    -- activity that issued them, and those issued earlier in this activity and not posted yet,
     DECLARE Total INT;
     CREATE TEMPORARY TABLE tmp_certs AS
     SELECT x.* FROM (
@@ -2201,7 +2201,10 @@ BEGIN
     WHERE (PersonId IS NULL OR PersonId = 0 OR x.PersonId = PersonId)
       AND (Name IS NULL OR x.MemberName LIKE CONCAT('%', Name, '%'))
       AND (ICNo0 IS NULL OR x.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR x.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR x.ICNo2 = ICNo2)
-      AND (CertNo IS NULL OR CertNo = 0 OR x.CertNo = CertNo);
+      AND (CertNo IS NULL OR CertNo = 0 OR x.CertNo = CertNo)
+      -- nor those a pending transfer, consolidation, split or loss already gives up
+      AND NOT EXISTS (SELECT 1 FROM MemberActDetail u WHERE u.CompId = CompId AND u.CertNo = x.CertNo AND u.IsNew = 0)
+      AND NOT EXISTS (SELECT 1 FROM MemberActDetail u WHERE u.CompId = CompId AND u.EventId = 5 AND u.LinkCertNo = x.CertNo);
     SET Total = (SELECT COUNT(*) FROM tmp_certs);
     SELECT Total;
     SELECT t.PersonId, t.CertNo, t.MemberName, t.CertNumber, t.IsFromActivity, t.ActId, t.ActSubId, t.IsSubSet, t.IsSelect,

@@ -393,8 +393,13 @@ namespace Secretary.Tests.Screens
 					Call(f, "btnAdd_Click");
 					Assert.Equal(0, a.Left);
 				}
-				// the same lost certificate again is refused
-				using (var a = new Answers().Then("frmSchCertNo2", Certificates(2)).Then(MessageBox, Ok))
+				// the lost certificate is no longer offered
+				using (var a = new Answers().Then("frmSchCertNo2", d =>
+				{
+					Call(d, "btnSearch_Click");
+					Assert.DoesNotContain(2m, ((DsElrotorActivity)Screen.Get<object>(d, "dsSchCertNo")).SchCertNos.Cast<DsElrotorActivity.SchCertNosRow>().Select(r => r.CertNo));
+					d.DialogResult = DialogResult.Cancel;
+				}))
 				{
 					Call(f, "btnAdd_Click");
 					Assert.Equal(0, a.Left);
