@@ -4010,9 +4010,10 @@ BEGIN
     SELECT d.CompId, d.ActId, d.ActSubId, d.IsSubSet, d.EventId, d.EventNo, d.ItemNo,
            CASE d.EventId WHEN 1 THEN 'Allotment' WHEN 2 THEN 'Transfer' WHEN 3 THEN 'Split' WHEN 4 THEN 'Consolidation' WHEN 5 THEN 'Loss' END AS EventName,
            MAX(d.IsNew) AS IsNew, MAX(d.EventNumber) AS EventNumber,
-           GROUP_CONCAT(IF(d.IsNew = 0, d.CertNumber, NULL) SEPARATOR ', ') AS CertNumbers,
-           GROUP_CONCAT(IF(d.IsNew = 0, d.MemberName, NULL) SEPARATOR ', ') AS MemberNames,
-           GROUP_CONCAT(IF(d.IsNew = 0, CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS UnitShares,
+           -- the certificates given up; an allotment gives up none and shows its allottees, a loss its lost certificate
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), IF(d.EventId = 5, CAST(d.LinkCertNo AS CHAR), d.CertNumber), NULL) SEPARATOR ', ') AS CertNumbers,
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), d.MemberName, NULL) SEPARATOR ', ') AS MemberNames,
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS UnitShares,
            GROUP_CONCAT(IF(d.IsNew = 1, d.CertNumber, NULL) SEPARATOR ', ') AS NewCertNumbers,
            GROUP_CONCAT(IF(d.IsNew = 1, d.MemberName, NULL) SEPARATOR ', ') AS NewMemberNames,
            GROUP_CONCAT(IF(d.IsNew = 1, CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS NewUnitShares,

@@ -469,7 +469,8 @@ namespace Secretary
                         rowConsoTo.AmtPaid = rowConsoFrom.AmtPaid;
                         rowConsoTo.AmtDue = rowConsoFrom.AmtDue;
                         rowConsoTo.PremiumAmt = rowConsoFrom.PremiumAmt;
-                        rowConsoTo.ConsiderAmt = rowConsoFrom.ConsiderAmt;
+                        // the source's consideration for each share, over the new certificate's shares
+                        rowConsoTo.ConsiderAmt = Math.Round(rowConsoFrom.ConsiderAmt / (rowConsoFrom.UnitShareCash + rowConsoFrom.UnitShareOtherwise) * (frm.unitShareCash + frm.unitShareOtherwise), 2);
 
                         rowConsoTo.AddressId = rowConsoFrom.AddressId;
                         rowConsoTo.Address = rowConsoFrom.Address;

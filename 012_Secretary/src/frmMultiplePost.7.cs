@@ -901,6 +901,14 @@ namespace Secretary
                                 break;
                             #endregion
                         }
+
+                        // The rows given this event show its name at once, as they do when the
+                        // activity is read again.
+                        foreach (DsElrotorActivity.DirectorActDetailRow row in dsDir_act.DirectorActDetail)
+                        {
+                            if (row.RowState != DataRowState.Deleted && row.EventId == rowEventDir.EventId)
+                                row.EventName = rowEventDir.EventName;
+                        }
                     }
                 }
             }

@@ -468,7 +468,8 @@ namespace Secretary
                         rowSplitTo.AmtPaid = rowSplitFrom.AmtPaid;
                         rowSplitTo.AmtDue = rowSplitFrom.AmtDue;
                         rowSplitTo.PremiumAmt = rowSplitFrom.PremiumAmt;
-                        rowSplitTo.ConsiderAmt = rowSplitFrom.ConsiderAmt;
+                        // the source's consideration for each share, over the new certificate's shares
+                        rowSplitTo.ConsiderAmt = Math.Round(rowSplitFrom.ConsiderAmt / (rowSplitFrom.UnitShareCash + rowSplitFrom.UnitShareOtherwise) * (frm.unitShareCash + frm.unitShareOtherwise), 2);
 
                         rowSplitTo.AddressId = rowSplitFrom.AddressId;
                         rowSplitTo.Address = rowSplitFrom.Address;
