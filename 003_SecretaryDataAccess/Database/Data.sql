@@ -105,7 +105,7 @@ INSERT INTO RemindType (RemindType, RemindTypeName, TypeStr, TypeValue) VALUES
 
 -- Share lists the code names by id (Form 24: CTypeId 1 cash / 2 otherwise than cash; SCatId 1-3).
 INSERT INTO CertificateType (CTypeId, Name) VALUES (1, 'Cash'), (2, 'Otherwise Than Cash');
-INSERT INTO ShareCategory (SCatId, Name) VALUES (1, 'Ordinary'), (2, 'Preference'), (3, 'Others');
+INSERT INTO ShareCategory (SCatId, Name) VALUES (1, 'Preference'), (2, 'Ordinary'), (3, 'Others');
 INSERT INTO ShareType (STypeId, Name) VALUES (1, 'Fully Paid'), (2, 'Partly Paid');
 INSERT INTO ShareHeld (SHeldId, Name) VALUES (1, 'Beneficially'), (2, 'As Nominee');
 
