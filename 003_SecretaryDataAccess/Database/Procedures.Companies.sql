@@ -2304,13 +2304,13 @@ BEGIN
            d.PostCode, d.Town, d.State, d.DateOfBirth, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo, d.OldICNo, d.RaceId, d.CountryResId,
            d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText, PostBy, UUID(), NOW()
     FROM IncCompanySecretary d JOIN Company c ON c.CompId = d.CompId WHERE d.CompId = CompId;
-    INSERT INTO CompanyCertificate (CompId, CertNo, EventId, EventNo, IsCompany, PersonId, MemberName, DateIn, SCatId, STypeId, SHeldId,
+    INSERT INTO CompanyCertificate (CompId, CertNo, CertNumber, EventId, EventNo, IsCompany, PersonId, MemberName, DateIn, SCatId, STypeId, SHeldId,
                                     CTypeId, FolioNo, RepresentBy, UnitShareCash, UnitShareOtherwise, NominalAmt, AmtPaid, AmtDue,
                                     PremiumAmt, ConsiderAmt, AddressId, Address, PostCode, Town, State, ICNo0, ICNo1, ICNo2, PassportNo,
                                     OldICNo, RaceId, CountryResId, Occupation, DateOfBirth, DateIncorporate, BusRegisterNo0,
                                     BusRegisterNo1, ControlByCitizen, Native, IsMale, IsInitial, IsHistory, UseCustomID, CustomID,
                                     CustomText, CreateBy, TrackId, CreateDateTime)
-    SELECT d.CompId, d.AutoCertNo, 1, 0, d.IsCompany, d.MemberId, d.MemberName, c.DateIncorporate, d.SCatId, d.STypeId, d.SHeldId,
+    SELECT d.CompId, d.AutoCertNo, CAST(CAST(d.AutoCertNo AS DECIMAL(18,0)) AS CHAR), 1, 0, d.IsCompany, d.MemberId, d.MemberName, c.DateIncorporate, d.SCatId, d.STypeId, d.SHeldId,
            d.CTypeId, d.FolioNo, d.RepresentBy, d.UnitShareCash, d.UnitShareOtherwise, d.NominalAmt, d.AmtPaid, d.AmtDue, d.PremiumAmt,
            d.ConsiderAmt, d.AddressId, d.Address, d.PostCode, d.Town, d.State, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo, d.OldICNo,
            d.RaceId, d.CountryResId, d.Occupation, d.DateOfBirth, d.DateIncorporate, d.BusRegisterNo0, d.BusRegisterNo1,
