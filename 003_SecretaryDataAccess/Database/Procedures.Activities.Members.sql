@@ -1458,7 +1458,8 @@ CREATE PROCEDURE sp_chk_Isvalid_MemberActDetail_FirstCertNo(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(CertNo > 0 AND NOT EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo >= CertNo), 1, 0);
+    SET `Return` = IF(CertNo > 0 AND NOT EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo >= CertNo)
+        AND NOT EXISTS(SELECT 1 FROM CompanyCertificate c WHERE c.CompId = CompId AND c.CertNo >= CertNo), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_Isvalid_MemberActDetail_FirstConsoNo$$
@@ -1519,7 +1520,10 @@ CREATE PROCEDURE sp_chk_MemberActDetail_CertNo_InSequence(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = 1;
+    -- the certificates the activity issues run on without a gap or a number used twice
+    SET `Return` = (SELECT IF(COUNT(*) = 0 OR (COUNT(*) = COUNT(DISTINCT t.CertNo) AND COUNT(*) = MAX(t.CertNo) - MIN(t.CertNo) + 1), 1, 0)
+        FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId AND t.IsSubSet = IsSubSet
+          AND t.IsNew = 1 AND t.CertNo > 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_MemberActDetail_ReCleaningBugItem$$
@@ -1533,7 +1537,9 @@ CREATE PROCEDURE sp_chk_MemberActDetail_ReCleaningBugItem(
 BEGIN
     DELETE t FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId AND t.IsSubSet = IsSubSet
       AND t.MemberId IS NULL AND t.CertNo IS NULL;
-    SET `Return` = 1;
+    -- a bad item is one the cleaning could not take away: a row still without its member or certificate
+    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.ActId = ActId AND t.ActSubId = ActSubId
+        AND t.IsSubSet = IsSubSet AND (t.MemberId IS NULL OR t.CertNo IS NULL)), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_chk_SplitNo_IsFirstTimeUse$$
@@ -1766,7 +1772,8 @@ CREATE PROCEDURE sp_exists_CertificateNo(
     OUT `Return` INT
 )
 BEGIN
-    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo > 0), 1, 0);
+    SET `Return` = IF(EXISTS(SELECT 1 FROM MemberActDetail t WHERE t.CompId = CompId AND t.CertNo > 0)
+        OR EXISTS(SELECT 1 FROM CompanyCertificate c WHERE c.CompId = CompId AND c.CertNo > 0), 1, 0);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_exists_CertNo_Already_DateOut$$
@@ -2126,7 +2133,25 @@ BEGIN
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
       AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
       AND (`CertNo` IS NULL OR t.`CertNo` = `CertNo`)
-      AND (`IsNew` IS NULL OR t.`IsNew` = `IsNew`);
+      AND (`IsNew` IS NULL OR t.`IsNew` = `IsNew`)
+    -- a certificate no activity issued (from the incorporation) is read from the company's certificates
+    UNION ALL
+    SELECT c.`CompId`, 0, 0, 0, 0, c.`EventId`, c.`CertNo`, 1, 0, COALESCE(c.`EventNo`, 0), COALESCE(c.`PersonId`, 0),
+        COALESCE(c.`MemberName`, ''), c.`IsMale`, c.`UnitShareCash`, c.`UnitShareOtherwise`, c.`CreateBy`,
+        COALESCE(c.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)), COALESCE(c.`EditBy`, 0), c.`EditDateTime`, c.`IsCompany`,
+        COALESCE(c.`SCatId`, 0), COALESCE(c.`STypeId`, 0), COALESCE(c.`SHeldId`, 0), COALESCE(c.`CTypeId`, 0), c.`FolioNo`,
+        c.`RepresentBy`, c.`NominalAmt`, c.`AmtPaid`, c.`AmtDue`, c.`PremiumAmt`, c.`ConsiderAmt`, c.`AddressId`, c.`Address`,
+        c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`, c.`OldICNo`, c.`RaceId`, c.`CountryResId`,
+        c.`DateOfBirth`, COALESCE(c.`Occupation`, ''), c.`DateIncorporate`, c.`BusRegisterNo0`, c.`BusRegisterNo1`,
+        c.`ControlByCitizen`, c.`Native`, c.`WithName`, c.`WithAddress`, c.`WithPostCode`, c.`WithTown`, c.`WithState`,
+        c.`WithICNo0`, c.`WithICNo1`, c.`WithICNo2`, c.`WithPassportNo`, c.`WithOldICNo`, c.`WithOccupation`, c.`TrackId`,
+        COALESCE(c.`CertNumber`, CAST(c.`CertNo` AS CHAR)), c.`EventNumber`, NULL, NULL,
+        (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = c.`CountryResId`),
+        (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = c.`RaceId`),
+        c.`UseCustomID`, c.`CustomID`, c.`CustomText`
+    FROM `CompanyCertificate` c
+    WHERE `ActId` = 0 AND c.`CompId` = `CompId` AND c.`CertNo` = `CertNo` AND (`IsNew` IS NULL OR `IsNew` = 1)
+      AND NOT EXISTS(SELECT 1 FROM `MemberActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`CertNo` = c.`CertNo` AND d.`IsNew` = 1);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CertificateNo_NextCertNo$$
@@ -2135,7 +2160,8 @@ CREATE PROCEDURE sp_get_CertificateNo_NextCertNo(
     OUT `NextCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) + 1 INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId)) + 1
+        INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CertificateNos$$
@@ -2153,7 +2179,7 @@ CREATE PROCEDURE sp_get_CertificateNos(
 )
 BEGIN
     -- the number of certificates found, then the certificates: the company's active ones, with the
-    -- activity that issued them, and those issued earlier in this activity and not posted yet
+    -- activity that issued them, and those issued earlier in this activity and not posted yet,
     DECLARE Total INT;
     CREATE TEMPORARY TABLE tmp_certs AS
     SELECT x.* FROM (
@@ -2175,7 +2201,10 @@ BEGIN
     WHERE (PersonId IS NULL OR PersonId = 0 OR x.PersonId = PersonId)
       AND (Name IS NULL OR x.MemberName LIKE CONCAT('%', Name, '%'))
       AND (ICNo0 IS NULL OR x.ICNo0 = ICNo0) AND (ICNo1 IS NULL OR x.ICNo1 = ICNo1) AND (ICNo2 IS NULL OR x.ICNo2 = ICNo2)
-      AND (CertNo IS NULL OR CertNo = 0 OR x.CertNo = CertNo);
+      AND (CertNo IS NULL OR CertNo = 0 OR x.CertNo = CertNo)
+      -- nor those a pending transfer, consolidation, split or loss already gives up
+      AND NOT EXISTS (SELECT 1 FROM MemberActDetail u WHERE u.CompId = CompId AND u.CertNo = x.CertNo AND u.IsNew = 0)
+      AND NOT EXISTS (SELECT 1 FROM MemberActDetail u WHERE u.CompId = CompId AND u.EventId = 5 AND u.LinkCertNo = x.CertNo);
     SET Total = (SELECT COUNT(*) FROM tmp_certs);
     SELECT Total;
     SELECT t.PersonId, t.CertNo, t.MemberName, t.CertNumber, t.IsFromActivity, t.ActId, t.ActSubId, t.IsSubSet, t.IsSelect,
@@ -2811,7 +2840,8 @@ BEGIN
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
+      AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_AllotRestrictInfo$$
@@ -2833,7 +2863,8 @@ BEGIN
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`)
+      AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_Consolidate$$
@@ -3042,7 +3073,8 @@ CREATE PROCEDURE sp_get_MemberActDetail_LastCertNo(
     OUT `LastCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) INTO LastCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId))
+        INTO LastCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_LastConsoNo$$
@@ -3270,7 +3302,8 @@ CREATE PROCEDURE sp_get_MemberActDetail_NextCertNo(
     OUT `NextCertNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(t.CertNo), 0) + 1 INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
+    SELECT GREATEST(COALESCE(MAX(t.CertNo), 0), (SELECT COALESCE(MAX(c.CertNo), 0) FROM CompanyCertificate c WHERE c.CompId = CompId)) + 1
+        INTO NextCertNo FROM MemberActDetail t WHERE t.CompId = CompId;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_MemberActDetail_NextEventNo$$
@@ -3977,9 +4010,10 @@ BEGIN
     SELECT d.CompId, d.ActId, d.ActSubId, d.IsSubSet, d.EventId, d.EventNo, d.ItemNo,
            CASE d.EventId WHEN 1 THEN 'Allotment' WHEN 2 THEN 'Transfer' WHEN 3 THEN 'Split' WHEN 4 THEN 'Consolidation' WHEN 5 THEN 'Loss' END AS EventName,
            MAX(d.IsNew) AS IsNew, MAX(d.EventNumber) AS EventNumber,
-           GROUP_CONCAT(IF(d.IsNew = 0, d.CertNumber, NULL) SEPARATOR ', ') AS CertNumbers,
-           GROUP_CONCAT(IF(d.IsNew = 0, d.MemberName, NULL) SEPARATOR ', ') AS MemberNames,
-           GROUP_CONCAT(IF(d.IsNew = 0, CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS UnitShares,
+           -- the certificates given up; an allotment gives up none and shows its allottees, a loss its lost certificate
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), IF(d.EventId = 5, CAST(d.LinkCertNo AS CHAR), d.CertNumber), NULL) SEPARATOR ', ') AS CertNumbers,
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), d.MemberName, NULL) SEPARATOR ', ') AS MemberNames,
+           GROUP_CONCAT(IF(d.IsNew = 0 OR d.EventId IN (1, 5), CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS UnitShares,
            GROUP_CONCAT(IF(d.IsNew = 1, d.CertNumber, NULL) SEPARATOR ', ') AS NewCertNumbers,
            GROUP_CONCAT(IF(d.IsNew = 1, d.MemberName, NULL) SEPARATOR ', ') AS NewMemberNames,
            GROUP_CONCAT(IF(d.IsNew = 1, CAST(COALESCE(d.UnitShareCash, 0) + COALESCE(d.UnitShareOtherwise, 0) AS DECIMAL(18,0)), NULL) SEPARATOR ', ') AS NewUnitShares,
@@ -4051,8 +4085,9 @@ BEGIN
         t.`AmtPaid`,
         t.`AmtDue`,
         t.`PremiumAmt`
-    FROM `CompanyCertificate` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    FROM `MemberActDetail` t
+    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+      AND t.`CompId` = `CompId` AND t.`EventId` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_RegDirector_DirectorShareHolding$$

@@ -15,7 +15,7 @@ namespace Secretary.Tests.Screens
 	// through their list screens' own handlers, with the dialogs they open answered as a user would,
 	// on an incorporated company of its own whose two members got their certificates from a first
 	// posted allotment. Holdings are read back after posting. Needs a display.
-	public class MemberEventScreenTests : IDisposable
+	public partial class MemberEventScreenTests : IDisposable
 	{
 		const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 		readonly CompanyInfo companies = new CompanyInfo();
@@ -63,7 +63,12 @@ namespace Secretary.Tests.Screens
 				foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
 				{
 					if (!open.Modal || !open.Visible || seen.Contains(open)) continue;
-					if (open.GetType().Name != steps.Peek().Key) return;
+					if (open.GetType().Name != steps.Peek().Key)
+					{
+						// a message no step waits for is closed, so the steps left say the test failed
+						if (open.GetType().Name == MessageBox) open.DialogResult = DialogResult.Cancel;
+						return;
+					}
 					seen.Add(open);
 					Action<Form> act = steps.Dequeue().Value;
 					// run after this tick, so the windows it opens are answered too
@@ -388,8 +393,13 @@ namespace Secretary.Tests.Screens
 					Call(f, "btnAdd_Click");
 					Assert.Equal(0, a.Left);
 				}
-				// the same lost certificate again is refused
-				using (var a = new Answers().Then("frmSchCertNo2", Certificates(2)).Then(MessageBox, Ok))
+				// the lost certificate is no longer offered
+				using (var a = new Answers().Then("frmSchCertNo2", d =>
+				{
+					Call(d, "btnSearch_Click");
+					Assert.DoesNotContain(2m, ((DsElrotorActivity)Screen.Get<object>(d, "dsSchCertNo")).SchCertNos.Cast<DsElrotorActivity.SchCertNosRow>().Select(r => r.CertNo));
+					d.DialogResult = DialogResult.Cancel;
+				}))
 				{
 					Call(f, "btnAdd_Click");
 					Assert.Equal(0, a.Left);
