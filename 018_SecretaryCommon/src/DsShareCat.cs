@@ -5,8 +5,8 @@ namespace Secretary.Common {
     /// </summary>
     public class DsShareCat {
         public enum Category {
-            Ordinary = 1,
-            Preference = 2
+            Preference = 1,
+            Ordinary = 2
         }
     }
 }

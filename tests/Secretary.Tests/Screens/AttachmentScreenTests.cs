@@ -58,6 +58,9 @@ namespace Secretary.Tests.Screens
 		{
 			string document = Path.Combine(Path.GetTempPath(), "board-minutes.txt");
 			File.WriteAllText(document, "Minutes of the board meeting");
+			// No stored path, so the file dialog opens where a first attachment opens it: Mono's dialog can hang on
+			// closing over a folder holding pictures (its thumbnail thread), as the last run's temporary folder may.
+			GlobalFunction.Register_SetValue_String("Attachment Path", "");
 			frmAttachDoc f = Open();
 			string company = Screen.Get<string>(f, "rootFullPath");
 			try
