@@ -2099,7 +2099,8 @@ BEGIN
            c.ThirdARRemindDate, c.Name AS CompanyName, c.ReferenceNo,
            (SELECT i.Name FROM Identifier i WHERE i.IdentId = c.IdentId) AS IDName,
            c.BusRegisterNo0, c.BusRegisterNo1, c.DateIncorporate, c.LastAccMadeDate, c.NextAccDueDate, c.LastARMadeDate, c.NextARDueDate,
-           (SELECT MAX(a.LastAGMDate) FROM AGMAct a WHERE a.CompId = c.CompId) AS AGMDate, c.Remark
+           (SELECT MAX(a.LastAGMDate) FROM AGMAct a WHERE a.CompId = c.CompId) AS AGMDate, c.Remark,
+           c.CreateDateTime, (SELECT u.Name FROM `User` u WHERE u.UserId = c.CreateBy) AS CreateBy
     FROM Company c
     WHERE (Name IS NULL OR c.Name LIKE CONCAT('%', Name, '%'))
       AND (IdentId IS NULL OR IdentId = -1 OR COALESCE(c.IdentId, 0) = IdentId)

@@ -39,6 +39,9 @@ namespace Secretary.Tests.Screens
 				Assert.Contains(name, text);
 				Assert.Contains("765432", text);
 				Assert.Contains("02-03-2020", text);
+				// Create Date and Create By: the day the test made the company, and its maker, user 1 (admin).
+				Assert.Contains(DateTime.Today.ToString("dd-MM-yyyy"), text);
+				Assert.Contains("admin", text);
 			}
 		}
 
