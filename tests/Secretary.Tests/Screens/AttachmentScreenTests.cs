@@ -56,10 +56,11 @@ namespace Secretary.Tests.Screens
 		[Fact]
 		public void AddsARootFolderAndADocumentAndListsTheDocument()
 		{
-			string document = Path.Combine(Path.GetTempPath(), "board-minutes.txt");
+			// The document alone in a folder of its own, where the file dialog opens: Mono's dialog can hang on
+			// closing over a folder holding pictures (its thumbnail thread), as the temporary folder may.
+			string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "attachment-" + Process.GetCurrentProcess().Id)).FullName;
+			string document = Path.Combine(folder, "board-minutes.txt");
 			File.WriteAllText(document, "Minutes of the board meeting");
-			// No stored path, so the file dialog opens where a first attachment opens it: Mono's dialog can hang on
-			// closing over a folder holding pictures (its thumbnail thread), as the last run's temporary folder may.
 			GlobalFunction.Register_SetValue_String("Attachment Path", "");
 			frmAttachDoc f = Open();
 			string company = Screen.Get<string>(f, "rootFullPath");
@@ -90,7 +91,7 @@ namespace Secretary.Tests.Screens
 			{
 				f.Dispose();
 				Directory.Delete(company, true);
-				File.Delete(document);
+				Directory.Delete(folder, true);
 			}
 		}
 
