@@ -2117,11 +2117,12 @@ CREATE PROCEDURE sp_print_ConsentLetter(
     IN `IsSubSet` INT
 )
 BEGIN
-    SELECT t.`CompId`,
+    -- one row for each transfer of the activity (a transfer link), its transferors and transferees below
+    SELECT DISTINCT t.`CompId`,
         t.`ItemNo`,
         t.`LinkId`
     FROM `MemberActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    WHERE t.`EventId` = 2 AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
       AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
@@ -2131,12 +2132,12 @@ BEGIN
         t.`CertNo`,
         t.`MemberId`,
         t.`MemberName`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShare`,
+        t.`UnitShareCash` + t.`UnitShareOtherwise` AS `UnitShare`,
         t.`CertNumber`,
         t.`RaceId`,
         t.`IsMale`
     FROM `MemberActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    WHERE t.`EventId` = 2 AND t.`IsNew` = 0 AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
       AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
@@ -2146,12 +2147,12 @@ BEGIN
         t.`CertNo`,
         t.`MemberId`,
         t.`MemberName`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShare`,
+        t.`UnitShareCash` + t.`UnitShareOtherwise` AS `UnitShare`,
         t.`IsMale`,
         t.`RaceId`,
         t.`CertNumber`
     FROM `MemberActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    WHERE t.`EventId` = 2 AND t.`IsNew` = 1 AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
       AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
@@ -2167,11 +2168,12 @@ CREATE PROCEDURE sp_print_ConsentLetter_Posted(
     IN `MPostId` INT
 )
 BEGIN
-    SELECT t.`CompId`,
+    -- one row for each transfer of the activity (a transfer link), its transferors and transferees below
+    SELECT DISTINCT t.`CompId`,
         t.`ItemNo`,
         t.`LinkId`
     FROM `MemberActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+    WHERE t.`EventId` = 2 AND EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
@@ -2182,12 +2184,12 @@ BEGIN
         t.`CertNo`,
         t.`MemberId`,
         t.`MemberName`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShare`,
+        t.`UnitShareCash` + t.`UnitShareOtherwise` AS `UnitShare`,
         t.`CertNumber`,
         t.`RaceId`,
         t.`IsMale`
     FROM `MemberActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+    WHERE t.`EventId` = 2 AND t.`IsNew` = 0 AND EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
@@ -2198,12 +2200,12 @@ BEGIN
         t.`CertNo`,
         t.`MemberId`,
         t.`MemberName`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShare`,
+        t.`UnitShareCash` + t.`UnitShareOtherwise` AS `UnitShare`,
         t.`IsMale`,
         t.`RaceId`,
         t.`CertNumber`
     FROM `MemberActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+    WHERE t.`EventId` = 2 AND t.`IsNew` = 1 AND EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
       AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)

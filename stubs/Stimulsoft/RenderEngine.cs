@@ -40,7 +40,7 @@ namespace Stimulsoft.Report
         private readonly List<Waiting> waiting = new List<Waiting>();
         private StiPage template;
         private StiPage current;
-        private double y, bodyTop, bodyBottom;
+        private double y, bodyTop, bodyBottom, offset, nestedBottom;
         private bool inPageBands;
         private int pageNumberStart;
 
@@ -105,7 +105,7 @@ namespace Stimulsoft.Report
                     if (data.MasterComponent is StiDataBand master && links.ContainsKey(master)) links[master].Details.Add(data);
                     lastData = data;
                 }
-                else if (band is StiGroupFooterBand groupFooter && lastData != null) links[lastData].GroupFooters.Add(groupFooter);
+                else if (band is StiGroupFooterBand groupFooter && lastData != null) links[lastData].GroupFooters.Insert(0, groupFooter);
                 else if (band is StiFooterBand && lastData != null) links[lastData].Footers.Add(band);
                 if (!(band is StiChildBand)) lastBand = band;
             }
@@ -187,7 +187,7 @@ namespace Stimulsoft.Report
                     RenderGroupFooters(bandLinks, changed);
                     source.Position = i;
                 }
-                for (int g = changed; g < bandLinks.GroupHeaders.Count; g++) RenderBand(bandLinks.GroupHeaders[g]);
+                for (int g = changed; g < bandLinks.GroupHeaders.Count; g++) { bandLinks.GroupHeaders[g].InvokeBeginRender(); RenderBand(bandLinks.GroupHeaders[g]); }
 
                 band.InvokeRendering();
                 if (band.StartNewPage && i > 0)
@@ -223,7 +223,12 @@ namespace Stimulsoft.Report
 
         private void RenderGroupFooters(BandLinks bandLinks, int fromLevel)
         {
-            for (int g = bandLinks.GroupFooters.Count - 1; g >= fromLevel; g--) RenderBand(bandLinks.GroupFooters[g]);
+            // the footers close the innermost groups, the nearest the data band the innermost
+            for (int g = bandLinks.GroupHeaders.Count - 1, f = g - bandLinks.GroupHeaders.Count + bandLinks.GroupFooters.Count; g >= fromLevel; g--, f--)
+            {
+                bandLinks.GroupHeaders[g].InvokeEndRender();
+                if (f >= 0) RenderBand(bandLinks.GroupFooters[f]);
+            }
         }
 
         /// <summary>
@@ -275,8 +280,11 @@ namespace Stimulsoft.Report
             if (band.Enabled)
             {
                 if (!inPageBands && y + band.Height > bodyBottom && y > bodyTop) NewPage();
-                foreach (StiComponent component in band.Components) RenderComponent(component, band.Left, y);
-                y += band.Height;
+                double outerBottom = nestedBottom;
+                nestedBottom = 0;
+                foreach (StiComponent component in band.Components) RenderComponent(component, offset + band.Left, y);
+                y = Math.Max(y + band.Height, nestedBottom);
+                nestedBottom = outerBottom;
                 if (links.TryGetValue(band, out BandLinks bandLinks))
                     foreach (StiChildBand child in bandLinks.Children) RenderBand(child);
             }
@@ -292,10 +300,27 @@ namespace Stimulsoft.Report
             if (component.Enabled)
             {
                 if (component is StiSimpleText text) RenderText(text, left, top);
+                else if (component is StiDataBand nested) RenderNested(nested, left, top);
                 else if (component is StiContainer container && !(container is StiBand))
                     foreach (StiComponent inner in container.Components) RenderComponent(inner, left + container.Left, top + container.Top);
             }
             state.Restore();
+        }
+
+        /// <summary>A data band inside a container prints its rows there, the detail rows of its master's current row; the band holding it grows to them.</summary>
+        private void RenderNested(StiDataBand band, double left, double top)
+        {
+            double outerY = y, outerOffset = offset;
+            int line = Line;
+            StiDataSource master = band.MasterComponent is StiDataBand m ? report.Dictionary.DataSources[m.DataSourceName] : null;
+            if (!links.ContainsKey(band)) links[band] = new BandLinks();
+            y = top + band.Top;
+            offset = left;
+            RenderDataBand(band, master == null || master.Rows.Count == 0 ? null : master.Rows[master.Position]);
+            nestedBottom = Math.Max(nestedBottom, y);
+            y = outerY;
+            offset = outerOffset;
+            Line = line;
         }
 
         private void RenderText(StiSimpleText text, double left, double top)
