@@ -1043,7 +1043,8 @@ BEGIN
         t.`CustomText`
     FROM `MemberActDetail` t
     WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
+      AND t.`EventId` = 1;
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,

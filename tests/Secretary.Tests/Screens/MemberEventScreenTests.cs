@@ -172,7 +172,7 @@ namespace Secretary.Tests.Screens
 			Assert.True(activities.Post_MultiplePost(compId, false, false, false, false, false, true, false, false, false, false, false,
 				0, 0, 0, "", 0, 0, 0, "", 0, 0, 0, "", actId, actSubId, isSubSet, trackId, 0, 0, 0, "", 0, 0, 0, "", 0, 0, 0, "",
 				postDate, mPostId, 1, "", "", "", "", 0, 0, 0, false));
-			activities.Add_PostMaster(compId, mPostId, postDate, false, false, false, false, false, true, false, false, false, false, false, false);
+			activities.Add_PostMaster(compId, mPostId, postDate, false, false, false, true, false, false, false, false, false, false, false, false);
 		}
 
 		T Open<T>() where T : Form, new()
