@@ -1307,8 +1307,24 @@ BEGIN
         t.`RaceId`
     FROM `CompanySecretary` t
     WHERE COALESCE(t.`IsRR`, 0) = 0
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
+        COALESCE(t.`PersonId`, 0) AS `PersonId`,
+        t.`DirectorName`,
+        t.`IsMale`,
+        t.`RaceId`,
+        t.`ActId`,
+        t.`ActSubId`,
+        t.`IsSubSet`
+    FROM `DirectorActDetail` t
+    WHERE EXISTS(SELECT 1 FROM `DirectorAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`MPostDate` IS NULL OR t.`MPostDate` = `MPostDate`);
+    UNION
+    -- and the company's serving directors, as the unposted batch offers them (sp_get_SignExtDirector)
+    SELECT t.`CompId`, t.`PersonId`, t.`DirectorName`, t.`IsMale`, t.`RaceId`, 0, 0, 0
+    FROM `CompanyDirector` t
+    WHERE COALESCE(t.`IsRRRR`, 0) = 0 AND t.`CompId` = `CompId`
+      AND NOT EXISTS(SELECT 1 FROM `DirectorActDetail` d JOIN `DirectorAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` WHERE a.`MPostId` = `MPostId` AND d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`);
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         t.`DirectorName`,
@@ -1319,18 +1335,13 @@ BEGIN
         t.`IsSubSet`
     FROM `DirectorActDetail` t
     WHERE EXISTS(SELECT 1 FROM `DirectorAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`PersonId`, 0) AS `PersonId`,
-        t.`DirectorName`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `DirectorActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `DirectorAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    UNION
+    -- and the company's serving directors, as the unposted batch offers them (sp_get_SignExtDirector)
+    SELECT t.`CompId`, t.`PersonId`, t.`DirectorName`, t.`IsMale`, t.`RaceId`, 0, 0, 0
+    FROM `CompanyDirector` t
+    WHERE COALESCE(t.`IsRRRR`, 0) = 0 AND t.`CompId` = `CompId`
+      AND NOT EXISTS(SELECT 1 FROM `DirectorActDetail` d JOIN `DirectorAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` WHERE a.`MPostId` = `MPostId` AND d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`);
     SELECT t.`CompId`,
         t.`PersonId`,
         t.`OrderNo`,
@@ -1354,7 +1365,13 @@ BEGIN
         t.`IsSubSet`
     FROM `SecretaryActDetail` t
     WHERE EXISTS(SELECT 1 FROM `SecretaryAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    UNION
+    -- and the company's serving secretaries, as the unposted batch offers them (sp_get_SignExtSecretary)
+    SELECT t.`CompId`, t.`PersonId`, t.`SecretaryName`, t.`SecretaryLicenseNo`, t.`IsMale`, t.`RaceId`, 0, 0, 0
+    FROM `CompanySecretary` t
+    WHERE COALESCE(t.`IsRR`, 0) = 0 AND t.`CompId` = `CompId`
+      AND NOT EXISTS(SELECT 1 FROM `SecretaryActDetail` d JOIN `SecretaryAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` WHERE a.`MPostId` = `MPostId` AND d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`);
     SELECT t.`CompId`,
         t.`PersonId`,
         t.`OrderNo`,
