@@ -18,6 +18,14 @@ BEGIN
     INSERT INTO `AuditorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
     VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
         CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
+    -- the company's serving auditors come into the new activity with no event (EventId 0), for a cessation to select
+    INSERT INTO `AuditorActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `EventId`, `EventName`, `AddressId`, `Address`,
+                                    `PostCode`, `Town`, `State`, `Occupation`, `FirmNo`, `PartnerId`, `PartnerName`, `LicenseNo`, `Designation`,
+                                    `CreateBy`, `TrackId`, `CreateDateTime`)
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`AuditorName`, 0, '', c.`AddressId`, c.`Address`,
+           c.`PostCode`, c.`Town`, c.`State`, c.`Occupation`, c.`FirmNo`, c.`PartnerId`, c.`PartnerName`, c.`LicenseNo`, c.`Designation`,
+           `CreateBy`, UUID(), NOW()
+    FROM `CompanyAuditor` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -501,6 +509,18 @@ BEGIN
     INSERT INTO `DirectorAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
     VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
         CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
+    -- the company's serving directors come into the new activity with no event (EventId 0), for a cessation or change to select
+    INSERT INTO `DirectorActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `DirectorName`, `AltForPersonId`, `OrderNo`, `EventId`,
+                                     `EventName`, `IsManDirector`, `IsMale`, `IsAltDirector`, `IsFirstDirector`, `OtherDirectorship`, `AddressId`,
+                                     `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`,
+                                     `CountryResId`, `Occupation`, `DateOfBirth`, `ShowDateOfBirthByYear`, `UseCustomID`, `CustomID`, `CustomText`,
+                                     `CreateBy`, `TrackId`, `CreateDateTime`)
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`DirectorName`, COALESCE(c.`AltForPersonId`, 0), c.`OrderNo`, 0,
+           '', COALESCE(c.`IsManDirector`, 0), c.`IsMale`, COALESCE(c.`IsAltDirector`, 0), COALESCE(c.`IsFirstDirector`, 0), c.`OtherDirectorship`, c.`AddressId`,
+           c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`, c.`OldICNo`, c.`RaceId`,
+           c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`ShowDateOfBirthByYear`, c.`UseCustomID`, c.`CustomID`, c.`CustomText`,
+           `CreateBy`, UUID(), NOW()
+    FROM `CompanyDirector` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRRRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -674,6 +694,16 @@ BEGIN
     INSERT INTO `ManagerAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
     VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
         CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
+    -- the company's serving managers come into the new activity with no event (EventId 0), for a cessation or change to select
+    INSERT INTO `ManagerActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `ManagerName`, `OrderNo`, `IsManagingDirector`, `EventId`,
+                                    `EventName`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`,
+                                    `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `IsMale`, `UseCustomID`, `CustomID`,
+                                    `CustomText`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`ManagerName`, c.`OrderNo`, COALESCE(c.`IsManagingDirector`, 0), 0,
+           '', c.`AddressId`, c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`,
+           c.`OldICNo`, c.`RaceId`, c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`IsMale`, c.`UseCustomID`, c.`CustomID`,
+           c.`CustomText`, `CreateBy`, UUID(), NOW()
+    FROM `CompanyManager` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -796,6 +826,16 @@ BEGIN
     INSERT INTO `SecretaryAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
     VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
         CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
+    -- the company's serving secretaries come into the new activity with no event (EventId 0), for a cessation or change to select
+    INSERT INTO `SecretaryActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `SecretaryName`, `OrderNo`, `EventId`, `EventName`,
+                                      `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`,
+                                      `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `IsMale`, `UseCustomID`,
+                                      `CustomID`, `CustomText`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`SecretaryName`, c.`OrderNo`, 0, '',
+           c.`SecretaryLicenseNo`, c.`AddressId`, c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`,
+           c.`PassportNo`, c.`OldICNo`, c.`RaceId`, c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`IsMale`, c.`UseCustomID`,
+           c.`CustomID`, c.`CustomText`, `CreateBy`, UUID(), NOW()
+    FROM `CompanySecretary` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -919,6 +959,12 @@ BEGIN
     INSERT INTO `TaxAgentAct` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, `TrackId`, `CreateDateTime`, `ActName`)
     VALUES (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `RootActId`, `RootActSubId`, `CreateBy`, v_TrackId, NOW(),
         CONCAT(`ActId`, '.', `ActSubId`, IF(`IsSubSet` = 0, '', CONCAT('.', `IsSubSet`))));
+    -- the company's serving tax agents come into the new activity with no event (EventId 0), for a cessation to select
+    INSERT INTO `TaxAgentActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `TaxAgentId`, `TaxAgentName`, `EventId`, `EventName`, `AddressId`,
+                                     `Address`, `PostCode`, `Town`, `State`, `CardTypeId`, `CardNo`, `LicenseNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`TaxAgentId`, c.`TaxAgentName`, 0, '', c.`AddressId`,
+           c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`CardTypeId`, c.`CardNo`, c.`LicenseNo`, `CreateBy`, UUID(), NOW()
+    FROM `CompanyTaxAgent` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,

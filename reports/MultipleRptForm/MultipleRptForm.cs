@@ -370,6 +370,13 @@ namespace Reports
 
         public void DataDirectorActDetail17__GetFilter(object sender, StiFilterEventArgs e) { int id = Convert.ToInt32(DirectorActDetail["EventId"]); e.Value = id == 11 || id == 12; }
 
+        // Form 49 reports the officers given an event; a serving officer the activity holds with none (EventId 0) is no change.
+        public void DataDirectorActDetail__GetFilter(object sender, StiFilterEventArgs e) { e.Value = Convert.ToInt32(DirectorActDetail["EventId"]) != 0; }
+
+        public void DataManagerActDetail__GetFilter(object sender, StiFilterEventArgs e) { e.Value = Convert.ToInt32(ManagerActDetail["EventId"]) != 0; }
+
+        public void DataSecretaryActDetail__GetFilter(object sender, StiFilterEventArgs e) { e.Value = Convert.ToInt32(SecretaryActDetail["EventId"]) != 0; }
+
         public void DataOtherActDetail18__GetFilter(object sender, StiFilterEventArgs e) { int id = Convert.ToInt32(OtherActDetail["EventId"]); e.Value = id == 4 || id == 5; }
 
         public void DataMemberActDetail24__GetFilter(object sender, StiFilterEventArgs e) { e.Value = MemberActDetail.UnitShareOtherwise > 0; }

@@ -67,8 +67,9 @@ namespace Secretary.Tests.Reports
             var data = new DataSet("DsElrotorActivity");
             // Form 49 ticked on the report screen, Form 24 not
             ReportRun.Table(data, "ActRptHeader", new object[] { "CompanyName", typeof(string), "BusRegisterNo", typeof(string), "HaveReportId16", typeof(bool), "HaveReportId19", typeof(bool) }, new object[] { "Alpha Sdn. Bhd.", "123456-A", true, false });
-            ReportRun.Table(data, "DirectorActDetail", new object[] { "DirectorName", typeof(string), "EventName", typeof(string), "EventDate", typeof(DateTime), "ICNo0", typeof(string), "ICNo1", typeof(string), "ICNo2", typeof(string) },
-                new object[] { "Ahmad bin Ali", "Appointment", new DateTime(2024, 6, 1), "800101", "14", "5555" });
+            // and a serving director the activity holds with no event, which Form 49 does not report
+            ReportRun.Table(data, "DirectorActDetail", new object[] { "DirectorName", typeof(string), "EventName", typeof(string), "EventDate", typeof(DateTime), "ICNo0", typeof(string), "ICNo1", typeof(string), "ICNo2", typeof(string), "EventId", typeof(int) },
+                new object[] { "Ahmad bin Ali", "Appointment", new DateTime(2024, 6, 1), "800101", "14", "5555", 11 }, new object[] { "Tan Ah Kow", "", null, "700101", "14", "1001", 0 });
             ReportRun.Table(data, "MemberActDetail", new object[] { "MemberName", typeof(string), "IsNew", typeof(bool) });
             StiReport report = ReportRun.Load("MultipleRptForm.dll");
             string text = ReportRun.Render(report, data);
@@ -77,6 +78,7 @@ namespace Secretary.Tests.Reports
             Assert.Contains("FORM 49", text);
             Assert.Contains("Ahmad bin Ali, 800101-14-5555", text);
             Assert.Contains("Alpha Sdn. Bhd.", text);
+            Assert.DoesNotContain("Tan Ah Kow", text);
             Assert.DoesNotContain("FORM 24", text);
         }
     }
