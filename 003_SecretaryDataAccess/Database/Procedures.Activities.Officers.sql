@@ -22,7 +22,7 @@ BEGIN
     INSERT INTO `AuditorActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `PersonId`, `AuditorName`, `EventId`, `EventName`, `AddressId`, `Address`,
                                     `PostCode`, `Town`, `State`, `Occupation`, `FirmNo`, `PartnerId`, `PartnerName`, `LicenseNo`, `Designation`,
                                     `CreateBy`, `TrackId`, `CreateDateTime`)
-    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`AuditorName`, 0, '', c.`AddressId`, c.`Address`,
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`AuditorName`, 0, NULL, c.`AddressId`, c.`Address`,
            c.`PostCode`, c.`Town`, c.`State`, c.`Occupation`, c.`FirmNo`, c.`PartnerId`, c.`PartnerName`, c.`LicenseNo`, c.`Designation`,
            `CreateBy`, UUID(), NOW()
     FROM `CompanyAuditor` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
@@ -516,7 +516,7 @@ BEGIN
                                      `CountryResId`, `Occupation`, `DateOfBirth`, `ShowDateOfBirthByYear`, `UseCustomID`, `CustomID`, `CustomText`,
                                      `CreateBy`, `TrackId`, `CreateDateTime`)
     SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`DirectorName`, COALESCE(c.`AltForPersonId`, 0), c.`OrderNo`, 0,
-           '', COALESCE(c.`IsManDirector`, 0), c.`IsMale`, COALESCE(c.`IsAltDirector`, 0), COALESCE(c.`IsFirstDirector`, 0), c.`OtherDirectorship`, c.`AddressId`,
+           NULL, COALESCE(c.`IsManDirector`, 0), c.`IsMale`, COALESCE(c.`IsAltDirector`, 0), COALESCE(c.`IsFirstDirector`, 0), c.`OtherDirectorship`, c.`AddressId`,
            c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`, c.`OldICNo`, c.`RaceId`,
            c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`ShowDateOfBirthByYear`, c.`UseCustomID`, c.`CustomID`, c.`CustomText`,
            `CreateBy`, UUID(), NOW()
@@ -700,7 +700,7 @@ BEGIN
                                     `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `IsMale`, `UseCustomID`, `CustomID`,
                                     `CustomText`, `CreateBy`, `TrackId`, `CreateDateTime`)
     SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`ManagerName`, c.`OrderNo`, COALESCE(c.`IsManagingDirector`, 0), 0,
-           '', c.`AddressId`, c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`,
+           NULL, c.`AddressId`, c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`,
            c.`OldICNo`, c.`RaceId`, c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`IsMale`, c.`UseCustomID`, c.`CustomID`,
            c.`CustomText`, `CreateBy`, UUID(), NOW()
     FROM `CompanyManager` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
@@ -831,7 +831,7 @@ BEGIN
                                       `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `ICNo0`, `ICNo1`, `ICNo2`,
                                       `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `DateOfBirth`, `IsMale`, `UseCustomID`,
                                       `CustomID`, `CustomText`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`SecretaryName`, c.`OrderNo`, 0, '',
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`PersonId`, c.`SecretaryName`, c.`OrderNo`, 0, NULL,
            c.`SecretaryLicenseNo`, c.`AddressId`, c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`,
            c.`PassportNo`, c.`OldICNo`, c.`RaceId`, c.`CountryResId`, c.`Occupation`, c.`DateOfBirth`, c.`IsMale`, c.`UseCustomID`,
            c.`CustomID`, c.`CustomText`, `CreateBy`, UUID(), NOW()
@@ -962,7 +962,7 @@ BEGIN
     -- the company's serving tax agents come into the new activity with no event (EventId 0), for a cessation to select
     INSERT INTO `TaxAgentActDetail` (`CompId`, `ActId`, `ActSubId`, `IsSubSet`, `TaxAgentId`, `TaxAgentName`, `EventId`, `EventName`, `AddressId`,
                                      `Address`, `PostCode`, `Town`, `State`, `CardTypeId`, `CardNo`, `LicenseNo`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`TaxAgentId`, c.`TaxAgentName`, 0, '', c.`AddressId`,
+    SELECT c.`CompId`, `ActId`, `ActSubId`, `IsSubSet`, c.`TaxAgentId`, c.`TaxAgentName`, 0, NULL, c.`AddressId`,
            c.`Address`, c.`PostCode`, c.`Town`, c.`State`, c.`CardTypeId`, c.`CardNo`, c.`LicenseNo`, `CreateBy`, UUID(), NOW()
     FROM `CompanyTaxAgent` c WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsRR`, 0) = 0;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
