@@ -74,6 +74,7 @@ namespace Reports
             this.DataRptHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
             this.DataRptHeader.Name = "DataRptHeader";
             this.DataRptHeader.DataSourceName = "RptHeader";
+            this.DataRptHeader.StartNewPage = true;
             this.FooterRptHeader = new Stimulsoft.Report.Components.StiFooterBand();
             this.FooterRptHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
             this.FooterRptHeader.Name = "FooterRptHeader";
@@ -108,6 +109,7 @@ namespace Reports
             this.RichText1 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
             this.RichText1.Name = "RichText1";
+            this.RichText1.DataColumn = "CompanyNatureBusiness.Description";
             this.Text64 = new Stimulsoft.Report.Components.StiText();
             this.Text64.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
             this.Text64.Name = "Text64";
@@ -290,6 +292,15 @@ namespace Reports
             this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
             this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
             this.InitializeComponent2();
+            // The appointment / cessation date prints for a former officer (or a closed charge or account) only; a serving one's
+            // date alone is the other text, which its *_Conditions hide for a former one.
+            this.Text20.BeforePrint += delegate { this.Text20.Enabled = this.CompanyDirector.IsHistory; };
+            this.Text13.BeforePrint += delegate { this.Text13.Enabled = this.CompanySecretary.IsHistory; };
+            this.Text34.BeforePrint += delegate { this.Text34.Enabled = this.CompanyManager.IsHistory; };
+            this.Text39.BeforePrint += delegate { this.Text39.Enabled = this.CompanyAuditor.IsHistory; };
+            this.Text45.BeforePrint += delegate { this.Text45.Enabled = this.CompanyTaxAgent.IsHistory; };
+            this.Text50.BeforePrint += delegate { this.Text50.Enabled = this.CompanyCharge.IsHistory; };
+            this.Text62.BeforePrint += delegate { this.Text62.Enabled = this.CompanyOpenBank.IsHistory; };
         }
     }
 }

@@ -194,6 +194,8 @@ namespace Stimulsoft.Report
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
                     NewPage();
+                    // the band's headers print again at the top of the page its row starts (as PrintOnAllPages)
+                    foreach (StiBand header in bandLinks.Headers) RenderBand(header);
                 }
                 RenderBand(band);
                 foreach (StiDataBand detail in bandLinks.Details) RenderDataBand(detail, rows[i]);

@@ -403,6 +403,8 @@ namespace Secretary
             {
                 CopyRows(dsAct.Tables[name], dsRpt);
             }
+            // The report names the company by RptHeader.Name; the header gives it as CompanyName.
+            foreach (DsReportType.RptHeaderRow header in dsRpt.RptHeader) header.Name = header.CompanyName;
             if (IsSectionSelect(101)) CopyRows(cInfo.GetCompanyNatureBusiness(compId).CompanyNatureBusiness, dsRpt);
             if (IsSectionSelect(107)) CopyRows(actInfo.Get_CompanyTaxAgent_Active_n_History(compId).CompanyTaxAgent, dsRpt);
             if (IsSectionSelect(108)) CopyRows(actInfo.Get_CompanyOpenBank_Active_n_History(compId).CompanyOpenBank, dsRpt);
