@@ -534,6 +534,7 @@ namespace Reports
             this.DataIncMnAMemorandum.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
             this.DataIncMnAMemorandum.Name = "DataIncMnAMemorandum";
             this.DataIncMnAMemorandum.DataSourceName = "IncMnAMemorandumRpt";
+            this.DataIncMnAMemorandum.PrintIfDetailEmpty = true;
             this.RichText1 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
             this.RichText1.Name = "RichText1";
@@ -959,6 +960,7 @@ namespace Reports
             this.Text163.BeforePrint += new System.EventHandler(this.Text163_Conditions);
             this.Text164.BeforePrint += new System.EventHandler(this.Text164_Conditions);
             this.Form48FPage.BeforePrint += new System.EventHandler(this.Form48FPage_Conditions);
+            this.Form6Page.BeforePrint += new System.EventHandler(this.Form6Page_Conditions);
             this.Text266.BeforePrint += new System.EventHandler(this.Text266_Conditions);
             this.Text267.BeforePrint += new System.EventHandler(this.Text267_Conditions);
             this.Text272.BeforePrint += new System.EventHandler(this.Text272_Conditions);
@@ -1073,6 +1075,15 @@ namespace Reports
             {
                 return StiFunctionsStrings.Trim(IncCompanyAllotment.Address.Replace("\r\n", ", ") + IIF(IncCompanyAllotment.PostCode.Length > 0 || IncCompanyAllotment.Town.Length > 0, ", ", "") + IncCompanyAllotment.PostCode + " " + IncCompanyAllotment.Town + IIF(IncCompanyAllotment.State.Length > 0, ", " + IncCompanyAllotment.State, ""));
             }
+        }
+
+        /// <summary>
+        /// Form 6 prints only when it is ticked (report 1001), as the other forms' pages.
+        /// </summary>
+        private void Form6Page_Conditions(object sender, System.EventArgs e)
+        {
+            if (!ActRptHeader.HaveReportId1001)
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
         }
 
         /// <summary>
