@@ -210,8 +210,8 @@ CREATE PROCEDURE sp_add_CompanyCharge(
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `CompanyCharge` (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `ChargeNo`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, COALESCE(`IsDisCharge`, `DateDisCharge` IS NOT NULL), `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, v_TrackId, NOW());
+    INSERT INTO `CompanyCharge` (`CompId`, `ChargeNo`, `ChargeNumber`, `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, `IsDisCharge`, `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `ChargeNo`, CAST(`ChargeNo` AS CHAR), `EventName`, `DateCharge`, `DateDisCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `PropertyHeld`, `Body`, `Agenda`, `Remark`, COALESCE(`IsDisCharge`, `DateDisCharge` IS NOT NULL), `IsOpenCharge`, `IsFirstTime`, `CreateBy`, `UseCustomChargeNo`, `CustomChargeNo`, v_TrackId, NOW());
     SELECT t.`CompId`,
         t.`ChargeNo`,
         COALESCE(t.`ChargeNumber`, CAST(t.`ChargeNo` AS CHAR)) AS `ChargeNumber`,
@@ -1810,6 +1810,7 @@ CREATE PROCEDURE sp_upd_CompanyCharge(
 BEGIN
     UPDATE `CompanyCharge` t
     SET t.`ChargeNo` = `ChargeNo`,
+        t.`ChargeNumber` = CAST(`ChargeNo` AS CHAR),
         t.`DateCharge` = `DateCharge`,
         t.`DateDisCharge` = `DateDisCharge`,
         t.`CertificateDate` = `CertificateDate`,
