@@ -4113,14 +4113,33 @@ BEGIN
         t.`ConsiderAmt` AS `InConsiderAmt`,
         t.`SHeldId`,
         t.`DateIn`,
-        CAST(NULL AS DECIMAL(18,2)) AS `UnitShareXParValue`,
+        -- the nominal value: the units at the company's par value of their category (1 preference, else ordinary)
+        (COALESCE(t.`UnitShareCash`, 0) + COALESCE(t.`UnitShareOtherwise`, 0)) * IF(t.`SCatId` = 1, co.`ParValuePreference`, co.`ParValueOrdinary`) AS `UnitShareXParValue`,
         t.`DateOut` IS NULL AS `IsBlankDateOut`,
-        CAST(NULL AS SIGNED) AS `OutEventId`,
+        o.`EventId` AS `OutEventId`,
         t.`DateOut`,
-        t.`DisTotalConsiderAmt` AS `OutConsiderAmt`,
-        CAST(NULL AS CHAR) AS `CessationTypeStr`,
-        CAST(NULL AS CHAR) AS `ResignStr`
+        COALESCE(t.`DisTotalConsiderAmt`, o.`ConsiderAmt`) AS `OutConsiderAmt`,
+        CASE o.`EventId` WHEN 2 THEN 'Transfer' WHEN 3 THEN 'Split' WHEN 4 THEN 'Consolidation' WHEN 5 THEN 'Loss' END AS `CessationTypeStr`,
+        -- the remark: the holder's cessation as a director, when he has ceased
+        (SELECT CONCAT(e.`EventName`, ' ', DATE_FORMAT(cd.`RRRRDate`, '%d/%m/%Y')) FROM `CompanyDirector` cd JOIN `EventDirector` e ON e.`EventId` = cd.`IsRRRR` + 19
+         WHERE cd.`CompId` = t.`CompId` AND cd.`PersonId` = t.`PersonId` AND COALESCE(cd.`IsRRRR`, 0) <> 0 LIMIT 1) AS `ResignStr`
     FROM `CompanyCertificate` t
+    LEFT JOIN `Company` co ON co.`CompId` = t.`CompId`
+    -- the posted member activity item that closed the certificate: its event, and the consideration the others of its
+    -- item (the transferees) gave for it
+    LEFT JOIN (
+        SELECT g.`CompId`, g.`CertNo`, MAX(g.`EventId`) AS `EventId`, MAX(g.`ConsiderAmt`) AS `ConsiderAmt`
+        FROM (
+            SELECT d.`CompId`, IF(d.`EventId` = 5 AND d.`IsNew` = 1, d.`LinkCertNo`, d.`CertNo`) AS `CertNo`, d.`EventId`,
+                (SELECT SUM(n.`ConsiderAmt`) FROM `MemberActDetail` n
+                 WHERE n.`CompId` = d.`CompId` AND n.`ActId` = d.`ActId` AND n.`ActSubId` = d.`ActSubId` AND n.`IsSubSet` = d.`IsSubSet`
+                   AND n.`ItemNo` = d.`ItemNo` AND n.`EventId` = d.`EventId` AND n.`LinkId` <=> d.`LinkId` AND n.`IsNew` = 1 AND n.`MemberId` <> d.`MemberId`) AS `ConsiderAmt`
+            FROM `MemberActDetail` d
+            JOIN `MemberAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` AND a.`IsPosted` = 1
+            WHERE d.`CompId` = `CompId` AND (d.`IsNew` = 0 OR d.`EventId` = 5)
+        ) g
+        GROUP BY g.`CompId`, g.`CertNo`
+    ) o ON t.`DateOut` IS NOT NULL AND o.`CompId` = t.`CompId` AND o.`CertNo` = t.`CertNo`
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`MemberId` IS NULL OR `MemberId` = 0 OR t.`PersonId` = `MemberId`)
       AND (`MemberName` IS NULL OR t.`MemberName` LIKE CONCAT('%', `MemberName`, '%'))

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -464,21 +465,24 @@ namespace Secretary
         {
             errorProvider.SetError(btnPrintShareHolding, string.Empty);
             BindingContext[gridControl2.DataSource].EndCurrentEdit();
-            dsHolding.DirectorShareHoldingInfo.Clear();
+            // each ticked director's holdings make a register of their own, headed by the director's name
+            List<DataSet> registers = new List<DataSet>();
             foreach (DsElrotorActivity.DirectorCumMemberInfoRow row in dsHolding.DirectorCumMemberInfo)
             {
                 if (row.RowState != DataRowState.Deleted && row.IsSelect)
                 {
-                    actInfo.Get_RegDirector_DirectorShareHolding(dsHolding, compId, row.MemberId, row.MemberName, !row.IsIsMaleNull() && row.IsMale, row.IsRaceIdNull() ? 0 : row.RaceId);
+                    DsElrotorActivity register = new DsElrotorActivity();
+                    actInfo.Get_RegDirector_DirectorShareHolding(register, compId, row.MemberId, row.MemberName, !row.IsIsMaleNull() && row.IsMale, row.IsRaceIdNull() ? 0 : row.RaceId);
+                    if (register.DirectorShareHoldingInfo.Count > 0) registers.Add(register);
                 }
             }
-            if (dsHolding.DirectorShareHoldingInfo.Count == 0)
+            if (registers.Count == 0)
             {
                 StatusBar_Message("Item not select");
                 errorProvider.SetError(btnPrintShareHolding, "Item not select");
                 return;
             }
-            frmStiReport.PreviewOrPrint(this, "RegisterDirectorShareHolding.dll", "Register of Director Share Holding", dsHolding, null);
+            frmStiReport.PreviewOrPrint(this, "RegisterDirectorShareHolding.dll", "Register of Director Share Holding", registers[0], null, registers.GetRange(1, registers.Count - 1).ToArray());
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -98,9 +98,10 @@ namespace Secretary
         /// <summary>
         /// Asks "Preview [Yes] or Print [No]", then renders the embedded report over the data and
         /// prints it or shows it in a viewer titled title (an open viewer of that title is closed
-        /// first), as frmPrintCertificateInfo prints its certificates.
+        /// first), as frmPrintCertificateInfo prints its certificates. The report renders each further data set
+        /// (more) on its own, and their pages follow.
         /// </summary>
-        internal static void PreviewOrPrint(Form owner, string reportDll, string title, DataSet ds, Action<StiReport> setFields)
+        internal static void PreviewOrPrint(Form owner, string reportDll, string title, DataSet ds, Action<StiReport> setFields, params DataSet[] more)
         {
             DialogResult preview = MessageBox.Show(owner, "Preview [Yes] or Print [No]", "Prompt", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             if (preview == DialogResult.Cancel) return;
@@ -111,6 +112,15 @@ namespace Secretary
                 report.RegData(ds);
                 if (setFields != null) setFields(report);
                 report.Render(true);
+                // each further data set is rendered by the report on its own, its pages following
+                foreach (DataSet next in more)
+                {
+                    StiReport part = StiReport.GetReportFromAssembly(typeof(Main).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008." + reportDll));
+                    part.RegData(next);
+                    if (setFields != null) setFields(part);
+                    part.Render(true);
+                    report.RenderedPages.AddRange(part.RenderedPages);
+                }
                 if (preview == DialogResult.No)
                 {
                     report.Print(true);
