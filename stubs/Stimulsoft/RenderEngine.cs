@@ -354,9 +354,10 @@ namespace Stimulsoft.Report
             if (waits) waiting.Add(new Waiting { Source = text, Copy = copy, PageNumber = PageNumber });
         }
 
-        private static readonly Regex Token = new Regex(@"\{([A-Za-z_][\w]*)(?:\.([A-Za-z_][\w]*))?\}");
+        private static readonly Regex Token = new Regex(@"\{([A-Za-z_][\w]*)(?:\.([A-Za-z_][\w]*))?(?:\.ToString\(""([^""]*)""\))?\}");
 
-        /// <summary>The text of a component without code: {Source.Column}, {Variable} and system variables ({PageNumber}, {PageNofM}, ...) stand for their values.</summary>
+        /// <summary>The text of a component without code: {Source.Column}, {Variable} and system variables ({PageNumber}, {PageNofM}, ...) stand for their values;
+        /// {Source.Column.ToString("format")} for the column's value in that format.</summary>
         private string Expand(string text)
         {
             if (string.IsNullOrEmpty(text)) return text;
@@ -365,7 +366,9 @@ namespace Stimulsoft.Report
                 if (match.Groups[2].Success)
                 {
                     StiDataSource source = report.Dictionary.DataSources[match.Groups[1].Value];
-                    return source == null ? match.Value : report.ToString(source[match.Groups[2].Value]);
+                    if (source == null) return match.Value;
+                    object value = source[match.Groups[2].Value];
+                    return match.Groups[3].Success && value is IFormattable formattable ? formattable.ToString(match.Groups[3].Value, null) : report.ToString(value);
                 }
                 StiVariable variable = report.Dictionary.Variables[match.Groups[1].Value];
                 if (variable != null) return report.ToString(variable.ValueObject ?? variable.Value);
