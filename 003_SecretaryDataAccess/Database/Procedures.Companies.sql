@@ -2169,7 +2169,7 @@ BEGIN
     SELECT c.CompId,
            EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId) AS IsDirector,
            EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId) AS IsSecretary,
-           EXISTS(SELECT 1 FROM CompanyCertificate m WHERE m.CompId = c.CompId AND m.PersonId = PersonId) AS IsMember,
+           EXISTS(SELECT 1 FROM CompanyCertificate m WHERE m.CompId = c.CompId AND m.PersonId = PersonId AND m.DateOut IS NULL) AS IsMember,
            COALESCE(c.BusRegisterNo0, '') AS BusRegisterNo0, COALESCE(c.BusRegisterNo1, '') AS BusRegisterNo1, c.StatusId, c.Name AS CompanyName
     FROM Company c
     WHERE EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId)
