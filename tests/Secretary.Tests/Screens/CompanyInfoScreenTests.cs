@@ -479,6 +479,12 @@ namespace Secretary.Tests.Screens
 				Assert.Equal(1, charges.Count);
 				Assert.Equal("1", charges[0]["ChargeNumber"]);
 			}
+			// Register > Charge lists it with its number too
+			using (var register = new frmRegCharge { compId = compId })
+			{
+				register.Show();
+				Assert.Equal("1", RegisterScreenTests.Field<DsElrotorActivity>(register, "dsCharge").CompanyCharge[0].ChargeNumber);
+			}
 		}
 
 		[Fact]

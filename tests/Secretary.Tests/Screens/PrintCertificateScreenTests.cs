@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,8 +27,8 @@ namespace Secretary.Tests.Screens
 			companies.Delete_Company(compId, companies.Get_TrackId(compId));
 		}
 
-		[Fact]
-		public void TickedCertificateIsPreviewedWithItsMemberAndShares()
+		// Other > Print Certificate with the System report (0) or the User Define template (1): Lim Mei Ling's certificate previewed.
+		string PreviewLimsCertificate(int useReport)
 		{
 			string useSys = MyConfiguration.UseSysCertificate, prePrinted = MyConfiguration.IncludePrePrinted;
 			using (var login = new frmLogin())
@@ -43,15 +44,12 @@ namespace Secretary.Tests.Screens
 				main.Show();
 				var screen = new frmPrintCertificateInfo { compId = compId, MdiParent = main };
 				screen.Show();
-				Field<DevExpress.XtraEditors.RadioGroup>(screen, "rbtnUseReport").SelectedIndex = 0;
+				Field<DevExpress.XtraEditors.RadioGroup>(screen, "rbtnUseReport").SelectedIndex = useReport;
 				var certificates = Field<DsElrotorActivity>(screen, "dsCert").CertificateInfo;
 				Assert.Equal(40000m, certificates.Cast<DsElrotorActivity.CertificateInfoRow>().Single(r => r.MemberName == "Lim Mei Ling")["UnitShareCash"]);
 				foreach (DsElrotorActivity.CertificateInfoRow row in certificates) row.IsSelect = row.MemberName == "Lim Mei Ling";
 
-				string text = Preview(screen, "btnPrintCertificate");
-				Assert.Contains("Lim Mei Ling", text);
-				Assert.Contains("40,000", text);
-				Assert.DoesNotContain("Tan Ah Kow", text);
+				return Preview(screen, "btnPrintCertificate");
 			}
 			finally
 			{
@@ -61,6 +59,27 @@ namespace Secretary.Tests.Screens
 				typeof(Main).GetField("reloadServerSoftware", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, true);
 				main.Close();
 			}
+		}
+
+		[Fact]
+		public void TickedCertificateIsPreviewedWithItsMemberAndShares()
+		{
+			string text = PreviewLimsCertificate(0);
+			Assert.Contains("Lim Mei Ling", text);
+			Assert.Contains("40,000", text);
+			Assert.DoesNotContain("Tan Ah Kow", text);
+		}
+
+		[Fact]
+		public void UserDefinedCertificatePrintsTheDateAndSharesAsTheSystemOne()
+		{
+			// the program's folder holds ComElrotorApplication, where the screen lays out the shipped template it prints
+			string folder = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(typeof(Main).Assembly.Location)), "ComElrotorApplication");
+			Directory.CreateDirectory(folder);
+			File.Delete(Path.Combine(folder, "udCertificate.mrt"));
+			string text = PreviewLimsCertificate(1);
+			Assert.Contains("holder of 40,000 shares", text);
+			Assert.Contains("Dated : 02 March 2020", text);
 		}
 	}
 }

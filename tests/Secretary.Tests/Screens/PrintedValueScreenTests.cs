@@ -20,7 +20,7 @@ namespace Secretary.Tests.Screens
 		{
 			report.RegData(data);
 			report.Render(false);
-			return string.Join("\n", report.RenderedPages.SelectMany(p => p.Components.OfType<StiSimpleText>()).Select(t => t.Text));
+			return Text(report);
 		}
 
 		[Fact]
@@ -148,8 +148,9 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
-		[Fact]
-		public void IncorporationReportHoldsTheMemorandumClauseChosen()
+		// Incorporation > Report for a company with an objects clause and a nature of business (ticked for M & A or not), with
+		// Form 6 ticked or not: the rendered report.
+		StiReport IncorporationReport(bool natureInMnA, bool form6)
 		{
 			int incId = IncorporationScreenTests.NewIncorporatingCompany();
 			DsCompany dsClause = companies.GetCompany_Incorporation(incId, true);
@@ -162,7 +163,7 @@ namespace Secretary.Tests.Screens
 			DsCompany dsNature = companies.GetCompanyNatureBusiness(incId);
 			DsCompany.CompanyNatureBusinessRow nature = dsNature.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
 			nature.CompId = incId; nature.OrderId = 1; nature.NBName = "Trading"; nature.Description = "General trading."; nature.SummaryDesc = "Trading";
-			nature.TrackId = Guid.Empty.ToString(); nature.ShowInMandA = nature.ShowInAnnualReturn = true;
+			nature.TrackId = Guid.Empty.ToString(); nature.ShowInMandA = natureInMnA; nature.ShowInAnnualReturn = true;
 			dsNature.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nature);
 			companies.Update_CompanyNatureBusiness(dsNature);
 			Screen.LogIn("admin", "admin");
@@ -181,6 +182,7 @@ namespace Secretary.Tests.Screens
 					dialog.profileId = (int)Get(form, "profileId");
 					dialog.BindData(dsComp);
 					dialog.Show();
+					((DsReportType)Get(dialog, "dsRType")).ReportType.Select("ReportId = 1001")[0]["IsSelect"] = form6;
 					Call(dialog, "btnPrint_Click");
 					Assert.Equal(DialogResult.OK, dialog.DialogResult);
 				}
@@ -188,12 +190,39 @@ namespace Secretary.Tests.Screens
 				StiReport report = StiReport.GetReportFromAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Incorporation.dll"));
 				report["CompanyNo"] = "No Rujukan";
 
-				string text = Render(report, dsComp);
-				Assert.Contains("The objects of the company are trading in Perak " + unique, text);
-				Assert.Contains("General trading.", text);
+				Render(report, dsComp);
 				form.statusId = -1;
+				companies.Delete_Company(incId, companies.Get_TrackId(incId));
+				return report;
 			}
-			companies.Delete_Company(incId, companies.Get_TrackId(incId));
+		}
+
+		static string Text(StiReport report)
+		{
+			return string.Join("\n", report.RenderedPages.SelectMany(p => p.Components.OfType<StiSimpleText>()).Select(t => t.Text));
+		}
+
+		[Fact]
+		public void IncorporationReportHoldsTheMemorandumClauseChosen()
+		{
+			string text = Text(IncorporationReport(true, true));
+			Assert.Contains("The objects of the company are trading in Perak " + unique, text);
+			Assert.Contains("General trading.", text);
+		}
+
+		[Fact]
+		public void IncorporationReportHoldsTheClauseChosenWithNoNatureTickedForMnA()
+		{
+			string text = Text(IncorporationReport(false, true));
+			Assert.Contains("The objects of the company are trading in Perak " + unique, text);
+			Assert.DoesNotContain("General trading.", text);
+		}
+
+		[Fact]
+		public void IncorporationReportLeavesOutForm6Unticked()
+		{
+			Assert.Contains("Form6Page", IncorporationReport(true, true).RenderedPages.Select(p => p.Name));
+			Assert.DoesNotContain("Form6Page", IncorporationReport(true, false).RenderedPages.Select(p => p.Name));
 		}
 	}
 }

@@ -132,6 +132,49 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
+		public void CompanyProfileNamesEachTickedCompany()
+		{
+			int second = MakeCompany(companies, activities, name + " Two");
+			try
+			{
+				using (var screen = new frmRptCompanyProfile())
+				{
+					screen.Show();
+					TickCompany(screen);
+					foreach (DataRow row in Field<DataTable>(screen, "dtCompany").Rows) row["IsSelect"] = true;
+					string[] lines = Preview(screen, "btnPrintProfile").Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+					Assert.Contains(name, lines);
+					Assert.Contains(name + " Two", lines);
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(second, companies.Get_TrackId(second));
+			}
+		}
+
+		[Fact]
+		public void CompanyProfilePrintsTheNatureOfBusinessAndAServingOfficersDateOnce()
+		{
+			DsCompany dsNature = companies.GetCompanyNatureBusiness(compId);
+			DsCompany.CompanyNatureBusinessRow nature = dsNature.CompanyNatureBusiness.NewCompanyNatureBusinessRow();
+			nature.CompId = compId; nature.OrderId = 1; nature.NBName = "Trading"; nature.Description = "General trading of hardware."; nature.SummaryDesc = "Trading";
+			nature.TrackId = Guid.Empty.ToString(); nature.ShowInMandA = nature.ShowInAnnualReturn = true;
+			dsNature.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nature);
+			companies.Update_CompanyNatureBusiness(dsNature);
+			using (var screen = new frmRptCompanyProfile())
+			{
+				screen.Show();
+				TickCompany(screen);
+				string text = Preview(screen, "btnPrintProfile");
+				Assert.Contains("General trading of hardware.", text);
+				// the serving directors' (and the open charge's) date alone, not the date with an empty cessation "/ 01-Jan-0001"
+				Assert.Contains("02-Mar-2020", text);
+				Assert.DoesNotContain("01-Jan-0001", text);
+			}
+		}
+
+		[Fact]
 		public void CompanyProfileRefusesPrintWithNoSection()
 		{
 			using (var screen = new frmRptCompanyProfile())
@@ -176,6 +219,14 @@ namespace Secretary.Tests.Screens
 		[Fact]
 		public void PersonalListingShowsThePersonsCompanies()
 		{
+			// Siti Aminah's only certificate here was transferred out in 2021: she is a director, no member
+			var ds = new DsElrotorActivity();
+			DsElrotorActivity.CompanyCertificateRow cert = ds.CompanyCertificate.NewCompanyCertificateRow();
+			cert.CompId = compId; cert.CertNo = 5; cert.CertNumber = "0005"; cert.PersonId = 702; cert.MemberName = "Siti Aminah"; cert.EventId = 1; cert.EventNo = 1;
+			cert.DateIn = new DateTime(2020, 3, 2); cert.DateOut = new DateTime(2021, 5, 3); cert.UnitShareCash = cert.ConsiderAmt = 100m; cert.UnitShareOtherwise = 0m;
+			cert.ICNo0 = "700101"; cert.ICNo1 = "14"; cert.ICNo2 = "0702"; cert.IsMale = cert.IsCompany = false; cert.RaceId = 0; cert.CreateBy = cert.EditBy = 1;
+			ds.CompanyCertificate.AddCompanyCertificateRow(cert);
+			activities.Add_CompanyCertificate(ds);
 			using (var screen = new frmRptPersonalListing())
 			{
 				screen.Show();
@@ -187,6 +238,7 @@ namespace Secretary.Tests.Screens
 				DataRow company = companies.Select("CompId = " + compId).Single();
 				Assert.Equal(name, company["CompanyName"]);
 				Assert.True((bool)company["IsDirector"]);
+				Assert.False((bool)company["IsMember"]);
 			}
 		}
 
