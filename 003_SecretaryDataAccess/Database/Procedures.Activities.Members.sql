@@ -4105,7 +4105,7 @@ BEGIN
         t.`MemberName`,
         t.`IsMale`,
         t.`RaceId`,
-        t.`CertNumber`,
+        COALESCE(t.`CertNumber`, CAST(t.`CertNo` AS CHAR)) AS `CertNumber`,
         t.`CTypeId`,
         t.`STypeId`,
         COALESCE(t.`UnitShareCash`, 0) + COALESCE(t.`UnitShareOtherwise`, 0) AS `UnitShare`,
