@@ -158,6 +158,8 @@ namespace Stimulsoft.Report.Components
         public string[] Sort { get; set; } = new string[0];
         public StiFilterMode FilterMode { get; set; }
         public bool FilterOn { get; set; } = true;
+        /// <summary>A template's filters: true/false columns ("Source.Column"); a row holding false in them is not printed.</summary>
+        public string[] Filters { get; set; } = new string[0];
         public bool PrintIfDetailEmpty { get; set; }
         public StiKeepDetails KeepDetails { get; set; }
     }

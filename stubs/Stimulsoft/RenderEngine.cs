@@ -263,6 +263,11 @@ namespace Stimulsoft.Report
                 source.Rows = all;
                 selected = passed;
             }
+            // a template's band: the rows its Filters, true/false columns ("Source.Column"), let through (all, or any with FilterMode Or);
+            // a column the data lacks, or leaves empty, holds no row back
+            Func<DataRow, string, bool> isTrue = (row, column) => { column = column.Substring(column.IndexOf('.') + 1); return !row.Table.Columns.Contains(column) || !(row[column] is bool value) || value; };
+            if (band.FilterOn && band.Filters.Length > 0)
+                selected = selected.Where(row => band.FilterMode == StiFilterMode.Or ? band.Filters.Any(f => isTrue(row, f)) : band.Filters.All(f => isTrue(row, f))).ToList();
 
             string[] sort = band.Sort ?? new string[0];
             for (int i = sort.Length - 2; i >= 0; i -= 2)

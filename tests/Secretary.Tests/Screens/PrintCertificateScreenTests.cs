@@ -80,6 +80,7 @@ namespace Secretary.Tests.Screens
 			string text = PreviewLimsCertificate(1);
 			Assert.Contains("holder of 40,000 shares", text);
 			Assert.Contains("Dated : 02 March 2020", text);
+			Assert.DoesNotContain("Tan Ah Kow", text);
 		}
 	}
 }
