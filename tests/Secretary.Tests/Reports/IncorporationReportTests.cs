@@ -12,8 +12,8 @@ namespace Secretary.Tests.Reports
         {
             var data = new DataSet("DsCompany");
             ReportRun.Table(data, "Company", new object[] { "CompId", typeof(int), "CompanyName", typeof(string) }, new object[] { 1, "Alpha Sdn. Bhd." });
-            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "TotalUnitShare", typeof(decimal), "DateIncorporate", typeof(DateTime), "HaveReportId17", typeof(bool), "HaveReportId17Allot", typeof(bool) },
-                new object[] { 1, "Alpha Sdn. Bhd.", 1500m, new DateTime(2024, 3, 21), true, true });
+            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "TotalUnitShare", typeof(decimal), "DateIncorporate", typeof(DateTime), "HaveReportId17", typeof(bool), "HaveReportId17Allot", typeof(bool), "HaveReportId1001", typeof(bool) },
+                new object[] { 1, "Alpha Sdn. Bhd.", 1500m, new DateTime(2024, 3, 21), true, true, true });
             ReportRun.Table(data, "IncCompanyDirector", new object[] { "CompId", typeof(int), "DirectorName", typeof(string), "ICNo0", typeof(string), "ICNo1", typeof(string), "ICNo2", typeof(string) },
                 new object[] { 1, "Ahmad bin Ali", "800101", "14", "5555" });
             ReportRun.Table(data, "IncCompanySecretary", new object[] { "CompId", typeof(int), "SecretaryName", typeof(string) }, new object[] { 1, "Lim Mei Ling" });
