@@ -194,6 +194,8 @@ namespace Stimulsoft.Report
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
                     NewPage();
+                    // the band's headers print again at the top of the page its row starts (as PrintOnAllPages)
+                    foreach (StiBand header in bandLinks.Headers) RenderBand(header);
                 }
                 RenderBand(band);
                 foreach (StiDataBand detail in bandLinks.Details) RenderDataBand(detail, rows[i]);
@@ -261,6 +263,11 @@ namespace Stimulsoft.Report
                 source.Rows = all;
                 selected = passed;
             }
+            // a template's band: the rows its Filters, true/false columns ("Source.Column"), let through (all, or any with FilterMode Or);
+            // a column the data lacks, or leaves empty, holds no row back
+            Func<DataRow, string, bool> isTrue = (row, column) => { column = column.Substring(column.IndexOf('.') + 1); return !row.Table.Columns.Contains(column) || !(row[column] is bool value) || value; };
+            if (band.FilterOn && band.Filters.Length > 0)
+                selected = selected.Where(row => band.FilterMode == StiFilterMode.Or ? band.Filters.Any(f => isTrue(row, f)) : band.Filters.All(f => isTrue(row, f))).ToList();
 
             string[] sort = band.Sort ?? new string[0];
             for (int i = sort.Length - 2; i >= 0; i -= 2)
@@ -352,9 +359,10 @@ namespace Stimulsoft.Report
             if (waits) waiting.Add(new Waiting { Source = text, Copy = copy, PageNumber = PageNumber });
         }
 
-        private static readonly Regex Token = new Regex(@"\{([A-Za-z_][\w]*)(?:\.([A-Za-z_][\w]*))?\}");
+        private static readonly Regex Token = new Regex(@"\{([A-Za-z_][\w]*)(?:\.([A-Za-z_][\w]*))?(?:\.ToString\(""([^""]*)""\))?\}");
 
-        /// <summary>The text of a component without code: {Source.Column}, {Variable} and system variables ({PageNumber}, {PageNofM}, ...) stand for their values.</summary>
+        /// <summary>The text of a component without code: {Source.Column}, {Variable} and system variables ({PageNumber}, {PageNofM}, ...) stand for their values;
+        /// {Source.Column.ToString("format")} for the column's value in that format.</summary>
         private string Expand(string text)
         {
             if (string.IsNullOrEmpty(text)) return text;
@@ -363,7 +371,9 @@ namespace Stimulsoft.Report
                 if (match.Groups[2].Success)
                 {
                     StiDataSource source = report.Dictionary.DataSources[match.Groups[1].Value];
-                    return source == null ? match.Value : report.ToString(source[match.Groups[2].Value]);
+                    if (source == null) return match.Value;
+                    object value = source[match.Groups[2].Value];
+                    return match.Groups[3].Success && value is IFormattable formattable ? formattable.ToString(match.Groups[3].Value, null) : report.ToString(value);
                 }
                 StiVariable variable = report.Dictionary.Variables[match.Groups[1].Value];
                 if (variable != null) return report.ToString(variable.ValueObject ?? variable.Value);
