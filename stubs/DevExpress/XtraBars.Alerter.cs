@@ -1,6 +1,7 @@
 // Stand-in for DevExpress, written from this project's calls: DevExpress.XtraBars.Alerter.
 // AlertControl.Show opens a small window at the bottom right of the screen with the alert's
-// image, caption, text and the control's buttons; it closes by itself after AutoFormDelay.
+// image, caption, text and the control's buttons, leaving the focus where it is; it closes by
+// itself after AutoFormDelay.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -70,6 +71,34 @@ namespace DevExpress.XtraBars.Alerter
         }
 
         public AlertInfo Info { get; }
+
+        /// <summary>An alert comes up beside the user's work without taking the focus from it.</summary>
+        protected override bool ShowWithoutActivation { get { return true; } }
+
+        // Mono gives a form's first control the focus as the form is shown, whatever
+        // ShowWithoutActivation says: the control that had the focus gets it back.
+        protected override void SetVisibleCore(bool value)
+        {
+            Control focused = null;
+            foreach (Form open in Application.OpenForms)
+                focused = focused ?? FocusedIn(open);
+            base.SetVisibleCore(value);
+            if (value && focused != null)
+                focused.Focus();
+        }
+
+        static Control FocusedIn(Control control)
+        {
+            if (control.Focused)
+                return control;
+            foreach (Control child in control.Controls)
+            {
+                Control focused = FocusedIn(child);
+                if (focused != null)
+                    return focused;
+            }
+            return null;
+        }
     }
 
     public class AlertButtonClickEventArgs : EventArgs

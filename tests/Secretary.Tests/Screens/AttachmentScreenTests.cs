@@ -95,6 +95,44 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		// An account reminder comes up over the screen as the user works in its list: the list keeps the
+		// focus, and Delete removes the file chosen in it.
+		[Fact]
+		public void DeleteRemovesTheChosenFileWithAnAlertShown()
+		{
+			ReminderAlertScreenTests.DueCompany();
+			Screen.LogIn("admin", "admin");
+			Main.gServerName = "localhost";
+			Main.gCompId = Process.GetCurrentProcess().Id;
+			using (var main = new Main())
+			{
+				main.Show();
+				main.ShowAttachDocForm();
+				frmAttachDoc f = Screen.Get<frmAttachDoc>(main, "attachDocForm");
+				string company = Screen.Get<string>(f, "rootFullPath");
+				string file = Path.Combine(company, "Other", "notice.txt");
+				File.WriteAllText(file, "notice");
+				try
+				{
+					Screen.Get<TreeView>(f, "treeView1").SelectedNode = Node(f, "Other");
+					var list = Screen.Get<ListView>(f, "listView1");
+					list.Items[0].Selected = true;
+					list.Focus();
+					Screen.Call(main, "timerAccReminder_Tick");
+					Form alert = Application.OpenForms.Cast<Form>().Single(o => o.Text == "Reminder - Account due");
+
+					Screen.Answer(DialogResult.Yes);
+					Screen.Call(f, "deleteToolStripMenuItem_Click");
+					Assert.False(File.Exists(file));
+					alert.Close();
+				}
+				finally
+				{
+					Directory.Delete(company, true);
+				}
+			}
+		}
+
 		[Fact]
 		public void RenamedFolderStaysInTheCompanysFolder()
 		{

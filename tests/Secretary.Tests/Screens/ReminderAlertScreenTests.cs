@@ -31,7 +31,7 @@ namespace Secretary.Tests.Screens
 		}
 
 		// A new company whose account and annual return reminders are due today.
-		static string DueCompany()
+		internal static string DueCompany()
 		{
 			string name = "Due " + Guid.NewGuid().ToString("N").Substring(0, 10);
 			DsCompany read = NewCompanyToEdit(name);
