@@ -118,6 +118,7 @@ namespace Secretary
             this.panelPersonal.SuspendLayout();
             this.panelNative.SuspendLayout();
             this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
             // 
             // label11
@@ -1268,6 +1269,10 @@ namespace Secretary
             this.Controls.Add(this.lblCountryResId);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.lblName);
+            this.Controls.Add(this.barDockControlTop);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -1275,6 +1280,7 @@ namespace Secretary
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Allotment Info";
             this.Load += new System.EventHandler(this.frmAllotInfo_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.panelCompany.ResumeLayout(false);
             this.panelPersonal.ResumeLayout(false);
             this.panelNative.ResumeLayout(false);
