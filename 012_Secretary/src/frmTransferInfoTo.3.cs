@@ -465,6 +465,10 @@ namespace Secretary
                     // Add starts from empty fields. The dummy option is offered only when adding a
                     // new row or editing an existing dummy one.
                     ClearFields();
+                    // The new certificate takes the From certificate's category and share type
+                    // (curSCatId, curSTypeId, saved with the row); the lists show them.
+                    cbSCatId.SelectedValue = curSCatId;
+                    cbSTypeId.SelectedValue = curSTypeId;
                     if (currentAction == ActionCode.Add)
                     {
                         chkIsDummy.Visible = true;
