@@ -1435,6 +1435,38 @@ namespace Secretary
             dsservername.WriteXml(path, XmlWriteMode.IgnoreSchema);
         }
 
+        /// <summary>
+        /// A date typed into box gives that date, read in the box's own format, and its drop-down calendar
+        /// shows its days. Mono's picker puts every digit typed into the part selected and passes over the
+        /// separators (12/07/2026 typed on the day of a month/day/year box gave 12/26/2026), so the keys typed
+        /// since the box was entered or clicked are read as a whole once they make a date of four-digit year.
+        /// Mono draws no day in a calendar of the dialogs' 8.25 or 9 point font (a day's cell is one font
+        /// height, its line of text taller): the calendar takes the menu font, as the DateEdit stand-in's
+        /// drop-down gives its calendar.
+        /// </summary>
+        public static void TypedDate(DateTimePicker box)
+        {
+            string typed = "";
+            box.CalendarFont = System.Drawing.SystemFonts.MenuFont;
+            box.Enter += delegate { typed = ""; };
+            box.MouseDown += delegate { typed = ""; };
+            box.KeyPress += delegate(object sender, KeyPressEventArgs e)
+            {
+                typed = char.IsControl(e.KeyChar) ? "" : typed + e.KeyChar;
+                DateTimeFormatInfo info = CultureInfo.CurrentCulture.DateTimeFormat;
+                string format = box.Format == DateTimePickerFormat.Custom ? box.CustomFormat
+                    : box.Format == DateTimePickerFormat.Long ? info.LongDatePattern : info.ShortDatePattern;
+                DateTime date;
+                // "d" and "M" take a day or month of one or two digits
+                if (DateTime.TryParseExact(typed, format.Replace("dd", "d").Replace("MM", "M"), info, DateTimeStyles.None, out date)
+                    && date.Year >= 1000 && date >= box.MinDate && date <= box.MaxDate)
+                {
+                    box.Value = date;
+                    typed = "";
+                }
+            };
+        }
+
 
 
     }

@@ -61,6 +61,8 @@ namespace Secretary
         public frmAuditor()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtAppointDate);
+            GlobalFunction.TypedDate(dtResignDate);
         }
 
         protected override void Dispose(bool disposing)

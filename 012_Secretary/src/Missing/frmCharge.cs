@@ -57,6 +57,8 @@ namespace Secretary
         public frmCharge()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateCharge);
+            GlobalFunction.TypedDate(dtCertificateDate);
         }
 
         public void BindData(DataSet ds, CurrencyManager cmA)

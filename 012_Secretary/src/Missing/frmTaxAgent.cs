@@ -62,6 +62,8 @@ namespace Secretary
         public frmTaxAgent()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtAppointDate);
+            GlobalFunction.TypedDate(dtResignDate);
         }
 
         protected override void Dispose(bool disposing)
