@@ -80,10 +80,11 @@ namespace DevExpress.XtraBars.Alerter
         protected override void SetVisibleCore(bool value)
         {
             Control focused = null;
-            foreach (Form open in Application.OpenForms)
-                focused = focused ?? FocusedIn(open);
+            if (value)
+                foreach (Form open in Application.OpenForms)
+                    focused = focused ?? FocusedIn(open);
             base.SetVisibleCore(value);
-            if (value && focused != null)
+            if (focused != null)
                 focused.Focus();
         }
 
@@ -142,7 +143,9 @@ namespace DevExpress.XtraBars.Alerter
         {
             var form = new AlertForm(this, new AlertInfo(caption, text, image, tag));
             var timer = new Timer { Interval = AutoFormDelay };
-            timer.Tick += delegate { timer.Stop(); form.Close(); };
+            // A dialog opened over the alert disables it, and Mono does not close a disabled form: the
+            // alert closes once the dialog has given it back.
+            timer.Tick += delegate { if (!form.Enabled) return; timer.Stop(); form.Close(); };
             form.FormClosing += delegate { timer.Stop(); FormClosing?.Invoke(this, new AlertFormClosingEventArgs(form)); };
             form.FormClosed += delegate { timer.Dispose(); };
             form.Show(owner);
