@@ -1449,7 +1449,9 @@ namespace Secretary
             string typed = "";
             box.CalendarFont = System.Drawing.SystemFonts.MenuFont;
             box.Enter += delegate { typed = ""; };
-            box.MouseDown += delegate { typed = ""; };
+            // a click gives the box the keyboard, which Mono gives only while the dialog holds the focus (after a
+            // dialog such as Search... nothing holds it, and the box took no typed key)
+            box.MouseDown += delegate { typed = ""; box.Focus(); };
             box.KeyPress += delegate(object sender, KeyPressEventArgs e)
             {
                 typed = char.IsControl(e.KeyChar) ? "" : typed + e.KeyChar;

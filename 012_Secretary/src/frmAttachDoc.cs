@@ -166,6 +166,9 @@ namespace Secretary
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// A click gives the list the keyboard, which Delete, Cut and Copy look for: Mono gives it only while
+			// the form holds the focus, and after a dialog (Delete's question) nothing holds it.
+			listView1.MouseDown += delegate { listView1.Focus(); };
 		}
 
         /// <summary>

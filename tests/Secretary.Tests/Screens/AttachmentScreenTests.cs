@@ -96,7 +96,8 @@ namespace Secretary.Tests.Screens
 		}
 
 		// An account reminder comes up over the screen as the user works in its list: the list keeps the
-		// focus, and Delete removes the file chosen in it.
+		// focus, and Delete removes the file chosen in it; after Delete's question, a click on the list gives
+		// it the focus again, for the next Delete.
 		[Fact]
 		public void DeleteRemovesTheChosenFileWithAnAlertShown()
 		{
@@ -110,13 +111,14 @@ namespace Secretary.Tests.Screens
 				main.ShowAttachDocForm();
 				frmAttachDoc f = Screen.Get<frmAttachDoc>(main, "attachDocForm");
 				string company = Screen.Get<string>(f, "rootFullPath");
-				string file = Path.Combine(company, "Other", "notice.txt");
+				string file = Path.Combine(company, "Other", "notice.txt"), next = Path.Combine(company, "Other", "minutes.txt");
 				File.WriteAllText(file, "notice");
+				File.WriteAllText(next, "minutes");
 				try
 				{
 					Screen.Get<TreeView>(f, "treeView1").SelectedNode = Node(f, "Other");
 					var list = Screen.Get<ListView>(f, "listView1");
-					list.Items[0].Selected = true;
+					list.Items.Cast<ListViewItem>().Single(i => i.Text == "notice.txt").Selected = true;
 					list.Focus();
 					Screen.Call(main, "timerAccReminder_Tick");
 					Form alert = Application.OpenForms.Cast<Form>().Single(o => o.Text == "Reminder - Account due");
@@ -125,6 +127,12 @@ namespace Secretary.Tests.Screens
 					Screen.Call(f, "deleteToolStripMenuItem_Click");
 					Assert.False(File.Exists(file));
 					alert.Close();
+
+					list.Items.Cast<ListViewItem>().Single(i => i.Text == "minutes.txt").Selected = true;
+					typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0) });
+					Screen.Answer(DialogResult.Yes);
+					Screen.Call(f, "deleteToolStripMenuItem_Click");
+					Assert.False(File.Exists(next));
 				}
 				finally
 				{
