@@ -1,6 +1,7 @@
 // Stand-in for DevExpress, written from this project's calls: DevExpress.XtraBars.Alerter.
 // AlertControl.Show opens a small window at the bottom right of the screen with the alert's
-// image, caption, text and the control's buttons; it closes by itself after AutoFormDelay.
+// image, caption, text and the control's buttons, leaving the focus where it is; it closes by
+// itself after AutoFormDelay.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -70,6 +71,35 @@ namespace DevExpress.XtraBars.Alerter
         }
 
         public AlertInfo Info { get; }
+
+        /// <summary>An alert comes up beside the user's work without taking the focus from it.</summary>
+        protected override bool ShowWithoutActivation { get { return true; } }
+
+        // Mono gives a form's first control the focus as the form is shown, whatever
+        // ShowWithoutActivation says: the control that had the focus gets it back.
+        protected override void SetVisibleCore(bool value)
+        {
+            Control focused = null;
+            if (value)
+                foreach (Form open in Application.OpenForms)
+                    focused = focused ?? FocusedIn(open);
+            base.SetVisibleCore(value);
+            if (focused != null)
+                focused.Focus();
+        }
+
+        static Control FocusedIn(Control control)
+        {
+            if (control.Focused)
+                return control;
+            foreach (Control child in control.Controls)
+            {
+                Control focused = FocusedIn(child);
+                if (focused != null)
+                    return focused;
+            }
+            return null;
+        }
     }
 
     public class AlertButtonClickEventArgs : EventArgs
@@ -113,7 +143,9 @@ namespace DevExpress.XtraBars.Alerter
         {
             var form = new AlertForm(this, new AlertInfo(caption, text, image, tag));
             var timer = new Timer { Interval = AutoFormDelay };
-            timer.Tick += delegate { timer.Stop(); form.Close(); };
+            // A dialog opened over the alert disables it, and Mono does not close a disabled form: the
+            // alert closes once the dialog has given it back.
+            timer.Tick += delegate { if (!form.Enabled) return; timer.Stop(); form.Close(); };
             form.FormClosing += delegate { timer.Stop(); FormClosing?.Invoke(this, new AlertFormClosingEventArgs(form)); };
             form.FormClosed += delegate { timer.Dispose(); };
             form.Show(owner);
