@@ -2563,9 +2563,10 @@ BEGIN
     GROUP BY c.PersonId;
     SELECT CompId AS CompId, v.PersonId, v.MemberName, v.FolioNo, v.RaceId, v.IsMale, v.IsCompany, v.TotalUnitShare, v.Address, v.PostCode,
            v.Town, v.State, COALESCE(d.NextWarrantNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1 AS WarrantNo,
-           CONCAT(COALESCE(d.WarrantPrefix, ''), COALESCE(d.NextWarrantNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1, COALESCE(d.WarrantSuffix, '')) AS WarrantNumber,
+           -- a next number of -1 is the dividend screen's "no number": the vouchers then carry none
+           IF(COALESCE(d.NextWarrantNo, 1) > 0, CONCAT(COALESCE(d.WarrantPrefix, ''), COALESCE(d.NextWarrantNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1, COALESCE(d.WarrantSuffix, '')), '') AS WarrantNumber,
            COALESCE(d.NextDividendNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1 AS DividendNo,
-           CONCAT(COALESCE(d.DividendPrefix, ''), COALESCE(d.NextDividendNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1, COALESCE(d.DividendSuffix, '')) AS DividendNumber,
+           IF(COALESCE(d.NextDividendNo, 1) > 0, CONCAT(COALESCE(d.DividendPrefix, ''), COALESCE(d.NextDividendNo, 1) + ROW_NUMBER() OVER (ORDER BY v.MemberName) - 1, COALESCE(d.DividendSuffix, '')), '') AS DividendNumber,
            d.EventName AS TypeOfDividend, d.YearEnd, d.PaymentDate, d.MemberRegDate, DATE_FORMAT(d.YearEnd, '%e %M %Y') AS YearEndStr,
            DATE_FORMAT(d.PaymentDate, '%e %M %Y') AS PaymentDateStr, DATE_FORMAT(d.MemberRegDate, '%e %M %Y') AS MemberRegDateStr,
            CAST(0 AS DECIMAL(18,2)) AS FDividendRate, CAST(0 AS DECIMAL(18,2)) AS EDividendRate,

@@ -3812,21 +3812,31 @@ CREATE PROCEDURE sp_get_SignResDirector(
     IN `UseType` INT
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`OrderNo`,
-        t.`DirectorName`,
-        t.`IsSignRes`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `SignResDirector` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
-      AND (`ActId` IS NULL OR t.`ActId` = `ActId`)
-      AND (`ActSubId` IS NULL OR t.`ActSubId` = `ActSubId`)
-      AND (`IsSubSet` IS NULL OR t.`IsSubSet` = `IsSubSet`);
+    -- The company's serving directors, with a UseType other than 0 also those the activity appoints (as
+    -- sp_get_SignExtDirector), each with the tick and order saved for the company (sp_upd_SignResDirector,
+    -- sp_upd_SignResDirector_OrderNo): UseType 3 gives them all, 2 only those saved as signing.
+    SELECT d.`CompId`,
+        d.`PersonId`,
+        COALESCE(s.`OrderNo`, ROW_NUMBER() OVER (ORDER BY d.`DirectorName`)) AS `OrderNo`,
+        d.`DirectorName`,
+        COALESCE(s.`IsSignRes`, 0) AS `IsSignRes`,
+        d.`IsMale`,
+        d.`RaceId`,
+        d.`ActId`,
+        d.`ActSubId`,
+        d.`IsSubSet`
+    FROM (SELECT t.`CompId`, t.`PersonId`, t.`DirectorName`, t.`IsMale`, t.`RaceId`, 0 AS `ActId`, 0 AS `ActSubId`, 0 AS `IsSubSet`
+          FROM `CompanyDirector` t
+          WHERE COALESCE(t.`IsRRRR`, 0) = 0 AND t.`CompId` = `CompId`
+          UNION
+          SELECT t.`CompId`, t.`PersonId`, t.`DirectorName`, t.`IsMale`, t.`RaceId`, t.`ActId`, t.`ActSubId`, t.`IsSubSet`
+          FROM `DirectorActDetail` t
+          WHERE `UseType` <> 0 AND t.`EventId` IN (10, 11, 12, 13, 14) AND t.`CompId` = `CompId`
+            AND t.`ActId` = `ActId` AND t.`ActSubId` = `ActSubId` AND t.`IsSubSet` = `IsSubSet`
+            AND NOT EXISTS (SELECT 1 FROM `CompanyDirector` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRRRR`, 0) = 0)) d
+    LEFT JOIN (SELECT r.`PersonId`, MAX(r.`IsSignRes`) AS `IsSignRes`, MAX(r.`OrderNo`) AS `OrderNo`
+               FROM `SignResDirector` r WHERE r.`CompId` = `CompId` GROUP BY r.`PersonId`) s ON s.`PersonId` = d.`PersonId`
+    WHERE `UseType` <> 2 OR s.`IsSignRes` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_TaxAgentAct_Next_ActId$$

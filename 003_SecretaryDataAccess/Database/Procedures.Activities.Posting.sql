@@ -950,26 +950,14 @@ BEGIN
         t.`IsSelectSD`
     FROM `AGMActDetailInfoCir` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
-    SELECT t.`CompId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`,
-        t.`EventId`,
-        t.`EventNo`,
-        t.`ItemNo`,
-        CAST(NULL AS CHAR) AS `EventName`,
-        t.`IsNew`,
-        t.`EventNumber`,
-        CAST(NULL AS CHAR) AS `CertNumbers`,
-        CAST(NULL AS CHAR) AS `MemberNames`,
-        CAST(NULL AS CHAR) AS `UnitShares`,
-        CAST(NULL AS CHAR) AS `NewCertNumbers`,
-        CAST(NULL AS CHAR) AS `NewMemberNames`,
-        CAST(NULL AS CHAR) AS `NewUnitShares`,
-        CAST(NULL AS CHAR) AS `EventPrefix`
-    FROM `MemberActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
-      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the batch's member events with their members, certificates and units, as the unposted view gives them
+    BEGIN
+        DECLARE v_ActId, v_ActSubId, v_IsSubSet INT DEFAULT 0;
+        DECLARE CONTINUE HANDLER FOR NOT FOUND BEGIN END;
+        SELECT a.`ActId`, a.`ActSubId`, a.`IsSubSet` INTO v_ActId, v_ActSubId, v_IsSubSet
+        FROM `MemberAct` a WHERE a.`MPostId` = `MPostId` AND a.`CompId` = `CompId` LIMIT 1;
+        CALL sp_get_MemberActDetailView(`CompId`, v_ActId, v_ActSubId, v_IsSubSet);
+    END;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -1342,18 +1330,8 @@ BEGIN
     FROM `CompanyDirector` t
     WHERE COALESCE(t.`IsRRRR`, 0) = 0 AND t.`CompId` = `CompId`
       AND NOT EXISTS(SELECT 1 FROM `DirectorActDetail` d JOIN `DirectorAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` WHERE a.`MPostId` = `MPostId` AND d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`);
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`OrderNo`,
-        t.`DirectorName`,
-        t.`IsSignRes`,
-        t.`IsMale`,
-        t.`RaceId`,
-        t.`ActId`,
-        t.`ActSubId`,
-        t.`IsSubSet`
-    FROM `SignResDirector` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the directors saved as signing the resolutions, named, as the unposted list gives them
+    CALL sp_get_SignResDirector(`CompId`, 0, 0, 0, 2);
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         t.`SecretaryName`,
@@ -1636,46 +1614,15 @@ BEGIN
     FROM `DividendActDetail` t
     WHERE EXISTS(SELECT 1 FROM `DividendAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
-    SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
-        COALESCE(t.`PersonId`, 0) AS `PersonId`,
-        t.`MemberName`,
-        t.`FolioNo`,
-        t.`RaceId`,
-        t.`IsMale`,
-        t.`IsCompany`,
-        CAST(NULL AS DECIMAL(18,2)) AS `TotalUnitShare`,
-        t.`Address`,
-        t.`PostCode`,
-        t.`Town`,
-        t.`State`,
-        CAST(NULL AS SIGNED) AS `WarrantNo`,
-        CAST(NULL AS CHAR) AS `WarrantNumber`,
-        CAST(NULL AS SIGNED) AS `DividendNo`,
-        CAST(NULL AS CHAR) AS `DividendNumber`,
-        CAST(NULL AS CHAR) AS `TypeOfDividend`,
-        CAST(NULL AS DATETIME) AS `YearEnd`,
-        CAST(NULL AS DATETIME) AS `PaymentDate`,
-        CAST(NULL AS DATETIME) AS `MemberRegDate`,
-        CAST(NULL AS CHAR) AS `YearEndStr`,
-        CAST(NULL AS CHAR) AS `PaymentDateStr`,
-        CAST(NULL AS CHAR) AS `MemberRegDateStr`,
-        CAST(NULL AS DECIMAL(18,2)) AS `FDividendRate`,
-        CAST(NULL AS DECIMAL(18,2)) AS `EDividendRate`,
-        CAST(NULL AS DECIMAL(18,2)) AS `STTotalDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `ETotalDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `FTotalDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `STDividendRate`,
-        CAST(NULL AS DECIMAL(18,2)) AS `FGrossDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `EGrossDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `STGrossDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `FNetDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `ENetDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `STNetDividend`,
-        CAST(NULL AS DECIMAL(18,2)) AS `FIncomeTax`,
-        CAST(NULL AS DECIMAL(18,2)) AS `EIncomeTax`,
-        CAST(NULL AS DECIMAL(18,2)) AS `STIncomeTax`
-    FROM `CompanyCertificate` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- one voucher per member (the table's key), as sp_get_DividendVoucher gives them for the batch's dividend
+    BEGIN
+        DECLARE v_ActId, v_ActSubId, v_IsSubSet, v_EventId, v_Return INT DEFAULT 0;
+        DECLARE CONTINUE HANDLER FOR NOT FOUND BEGIN END;
+        SELECT t.`ActId`, t.`ActSubId`, t.`IsSubSet`, t.`EventId` INTO v_ActId, v_ActSubId, v_IsSubSet, v_EventId
+        FROM `DividendActDetail` t JOIN `DividendAct` a ON a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet`
+        WHERE a.`MPostId` = `MPostId` AND t.`CompId` = `CompId` LIMIT 1;
+        CALL sp_get_DividendVoucher(`CompId`, v_ActId, v_ActSubId, v_IsSubSet, v_EventId, v_Return);
+    END;
     SELECT t.`CompId`,
         t.`PersonId`,
         t.`Title`,
