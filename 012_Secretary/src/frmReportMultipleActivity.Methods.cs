@@ -240,6 +240,9 @@ namespace Secretary
                 else
                     actInfo.Print_Form32A(dsActivity, compId, actIdMem, actSubIdMem, isSubSetMem);
             }
+            // the dividend voucher and warrant: one row per member (the posted batch's come with its activities)
+            if (isPrintForm && !isPosted && (Is_Selected(dsFormType, 51) || Is_Selected(dsFormType, 52)))
+                actInfo.Get_DividendVoucher(dsActivity, compId, actIdDividend, actSubIdDividend, isSubSetDividend, eventIdDividend);
             #endregion
         }
 

@@ -21,6 +21,11 @@ namespace Reports
         public StiDataTableSource Form32A;
         public StiDataTableSource AGMAct;
         public StiDataTableSource DividendActDetail;
+        public StiDataTableSource DividendVoucher;
+        public StiDataTableSource AuditorActDetail;
+        public StiDataTableSource TaxAgentActDetail;
+        public StiDataTableSource MemberActDetailView;
+        public StiDataTableSource OpenBankActDetail;
         public StiPage Form49Page;
         public StiDataBand DataActRptHeader49;
         public StiText Text1;
@@ -67,6 +72,11 @@ namespace Reports
             this.Form32A = new StiDataTableSource("DsElrotorActivity.Form32A", "Form32A");
             this.AGMAct = new StiDataTableSource("DsElrotorActivity.AGMAct", "AGMAct");
             this.DividendActDetail = new StiDataTableSource("DsElrotorActivity.DividendActDetail", "DividendActDetail");
+            this.DividendVoucher = new StiDataTableSource("DsElrotorActivity.DividendVoucher", "DividendVoucher");
+            this.AuditorActDetail = new StiDataTableSource("DsElrotorActivity.AuditorActDetail", "AuditorActDetail");
+            this.TaxAgentActDetail = new StiDataTableSource("DsElrotorActivity.TaxAgentActDetail", "TaxAgentActDetail");
+            this.MemberActDetailView = new StiDataTableSource("DsElrotorActivity.MemberActDetailView", "MemberActDetailView");
+            this.OpenBankActDetail = new StiDataTableSource("DsElrotorActivity.OpenBankActDetail", "OpenBankActDetail");
             this.ReportAlias = "All Form";
             this.ReportName = "All Form";
             this.Form49Page = new StiPage();
@@ -192,11 +202,9 @@ namespace Reports
             this.DataChargeActDetail});
             this.Pages.Clear();
             this.Pages.Add(FormPage("ResolutionPage", 12, "RESOLUTIONS OF THE BOARD OF DIRECTORS" + Environment.NewLine + "passed in writing",
-                Band("DataResolution12", "MultipleExtResolution", this.Resolutions),
-                Band("DataActiveDirectorNames12", "ActiveDirectorNames", this.DirectorSigns)));
+                Resolutions(12, Band("DataActiveDirectorNames12", "ActiveDirectorNames", this.DirectorSigns))));
             this.Pages.Add(FormPage("ExtractResolutionPage", 13, "EXTRACT OF THE RESOLUTIONS OF THE BOARD OF DIRECTORS",
-                Band("DataResolution13", "MultipleExtResolution", this.Resolutions),
-                Band("DataExtractSigners13", "MultipleExtResolution", this.ExtractSigners)));
+                Resolutions(13, Band("DataExtractSigners13", "MultipleExtResolution", this.ExtractSigners))));
             this.Pages.Add(FormPage("Form48EPage", 14, "FORM 48E" + Environment.NewLine + "Notice of resignation, removal or death of secretary",
                 Band("DataSecretaryActDetail14", "SecretaryActDetail", this.Text23__GetValue)));
             this.Pages.Add(FormPage("Form48FPage", 15, "FORM 48F" + Environment.NewLine + "Consent to act as secretary",
@@ -227,9 +235,11 @@ namespace Reports
             this.Pages.Add(FormPage("AnnualReturnPage", 47, "ANNUAL RETURN",
                 Band("DataAGMAct47", "AGMAct", this.Meeting)));
             this.Pages.Add(FormPage("DividendVoucherPage", 51, "DIVIDEND VOUCHER",
-                Band("DataDividendActDetail51", "DividendActDetail", this.Dividend)));
+                Band("DataDividendActDetail51", "DividendActDetail", this.Dividend),
+                Band("DataDividendVoucher51", "DividendVoucher", this.Voucher)));
             this.Pages.Add(FormPage("DividendWarrantPage", 52, "DIVIDEND WARRANT",
-                Band("DataDividendActDetail52", "DividendActDetail", this.Dividend)));
+                Band("DataDividendActDetail52", "DividendActDetail", this.Dividend),
+                Band("DataDividendVoucher52", "DividendVoucher", this.Warrant)));
             this.Pages.Add(this.Form34Page);
             this.DataSources.Add(this.ActRptHeader);
             this.DataSources.Add(this.DirectorActDetail);
@@ -243,6 +253,11 @@ namespace Reports
             this.DataSources.Add(this.Form32A);
             this.DataSources.Add(this.AGMAct);
             this.DataSources.Add(this.DividendActDetail);
+            this.DataSources.Add(this.DividendVoucher);
+            this.DataSources.Add(this.AuditorActDetail);
+            this.DataSources.Add(this.TaxAgentActDetail);
+            this.DataSources.Add(this.MemberActDetailView);
+            this.DataSources.Add(this.OpenBankActDetail);
         }
 
         /// <summary>
@@ -291,39 +306,153 @@ namespace Reports
 
         private bool Have(string flag) { object have = MultipleExtResolution[flag]; return have is bool && (bool)have; }
 
-        /// <summary>The flags Generate_DsReport sets for each resolution the activities pass, with what each resolves.</summary>
-        private static readonly string[,] ResolutionNames = {
-            { "HaveAppointDir", "Appointment of Director" }, { "HaveAppointAltDir", "Appointment of Alternate Director" },
-            { "HaveAppointMDDir", "Appointment as Managing Director" }, { "HaveResignDir", "Resignation of Director" },
-            { "HaveRemovalDir", "Removal of Director" }, { "HaveRetireDir", "Retirement of Director" },
-            { "HaveRevokeAltDir", "Revocation of Alternate Director" }, { "HaveResignMDDir", "Resignation as Managing Director" },
-            { "HaveRemovalMDDir", "Removal as Managing Director" }, { "HaveResignAltDir", "Resignation of Alternate Director" },
-            { "HaveDeceaseDir", "Decease of Director" }, { "HaveDeceaseAltDir", "Decease of Alternate Director" },
-            { "HaveCeaseAltDir", "Cessation of Alternate Director" }, { "HaveAppointElrotor", "Appointment of Secretary" },
-            { "HaveResignElrotor", "Resignation of Secretary" }, { "HaveRemovalElrotor", "Removal of Secretary" },
-            { "HaveDeceaseElrotor", "Decease of Secretary" }, { "HaveAppointMan", "Appointment of Manager" },
-            { "HaveResignMan", "Resignation of Manager" }, { "HaveRemovalMan", "Removal of Manager" },
-            { "HaveDeceaseMan", "Decease of Manager" }, { "HaveAppointAud", "Appointment of Auditor" },
-            { "HaveResignAud", "Resignation of Auditor" }, { "HaveRemovalAud", "Removal of Auditor" },
-            { "HaveDeceaseAud", "Decease of Auditor" }, { "HaveAppointTAG", "Appointment of Tax Agent" },
-            { "HaveResignTAG", "Resignation of Tax Agent" }, { "HaveRemovalTAG", "Removal of Tax Agent" },
-            { "HaveDeceaseTAG", "Decease of Tax Agent" }, { "HaveAllotMem", "Allotment of Shares" },
-            { "HaveTransferMem", "Transfer of Shares" }, { "HaveSplitMem", "Split of Share Certificate" },
-            { "HaveLossMem", "Loss of Share Certificate" }, { "HaveChangeRegAddress", "Change of Registered Address" },
-            { "HaveChangeBookKeptAddress", "Change of Address where Books are Kept" },
-            { "HaveIncAuthoriseCapital", "Increase of Authorised Capital" }, { "HaveChangeCompanyName", "Change of Company Name" },
-            { "HaveFixFinancialYear", "Financial Year End" }, { "HaveChangeFinancialYear", "Change of Financial Year End" },
-            { "HaveDividend", "Dividend" } };
+        /// <summary>
+        /// Each resolution Generate_DsReport flags (HaveX, its text RtfX), what it resolves, and the activity rows
+        /// it names: their source and the events that set the flag (frmReportMultipleActivity.BindData).
+        /// </summary>
+        private static readonly object[,] ResolutionNames = {
+            { "AppointDir", "Appointment of Director", "DirectorActDetail", new[] { 11, 14 } },
+            { "AppointAltDir", "Appointment of Alternate Director", "DirectorActDetail", new[] { 12 } },
+            { "AppointMDDir", "Appointment as Managing Director", "DirectorActDetail", new[] { 10, 13, 14 } },
+            { "ResignDir", "Resignation of Director", "DirectorActDetail", new[] { 20 } },
+            { "RemovalDir", "Removal of Director", "DirectorActDetail", new[] { 21 } },
+            { "RetireDir", "Retirement of Director", "DirectorActDetail", new[] { 22 } },
+            { "RevokeAltDir", "Revocation of Alternate Director", "DirectorActDetail", new[] { 23 } },
+            { "ResignMDDir", "Resignation as Managing Director", "DirectorActDetail", new[] { 24 } },
+            { "RemovalMDDir", "Removal as Managing Director", "DirectorActDetail", new[] { 25 } },
+            { "ResignAltDir", "Resignation of Alternate Director", "DirectorActDetail", new[] { 26 } },
+            { "DeceaseDir", "Decease of Director", "DirectorActDetail", new[] { 27 } },
+            { "DeceaseAltDir", "Decease of Alternate Director", "DirectorActDetail", new[] { 28 } },
+            { "CeaseAltDir", "Cessation of Alternate Director", "DirectorActDetail", new[] { 29 } },
+            { "AppointElrotor", "Appointment of Secretary", "SecretaryActDetail", new[] { 11 } },
+            { "ResignElrotor", "Resignation of Secretary", "SecretaryActDetail", new[] { 20 } },
+            { "RemovalElrotor", "Removal of Secretary", "SecretaryActDetail", new[] { 21 } },
+            { "DeceaseElrotor", "Decease of Secretary", "SecretaryActDetail", new[] { 22 } },
+            { "AppointMan", "Appointment of Manager", "ManagerActDetail", new[] { 11 } },
+            { "ResignMan", "Resignation of Manager", "ManagerActDetail", new[] { 20 } },
+            { "RemovalMan", "Removal of Manager", "ManagerActDetail", new[] { 21 } },
+            { "DeceaseMan", "Decease of Manager", "ManagerActDetail", new[] { 22 } },
+            { "AppointAud", "Appointment of Auditor", "AuditorActDetail", new[] { 11 } },
+            { "ResignAud", "Resignation of Auditor", "AuditorActDetail", new[] { 20 } },
+            { "RemovalAud", "Removal of Auditor", "AuditorActDetail", new[] { 21 } },
+            { "DeceaseAud", "Decease of Auditor", "AuditorActDetail", new[] { 22 } },
+            { "AppointTAG", "Appointment of Tax Agent", "TaxAgentActDetail", new[] { 11 } },
+            { "ResignTAG", "Resignation of Tax Agent", "TaxAgentActDetail", new[] { 20 } },
+            { "RemovalTAG", "Removal of Tax Agent", "TaxAgentActDetail", new[] { 21 } },
+            { "DeceaseTAG", "Decease of Tax Agent", "TaxAgentActDetail", new[] { 22 } },
+            { "AllotMem", "Allotment of Shares", "MemberActDetailView", new[] { 1 } },
+            { "TransferMem", "Transfer of Shares", "MemberActDetailView", new[] { 2 } },
+            { "SplitMem", "Split of Share Certificate", "MemberActDetailView", new[] { 3 } },
+            { "LossMem", "Loss of Share Certificate", "MemberActDetailView", new[] { 5 } },
+            { "ChangeRegAddress", "Change of Registered Address", "OtherActDetail", new[] { 1, 2 } },
+            { "ChangeBookKeptAddress", "Change of Address where Books are Kept", "OtherActDetail", new[] { 3 } },
+            { "IncAuthoriseCapital", "Increase of Authorised Capital", "OtherActDetail", new[] { 4, 8 } },
+            { "ChangeCompanyName", "Change of Company Name", "OtherActDetail", new[] { 5 } },
+            { "FixFinancialYear", "Financial Year End", "OtherActDetail", new[] { 7 } },
+            { "ChangeFinancialYear", "Change of Financial Year End", "OtherActDetail", new[] { 6 } },
+            { "Dividend", "Dividend", "DividendActDetail", new int[0] } };
 
-        public void Resolutions(object sender, StiGetValueEventArgs e)
+        /// <summary>
+        /// The resolutions the activities pass: for each, "RESOLVED :", what it resolves and its text, then the
+        /// rows it names (the person, the event and its date, the address...); then each charge and bank account
+        /// resolution with its own text; then the signers.
+        /// </summary>
+        private StiDataBand[] Resolutions(int reportId, StiDataBand signers)
         {
-            string text = "";
+            var bands = new System.Collections.Generic.List<StiDataBand>();
             for (int i = 0; i < ResolutionNames.GetLength(0); i++)
             {
-                if (Have(ResolutionNames[i, 0]))
-                    text += "RESOLVED : " + ResolutionNames[i, 1] + Environment.NewLine;
+                string name = (string)ResolutionNames[i, 0], title = (string)ResolutionNames[i, 1], source = (string)ResolutionNames[i, 2];
+                int[] events = (int[])ResolutionNames[i, 3];
+                bands.Add(Section("Data" + name + reportId, "MultipleExtResolution", () => Have("Have" + name),
+                    delegate(object sender, StiGetValueEventArgs e) { e.Value = "RESOLVED : " + title; }, "MultipleExtResolution.Rtf" + name));
+                bands.Add(Section("Data" + name + "Rows" + reportId, source, () => Have("Have" + name) && Names(source, events), Detail(source), null));
             }
-            e.Value = text;
+            bands.Add(Section("DataChargeResolution" + reportId, "ChargeActDetail", () => true, this.ChargeResolution, "ChargeActDetail.Body"));
+            bands.Add(Section("DataBankResolution" + reportId, "OpenBankActDetail", () => true, this.BankResolution, "OpenBankActDetail.RTFCode"));
+            bands.Add(signers);
+            return bands.ToArray();
+        }
+
+        /// <summary>A data band whose rows print while the condition holds: a text of the given value, under it the rich text of a column.</summary>
+        private static StiDataBand Section(string name, string source, Func<bool> when, StiGetValueEventHandler value, string rtfColumn)
+        {
+            StiDataBand band = Band(name, source, value);
+            band.BeforePrint += delegate(object sender, System.EventArgs e) { ((StiComponent)sender).Enabled = when(); };
+            if (rtfColumn != null)
+            {
+                StiRichText text = new StiRichText();
+                text.Name = name + "Rtf";
+                text.DataColumn = rtfColumn;
+                text.ClientRectangle = new RectangleD(0, 1.8, 19, 1.8);
+                band.Height = 3.6;
+                band.Components.Add(text);
+            }
+            return band;
+        }
+
+        /// <summary>Whether the current row of the source is of one of the events (a first director only as managing director).</summary>
+        private bool Names(string source, int[] events)
+        {
+            StiDataSource rows = this.Dictionary.DataSources[source];
+            int id = Convert.ToInt32(rows["EventId"]);
+            return Array.IndexOf(events, id) >= 0 && (id != 10 || true.Equals(rows["IsManDirector"]));
+        }
+
+        private StiGetValueEventHandler Detail(string source)
+        {
+            switch (source)
+            {
+                case "DirectorActDetail": return this.Text21__GetValue;
+                case "SecretaryActDetail": return this.Text23__GetValue;
+                case "ManagerActDetail": return this.Text22__GetValue;
+                case "AuditorActDetail": return this.Auditor;
+                case "TaxAgentActDetail": return this.TaxAgent;
+                case "MemberActDetailView": return this.MemberEvent;
+                default: return this.OtherEvent;
+            }
+        }
+
+        public void Auditor(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Auditor : " + Str(AuditorActDetail["AuditorName"]) + (Str(AuditorActDetail["FirmNo"]).Length > 0 ? " (" + Str(AuditorActDetail["FirmNo"]) + ")" : "") + Environment.NewLine + Address(AuditorActDetail) + Environment.NewLine + Str(AuditorActDetail["EventName"]) + " : " + Day(AuditorActDetail["EventDate"]);
+        }
+
+        public void TaxAgent(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Tax Agent : " + Str(TaxAgentActDetail["TaxAgentName"]) + (Str(TaxAgentActDetail["LicenseNo"]).Length > 0 ? " (" + Str(TaxAgentActDetail["LicenseNo"]) + ")" : "") + Environment.NewLine + Address(TaxAgentActDetail) + Environment.NewLine + Str(TaxAgentActDetail["EventName"]) + " : " + Day(TaxAgentActDetail["EventDate"]);
+        }
+
+        /// <summary>The member event, its members with their certificates and shares, and for a transfer, split or consolidation those it gives to.</summary>
+        public void MemberEvent(object sender, StiGetValueEventArgs e)
+        {
+            int id = Convert.ToInt32(MemberActDetailView["EventId"]);
+            e.Value = (Str(MemberActDetailView["EventName"]) + " " + Str(MemberActDetailView["EventNumber"])).Trim() + " : " + Holders("")
+                + (id != 1 && id != 5 ? Environment.NewLine + "to " + Holders("New") : "");
+        }
+
+        private string Holders(string prefix)
+        {
+            return Str(MemberActDetailView[prefix + "MemberNames"]) + " (certificate " + Str(MemberActDetailView[prefix + "CertNumbers"]) + "; " + Str(MemberActDetailView[prefix + "UnitShares"]) + " shares)";
+        }
+
+        public void ChargeResolution(object sender, StiGetValueEventArgs e)
+        {
+            if (Convert.ToInt32(ChargeActDetail["EventId"]) == 2)
+                Discharge(sender, e);
+            else
+                Text25__GetValue(sender, e);
+            e.Value = "RESOLVED : " + ToString(sender, ChargeActDetail.EventName, true) + Environment.NewLine + e.Value;
+        }
+
+        public void BankResolution(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "RESOLVED : " + Str(OpenBankActDetail["EventName"]) + Environment.NewLine + "Bank : " + Str(OpenBankActDetail["BankName"]) + (Str(OpenBankActDetail["BankBranch"]).Length > 0 ? ", " + Str(OpenBankActDetail["BankBranch"]) : "") + (Str(OpenBankActDetail["AccountNo"]).Length > 0 ? ", account no. " + Str(OpenBankActDetail["AccountNo"]) : "");
+        }
+
+        private static string Address(StiDataSource source)
+        {
+            return (Str(source["Address"]) + " " + Str(source["PostCode"]) + " " + Str(source["Town"]) + " " + Str(source["State"])).Trim();
         }
 
         public void DirectorSigns(object sender, StiGetValueEventArgs e)
@@ -333,12 +462,15 @@ namespace Reports
 
         public void ExtractSigners(object sender, StiGetValueEventArgs e)
         {
-            e.Value = "Certified true extract" + Environment.NewLine + Str(MultipleExtResolution["SignExtDirectorName"]) + ", Director" + Environment.NewLine + Str(MultipleExtResolution["SignExtSecretaryName"]) + ", Secretary";
+            e.Value = "Certified true extract" + Environment.NewLine + "..............................." + Environment.NewLine + Str(MultipleExtResolution["SignExtDirectorName"]) + ", Director" + Environment.NewLine + "..............................." + Environment.NewLine + Str(MultipleExtResolution["SignExtSecretaryName"]) + ", Secretary";
         }
 
+        /// <summary>The event, and what it changes: the address, the authorised capital, the name or the financial year end.</summary>
         public void OtherEvent(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Str(OtherActDetail["EventName"]);
+            int id = Convert.ToInt32(OtherActDetail["EventId"]);
+            e.Value = Str(OtherActDetail["EventName"]) + " : " + (id == 4 || id == 8 ? "authorised capital RM" + Dec(OtherActDetail["FromAuthoriseCapital"]).ToString("#,###,###,##0.00") + " to RM" + Dec(OtherActDetail["AuthoriseCapital"]).ToString("#,###,###,##0.00")
+                : id == 5 ? Str(OtherActDetail["CompanyName"]) : id == 6 || id == 7 ? Day(OtherActDetail["LastAccMadeDate"]) : Address(OtherActDetail));
         }
 
         public void Transfer(object sender, StiGetValueEventArgs e)
@@ -354,6 +486,22 @@ namespace Reports
         public void Meeting(object sender, StiGetValueEventArgs e)
         {
             e.Value = "Annual General Meeting No. " + Dec(AGMAct["AGMNo"]).ToString("0") + " : " + Day(AGMAct["StartDateTime"]) + Environment.NewLine + (Str(AGMAct["Address"]) + " " + Str(AGMAct["PostCode"]) + " " + Str(AGMAct["Town"]) + " " + Str(AGMAct["State"])).Trim();
+        }
+
+        public void Voucher(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = (Str(DividendVoucher["DividendNumber"]).Length > 0 ? "Dividend No. " + Str(DividendVoucher["DividendNumber"]) + " : " : "") + Str(DividendVoucher["MemberName"]) + Environment.NewLine + Address(DividendVoucher) + Environment.NewLine + Dec(DividendVoucher["TotalUnitShare"]).ToString("#,###,###,##0") + " shares : gross RM" + Money(DividendVoucher, "GrossDividend") + ", tax RM" + Money(DividendVoucher, "IncomeTax") + ", net RM" + Money(DividendVoucher, "NetDividend");
+        }
+
+        public void Warrant(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Warrant No. " + Str(DividendVoucher["WarrantNumber"]) + (Str(DividendVoucher["DividendNumber"]).Length > 0 ? " (Dividend No. " + Str(DividendVoucher["DividendNumber"]) + ")" : "") + Environment.NewLine + "Pay " + Str(DividendVoucher["MemberName"]) + " the sum of RM" + Money(DividendVoucher, "NetDividend");
+        }
+
+        /// <summary>The single tier, franked and exempt parts of a voucher's amount, together.</summary>
+        private static string Money(StiDataSource source, string column)
+        {
+            return (Dec(source["ST" + column]) + Dec(source["F" + column]) + Dec(source["E" + column])).ToString("#,###,###,##0.00");
         }
 
         public void Dividend(object sender, StiGetValueEventArgs e)
@@ -473,14 +621,12 @@ namespace Reports
         }
 
         /// <summary>
-        /// Form 34 goes with a charge; it prints only when the activities hold one.
+        /// A form prints only as the report screen's choices say, and its forms list offers no Form 34 (a
+        /// charge's forms there are 41 to 43, for a discharge): the page prints for no choice.
         /// </summary>
         private void Form34Page_Conditions(object sender, System.EventArgs e)
         {
-            if (ChargeActDetail.Count == 0)
-            {
-                ((StiComponent)sender).Enabled = false;
-            }
+            ((StiComponent)sender).Enabled = false;
         }
     
 
