@@ -1435,7 +1435,7 @@ BEGIN
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`EventId`,
-        t.`EventName`,
+        COALESCE(t.`EventName`, (SELECT e.`EventName` FROM `EventOther` e WHERE e.`EventId` = t.`EventId`)) AS `EventName`,
         t.`Address`,
         t.`PostCode`,
         t.`Town`,

@@ -369,7 +369,7 @@ namespace Reports
                 bands.Add(Section("Data" + name + "Rows" + reportId, source, () => Have("Have" + name) && Names(source, events), Detail(source), null));
             }
             bands.Add(Section("DataChargeResolution" + reportId, "ChargeActDetail", () => true, this.ChargeResolution, "ChargeActDetail.Body"));
-            bands.Add(Section("DataBankResolution" + reportId, "OpenBankActDetail", () => true, this.BankResolution, "OpenBankActDetail.RTFCode"));
+            bands.Add(Section("DataBankResolution" + reportId, "OpenBankActDetail", () => true, this.BankResolution, "OpenBankActDetail.Body"));
             bands.Add(signers);
             return bands.ToArray();
         }
