@@ -189,13 +189,14 @@ namespace Stimulsoft.Report
                 }
                 for (int g = changed; g < bandLinks.GroupHeaders.Count; g++) { bandLinks.GroupHeaders[g].InvokeBeginRender(); RenderBand(bandLinks.GroupHeaders[g]); }
 
-                band.InvokeRendering();
                 if (band.StartNewPage && i > 0)
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
                     NewPage();
                 }
-                RenderBand(band);
+                // raised once the row has printed (not for a row its Conditions hid): the reports'
+                // counters then number the next row
+                if (RenderBand(band)) band.InvokeRendering();
                 foreach (StiDataBand detail in bandLinks.Details) RenderDataBand(detail, rows[i]);
                 source.Position = i;
             }
@@ -273,11 +274,12 @@ namespace Stimulsoft.Report
             return selected;
         }
 
-        private void RenderBand(StiBand band)
+        private bool RenderBand(StiBand band)
         {
             var state = new ComponentState(band);
             band.InvokeBeforePrint();
-            if (band.Enabled)
+            bool printed = band.Enabled;
+            if (printed)
             {
                 if (!inPageBands && y + band.Height > bodyBottom && y > bodyTop) NewPage();
                 double outerBottom = nestedBottom;
@@ -289,6 +291,7 @@ namespace Stimulsoft.Report
                     foreach (StiChildBand child in bandLinks.Children) RenderBand(child);
             }
             state.Restore();
+            return printed;
         }
         #endregion
 
