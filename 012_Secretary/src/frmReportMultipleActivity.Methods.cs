@@ -137,16 +137,20 @@ namespace Secretary
                 }
             }
             dsActivity.ActRptHeader.AddActRptHeaderRow(rowRHeader);
+            Fill_MeetingTexts(rowRHeader);
             #endregion
 
             #region resolution texts and signers
             DsElrotorActivity.MultipleExtResolutionRow rowRes = dsActivity.MultipleExtResolution.NewMultipleExtResolutionRow();
             rowRes.CompId = compId;
             DsFormSetting dsForm = formSInfo.GetAll();
+            // The statutory form heading of Form Setting, its placeholders filled as the form screens
+            // fill them; no page of this report is a statutory form, so the form number, act and
+            // section print nothing there (the report's own value for these lines is an empty one).
             foreach (DsFormSetting.FormSettingRow rowForm in dsForm.FormSetting)
             {
                 if (rowForm.TypeId >= 1 && rowForm.TypeId <= 3 && !rowForm.IsRtfDataNull())
-                    rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData;
+                    rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData.Replace("|FORM NO|", "").Replace("|Companies Act, 1965|", "").Replace("|Section|", "");
             }
             DsEvent dsDir = evInfo.GetAll_Director(true), dsSec = evInfo.GetAll_Secretary(true), dsMan = evInfo.GetAll_Manager(true);
             DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsMem = evInfo.GetAll_Member(), dsOth = evInfo.GetAll_Other(false);
@@ -258,6 +262,56 @@ namespace Secretary
             DataRow[] found = events.Select("EventId = " + eventId);
             if (found.Length > 0)
                 rowRes["Rtf" + name] = found[0]["Body"];
+        }
+
+        /// <summary>
+        /// The placeholders of the AGM and meeting events' texts (the event lists' and frmEvent3Info's
+        /// defaults): the year end the event dialogs keep (blank when none was given), the total fee
+        /// and the names of the directors ticked on the event, the auditor the event names (else the
+        /// company's serving auditor) and the company's election article.
+        /// </summary>
+        private void Fill_MeetingTexts(DsElrotorActivity.ActRptHeaderRow rowRHeader)
+        {
+            DsElrotorActivity dsAuditor = new DsElrotorActivity();
+            actInfo.Get_ActiveAuditorInfo_From_CompanyAuditor(dsAuditor, compId, DateTime.Now, true);
+            foreach (DataTable table in new DataTable[] { dsActivity.AGMActDetail, dsActivity.MeetActDetail })
+            {
+                bool isAGM = table == dsActivity.AGMActDetail;
+                DataTable tableInfo = isAGM ? (DataTable)dsActivity.AGMActDetailInfo : dsActivity.MeetActDetailInfo;
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted)
+                        continue;
+                    object yearEnd = row[isAGM ? "ToYearEnd" : "YearEnd"];
+                    bool blank = yearEnd is DBNull;
+                    DateTime date = blank ? DateTime.Now : (DateTime)yearEnd;
+                    decimal totalFee = 0;
+                    string names = "";
+                    foreach (DataRow rowInfo in tableInfo.Select("EventId = " + row["EventId"] + " AND OrderNo = " + row["OrderNo"] + " AND IsSelect = true"))
+                    {
+                        totalFee += rowInfo.IsNull("Fee") ? 0 : (decimal)rowInfo["Fee"];
+                        names += (names.Length > 0 ? ", " : "") + rowInfo["PersonName"];
+                    }
+                    string auditorName = row.IsNull("AuditorName") ? "" : (string)row["AuditorName"];
+                    string auditorFirmNo = row.IsNull("AuditorFirmNo") ? "" : (string)row["AuditorFirmNo"];
+                    if (auditorName.Length == 0 && dsAuditor.CompanyAuditor.Count > 0)
+                    {
+                        auditorName = dsAuditor.CompanyAuditor[0].IsAuditorNameNull() ? "" : dsAuditor.CompanyAuditor[0].AuditorName;
+                        auditorFirmNo = dsAuditor.CompanyAuditor[0].IsFirmNoNull() ? "" : dsAuditor.CompanyAuditor[0].FirmNo;
+                    }
+                    foreach (string column in new[] { "Body", "Agenda", "ResoBody", "Body2", "Agenda2", "ResoBody2" })
+                    {
+                        if (table.Columns.Contains(column) && !row.IsNull(column))
+                            row[column] = ((string)row[column])
+                                .Replace("|YearEnd|", GlobalFunction.Convert_DayToString(date, blank) + " " + GlobalFunction.Convert_MonthToString(date, blank) + " " + GlobalFunction.Convert_YearToString(date, blank))
+                                .Replace("|TotalFee|", totalFee.ToString("#,###,##0.00"))
+                                .Replace("|DirectorNames|", names)
+                                .Replace("|AuditorName|", auditorName)
+                                .Replace("|AuditorFirmNo|", auditorFirmNo)
+                                .Replace("|ElectionArticleNo|", rowRHeader.IsElectionArticleNoNull() ? "" : rowRHeader.ElectionArticleNo);
+                    }
+                }
+            }
         }
 
         /// <summary>Puts a signer into the One, Two or Three columns of the current row, starting a new row after three.</summary>
