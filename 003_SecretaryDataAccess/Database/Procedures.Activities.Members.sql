@@ -2830,7 +2830,7 @@ BEGIN
         t.`CertNumber`,
         t.`EventNumber`,
         t.`LinkCertNo`,
-        t.`CountryAdjective`,
+        COALESCE(t.`CountryAdjective`, (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`)) AS `CountryAdjective`,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`) AS `CountryName`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
         t.`UseCustomID`,

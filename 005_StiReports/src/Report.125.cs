@@ -230,14 +230,16 @@ namespace StiReports
 
         public void RichText265__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            // the letter of indemnity: the new certificate given in place of the lost one
+            e.Value = LossRtf("In consideration of your issuing to " + LossMe + " a new Share Certificate No. " + MemberActDetailLoss.CertNumber + " for " + LossUnits
+                + " shares in the Company in place of Share Certificate No. " + MemberActDetailLoss.OldCertNumber + ", which has been lost or mislaid, " + IIF(MemberActDetailLoss.IsCompany, "we", "I")
+                + " hereby undertake to indemnify the Company and its directors against all claims, demands, losses and expenses arising from the issue of the new certificate.\\par\\par "
+                + LossWe + " further undertake to return Share Certificate No. " + MemberActDetailLoss.OldCertNumber + " to the Company for cancellation forthwith should it be found.");
         }
 
         public void RichText266__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = LossRtf(LossIdentityNo);
         }
 
         public void RichText272__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -306,50 +308,172 @@ namespace StiReports
 
         public void Text704__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = "Name";
         }
 
         public void Text705__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = LossIdentityLabel;
         }
 
         public void Text706__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = "Date";
         }
 
         public void Text707__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = ":";
         }
 
         public void Text708__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = ":";
         }
 
         public void Text709__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = ":";
         }
 
         public void Text710__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = ToString(sender, MemberActDetailLoss.MemberName, true) + " " + ToString(sender, IIF(!MemberActDetailLoss.IsCompany && !MemberActDetailLoss.IsMale && MemberActDetailLoss.RaceId != 1 && MemberActDetailLoss.RaceId != 3, "(f)", ""), true);
         }
 
         public void Text712__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            e.Value = ToString(sender, ActRptHeader.LetterDateDayStr, true) + " " + ToString(sender, ActRptHeader.LetterDateMonthStr, true) + " " + ToString(sender, ActRptHeader.LetterDateYearStr, true);
+        }
+
+        public void Text692__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "STATUTORY DECLARATION";
+        }
+
+        public void Text693__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Loss of Share Certificate No. " + ToString(sender, MemberActDetailLoss.OldCertNumber, true) + "\r\n" + ToString(sender, ActRptHeader.CompanyName, true)
+                + ToString(sender, IIF(ActRptHeader.BusRegisterNo.Length == 0, "", " (Company No. " + ActRptHeader.BusRegisterNo + ")"), true);
+        }
+
+        public void RichText259__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf(LossWe + ", \\b " + MemberActDetailLoss.MemberName + "\\b0  (" + LossIdentityLabel + " " + LossIdentityNo + ") of " + MemberActDetailLoss1LineAddress
+                + ", do solemnly and sincerely declare as follows :-");
+        }
+
+        public void RichText260__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf(LossWe + " " + IIF(MemberActDetailLoss.IsCompany, "are", "am") + " the registered holder of " + LossUnits + " shares in " + ActRptHeader.CompanyName
+                + " (the Company), comprised in Share Certificate No. " + MemberActDetailLoss.OldCertNumber + ".");
+        }
+
+        public void RichText261__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf("The said Share Certificate No. " + MemberActDetailLoss.OldCertNumber + " has been lost or mislaid and, after due and diligent search, it cannot be found.");
+        }
+
+        public void RichText262__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf(LossWe + " have not sold, transferred, pledged or otherwise dealt with the said shares or the said Share Certificate.");
+        }
+
+        public void RichText263__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf(LossWe + " make this declaration for the Company to issue to " + LossMe + " a new Share Certificate No. " + MemberActDetailLoss.CertNumber
+                + " in place of the lost one, and undertake to return the lost Share Certificate to the Company for cancellation should it be found.");
+        }
+
+        public void RichText264__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = LossRtf("And " + IIF(MemberActDetailLoss.IsCompany, "we", "I") + " make this solemn declaration conscientiously believing the same to be true, and by virtue of the provisions of the Statutory Declarations Act, 1960.");
+        }
+
+        public void Text694__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "1.";
+        }
+
+        public void Text695__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "2.";
+        }
+
+        public void Text696__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "3.";
+        }
+
+        public void Text697__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "4.";
+        }
+
+        public void Text698__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            // DeclareTownState ends in "this" ("at" alone when neither the place nor the date is given)
+            e.Value = "Subscribed and solemnly declared by the abovenamed " + ToString(sender, MemberActDetailLoss.MemberName, true) + " " + DeclareTownState + " "
+                + ToString(sender, ActRptHeader.LetterDateFullStr, true);
+        }
+
+        public void Text699__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "\r\n\r\n..................................................\r\n" + ToString(sender, MemberActDetailLoss.MemberName, true);
+        }
+
+        public void Text700__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Before me,\r\n\r\n\r\n..................................................\r\nCommissioner for Oaths";
+        }
+
+        public void Text701__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Date : " + ToString(sender, ActRptHeader.LetterDateDayStr, true) + " " + ToString(sender, ActRptHeader.LetterDateMonthStr, true) + " " + ToString(sender, ActRptHeader.LetterDateYearStr, true)
+                + "\r\n\r\nTo The Board of Directors\r\n" + ToString(sender, ActRptHeader.CompanyName, true)
+                + ToString(sender, IIF(ActRptHeader.BusRegisterNo.Length == 0, "", " (Company No. " + ActRptHeader.BusRegisterNo + ")"), true) + "\r\n\r\nDear Sirs,";
+        }
+
+        public void Text703__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "LETTER OF INDEMNITY - LOSS OF SHARE CERTIFICATE NO. " + ToString(sender, MemberActDetailLoss.OldCertNumber, true);
+        }
+
+        /// <summary>The loss letters' words for the member: a company declares as "We", a person as "I".</summary>
+        private string LossWe { get { return MemberActDetailLoss.IsCompany ? "We" : "I"; } }
+
+        private string LossMe { get { return MemberActDetailLoss.IsCompany ? "us" : "me"; } }
+
+        /// <summary>The lost certificate's units, as the minutes print them.</summary>
+        private string LossUnits
+        {
+            get { return MemberActDetailLoss.UnitShare % 1 == 0 ? MemberActDetailLoss.UnitShare.ToString("#,###,###,##0") : MemberActDetailLoss.UnitShare.ToString("#,###,###,##0.00"); }
+        }
+
+        /// <summary>The member's identification, picked as the minutes pick it: the custom ID, the company number, the NRIC or the passport.</summary>
+        private string LossIdentityLabel
+        {
+            get
+            {
+                return ToString(StiFunctionsProgrammingShortcut.Switch(MemberActDetailLoss.UseCustomID && StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) > 0, MemberActDetailLoss.CustomText,
+                    MemberActDetailLoss.UseCustomID, "ID No.", MemberActDetailLoss.IsCompany, "Company No.", StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) > 0, "NRIC No.", true, "Passport No."));
+            }
+        }
+
+        private string LossIdentityNo
+        {
+            get
+            {
+                return ToString(StiFunctionsProgrammingShortcut.Switch(MemberActDetailLoss.UseCustomID, MemberActDetailLoss.CustomID, MemberActDetailLoss.IsCompany, Loss_BusRegisterNumber,
+                    StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) > 0, Loss_ICNumber, true, MemberActDetailLoss.PassportNo));
+            }
+        }
+
+        /// <summary>A justified Times New Roman 12 paragraph, as the other letters' rich texts are written.</summary>
+        private static string LossRtf(string text)
+        {
+            return "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 "
+                + text + "\\par\r\n__RP__\r\n ";
         }
 
         public void Text713__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -686,7 +810,7 @@ namespace StiReports
         /// </summary>
         private void IndemnityPage_Conditions(object sender, System.EventArgs e)
         {
-            if (MemberActDetailLoss.Count == 0)
+            if (!ActRptHeader.HaveReportId55 || MemberActDetailLoss.Count == 0)
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((StiComponent)sender).Enabled = false;
@@ -694,12 +818,13 @@ namespace StiReports
         }
 
         /// <summary>
-        /// The letter of indemnity and the statutory declaration go with a lost certificate: the page
-        /// prints only when the activities hold one (its band runs over MemberActDetailLoss).
+        /// The letter of indemnity (report 55) and the statutory declaration (54) go with a lost
+        /// certificate: each page prints when it is ticked and the activities hold one (its band runs
+        /// over MemberActDetailLoss).
         /// </summary>
         private void StatutoryDecPage_Conditions(object sender, System.EventArgs e)
         {
-            if (MemberActDetailLoss.Count == 0)
+            if (!ActRptHeader.HaveReportId54 || MemberActDetailLoss.Count == 0)
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((StiComponent)sender).Enabled = false;

@@ -393,11 +393,13 @@ namespace StiReports
         {
 			// Adds a closing full stop to the business address unless it already ends with one.
 			// The EndsWith check runs on the untrimmed value, and the trim applies only to the
-			// printed text.
+			// printed text. The board is the company's, named above its address; a company with
+			// no business address is written to at its registered address, as the director letters do.
+			string address = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(ActRptHeader.BusAddress).Length == 0 ? RegAddress : BusAddress;
 			e.Value = @"
 To The Board of Directors
-
-" + ToString(sender, IIF(BusAddress.EndsWith("."), Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(BusAddress), Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(BusAddress) + ".")) + @"
+" + ToString(sender, ActRptHeader.CompanyName) + @"
+" + ToString(sender, IIF(address.EndsWith("."), Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(address), Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(address) + ".")) + @"
 
 
 Dear Sirs,
