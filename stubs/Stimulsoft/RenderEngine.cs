@@ -189,7 +189,6 @@ namespace Stimulsoft.Report
                 }
                 for (int g = changed; g < bandLinks.GroupHeaders.Count; g++) { bandLinks.GroupHeaders[g].InvokeBeginRender(); RenderBand(bandLinks.GroupHeaders[g]); }
 
-                band.InvokeRendering();
                 if (band.StartNewPage && i > 0)
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
@@ -197,7 +196,9 @@ namespace Stimulsoft.Report
                     // the band's headers print again at the top of the page its row starts (as PrintOnAllPages)
                     foreach (StiBand header in bandLinks.Headers) RenderBand(header);
                 }
-                RenderBand(band);
+                // raised once the row has printed (not for a row its Conditions hid): the reports'
+                // counters then number the next row
+                if (RenderBand(band)) band.InvokeRendering();
                 foreach (StiDataBand detail in bandLinks.Details) RenderDataBand(detail, rows[i]);
                 source.Position = i;
             }
@@ -280,11 +281,12 @@ namespace Stimulsoft.Report
             return selected;
         }
 
-        private void RenderBand(StiBand band)
+        private bool RenderBand(StiBand band)
         {
             var state = new ComponentState(band);
             band.InvokeBeforePrint();
-            if (band.Enabled)
+            bool printed = band.Enabled;
+            if (printed)
             {
                 if (!inPageBands && y + band.Height > bodyBottom && y > bodyTop) NewPage();
                 double outerBottom = nestedBottom;
@@ -296,6 +298,7 @@ namespace Stimulsoft.Report
                     foreach (StiChildBand child in bandLinks.Children) RenderBand(child);
             }
             state.Restore();
+            return printed;
         }
         #endregion
 
