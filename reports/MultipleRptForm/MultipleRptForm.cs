@@ -415,12 +415,18 @@ namespace Reports
 
         public void Auditor(object sender, StiGetValueEventArgs e)
         {
-            e.Value = "Auditor : " + Str(AuditorActDetail["AuditorName"]) + (Str(AuditorActDetail["FirmNo"]).Length > 0 ? " (" + Str(AuditorActDetail["FirmNo"]) + ")" : "") + Environment.NewLine + Address(AuditorActDetail) + Environment.NewLine + Str(AuditorActDetail["EventName"]) + " : " + Day(AuditorActDetail["EventDate"]);
+            e.Value = Firm("Auditor", AuditorActDetail, "AuditorName", "FirmNo");
         }
 
         public void TaxAgent(object sender, StiGetValueEventArgs e)
         {
-            e.Value = "Tax Agent : " + Str(TaxAgentActDetail["TaxAgentName"]) + (Str(TaxAgentActDetail["LicenseNo"]).Length > 0 ? " (" + Str(TaxAgentActDetail["LicenseNo"]) + ")" : "") + Environment.NewLine + Address(TaxAgentActDetail) + Environment.NewLine + Str(TaxAgentActDetail["EventName"]) + " : " + Day(TaxAgentActDetail["EventDate"]);
+            e.Value = Firm("Tax Agent", TaxAgentActDetail, "TaxAgentName", "LicenseNo");
+        }
+
+        /// <summary>An auditor or tax agent: its name and number, its address, its event and the event's date.</summary>
+        private static string Firm(string title, StiDataSource source, string name, string number)
+        {
+            return title + " : " + Str(source[name]) + (Str(source[number]).Length > 0 ? " (" + Str(source[number]) + ")" : "") + Environment.NewLine + Address(source) + Environment.NewLine + Str(source["EventName"]) + " : " + Day(source["EventDate"]);
         }
 
         /// <summary>The member event, its members with their certificates and shares, and for a transfer, split or consolidation those it gives to.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Secretary.Common;
 using Stimulsoft.Report;
@@ -107,19 +108,17 @@ namespace Secretary
             if (preview == DialogResult.Cancel) return;
             using (new WaitCursor(owner))
             {
-                StiReport report = StiReport.GetReportFromAssembly(typeof(Main).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008." + reportDll));
-                report.ReportName = title;
-                report.RegData(ds);
-                if (setFields != null) setFields(report);
-                report.Render(true);
-                // each further data set is rendered by the report on its own, its pages following
-                foreach (DataSet next in more)
+                // each data set is rendered by the report on its own, the further ones' pages following the first's
+                StiReport report = null;
+                foreach (DataSet data in new DataSet[] { ds }.Concat(more))
                 {
                     StiReport part = StiReport.GetReportFromAssembly(typeof(Main).Assembly.GetManifestResourceStream("Secretary.StimulReport._2008." + reportDll));
-                    part.RegData(next);
+                    part.ReportName = title;
+                    part.RegData(data);
                     if (setFields != null) setFields(part);
                     part.Render(true);
-                    report.RenderedPages.AddRange(part.RenderedPages);
+                    if (report == null) report = part;
+                    else report.RenderedPages.AddRange(part.RenderedPages);
                 }
                 if (preview == DialogResult.No)
                 {
