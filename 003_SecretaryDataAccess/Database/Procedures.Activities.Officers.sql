@@ -195,12 +195,13 @@ CREATE PROCEDURE sp_add_CompanyDirector(
     IN `RaceId` INT,
     IN `CountryResId` INT,
     IN `Occupation` VARCHAR(100),
-    IN `CreateBy` INT
+    IN `CreateBy` INT,
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `CompanyDirector` (`CompId`, `PersonId`, `DirectorName`, `AppointDate`, `AppointManDate`, `IsRRRR`, `IsManRR`, `RRRRDate`, `ManRDate`, `IsMale`, `UseCustomID`, `CustomID`, `CustomText`, `MPostDate`, `ManMPostDate`, `RRRRMPostDate`, `ManRMPostDate`, `IsManDirector`, `IsFirstDirector`, `IsAltDirector`, `AltForPersonId`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ShowDateOfBirthByYear`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `PersonId`, `DirectorName`, `AppointDate`, `AppointManDate`, `IsRRRR`, `IsManRR`, `RRRRDate`, `ManRDate`, `IsMale`, `UseCustomID`, `CustomID`, `CustomText`, `MPostDate`, `ManMPostDate`, `RRRRMPostDate`, `ManRMPostDate`, `IsManDirector`, `IsFirstDirector`, `IsAltDirector`, `AltForPersonId`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ShowDateOfBirthByYear`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, v_TrackId, NOW());
+    INSERT INTO `CompanyDirector` (`CompId`, `PersonId`, `DirectorName`, `AppointDate`, `AppointManDate`, `IsRRRR`, `IsManRR`, `RRRRDate`, `ManRDate`, `IsMale`, `UseCustomID`, `CustomID`, `CustomText`, `MPostDate`, `ManMPostDate`, `RRRRMPostDate`, `ManRMPostDate`, `IsManDirector`, `IsFirstDirector`, `IsAltDirector`, `AltForPersonId`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ShowDateOfBirthByYear`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `EventName`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `PersonId`, `DirectorName`, `AppointDate`, `AppointManDate`, `IsRRRR`, `IsManRR`, `RRRRDate`, `ManRDate`, `IsMale`, `UseCustomID`, `CustomID`, `CustomText`, `MPostDate`, `ManMPostDate`, `RRRRMPostDate`, `ManRMPostDate`, `IsManDirector`, `IsFirstDirector`, `IsAltDirector`, `AltForPersonId`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ShowDateOfBirthByYear`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `EventName`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         COALESCE(t.`DirectorName`, '') AS `DirectorName`,
@@ -318,12 +319,13 @@ CREATE PROCEDURE sp_add_CompanyManager(
     IN `CreateBy` INT,
     IN `UseCustomID` TINYINT(1),
     IN `CustomID` VARCHAR(50),
-    IN `CustomText` VARCHAR(100)
+    IN `CustomText` VARCHAR(100),
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `CompanyManager` (`CompId`, `PersonId`, `ManagerName`, `IsMale`, `IsManagingDirector`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `PersonId`, `ManagerName`, `IsMale`, `IsManagingDirector`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, v_TrackId, NOW());
+    INSERT INTO `CompanyManager` (`CompId`, `PersonId`, `ManagerName`, `IsMale`, `IsManagingDirector`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `EventName`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `PersonId`, `ManagerName`, `IsMale`, `IsManagingDirector`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `EventName`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         COALESCE(t.`ManagerName`, '') AS `ManagerName`,
@@ -395,12 +397,13 @@ CREATE PROCEDURE sp_add_CompanySecretary(
     IN `CreateBy` INT,
     IN `UseCustomID` TINYINT(1),
     IN `CustomID` VARCHAR(50),
-    IN `CustomText` VARCHAR(100)
+    IN `CustomText` VARCHAR(100),
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     DECLARE v_TrackId VARCHAR(128) DEFAULT UUID();
-    INSERT INTO `CompanySecretary` (`CompId`, `PersonId`, `SecretaryName`, `IsMale`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `TrackId`, `CreateDateTime`)
-    VALUES (`CompId`, `PersonId`, `SecretaryName`, `IsMale`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, v_TrackId, NOW());
+    INSERT INTO `CompanySecretary` (`CompId`, `PersonId`, `SecretaryName`, `IsMale`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `EventName`, `TrackId`, `CreateDateTime`)
+    VALUES (`CompId`, `PersonId`, `SecretaryName`, `IsMale`, `AppointDate`, `MPostDate`, `RRMPostDate`, `IsRR`, `RRDate`, `SecretaryLicenseNo`, `AddressId`, `Address`, `PostCode`, `Town`, `State`, `DateOfBirth`, `ICNo0`, `ICNo1`, `ICNo2`, `PassportNo`, `OldICNo`, `RaceId`, `CountryResId`, `Occupation`, `CreateBy`, `UseCustomID`, `CustomID`, `CustomText`, `EventName`, v_TrackId, NOW());
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`PersonId`, 0) AS `PersonId`,
         COALESCE(t.`SecretaryName`, '') AS `SecretaryName`,
@@ -3951,12 +3954,12 @@ BEGIN
     INSERT INTO CompanyDirector (CompId, PersonId, DirectorName, AppointDate, AppointManDate, OrderNo, IsFirstDirector, IsManDirector,
                                  IsAltDirector, AltForPersonId, IsRRRR, IsManRR, AddressId, Address, PostCode, Town, State, DateOfBirth,
                                  ShowDateOfBirthByYear, ICNo0, ICNo1, ICNo2, PassportNo, OldICNo, RaceId, CountryResId, Occupation, IsMale,
-                                 UseCustomID, CustomID, CustomText, MPostDate, ManMPostDate, CreateBy, TrackId, CreateDateTime)
+                                 UseCustomID, CustomID, CustomText, EventName, MPostDate, ManMPostDate, CreateBy, TrackId, CreateDateTime)
     SELECT d.CompId, d.PersonId, d.DirectorName, d.EventDate, IF(d.IsManDirector = 1, d.EventDate, NULL), d.OrderNo,
            COALESCE(d.IsFirstDirector, 0), COALESCE(d.IsManDirector, 0), COALESCE(d.IsAltDirector, 0), COALESCE(d.AltForPersonId, 0), 0, 0,
            d.AddressId, d.Address, d.PostCode, d.Town, d.State, d.DateOfBirth, d.ShowDateOfBirthByYear, d.ICNo0, d.ICNo1, d.ICNo2,
            d.PassportNo, d.OldICNo, d.RaceId, d.CountryResId, d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText,
-           PostDate, IF(d.IsManDirector = 1, PostDate, NULL), PostBy, UUID(), NOW()
+           (SELECT e.EventName FROM EventDirector e WHERE e.EventId = d.EventId), PostDate, IF(d.IsManDirector = 1, PostDate, NULL), PostBy, UUID(), NOW()
     FROM DirectorActDetail d
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId IN (10, 11, 12, 14);
     UPDATE CompanyDirector c JOIN DirectorActDetail d ON d.CompId = c.CompId AND d.PersonId = c.PersonId AND COALESCE(c.IsAltDirector, 0) = 0
@@ -3981,6 +3984,7 @@ BEGIN
         c.IsManRR = IF(d.EventId IN (24, 25), d.EventId - 23, c.IsManRR),
         c.ManRDate = IF(d.EventId IN (24, 25), d.EventDate, c.ManRDate),
         c.ManRMPostDate = IF(d.EventId IN (24, 25), PostDate, c.ManRMPostDate),
+        c.EventName = IF(d.EventId IN (24, 25), c.EventName, (SELECT e.EventName FROM EventDirector e WHERE e.EventId = d.EventId)),
         c.EditBy = PostBy, c.EditDateTime = NOW()
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId >= 20
       AND COALESCE(c.IsRRRR, 0) = 0;
@@ -4006,10 +4010,11 @@ CREATE PROCEDURE sp_post_ManagerAct(
 BEGIN
     INSERT INTO CompanyManager (CompId, PersonId, ManagerName, AppointDate, OrderNo, IsManagingDirector, IsRR, AddressId, Address, PostCode,
                                 Town, State, DateOfBirth, ICNo0, ICNo1, ICNo2, PassportNo, OldICNo, RaceId, CountryResId, Occupation,
-                                IsMale, UseCustomID, CustomID, CustomText, MPostDate, CreateBy, TrackId, CreateDateTime)
+                                IsMale, UseCustomID, CustomID, CustomText, EventName, MPostDate, CreateBy, TrackId, CreateDateTime)
     SELECT d.CompId, d.PersonId, d.ManagerName, d.EventDate, d.OrderNo, COALESCE(d.IsManagingDirector, 0), 0, d.AddressId, d.Address,
            d.PostCode, d.Town, d.State, d.DateOfBirth, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo, d.OldICNo, d.RaceId, d.CountryResId,
-           d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText, PostDate, PostBy, UUID(), NOW()
+           d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText,
+           (SELECT e.EventName FROM EventManager e WHERE e.EventId = d.EventId), PostDate, PostBy, UUID(), NOW()
     FROM ManagerActDetail d
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId BETWEEN 10 AND 19;
     UPDATE CompanyManager c JOIN ManagerActDetail d ON d.CompId = c.CompId AND d.PersonId = c.PersonId
@@ -4019,7 +4024,8 @@ BEGIN
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId = 1
       AND COALESCE(c.IsRR, 0) = 0;
     UPDATE CompanyManager c JOIN ManagerActDetail d ON d.CompId = c.CompId AND d.PersonId = c.PersonId
-    SET c.IsRR = d.EventId - 19, c.RRDate = d.EventDate, c.RRMPostDate = PostDate, c.EditBy = PostBy, c.EditDateTime = NOW()
+    SET c.IsRR = d.EventId - 19, c.RRDate = d.EventDate, c.RRMPostDate = PostDate, c.EditBy = PostBy, c.EditDateTime = NOW(),
+        c.EventName = (SELECT e.EventName FROM EventManager e WHERE e.EventId = d.EventId)
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId >= 20
       AND COALESCE(c.IsRR, 0) = 0;
     UPDATE ManagerAct a SET a.IsPosted = 1, a.PostId = PostId, a.PostDate = PostDate, a.MPostId = MPostId, a.PostBy = PostBy
@@ -4044,10 +4050,11 @@ CREATE PROCEDURE sp_post_SecretaryAct(
 BEGIN
     INSERT INTO CompanySecretary (CompId, PersonId, SecretaryName, AppointDate, OrderNo, IsRR, SecretaryLicenseNo, AddressId, Address,
                                   PostCode, Town, State, DateOfBirth, ICNo0, ICNo1, ICNo2, PassportNo, OldICNo, RaceId, CountryResId,
-                                  Occupation, IsMale, UseCustomID, CustomID, CustomText, MPostDate, CreateBy, TrackId, CreateDateTime)
+                                  Occupation, IsMale, UseCustomID, CustomID, CustomText, EventName, MPostDate, CreateBy, TrackId, CreateDateTime)
     SELECT d.CompId, d.PersonId, d.SecretaryName, d.EventDate, d.OrderNo, 0, d.SecretaryLicenseNo, d.AddressId, d.Address, d.PostCode,
            d.Town, d.State, d.DateOfBirth, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo, d.OldICNo, d.RaceId, d.CountryResId, d.Occupation,
-           d.IsMale, d.UseCustomID, d.CustomID, d.CustomText, PostDate, PostBy, UUID(), NOW()
+           d.IsMale, d.UseCustomID, d.CustomID, d.CustomText,
+           (SELECT e.EventName FROM EventSecretary e WHERE e.EventId = d.EventId), PostDate, PostBy, UUID(), NOW()
     FROM SecretaryActDetail d
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId BETWEEN 10 AND 19;
     UPDATE CompanySecretary c JOIN SecretaryActDetail d ON d.CompId = c.CompId AND d.PersonId = c.PersonId
@@ -4057,7 +4064,8 @@ BEGIN
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId = 1
       AND COALESCE(c.IsRR, 0) = 0;
     UPDATE CompanySecretary c JOIN SecretaryActDetail d ON d.CompId = c.CompId AND d.PersonId = c.PersonId
-    SET c.IsRR = d.EventId - 19, c.RRDate = d.EventDate, c.RRMPostDate = PostDate, c.EditBy = PostBy, c.EditDateTime = NOW()
+    SET c.IsRR = d.EventId - 19, c.RRDate = d.EventDate, c.RRMPostDate = PostDate, c.EditBy = PostBy, c.EditDateTime = NOW(),
+        c.EventName = (SELECT e.EventName FROM EventSecretary e WHERE e.EventId = d.EventId)
     WHERE d.CompId = CompId AND d.ActId = ActId AND d.ActSubId = ActSubId AND d.IsSubSet = IsSubset AND d.EventId >= 20
       AND COALESCE(c.IsRR, 0) = 0;
     UPDATE SecretaryAct a SET a.IsPosted = 1, a.PostId = PostId, a.PostDate = PostDate, a.MPostId = MPostId, a.PostBy = PostBy
@@ -4283,7 +4291,8 @@ CREATE PROCEDURE sp_upd_CompanyDirector(
     IN `EditBy` INT,
     IN `UseCustomID` TINYINT(1),
     IN `CustomID` VARCHAR(50),
-    IN `CustomText` VARCHAR(100)
+    IN `CustomText` VARCHAR(100),
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     UPDATE `CompanyDirector` t
@@ -4318,6 +4327,7 @@ BEGIN
         t.`UseCustomID` = `UseCustomID`,
         t.`CustomID` = `CustomID`,
         t.`CustomText` = `CustomText`,
+        t.`EventName` = `EventName`,
         t.`EditDateTime` = NOW()
     WHERE t.`AltForPersonId` <=> `OldAltForPersonId`
       AND t.`AppointDate` <=> `OldAppointDate`
@@ -4473,7 +4483,8 @@ CREATE PROCEDURE sp_upd_CompanyManager(
     IN `EditBy` INT,
     IN `UseCustomID` TINYINT(1),
     IN `CustomID` VARCHAR(50),
-    IN `CustomText` VARCHAR(100)
+    IN `CustomText` VARCHAR(100),
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     UPDATE `CompanyManager` t
@@ -4501,6 +4512,7 @@ BEGIN
         t.`UseCustomID` = `UseCustomID`,
         t.`CustomID` = `CustomID`,
         t.`CustomText` = `CustomText`,
+        t.`EventName` = `EventName`,
         t.`EditDateTime` = NOW()
     WHERE t.`CompId` <=> `CompId`
       AND t.`PersonId` <=> `PersonId`
@@ -4663,7 +4675,8 @@ CREATE PROCEDURE sp_upd_CompanySecretary(
     IN `EditBy` INT,
     IN `UseCustomID` TINYINT(1),
     IN `CustomID` VARCHAR(50),
-    IN `CustomText` VARCHAR(100)
+    IN `CustomText` VARCHAR(100),
+    IN `EventName` VARCHAR(200)
 )
 BEGIN
     UPDATE `CompanySecretary` t
@@ -4691,6 +4704,7 @@ BEGIN
         t.`UseCustomID` = `UseCustomID`,
         t.`CustomID` = `CustomID`,
         t.`CustomText` = `CustomText`,
+        t.`EventName` = `EventName`,
         t.`EditDateTime` = NOW()
     WHERE t.`CompId` <=> `CompId`
       AND t.`PersonId` <=> `PersonId`

@@ -2293,17 +2293,19 @@ BEGIN
     INSERT INTO CompanyDirector (CompId, PersonId, DirectorName, AppointDate, OrderNo, IsFirstDirector, IsManDirector, IsAltDirector,
                                  AltForPersonId, IsRRRR, IsManRR, AddressId, Address, PostCode, Town, State, DateOfBirth,
                                  ShowDateOfBirthByYear, ICNo0, ICNo1, ICNo2, PassportNo, OldICNo, RaceId, CountryResId, Occupation, IsMale,
-                                 UseCustomID, CustomID, CustomText, CreateBy, TrackId, CreateDateTime)
+                                 UseCustomID, CustomID, CustomText, EventName, CreateBy, TrackId, CreateDateTime)
     SELECT d.CompId, d.PersonId, d.DirectorName, c.DateIncorporate, d.OrderNo, 1, COALESCE(d.IsManDirector, 0), 0, 0, 0, 0, d.AddressId,
            d.Address, d.PostCode, d.Town, d.State, d.DateOfBirth, d.ShowDateOfBirthByYear, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo,
-           d.OldICNo, d.RaceId, d.CountryResId, d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText, PostBy, UUID(), NOW()
+           d.OldICNo, d.RaceId, d.CountryResId, d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText,
+           (SELECT e.EventName FROM EventDirector e WHERE e.EventId = 10), PostBy, UUID(), NOW()
     FROM IncCompanyDirector d JOIN Company c ON c.CompId = d.CompId WHERE d.CompId = CompId;
     INSERT INTO CompanySecretary (CompId, PersonId, SecretaryName, AppointDate, OrderNo, IsRR, SecretaryLicenseNo, AddressId, Address,
                                   PostCode, Town, State, DateOfBirth, ICNo0, ICNo1, ICNo2, PassportNo, OldICNo, RaceId, CountryResId,
-                                  Occupation, IsMale, UseCustomID, CustomID, CustomText, CreateBy, TrackId, CreateDateTime)
+                                  Occupation, IsMale, UseCustomID, CustomID, CustomText, EventName, CreateBy, TrackId, CreateDateTime)
     SELECT d.CompId, d.PersonId, d.SecretaryName, c.DateIncorporate, d.OrderNo, 0, d.SecretaryLicenseNo, d.AddressId, d.Address,
            d.PostCode, d.Town, d.State, d.DateOfBirth, d.ICNo0, d.ICNo1, d.ICNo2, d.PassportNo, d.OldICNo, d.RaceId, d.CountryResId,
-           d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText, PostBy, UUID(), NOW()
+           d.Occupation, d.IsMale, d.UseCustomID, d.CustomID, d.CustomText,
+           (SELECT e.EventName FROM EventSecretary e WHERE e.EventId = 11), PostBy, UUID(), NOW()
     FROM IncCompanySecretary d JOIN Company c ON c.CompId = d.CompId WHERE d.CompId = CompId;
     INSERT INTO CompanyCertificate (CompId, CertNo, CertNumber, EventId, EventNo, IsCompany, PersonId, MemberName, DateIn, SCatId, STypeId, SHeldId,
                                     CTypeId, FolioNo, RepresentBy, UnitShareCash, UnitShareOtherwise, NominalAmt, AmtPaid, AmtDue,

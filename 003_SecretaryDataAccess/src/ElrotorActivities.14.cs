@@ -71,6 +71,7 @@ namespace Secretary.DataAccess
 				insertCDCmd.Parameters.Add("@CountryResId", System.Data.SqlDbType.Int).SourceColumn = "CountryResId";
 				insertCDCmd.Parameters.Add("@Occupation", System.Data.SqlDbType.VarChar, 100).SourceColumn = "Occupation";
 				insertCDCmd.Parameters.Add("@CreateBy", System.Data.SqlDbType.Int).SourceColumn = "CreateBy";
+				insertCDCmd.Parameters.Add("@EventName", System.Data.SqlDbType.VarChar, 200).SourceColumn = "EventName";
 				// With FirstReturnedRecord, the first row the procedure returns is copied back
 				// into the inserted DataRow. Values produced on the server (for example generated
 				// keys or TrackId) then appear in the DataSet after Update.
@@ -386,6 +387,7 @@ namespace Secretary.DataAccess
 				editCDCmd.Parameters.Add("@UseCustomID", System.Data.SqlDbType.Bit).SourceColumn = "UseCustomID";
 				editCDCmd.Parameters.Add("@CustomID", System.Data.SqlDbType.VarChar, 50).SourceColumn = "CustomID";
 				editCDCmd.Parameters.Add("@CustomText", System.Data.SqlDbType.VarChar, 100).SourceColumn = "CustomText";
+				editCDCmd.Parameters.Add("@EventName", System.Data.SqlDbType.VarChar, 200).SourceColumn = "EventName";
 				editCDCmd.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
 			}
 			return editCDCmd; 

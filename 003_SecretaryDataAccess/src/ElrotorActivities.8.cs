@@ -594,6 +594,7 @@ namespace Secretary.DataAccess
 				insertCSCmd.Parameters.Add("@UseCustomID", SqlDbType.Bit).SourceColumn = "UseCustomID";
 				insertCSCmd.Parameters.Add("@CustomID", SqlDbType.VarChar, 50).SourceColumn = "CustomID";
 				insertCSCmd.Parameters.Add("@CustomText", SqlDbType.VarChar, 100).SourceColumn = "CustomText";
+				insertCSCmd.Parameters.Add("@EventName", SqlDbType.VarChar, 200).SourceColumn = "EventName";
 				insertCSCmd.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
 			}
 
@@ -687,6 +688,7 @@ namespace Secretary.DataAccess
 				editCSCmd.Parameters.Add("@UseCustomID", SqlDbType.Bit).SourceColumn = "UseCustomID";
 				editCSCmd.Parameters.Add("@CustomID", SqlDbType.VarChar, 50).SourceColumn = "CustomID";
 				editCSCmd.Parameters.Add("@CustomText", SqlDbType.VarChar, 100).SourceColumn = "CustomText";
+				editCSCmd.Parameters.Add("@EventName", SqlDbType.VarChar, 200).SourceColumn = "EventName";
 				editCSCmd.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
 			}
 
