@@ -2167,8 +2167,8 @@ CREATE PROCEDURE sp_get_Personals_For_CompaniesDetail(
 )
 BEGIN
     SELECT c.CompId,
-           EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId) AS IsDirector,
-           EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId) AS IsSecretary,
+           EXISTS(SELECT 1 FROM CompanyDirector d WHERE d.CompId = c.CompId AND d.PersonId = PersonId AND COALESCE(d.IsRRRR, 0) = 0) AS IsDirector,
+           EXISTS(SELECT 1 FROM CompanySecretary s WHERE s.CompId = c.CompId AND s.PersonId = PersonId AND COALESCE(s.IsRR, 0) = 0) AS IsSecretary,
            EXISTS(SELECT 1 FROM CompanyCertificate m WHERE m.CompId = c.CompId AND m.PersonId = PersonId AND m.DateOut IS NULL) AS IsMember,
            COALESCE(c.BusRegisterNo0, '') AS BusRegisterNo0, COALESCE(c.BusRegisterNo1, '') AS BusRegisterNo1, c.StatusId, c.Name AS CompanyName
     FROM Company c
