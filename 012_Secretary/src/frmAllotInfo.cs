@@ -37,6 +37,8 @@ namespace Secretary
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateOfBirth);
+			GlobalFunction.TypedDate(dtDateIncorporate);
 		}
 		#region "Local Function"
 

@@ -98,6 +98,9 @@ namespace Secretary
         public frmChargeFirstTime()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateCharge);
+            GlobalFunction.TypedDate(dtDateDisCharge);
+            GlobalFunction.TypedDate(dtCertificateDate);
         }
 
         /// <summary>

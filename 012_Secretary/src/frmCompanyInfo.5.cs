@@ -752,6 +752,13 @@ namespace Secretary
         public frmCompanyInfo()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtExDateOfChange);
+            GlobalFunction.TypedDate(dtCommonSealHeldInDate);
+            GlobalFunction.TypedDate(dtCommonSealHeldOutDate);
+            GlobalFunction.TypedDate(dtLastAccMadeDate);
+            GlobalFunction.TypedDate(dtNextAccDueDate);
+            GlobalFunction.TypedDate(dtLastARMadeDate);
+            GlobalFunction.TypedDate(dtNextARDueDate);
         }
         #endregion
 

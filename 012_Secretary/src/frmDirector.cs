@@ -167,6 +167,7 @@ namespace Secretary
         public frmDirector()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateOfBirth);
         }
 
         /// <summary>

@@ -998,6 +998,7 @@ namespace Secretary
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateOfBirth);
 
 		}
 

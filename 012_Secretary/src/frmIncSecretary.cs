@@ -947,6 +947,7 @@ namespace Secretary
         public frmIncSecretary()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateOfBirth);
         }
         #endregion
 

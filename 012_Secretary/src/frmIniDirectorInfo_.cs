@@ -32,6 +32,7 @@ namespace Secretary
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateOfBirth);
         }
 
 

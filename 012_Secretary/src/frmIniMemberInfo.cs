@@ -217,6 +217,10 @@ namespace Secretary
         public frmIniMemberInfo()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateOfBirth);
+            GlobalFunction.TypedDate(dtDateIncorporate);
+            GlobalFunction.TypedDate(dtDateOut);
+            GlobalFunction.TypedDate(dtDateIn);
         }
 
         protected override void Dispose(bool disposing)

@@ -154,6 +154,7 @@ namespace Secretary
 		public frmManager()
 		{
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateOfBirth);
 		}
 
 		protected override void Dispose( bool disposing )

@@ -54,6 +54,7 @@ namespace Secretary
 		public frmPrintCertificate()
 		{
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtLetterDate);
 		}
 
 	

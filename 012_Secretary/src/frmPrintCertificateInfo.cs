@@ -78,6 +78,7 @@ namespace Secretary
 			// The InitializeComponent() call is required for Windows Forms designer support.
 			//
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtCertDate);
 		}
 
 		#endregion

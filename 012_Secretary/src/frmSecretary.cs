@@ -1846,6 +1846,7 @@ namespace Secretary
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateOfBirth);
         }
 
         /// <summary>

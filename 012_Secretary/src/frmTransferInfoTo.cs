@@ -259,6 +259,8 @@ namespace Secretary
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateOfBirth);
+			GlobalFunction.TypedDate(dtDateIncorporate);
 		}
 		/// <summary>
 		/// Binds the country list and picks the entry with CountryId "131" as the default. The

@@ -82,6 +82,7 @@ namespace Secretary
 		public frmCompanyMaster()
 		{
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateIncorporate);
 		}
 
 		protected override void OnLoad(EventArgs e)

@@ -42,6 +42,7 @@ namespace Secretary
         public frmDisCharge()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtDateDisCharge);
         }
 
         public void BindData(DataSet ds, CurrencyManager cmA)

@@ -58,6 +58,8 @@ namespace Secretary
         public frmOpenBank()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtOpenOn);
+            GlobalFunction.TypedDate(dtCloseOn);
         }
 
         protected override void Dispose(bool disposing)

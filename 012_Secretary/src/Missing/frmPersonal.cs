@@ -76,6 +76,7 @@ namespace Secretary
 		public frmPersonal()
 		{
 			InitializeComponent();
+			GlobalFunction.TypedDate(dtDateOfBirth);
 		}
 
 		protected override void OnLoad(EventArgs e)

@@ -45,6 +45,8 @@ namespace Secretary
         public frmRegCharge()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtFromDate);
+            GlobalFunction.TypedDate(dtToDate);
         }
 
         protected override void Dispose(bool disposing)

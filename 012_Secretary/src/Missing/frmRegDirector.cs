@@ -57,6 +57,8 @@ namespace Secretary
         public frmRegDirector()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtFromDate);
+            GlobalFunction.TypedDate(dtToDate);
         }
 
         protected override void Dispose(bool disposing)

@@ -78,6 +78,8 @@ namespace Secretary
         public frmRegMember()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtFromDate);
+            GlobalFunction.TypedDate(dtToDate);
         }
 
         protected override void Dispose(bool disposing)

@@ -42,6 +42,8 @@ namespace Secretary
         public frmRegSecretary()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtFromDate);
+            GlobalFunction.TypedDate(dtToDate);
         }
 
         protected override void Dispose(bool disposing)

@@ -46,6 +46,7 @@ namespace Secretary
         public frmRptCompanyProfile()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtAsAt);
         }
 
         protected override void Dispose(bool disposing)

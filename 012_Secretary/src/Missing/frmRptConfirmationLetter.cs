@@ -51,6 +51,7 @@ namespace Secretary
         public frmRptConfirmationLetter()
         {
             InitializeComponent();
+            GlobalFunction.TypedDate(dtLetterDate);
         }
 
         protected override void Dispose(bool disposing)

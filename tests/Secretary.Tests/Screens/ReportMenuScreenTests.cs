@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Secretary.BusinessFacade;
 using Secretary.Common;
@@ -128,6 +129,24 @@ namespace Secretary.Tests.Screens
 				Assert.Contains("COMPANY PROFILE AS AT", text);
 				Assert.Contains("765432-X", text);
 				Assert.Contains("Siti Aminah", text);
+			}
+		}
+
+		[Fact]
+		public void CompanyProfileIsRunForTheDateTyped()
+		{
+			using (var screen = new frmRptCompanyProfile())
+			{
+				screen.Show();
+				TickCompany(screen);
+				// the keys as the box takes them, in its own format (month/day/year): the day before the directors' appointment
+				var box = Field<DateTimePicker>(screen, "dtAsAt");
+				box.Focus();
+				foreach (char key in "03/01/2020")
+					typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs(key) });
+				string text = Preview(screen, "btnPrintProfile");
+				Assert.Contains("COMPANY PROFILE AS AT 01 MARCH 2020", text);
+				Assert.DoesNotContain("Siti Aminah", text);
 			}
 		}
 
