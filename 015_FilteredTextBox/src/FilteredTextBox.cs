@@ -32,13 +32,14 @@ namespace FilteredTextBox
 
         /// <summary>
         /// With a set configured, returning true for a disallowed non-backspace character marks it
-        /// handled, so it is consumed and never reaches the field.
+        /// handled, so it is consumed and never reaches the field: while the field has the focus only (Mono asks every
+        /// field of the form, and the "/" typed into a date box went no further).
         /// </summary>
         protected override bool ProcessMnemonic(char charCode) {
             if (CharsAllowed == String.Empty)
                 return base.ProcessMnemonic(charCode);
             else
-                return (charCode != 8 && CharsAllowed.IndexOf(charCode) == -1) 
+                return (Focused && charCode != 8 && CharsAllowed.IndexOf(charCode) == -1) 
                        || base.ProcessMnemonic(charCode);
         }
 
