@@ -56,6 +56,8 @@ namespace DevExpress.Utils
             if (value == null || value == DBNull.Value) return "";
             if (FormatType != FormatType.None && FormatString.Length > 0 && value is IFormattable f)
                 return f.ToString(FormatString, null);
+            // a date given no format shows as the date alone, as the grid's date columns do
+            if (value is DateTime) return ((DateTime)value).ToShortDateString();
             return value.ToString();
         }
     }
