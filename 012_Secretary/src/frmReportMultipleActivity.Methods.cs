@@ -153,7 +153,7 @@ namespace Secretary
                     rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData.Replace("|FORM NO|", "").Replace("|Companies Act, 1965|", "").Replace("|Section|", "");
             }
             DsEvent dsDir = evInfo.GetAll_Director(true), dsSec = evInfo.GetAll_Secretary(true), dsMan = evInfo.GetAll_Manager(true);
-            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsMem = evInfo.GetAll_Member(), dsOth = evInfo.GetAll_Other(false);
+            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsOth = evInfo.GetAll_Other(false);
             Set_Resolution(rowRes, "AppointDir", haveAppointDir, dsDir.EventDirector, 11);
             Set_Resolution(rowRes, "AppointAltDir", haveAppointAltDir, dsDir.EventDirector, 12);
             Set_Resolution(rowRes, "AppointMDDir", haveAppointMDDir, dsDir.EventDirector, 13);
@@ -183,10 +183,14 @@ namespace Secretary
             Set_Resolution(rowRes, "ResignTAG", haveResignTAG, dsTAG.EventTaxAgent, 20);
             Set_Resolution(rowRes, "RemovalTAG", haveRemovalTAG, dsTAG.EventTaxAgent, 21);
             Set_Resolution(rowRes, "DeceaseTAG", haveDeceaseTAG, dsTAG.EventTaxAgent, 22);
-            Set_Resolution(rowRes, "AllotMem", haveAllotMem, dsMem.EventMember, 1);
-            Set_Resolution(rowRes, "TransferMem", haveTransferMem, dsMem.EventMember, 2);
-            Set_Resolution(rowRes, "SplitMem", haveSplitMem, dsMem.EventMember, 3);
-            Set_Resolution(rowRes, "LossMem", haveLossMem, dsMem.EventMember, 5);
+            // The member events' wording is the activity's own (its Change Minutes/Notice/Resolution texts).
+            DataRow rowMem = dsActivity.MemberAct.FindByCompIdActIdActSubIdIsSubSet(compId, actIdMem, actSubIdMem, isSubSetMem);
+            if (rowMem == null && dsActivity.MemberAct.Count > 0)
+                rowMem = dsActivity.MemberAct[0];
+            Set_MemberResolution(rowRes, "AllotMem", haveAllotMem, rowMem, "A");
+            Set_MemberResolution(rowRes, "TransferMem", haveTransferMem, rowMem, "T");
+            Set_MemberResolution(rowRes, "SplitMem", haveSplitMem, rowMem, "S");
+            Set_MemberResolution(rowRes, "LossMem", haveLossMem, rowMem, "L");
             Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsOth.EventOther, haveNewRegAddress ? 1 : 2);
             Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsOth.EventOther, 3);
             Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsOth.EventOther, 4);
@@ -265,6 +269,24 @@ namespace Secretary
             DataRow[] found = events.Select("EventId = " + eventId);
             if (found.Length > 0)
                 rowRes["Rtf" + name] = found[0]["Body"];
+        }
+
+        /// <summary>
+        /// Sets HaveX and the member event's texts the activity keeps (prefix A, T, S or L): RtfX its
+        /// resolution, RtfXBody its minutes and RtfXAgenda its notice item, each Body and Agenda flagged
+        /// empty when it has no text, so the report leaves that item out.
+        /// </summary>
+        private static void Set_MemberResolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataRow rowMem, string prefix)
+        {
+            rowRes["Have" + name] = have;
+            foreach (string text in new[] { "ResoBody", "Body", "Agenda" })
+            {
+                string column = "Rtf" + name + (text == "ResoBody" ? "" : text);
+                object value = rowMem == null ? DBNull.Value : rowMem[prefix + text];
+                rowRes[column] = value;
+                if (text != "ResoBody")
+                    rowRes[column + "IsEmpty"] = !(value is string) || ((string)value).Length == 0 || GlobalFunction.CheckRTF_IsEmpty((string)value);
+            }
         }
 
         /// <summary>

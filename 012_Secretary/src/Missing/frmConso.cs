@@ -1044,9 +1044,9 @@ namespace Secretary
 					frm.curEventName = "Consolidation";
 					// When a stored field is null, a blank RTF document is used as the default so
 					// the editor always receives valid RTF.
-					frm.body = dsTmp.MemberAct[0].IsSBodyNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].SBody;
-					frm.agenda = dsTmp.MemberAct[0].IsSAgendaNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].SAgenda;
-					frm.resoBody = dsTmp.MemberAct[0].IsSResoBodyNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].SResoBody;
+					frm.body = dsTmp.MemberAct[0].IsCBodyNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].CBody;
+					frm.agenda = dsTmp.MemberAct[0].IsCAgendaNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].CAgenda;
+					frm.resoBody = dsTmp.MemberAct[0].IsCResoBodyNull() ? "{\\rtf1\\deff0{\\fonttbl{\\f0 Times New Roman;}}{\\colortbl\\red0\\green0\\blue0 ;\\red0\\green0\\blue255 ;}{\\*\\listoverridetable}{\\stylesheet {\\ql\\cf0 Normal;}{\\*\\cs1\\cf0 Default Paragraph Font;}{\\*\\cs2\\sbasedon1\\cf0 Line Number;}{\\*\\cs3\\ul\\cf1 Hyperlink;}}\\sectd\\pard\\plain\\qj\\par}" : dsTmp.MemberAct[0].CResoBody;
 
 					if (frm.ShowDialog(this) == DialogResult.OK)
 					{
@@ -1054,9 +1054,9 @@ namespace Secretary
 
 						// The edited text is written back to the fetched row and saved only when
 						// the dialog returns OK.
-						dsTmp.MemberAct[0].SBody = frm.body;
-						dsTmp.MemberAct[0].SAgenda = frm.agenda;
-						dsTmp.MemberAct[0].SResoBody = frm.resoBody;
+						dsTmp.MemberAct[0].CBody = frm.body;
+						dsTmp.MemberAct[0].CAgenda = frm.agenda;
+						dsTmp.MemberAct[0].CResoBody = frm.resoBody;
 
 						actInfo.Update_MemberAct(dsTmp);
 					}
