@@ -153,7 +153,7 @@ namespace Secretary
                     rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData.Replace("|FORM NO|", "").Replace("|Companies Act, 1965|", "").Replace("|Section|", "");
             }
             DsEvent dsDir = evInfo.GetAll_Director(true), dsSec = evInfo.GetAll_Secretary(true), dsMan = evInfo.GetAll_Manager(true);
-            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsOth = evInfo.GetAll_Other(false);
+            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true);
             Set_Resolution(rowRes, "AppointDir", haveAppointDir, dsDir.EventDirector, 11);
             Set_Resolution(rowRes, "AppointAltDir", haveAppointAltDir, dsDir.EventDirector, 12);
             Set_Resolution(rowRes, "AppointMDDir", haveAppointMDDir, dsDir.EventDirector, 13);
@@ -191,12 +191,20 @@ namespace Secretary
             Set_MemberResolution(rowRes, "TransferMem", haveTransferMem, rowMem, "T");
             Set_MemberResolution(rowRes, "SplitMem", haveSplitMem, rowMem, "S");
             Set_MemberResolution(rowRes, "LossMem", haveLossMem, rowMem, "L");
-            Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsOth.EventOther, haveNewRegAddress ? 1 : 2);
-            Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsOth.EventOther, 3);
-            Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsOth.EventOther, 4);
-            Set_Resolution(rowRes, "ChangeCompanyName", haveChangeCompanyName, dsOth.EventOther, 5);
-            Set_Resolution(rowRes, "FixFinancialYear", haveFixFinancialYear, dsOth.EventOther, 6);
-            Set_Resolution(rowRes, "ChangeFinancialYear", haveChangeFinancialYear, dsOth.EventOther, 7);
+            // The other events' resolution is the text their own row keeps (BindData's event ids); the
+            // notice and the minutes print the row's agenda and body from its Show columns.
+            Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsActivity.OtherActDetail, haveNewRegAddress ? 1 : 2, "ResoBody");
+            Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsActivity.OtherActDetail, 3, "ResoBody");
+            Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsActivity.OtherActDetail, 4, "ResoBody");
+            Set_Resolution(rowRes, "ChangeCompanyName", haveChangeCompanyName, dsActivity.OtherActDetail, 5, "ResoBody");
+            Set_Resolution(rowRes, "FixFinancialYear", haveFixFinancialYear, dsActivity.OtherActDetail, 7, "ResoBody");
+            Set_Resolution(rowRes, "ChangeFinancialYear", haveChangeFinancialYear, dsActivity.OtherActDetail, 6, "ResoBody");
+            foreach (DataRow rowOther in dsActivity.OtherActDetail.Select())
+            {
+                rowOther["AgendaShow"] = rowOther["Agenda"];
+                rowOther["BodyShow"] = rowOther["Body"];
+                rowOther["ResoBodyShow"] = rowOther["ResoBody"];
+            }
 
             // The signers Generate() resolved from the four combos.
             rowRes.SignExtDirectorName = signExtDirectorName;
@@ -260,15 +268,15 @@ namespace Secretary
             return rowRT != null && rowRT.RowState != DataRowState.Deleted && rowRT.IsSelect;
         }
 
-        /// <summary>Sets HaveX and, when there is one, RtfX from the body of event eventId.</summary>
-        private static void Set_Resolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataTable events, int eventId)
+        /// <summary>Sets HaveX and, when there is one, RtfX from the body (or the text column named) of event eventId.</summary>
+        private static void Set_Resolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataTable events, int eventId, string column = "Body")
         {
             rowRes["Have" + name] = have;
             if (!have || !rowRes.Table.Columns.Contains("Rtf" + name))
                 return;
             DataRow[] found = events.Select("EventId = " + eventId);
             if (found.Length > 0)
-                rowRes["Rtf" + name] = found[0]["Body"];
+                rowRes["Rtf" + name] = found[0][column];
         }
 
         /// <summary>
