@@ -205,6 +205,9 @@ namespace Secretary
                 rowOther["BodyShow"] = rowOther["Body"];
                 rowOther["ResoBodyShow"] = rowOther["ResoBody"];
             }
+            // The dividend's resolution: the text Resolution Format - Dividend keeps for its event.
+            DataRow[] rowsDividend = dsActivity.DividendActDetail.Select();
+            Set_Resolution(rowRes, "Dividend", UseDividend && rowsDividend.Length > 0, evInfo.GetAll_Dividend().EventDividend, rowsDividend.Length > 0 ? (int)rowsDividend[0]["EventId"] : 0);
 
             // The signers Generate() resolved from the four combos.
             rowRes.SignExtDirectorName = signExtDirectorName;
