@@ -2479,7 +2479,7 @@ CREATE PROCEDURE sp_get_CompanyCertificate_RepresentBy(
     OUT `RepresentBy` VARCHAR(100)
 )
 BEGIN
-    SET `RepresentBy` = COALESCE((SELECT t.`RepresentBy` FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` LIMIT 1), '');
+    SET `RepresentBy` = COALESCE((SELECT t.`RepresentBy` FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` AND t.`PersonId` = `MemberId` LIMIT 1), '');
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ConsolidateNo_NextConsoNo$$

@@ -27,6 +27,7 @@ namespace Secretary
             dsActivity.ActiveMemberName.Clear();
             dsActivity.TransferCL.Clear();
             dsActivity.Form32A.Clear();
+            dsActivity.AttendanceList.Clear();
             CheckHaveSignCTC();
 
             #region report header
@@ -138,6 +139,7 @@ namespace Secretary
             }
             dsActivity.ActRptHeader.AddActRptHeaderRow(rowRHeader);
             Fill_MeetingTexts(rowRHeader);
+            Fill_AttendanceList();
             #endregion
 
             #region resolution texts and signers
@@ -346,6 +348,52 @@ namespace Secretary
                                 .Replace("|AuditorFirmNo|", auditorFirmNo)
                                 .Replace("|ElectionArticleNo|", rowRHeader.IsElectionArticleNoNull() ? "" : rowRHeader.ElectionArticleNo);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The attendance lists' PRESENT: the members (with their representatives) and the directors of
+        /// the company on the day of the meeting (the AGM's, else the meeting's), one row a person (those
+        /// kept without a person id, whom the pages cannot name, left out), the meeting's chairperson marked.
+        /// </summary>
+        private void Fill_AttendanceList()
+        {
+            DataTable meetings = UseAGM && dsActivity.AGMAct.Count > 0 ? (DataTable)dsActivity.AGMAct : UseMeet && dsActivity.MeetAct.Count > 0 ? dsActivity.MeetAct : null;
+            if (meetings == null)
+                return;
+            DataRow rowMeeting = meetings.Rows[0];
+            DateTime date = rowMeeting.IsNull("StartDateTime") ? DateTime.Now : (DateTime)rowMeeting["StartDateTime"];
+            int chairId = rowMeeting.IsNull("ChairPersonId") ? 0 : (int)rowMeeting["ChairPersonId"];
+            DsElrotorActivity dsPresent = new DsElrotorActivity();
+            actInfo.Get_ActiveCompanyCertificateInfo_From_CompanyCertificate(dsPresent, compId, date, false);
+            actInfo.Get_ActiveDirectorInfo_From_CompanyDirector(dsPresent, compId, date, false);
+            foreach (DataTable people in new DataTable[] { dsPresent.AnnualReturnRptCert, dsPresent.CompanyDirector })
+            {
+                bool isMember = people == dsPresent.AnnualReturnRptCert;
+                foreach (DataRow rowPerson in people.Rows)
+                {
+                    int personId = (int)rowPerson["PersonId"];
+                    if (personId <= 0)
+                        continue;
+                    DsElrotorActivity.AttendanceListRow row = dsActivity.AttendanceList.FindByCompIdPersonId(compId, personId);
+                    if (row == null)
+                    {
+                        row = dsActivity.AttendanceList.NewAttendanceListRow();
+                        row.CompId = compId;
+                        row.PersonId = personId;
+                        row.OrderNo = dsActivity.AttendanceList.Count + 1;
+                        row.PersonName = (string)rowPerson[isMember ? "MemberName" : "DirectorName"];
+                        row.PersonIsMale = !rowPerson.IsNull("IsMale") && (bool)rowPerson["IsMale"];
+                        row.PersonRaceId = rowPerson.IsNull("RaceId") ? 0 : (int)rowPerson["RaceId"];
+                        row.RepresentBy = isMember ? actInfo.Get_CompanyCertificate_RepresentBy(compId, personId) : "";
+                        row.IsChairPerson = personId == chairId;
+                        dsActivity.AttendanceList.AddAttendanceListRow(row);
+                    }
+                    if (isMember)
+                        row.IsMember = true;
+                    else
+                        row.IsDirector = true;
                 }
             }
         }
