@@ -167,7 +167,8 @@ namespace StiReports
             this.Data64.DataSourceName = "OtherActDetail";
             this.DataAGMAttendance = new Stimulsoft.Report.Components.StiDataBand();
             this.DataAGMAttendance.Name = "DataAGMAttendance";
-            this.DataAGMAttendance.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.8, 16.5, 0.6);
+            // An attendee's row holds its texts down to the last (at 2.4 cm), so the next row starts below it.
+            this.DataAGMAttendance.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.8, 16.5, 3.0);
             this.DataAGMAttendance.DataSourceName = "AGMAttendance";
             this.DataActRptHeader10 = new Stimulsoft.Report.Components.StiDataBand();
             this.DataActRptHeader10.Name = "DataActRptHeader10";
