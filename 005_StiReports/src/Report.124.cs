@@ -850,6 +850,83 @@ namespace StiReports
         /// </summary>
         public void InitializeComponent78()
         {
+            // The letter of resignation of a tax agent (38): the auditor's resignation letter in its plainest
+            // form, one to a page for each tax agent resigning, addressed as the tax agent's appointment letter.
+            this.ResignTaxAgentPage = new Stimulsoft.Report.Components.StiPage();
+            this.ResignTaxAgentPage.Name = "ResignTaxAgentPage";
+            this.ResignTaxAgentPage.PageHeight = 29.7;
+            this.ResignTaxAgentPage.PageWidth = 21;
+            this.ResignTaxAgentPage.Margins = new Stimulsoft.Report.Components.StiMargins(2.5, 2.5, 2, 1.5);
+            this.PageHeaderResignTaxAgent = new Stimulsoft.Report.Components.StiPageHeaderBand();
+            this.PageHeaderResignTaxAgent.Name = "PageHeaderResignTaxAgent";
+            this.PageHeaderResignTaxAgent.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.4, 16, 1.1);
+            this.RichTextResignTaxAgentCompany = new Stimulsoft.Report.Components.StiRichText();
+            this.RichTextResignTaxAgentCompany.Name = "RichTextResignTaxAgentCompany";
+            this.RichTextResignTaxAgentCompany.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 16, 0.6);
+            this.TextResignTaxAgentOfficeLabel = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentOfficeLabel.Name = "TextResignTaxAgentOfficeLabel";
+            this.TextResignTaxAgentOfficeLabel.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 2.8, 0.5);
+            this.TextResignTaxAgentOffice = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentOffice.Name = "TextResignTaxAgentOffice";
+            this.TextResignTaxAgentOffice.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.8, 0.6, 13.2, 0.5);
+            this.DataResignTaxAgent = new Stimulsoft.Report.Components.StiDataBand();
+            this.DataResignTaxAgent.Name = "DataResignTaxAgent";
+            this.DataResignTaxAgent.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.3, 16, 18.1);
+            this.DataResignTaxAgent.DataSourceName = "TaxAgentActDetail";
+            this.DataResignTaxAgent.StartNewPage = true;
+            this.TextResignTaxAgentDate = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentDate.Name = "TextResignTaxAgentDate";
+            this.TextResignTaxAgentDate.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 16, 1);
+            this.TextResignTaxAgentTo = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentTo.Name = "TextResignTaxAgentTo";
+            this.TextResignTaxAgentTo.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1, 16, 5.1);
+            this.TextResignTaxAgentTitle = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentTitle.Name = "TextResignTaxAgentTitle";
+            this.TextResignTaxAgentTitle.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 6.1, 16, 0.9);
+            this.RichTextResignTaxAgentBody = new Stimulsoft.Report.Components.StiRichText();
+            this.RichTextResignTaxAgentBody.Name = "RichTextResignTaxAgentBody";
+            this.RichTextResignTaxAgentBody.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 7, 16, 7.2);
+            this.TextResignTaxAgentFaithfully = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentFaithfully.Name = "TextResignTaxAgentFaithfully";
+            this.TextResignTaxAgentFaithfully.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 14.2, 16, 0.9);
+            this.TextResignTaxAgentLine = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentLine.Name = "TextResignTaxAgentLine";
+            this.TextResignTaxAgentLine.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 15.1, 6.6, 2);
+            this.TextResignTaxAgentLine.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
+            this.TextResignTaxAgentSigner = new Stimulsoft.Report.Components.StiText();
+            this.TextResignTaxAgentSigner.Name = "TextResignTaxAgentSigner";
+            this.TextResignTaxAgentSigner.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 17.1, 6.6, 1);
+            foreach (Stimulsoft.Report.Components.StiText text in new[] { this.TextResignTaxAgentOfficeLabel, this.TextResignTaxAgentOffice })
+                text.Font = new System.Drawing.Font("Times New Roman", 10F);
+            foreach (Stimulsoft.Report.Components.StiText text in new[] { this.TextResignTaxAgentDate, this.TextResignTaxAgentTo, this.TextResignTaxAgentTitle, this.TextResignTaxAgentFaithfully, this.TextResignTaxAgentSigner })
+                text.Font = new System.Drawing.Font("Times New Roman", 12F, text == this.TextResignTaxAgentTitle ? System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline : System.Drawing.FontStyle.Regular);
+            this.ResignTaxAgentPage.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            this.PageHeaderResignTaxAgent,
+            this.DataResignTaxAgent});
+            this.PageHeaderResignTaxAgent.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            this.RichTextResignTaxAgentCompany,
+            this.TextResignTaxAgentOfficeLabel,
+            this.TextResignTaxAgentOffice});
+            this.DataResignTaxAgent.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+            this.TextResignTaxAgentDate,
+            this.TextResignTaxAgentTo,
+            this.TextResignTaxAgentTitle,
+            this.RichTextResignTaxAgentBody,
+            this.TextResignTaxAgentFaithfully,
+            this.TextResignTaxAgentLine,
+            this.TextResignTaxAgentSigner});
+            // The texts the two letters share keep their handlers: the company and its registered office,
+            // the letter's date, the tax agent addressed, "Yours faithfully," and the signer.
+            this.ResignTaxAgentPage.BeforePrint += new System.EventHandler(this.ResignTaxAgentPage_Conditions);
+            this.RichTextResignTaxAgentCompany.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText222__GetValue);
+            this.TextResignTaxAgentOfficeLabel.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text93__GetValue);
+            this.TextResignTaxAgentOffice.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text140__GetValue);
+            this.TextResignTaxAgentDate.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text155__GetValue);
+            this.TextResignTaxAgentTo.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text753__GetValue);
+            this.TextResignTaxAgentTitle.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.TextResignTaxAgentTitle__GetValue);
+            this.RichTextResignTaxAgentBody.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichTextResignTaxAgentBody__GetValue);
+            this.TextResignTaxAgentFaithfully.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text291__GetValue);
+            this.TextResignTaxAgentSigner.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text305__GetValue);
             this.DirCirResoFDM.Components.Clear();
             this.DirCirResoFDM.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
             this.Data219,
@@ -1104,6 +1181,7 @@ namespace StiReports
             this.ConsentWaivePage,
             this.LetterAppSharePage,
             this.ResignAudPage,
+            this.ResignTaxAgentPage,
             this.ConSentAsDirectorPage,
             this.IndemnityPage,
             this.StatutoryDecPage,

@@ -10,6 +10,38 @@ namespace StiReports
 
     public partial class Report : Stimulsoft.Report.StiReport
     {
+        private void ResignTaxAgentPage_Conditions(object sender, System.EventArgs e)
+        {
+            if (!ActRptHeader.HaveReportId38)
+            {
+                ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
+                ((StiComponent)sender).Enabled = false;
+            }
+        }
+
+        /// <summary>Only tax agents resigning (event 20) get the letter.</summary>
+        public void DataResignTaxAgent__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
+        {
+            e.Value = TaxAgentActDetail.EventId == 20;
+        }
+
+        public void TextResignTaxAgentTitle__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "RESIGNATION OF TAX AGENT";
+        }
+
+        public void RichTextResignTaxAgentBody__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = @"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+\viewkind4\uc1\pard\qj\f0\fs24 We wish to inform you that the Company has proposed to appoint a new tax agent of the Company. We shall indeed appreciate if you will formally resign as the tax agent of the Company.\par
+\par
+Kindly let us have your letter of resignation as tax agent of the Company.\par
+\par
+Thank you.\par
+}
+ ";
+        }
+
         public void CirResAGMPage_Conditions(object sender, System.EventArgs e)
         {
             if (!ActRptHeader.HaveReportId24)
