@@ -27,6 +27,7 @@ namespace Secretary
             dsActivity.ActiveMemberName.Clear();
             dsActivity.TransferCL.Clear();
             dsActivity.Form32A.Clear();
+            dsActivity.AttendanceList.Clear();
             CheckHaveSignCTC();
 
             #region report header
@@ -138,6 +139,7 @@ namespace Secretary
             }
             dsActivity.ActRptHeader.AddActRptHeaderRow(rowRHeader);
             Fill_MeetingTexts(rowRHeader);
+            Fill_AttendanceList();
             #endregion
 
             #region resolution texts and signers
@@ -153,7 +155,7 @@ namespace Secretary
                     rowRes["RtfData" + rowForm.TypeId] = rowForm.RtfData.Replace("|FORM NO|", "").Replace("|Companies Act, 1965|", "").Replace("|Section|", "");
             }
             DsEvent dsDir = evInfo.GetAll_Director(true), dsSec = evInfo.GetAll_Secretary(true), dsMan = evInfo.GetAll_Manager(true);
-            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true), dsMem = evInfo.GetAll_Member(), dsOth = evInfo.GetAll_Other(false);
+            DsEvent dsAud = evInfo.GetAll_Auditor(true), dsTAG = evInfo.GetAll_TaxAgent(true);
             Set_Resolution(rowRes, "AppointDir", haveAppointDir, dsDir.EventDirector, 11);
             Set_Resolution(rowRes, "AppointAltDir", haveAppointAltDir, dsDir.EventDirector, 12);
             Set_Resolution(rowRes, "AppointMDDir", haveAppointMDDir, dsDir.EventDirector, 13);
@@ -183,16 +185,31 @@ namespace Secretary
             Set_Resolution(rowRes, "ResignTAG", haveResignTAG, dsTAG.EventTaxAgent, 20);
             Set_Resolution(rowRes, "RemovalTAG", haveRemovalTAG, dsTAG.EventTaxAgent, 21);
             Set_Resolution(rowRes, "DeceaseTAG", haveDeceaseTAG, dsTAG.EventTaxAgent, 22);
-            Set_Resolution(rowRes, "AllotMem", haveAllotMem, dsMem.EventMember, 1);
-            Set_Resolution(rowRes, "TransferMem", haveTransferMem, dsMem.EventMember, 2);
-            Set_Resolution(rowRes, "SplitMem", haveSplitMem, dsMem.EventMember, 3);
-            Set_Resolution(rowRes, "LossMem", haveLossMem, dsMem.EventMember, 5);
-            Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsOth.EventOther, haveNewRegAddress ? 1 : 2);
-            Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsOth.EventOther, 3);
-            Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsOth.EventOther, 4);
-            Set_Resolution(rowRes, "ChangeCompanyName", haveChangeCompanyName, dsOth.EventOther, 5);
-            Set_Resolution(rowRes, "FixFinancialYear", haveFixFinancialYear, dsOth.EventOther, 6);
-            Set_Resolution(rowRes, "ChangeFinancialYear", haveChangeFinancialYear, dsOth.EventOther, 7);
+            // The member events' wording is the activity's own (its Change Minutes/Notice/Resolution texts).
+            DataRow rowMem = dsActivity.MemberAct.FindByCompIdActIdActSubIdIsSubSet(compId, actIdMem, actSubIdMem, isSubSetMem);
+            if (rowMem == null && dsActivity.MemberAct.Count > 0)
+                rowMem = dsActivity.MemberAct[0];
+            Set_MemberResolution(rowRes, "AllotMem", haveAllotMem, rowMem, "A");
+            Set_MemberResolution(rowRes, "TransferMem", haveTransferMem, rowMem, "T");
+            Set_MemberResolution(rowRes, "SplitMem", haveSplitMem, rowMem, "S");
+            Set_MemberResolution(rowRes, "LossMem", haveLossMem, rowMem, "L");
+            // The other events' resolution is the text their own row keeps (BindData's event ids); the
+            // notice and the minutes print the row's agenda and body from its Show columns.
+            Set_Resolution(rowRes, "ChangeRegAddress", haveNewRegAddress || haveChangeRegAddress, dsActivity.OtherActDetail, haveNewRegAddress ? 1 : 2, "ResoBody");
+            Set_Resolution(rowRes, "ChangeBookKeptAddress", haveBookKeptAddress, dsActivity.OtherActDetail, 3, "ResoBody");
+            Set_Resolution(rowRes, "IncAuthoriseCapital", haveIncAuthoriseCapital, dsActivity.OtherActDetail, 4, "ResoBody");
+            Set_Resolution(rowRes, "ChangeCompanyName", haveChangeCompanyName, dsActivity.OtherActDetail, 5, "ResoBody");
+            Set_Resolution(rowRes, "FixFinancialYear", haveFixFinancialYear, dsActivity.OtherActDetail, 7, "ResoBody");
+            Set_Resolution(rowRes, "ChangeFinancialYear", haveChangeFinancialYear, dsActivity.OtherActDetail, 6, "ResoBody");
+            foreach (DataRow rowOther in dsActivity.OtherActDetail.Select())
+            {
+                rowOther["AgendaShow"] = rowOther["Agenda"];
+                rowOther["BodyShow"] = rowOther["Body"];
+                rowOther["ResoBodyShow"] = rowOther["ResoBody"];
+            }
+            // The dividend's resolution: the text Resolution Format - Dividend keeps for its event.
+            DataRow[] rowsDividend = dsActivity.DividendActDetail.Select();
+            Set_Resolution(rowRes, "Dividend", UseDividend && rowsDividend.Length > 0, evInfo.GetAll_Dividend().EventDividend, rowsDividend.Length > 0 ? (int)rowsDividend[0]["EventId"] : 0);
 
             // The signers Generate() resolved from the four combos.
             rowRes.SignExtDirectorName = signExtDirectorName;
@@ -256,15 +273,33 @@ namespace Secretary
             return rowRT != null && rowRT.RowState != DataRowState.Deleted && rowRT.IsSelect;
         }
 
-        /// <summary>Sets HaveX and, when there is one, RtfX from the body of event eventId.</summary>
-        private static void Set_Resolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataTable events, int eventId)
+        /// <summary>Sets HaveX and, when there is one, RtfX from the body (or the text column named) of event eventId.</summary>
+        private static void Set_Resolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataTable events, int eventId, string column = "Body")
         {
             rowRes["Have" + name] = have;
             if (!have || !rowRes.Table.Columns.Contains("Rtf" + name))
                 return;
             DataRow[] found = events.Select("EventId = " + eventId);
             if (found.Length > 0)
-                rowRes["Rtf" + name] = found[0]["Body"];
+                rowRes["Rtf" + name] = found[0][column];
+        }
+
+        /// <summary>
+        /// Sets HaveX and the member event's texts the activity keeps (prefix A, T, S or L): RtfX its
+        /// resolution, RtfXBody its minutes and RtfXAgenda its notice item, each Body and Agenda flagged
+        /// empty when it has no text, so the report leaves that item out.
+        /// </summary>
+        private static void Set_MemberResolution(DsElrotorActivity.MultipleExtResolutionRow rowRes, string name, bool have, DataRow rowMem, string prefix)
+        {
+            rowRes["Have" + name] = have;
+            foreach (string text in new[] { "ResoBody", "Body", "Agenda" })
+            {
+                string column = "Rtf" + name + (text == "ResoBody" ? "" : text);
+                object value = rowMem == null ? DBNull.Value : rowMem[prefix + text];
+                rowRes[column] = value;
+                if (text != "ResoBody")
+                    rowRes[column + "IsEmpty"] = !(value is string) || ((string)value).Length == 0 || GlobalFunction.CheckRTF_IsEmpty((string)value);
+            }
         }
 
         /// <summary>
@@ -313,6 +348,52 @@ namespace Secretary
                                 .Replace("|AuditorFirmNo|", auditorFirmNo)
                                 .Replace("|ElectionArticleNo|", rowRHeader.IsElectionArticleNoNull() ? "" : rowRHeader.ElectionArticleNo);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The attendance lists' PRESENT: the members (with their representatives) and the directors of
+        /// the company on the day of the meeting (the AGM's, else the meeting's), one row a person (those
+        /// kept without a person id, whom the pages cannot name, left out), the meeting's chairperson marked.
+        /// </summary>
+        private void Fill_AttendanceList()
+        {
+            DataTable meetings = UseAGM && dsActivity.AGMAct.Count > 0 ? (DataTable)dsActivity.AGMAct : UseMeet && dsActivity.MeetAct.Count > 0 ? dsActivity.MeetAct : null;
+            if (meetings == null)
+                return;
+            DataRow rowMeeting = meetings.Rows[0];
+            DateTime date = rowMeeting.IsNull("StartDateTime") ? DateTime.Now : (DateTime)rowMeeting["StartDateTime"];
+            int chairId = rowMeeting.IsNull("ChairPersonId") ? 0 : (int)rowMeeting["ChairPersonId"];
+            DsElrotorActivity dsPresent = new DsElrotorActivity();
+            actInfo.Get_ActiveCompanyCertificateInfo_From_CompanyCertificate(dsPresent, compId, date, false);
+            actInfo.Get_ActiveDirectorInfo_From_CompanyDirector(dsPresent, compId, date, false);
+            foreach (DataTable people in new DataTable[] { dsPresent.AnnualReturnRptCert, dsPresent.CompanyDirector })
+            {
+                bool isMember = people == dsPresent.AnnualReturnRptCert;
+                foreach (DataRow rowPerson in people.Rows)
+                {
+                    int personId = (int)rowPerson["PersonId"];
+                    if (personId <= 0)
+                        continue;
+                    DsElrotorActivity.AttendanceListRow row = dsActivity.AttendanceList.FindByCompIdPersonId(compId, personId);
+                    if (row == null)
+                    {
+                        row = dsActivity.AttendanceList.NewAttendanceListRow();
+                        row.CompId = compId;
+                        row.PersonId = personId;
+                        row.OrderNo = dsActivity.AttendanceList.Count + 1;
+                        row.PersonName = (string)rowPerson[isMember ? "MemberName" : "DirectorName"];
+                        row.PersonIsMale = !rowPerson.IsNull("IsMale") && (bool)rowPerson["IsMale"];
+                        row.PersonRaceId = rowPerson.IsNull("RaceId") ? 0 : (int)rowPerson["RaceId"];
+                        row.RepresentBy = isMember ? actInfo.Get_CompanyCertificate_RepresentBy(compId, personId) : "";
+                        row.IsChairPerson = personId == chairId;
+                        dsActivity.AttendanceList.AddAttendanceListRow(row);
+                    }
+                    if (isMember)
+                        row.IsMember = true;
+                    else
+                        row.IsDirector = true;
                 }
             }
         }
