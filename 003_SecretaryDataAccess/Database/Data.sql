@@ -250,3 +250,7 @@ INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary,
     (25, 'Circular Resolution in lieu of Annual General Meeting', 0, 0, 0, 0, 0, 0), (26, 'Notice of Annual General Meeting', 0, 0, 0, 0, 0, 0),
     (27, 'Minutes of Annual General Meeting', 0, 0, 0, 0, 0, 0), (30, 'Notice of Extraordinary General Meeting', 0, 0, 0, 0, 0, 0),
     (31, 'Minutes of Extraordinary General Meeting', 0, 0, 0, 0, 0, 0);
+-- Issue #42: the members' resolution (29) and the directors' circular resolution (43), the pages that print the batch's
+-- resolutions in All Report, the dividend's among them (MemberResolutionPage, CirResolutionPage).
+INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
+    (29, 'Members'' Resolution', 0, 0, 0, 0, 0, 0), (43, 'Directors'' Circular Resolution', 0, 0, 0, 0, 0, 0);
