@@ -38,6 +38,8 @@ namespace Stimulsoft.Report
         private readonly StiReport report;
         private readonly Dictionary<StiBand, BandLinks> links = new Dictionary<StiBand, BandLinks>();
         private readonly List<Waiting> waiting = new List<Waiting>();
+        /// <summary>The data bands being printed, outermost first: a new page continues them.</summary>
+        private readonly List<StiDataBand> continuing = new List<StiDataBand>();
         private StiPage template;
         private StiPage current;
         private double y, bodyTop, bodyBottom, offset, nestedBottom;
@@ -140,6 +142,9 @@ namespace Stimulsoft.Report
             bodyBottom = template.PageHeight - template.Margins.Top - template.Margins.Bottom - footers;
             inPageBands = true;
             foreach (StiPageHeaderBand header in template.Components.OfType<StiPageHeaderBand>()) RenderBand(header);
+            // the headers of the data bands the page continues print again at its top (PrintOnAllPages)
+            foreach (StiDataBand data in continuing.ToList())
+                foreach (StiHeaderBand header in links[data].Headers.OfType<StiHeaderBand>().Where(h => h.PrintOnAllPages)) RenderBand(header);
             inPageBands = false;
             bodyTop = y;
         }
@@ -168,6 +173,7 @@ namespace Stimulsoft.Report
             band.InvokeBeginRender();
             foreach (StiBand header in bandLinks.Headers)
                 if (rows.Count > 0 || header.PrintIfEmpty) RenderBand(header);
+            continuing.Add(band);
 
             object[] groupValues = new object[bandLinks.GroupHeaders.Count];
             for (int i = 0; i < rows.Count; i++)
@@ -193,8 +199,6 @@ namespace Stimulsoft.Report
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
                     NewPage();
-                    // the band's headers print again at the top of the page its row starts (as PrintOnAllPages)
-                    foreach (StiBand header in bandLinks.Headers) RenderBand(header);
                 }
                 // raised once the row has printed (not for a row its Conditions hid): the reports'
                 // counters then number the next row
@@ -206,6 +210,7 @@ namespace Stimulsoft.Report
             band.InvokeEndRender();
             foreach (StiBand footer in bandLinks.Footers)
                 if (rows.Count > 0 || footer.PrintIfEmpty) RenderBand(footer);
+            continuing.Remove(band);
 
             if (source != null)
             {

@@ -123,5 +123,36 @@ namespace Secretary.Tests.Screens
 				companies.Delete_Company(compId, companies.Get_TrackId(compId));
 			}
 		}
+
+		[Fact]
+		public void CompanyProfileSectionRunningOntoAFurtherPageKeepsItsHeading()
+		{
+			var companies = new CompanyInfo();
+			string name = "Profile Pages " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			int compId = RegisterScreenTests.MakeCompany(companies, new ElrotorActivityInfo(), name);
+			int[] ids = Enumerable.Range(710, 10).ToArray();
+			RegisterScreenTests.AddDirectors(new ElrotorActivityInfo(), compId, ids, ids.Select(id => "Director " + id).ToArray());
+			try
+			{
+				using (var screen = new frmRptCompanyProfile())
+				{
+					screen.Show();
+					Screen.Get<TextBox>(screen, "txtCompanyName").Text = name;
+					Screen.Call(screen, "btnSearch_Click");
+					Screen.Get<DataTable>(screen, "dtCompany").Rows[0]["IsSelect"] = true;
+					Screen.Get<DsReportType>(screen, "dsSection").ReportType.FindByReportId(102).IsSelect = true;
+					string[] pages = RegisterScreenTests.Preview(screen, "btnPrintProfile").Split(new[] { "----- Page " }, StringSplitOptions.RemoveEmptyEntries);
+					// the twelve directors run onto a further page, which starts with the company and the section's heading
+					string last = pages.Last(p => p.Contains("Director 719"));
+					Assert.NotSame(pages[0], last);
+					Assert.Contains(name, last);
+					Assert.Contains("Director Name / Address", last);
+				}
+			}
+			finally
+			{
+				companies.Delete_Company(compId, companies.Get_TrackId(compId));
+			}
+		}
 	}
 }
