@@ -43,7 +43,8 @@ namespace Stimulsoft.Report
         private StiPage template;
         private StiPage current;
         private double y, bodyTop, bodyBottom, offset, nestedBottom;
-        private bool inPageBands;
+        private bool inPageBands, bodyPrinted;
+        private StiPage firstLeftOut;
         private int pageNumberStart;
 
         public int PageNumber { get; private set; } = 1;
@@ -73,6 +74,8 @@ namespace Stimulsoft.Report
                 }
                 state.Restore();
             }
+            // a report whose every page was left out keeps its first
+            if (report.RenderedPages.Count == 0 && firstLeftOut != null) report.RenderedPages.Add(firstLeftOut);
             report.InvokeEndRender();
         }
 
@@ -147,6 +150,7 @@ namespace Stimulsoft.Report
                 foreach (StiHeaderBand header in links[data].Headers.OfType<StiHeaderBand>().Where(h => h.PrintOnAllPages)) RenderBand(header);
             inPageBands = false;
             bodyTop = y;
+            bodyPrinted = false;
         }
 
         private void FinishPage()
@@ -155,6 +159,8 @@ namespace Stimulsoft.Report
             inPageBands = true;
             foreach (StiPageFooterBand footer in template.Components.OfType<StiPageFooterBand>()) RenderBand(footer);
             inPageBands = false;
+            // a page that printed nothing but its page header and footer (its data bands had no rows) is left out
+            if (!bodyPrinted && report.RenderedPages.Remove(current)) firstLeftOut = firstLeftOut ?? current;
         }
         #endregion
 
@@ -364,6 +370,7 @@ namespace Stimulsoft.Report
             copy.ClientRectangle = new RectangleD(left + text.Left, top + text.Top, text.Width, text.Height);
             copy.Text = value;
             current.Components.Add(copy);
+            if (!inPageBands) bodyPrinted = true;
             if (waits) waiting.Add(new Waiting { Source = text, Copy = copy, PageNumber = PageNumber });
         }
 

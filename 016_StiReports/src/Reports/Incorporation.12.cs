@@ -29,7 +29,7 @@ namespace Reports
             this.Form6Page.PageWidth = 21;
             this.Form6Page.Name = "Form6Page";
             this.DataCompanyNatureBusiness = new Stimulsoft.Report.Components.StiDataBand();
-            this.DataCompanyNatureBusiness.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.2, 19.0, 1.2);
+            this.DataCompanyNatureBusiness.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 14.2, 16.5, 0.5);
             this.DataCompanyNatureBusiness.Name = "DataCompanyNatureBusiness";
             this.DataCompanyNatureBusiness.DataSourceName = "CompanyNatureBusiness";
             this.InitializeComponent2();
@@ -41,110 +41,126 @@ namespace Reports
         public void InitializeComponent3()
         {
             this.PageFooter1 = new Stimulsoft.Report.Components.StiPageFooterBand();
-            this.PageFooter1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 2.4);
+            this.PageFooter1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 16.5, 1.7);
             this.PageFooter1.Name = "PageFooter1";
             this.Text337 = new Stimulsoft.Report.Components.StiText();
-            this.Text337.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text337.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.0, 16.5, 0.7);
             this.Text337.Name = "Text337";
+            this.Text337.Text = "* Strike out whichever is inapplicable.\r\n# If the director is of the female gender, insert \"(f)\" against her name\r\n";
             this.Text126 = new Stimulsoft.Report.Components.StiText();
-            this.Text126.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.Text126.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.2, 0.6, 16.3, 0.4);
             this.Text126.Name = "Text126";
             this.Text251 = new Stimulsoft.Report.Components.StiText();
-            this.Text251.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.Text251.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.1, 2.0, 0.5);
             this.Text251.Name = "Text251";
+            this.Text251.Text = "Lodged by :";
             this.HorizontalLine15 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
-            this.HorizontalLine15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
+            this.HorizontalLine15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.0, 16.5, 0.0);
             this.HorizontalLine15.Name = "HorizontalLine15";
             this.GroupHeader2 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
-            this.GroupHeader2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 1.8);
+            this.GroupHeader2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 16.5, 2.4);
             this.GroupHeader2.Name = "GroupHeader2";
             this.RichText5 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.RichText5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 16.5, 0.6);
             this.RichText5.Name = "RichText5";
+            this.RichText5.DataColumn = "Form6.RtfData1";
             this.RichText6 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.RichText6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.0, 16.5, 0.6);
             this.RichText6.Name = "RichText6";
+            this.RichText6.DataColumn = "Form6.RtfData2";
             this.RichText7 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.RichText7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.6, 16.5, 0.6);
             this.RichText7.Name = "RichText7";
+            this.RichText7.DataColumn = "Form6.RtfData3";
             this.GroupHeader1 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
-            this.GroupHeader1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 3.6);
+            this.GroupHeader1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 16.5, 1.4);
             this.GroupHeader1.Name = "GroupHeader1";
             this.Text2 = new Stimulsoft.Report.Components.StiText();
-            this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 3.9, 0.6);
             this.Text2.Name = "Text2";
             this.Text3 = new Stimulsoft.Report.Components.StiText();
-            this.Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 3.9, 0.6);
             this.Text3.Name = "Text3";
             this.Text4 = new Stimulsoft.Report.Components.StiText();
-            this.Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.1, 0.0, 3.9, 0.6);
             this.Text4.Name = "Text4";
             this.Text5 = new Stimulsoft.Report.Components.StiText();
-            this.Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
+            this.Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.1, 0.6, 3.9, 0.6);
             this.Text5.Name = "Text5";
             this.Text6 = new Stimulsoft.Report.Components.StiText();
-            this.Text6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 0.6);
+            this.Text6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.1, 0.0, 3.8, 0.6);
             this.Text6.Name = "Text6";
             this.Text7 = new Stimulsoft.Report.Components.StiText();
-            this.Text7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 0.6);
+            this.Text7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(6.1, 0.6, 3.8, 0.6);
             this.Text7.Name = "Text7";
             this.DataIncCompanySecretary = new Stimulsoft.Report.Components.StiDataBand();
-            this.DataIncCompanySecretary.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 6.6);
+            this.DataIncCompanySecretary.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.8, 16.5, 6.7);
             this.DataIncCompanySecretary.Name = "DataIncCompanySecretary";
             this.DataIncCompanySecretary.DataSourceName = "IncCompanySecretary";
             this.Text94 = new Stimulsoft.Report.Components.StiText();
-            this.Text94.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text94.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 16.5, 0.6);
             this.Text94.Name = "Text94";
             this.RichText52 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText52.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.RichText52.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.3, 16.5, 1.4);
             this.RichText52.Name = "RichText52";
             this.Text101 = new Stimulsoft.Report.Components.StiText();
-            this.Text101.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.Text101.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 6.1, 0.8, 0.6);
             this.Text101.Name = "Text101";
+            this.Text101.Text = "4.";
             this.Text103 = new Stimulsoft.Report.Components.StiText();
-            this.Text103.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
+            this.Text103.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.8, 0.8, 0.6);
             this.Text103.Name = "Text103";
+            this.Text103.Text = "1.";
             this.Text104 = new Stimulsoft.Report.Components.StiText();
-            this.Text104.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 0.6);
+            this.Text104.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.5, 0.8, 0.6);
             this.Text104.Name = "Text104";
+            this.Text104.Text = "2.";
             this.Text110 = new Stimulsoft.Report.Components.StiText();
-            this.Text110.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 0.6);
+            this.Text110.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.8, 6.1, 15.7, 0.6);
             this.Text110.Name = "Text110";
+            this.Text110.Text = "The first directors named in the articles of the company are as follows :-";
             this.RichText14 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.6, 19.0, 0.6);
+            this.RichText14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.8, 2.8, 15.7, 0.6);
             this.RichText14.Name = "RichText14";
             this.Text95 = new Stimulsoft.Report.Components.StiText();
-            this.Text95.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.2, 19.0, 0.6);
+            this.Text95.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.8, 3.5, 15.7, 1.5);
             this.Text95.Name = "Text95";
+            this.Text95.Text = "All the requirements of the Companies Act, 1965 and of the Companies Regulations in respect of matters precedent to the registration of the company and incidental to its registration have been complied with.";
             this.Text96 = new Stimulsoft.Report.Components.StiText();
-            this.Text96.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.8, 19.0, 0.6);
+            this.Text96.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 5.0, 0.8, 0.6);
             this.Text96.Name = "Text96";
+            this.Text96.Text = "3.";
             this.RichText8 = new Stimulsoft.Report.Components.StiRichText();
-            this.RichText8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 5.4, 19.0, 0.6);
+            this.RichText8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.8, 5.0, 15.7, 1.0);
             this.RichText8.Name = "RichText8";
             this.Text93 = new Stimulsoft.Report.Components.StiText();
-            this.Text93.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 6.0, 19.0, 0.6);
+            this.Text93.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 16.5, 0.5);
             this.Text93.Name = "Text93";
+            this.Text93.Text = "DECLARATION OF COMPLIANCE";
             this.HeaderIncCompanyDirector = new Stimulsoft.Report.Components.StiHeaderBand();
-            this.HeaderIncCompanyDirector.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 9.6);
+            this.HeaderIncCompanyDirector.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 10.5, 16.5, 0.7);
             this.HeaderIncCompanyDirector.Name = "HeaderIncCompanyDirector";
             this.Text100 = new Stimulsoft.Report.Components.StiText();
-            this.Text100.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text100.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.3, 0.0, 2.2, 0.6);
             this.Text100.Name = "Text100";
+            this.Text100.Text = "Date of Birth";
             this.Text102 = new Stimulsoft.Report.Components.StiText();
-            this.Text102.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.Text102.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.1, 0.0, 5.3, 0.6);
             this.Text102.Name = "Text102";
+            this.Text102.Text = "Name";
             this.Text106 = new Stimulsoft.Report.Components.StiText();
-            this.Text106.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.Text106.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11, 0.0, 3.2, 0.6);
             this.Text106.Name = "Text106";
+            this.Text106.Text = "I.C. No/Passport No.";
             this.Text105 = new Stimulsoft.Report.Components.StiText();
-            this.Text105.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
+            this.Text105.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.5, 0.0, 5.4, 0.6);
             this.Text105.Name = "Text105";
+            this.Text105.Text = "Address";
             this.HorizontalLine16 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
-            this.HorizontalLine16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 0.6);
+            this.HorizontalLine16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 16.5, 0.0);
             this.HorizontalLine16.Name = "HorizontalLine16";
             this.HorizontalLine17 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
-            this.HorizontalLine17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 0.6);
+            this.HorizontalLine17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.7, 16.5, 0.0);
             this.HorizontalLine17.Name = "HorizontalLine17";
             this.StartPointPrimitive1 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
             this.StartPointPrimitive1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.6, 19.0, 0.6);
@@ -177,23 +193,24 @@ namespace Reports
             this.EndPointPrimitive5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 9.0, 19.0, 0.6);
             this.EndPointPrimitive5.Name = "EndPointPrimitive5";
             this.DataIncCompanyDirector = new Stimulsoft.Report.Components.StiDataBand();
-            this.DataIncCompanyDirector.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 9.0);
+            this.DataIncCompanyDirector.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 11.2, 16.5, 1.6);
             this.DataIncCompanyDirector.Name = "DataIncCompanyDirector";
             this.DataIncCompanyDirector.DataSourceName = "IncCompanyDirector";
             this.Text97 = new Stimulsoft.Report.Components.StiText();
-            this.Text97.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text97.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.1, 0.0, 5.3, 1.6);
             this.Text97.Name = "Text97";
             this.Text98 = new Stimulsoft.Report.Components.StiText();
-            this.Text98.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.Text98.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.5, 0.0, 5.4, 1.6);
             this.Text98.Name = "Text98";
             this.Text520 = new Stimulsoft.Report.Components.StiText();
-            this.Text520.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.2, 19.0, 0.6);
+            this.Text520.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.3, 0.0, 2.2, 1.6);
             this.Text520.Name = "Text520";
+            this.Text520.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd/MM/yyyy", " ");
             this.Text99 = new Stimulsoft.Report.Components.StiText();
-            this.Text99.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.8, 19.0, 0.6);
+            this.Text99.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11, 0.0, 3.2, 1.6);
             this.Text99.Name = "Text99";
             this.HorizontalLine14 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
-            this.HorizontalLine14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.4, 19.0, 0.6);
+            this.HorizontalLine14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 1.6, 16.5, 0.0);
             this.HorizontalLine14.Name = "HorizontalLine14";
             this.StartPointPrimitive6 = new Stimulsoft.Report.Components.StiStartPointPrimitive();
             this.StartPointPrimitive6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.0, 19.0, 0.6);
@@ -226,14 +243,16 @@ namespace Reports
             this.EndPointPrimitive10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 8.4, 19.0, 0.6);
             this.EndPointPrimitive10.Name = "EndPointPrimitive10";
             this.Footer1 = new Stimulsoft.Report.Components.StiFooterBand();
-            this.Footer1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.6, 19.0, 1.2);
+            this.Footer1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 12.8, 16.5, 1.2);
             this.Footer1.Name = "Footer1";
             this.Text120 = new Stimulsoft.Report.Components.StiText();
-            this.Text120.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.0, 19.0, 0.6);
+            this.Text120.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.4, 0.8, 0.6);
             this.Text120.Name = "Text120";
+            this.Text120.Text = "5.";
             this.Text121 = new Stimulsoft.Report.Components.StiText();
-            this.Text121.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.6, 19.0, 0.6);
+            this.Text121.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.8, 0.4, 15.7, 0.6);
             this.Text121.Name = "Text121";
+            this.Text121.Text = "The principal objects for which the company is incorporated are as follows :-";
             this.Text232 = new Stimulsoft.Report.Components.StiText();
             this.Text232.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 20.4, 19.0, 0.6);
             this.Text232.Name = "Text232";
@@ -969,6 +988,24 @@ namespace Reports
             this.Text276.BeforePrint += new System.EventHandler(this.Text276_Conditions);
             this.M_APageMain.BeforePrint += new System.EventHandler(this.M_APageMain_Conditions);
             this.Text12.BeforePrint += new System.EventHandler(this.Text12_Conditions);
+            // Form 6: one pair of its Company No. / Reference No. boxes, its declarant and its first directors
+            foreach (Stimulsoft.Report.Components.StiText box in new[] { this.Text2, this.Text3, this.Text4, this.Text5, this.Text6, this.Text7 })
+                box.BeforePrint += new System.EventHandler(this.Form6Box_Conditions);
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
+            this.Text94.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text94__GetValue);
+            this.Text126.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text126__GetValue);
+            this.RichText52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText52__GetValue);
+            this.RichText14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText14__GetValue);
+            this.RichText8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText8__GetValue);
+            this.Text97.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text97__GetValue);
+            this.Text98.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text98__GetValue);
+            this.Text520.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text520__GetValue);
+            this.Text99.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text99__GetValue);
             this.InitializeComponent6();
         }
 
@@ -1087,7 +1124,94 @@ namespace Reports
         }
 
         /// <summary>
-        /// The box under the Form 6 heading prints blank.
+        /// Form 6's Company No. / Reference No. boxes come in three places, as Form 48A's and 48F's: the pair in the place
+        /// Form6.AlignmentCompanyNo chooses prints (0: Text2/Text3, 1: Text4/Text5, 2: Text6/Text7).
+        /// </summary>
+        private void Form6Box_Conditions(object sender, System.EventArgs e)
+        {
+            int place = sender == this.Text2 || sender == this.Text3 ? 0 : sender == this.Text4 || sender == this.Text5 ? 1 : 2;
+            if (Form6.AlignmentCompanyNo != place)
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+        }
+
+        public void Form6CompanyNo__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, CompanyNo, true);
+        }
+
+        public void Form6ApprovalNo__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, ActRptHeader.ApprovalNo, true);
+        }
+
+        public void Text94__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, ActRptHeader.CompanyName, true);
+        }
+
+        /// <summary>
+        /// Form 6's lodger, under "Lodged by :", as the other forms' footers give it.
+        /// </summary>
+        public void Text126__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, ActRptHeader.LodgeInfo, true);
+        }
+
+        /// <summary>
+        /// The declarant, the secretary: name, licence, identity number and address.
+        /// </summary>
+        public void RichText52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 I, \\ul "
+                + ToString(IncCompanySecretary.SecretaryName) + "  "
+                + ToString(IIF(!IncCompanySecretary.IsMale && IncCompanySecretary.RaceId == 2, "(f)", "")) + "  "
+                + ToString(IIF(StiFunctionsStrings.Length(IncCompanySecretary.SecretaryLicenseNo) == 0, "", "(" + IncCompanySecretary.SecretaryLicenseNo + ")"))
+                + "\\ulnone , "
+                + ToString(StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Length(IncCompanySecretary.ICNo0) > 3, "*I/C No./ *Passport No.", StiFunctionsStrings.Length(IncCompanySecretary.PassportNo) > 0, "*I/C No./ *Passport No.", StiFunctionsStrings.Length(IncCompanySecretary.OldICNo) > 0, "Old I/C No.:"))
+                + " \\ul "
+                + ToString(StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Length(IncCompanySecretary.ICNo0) > 3, SecretaryICNumber, StiFunctionsStrings.Length(IncCompanySecretary.PassportNo) > 0, IncCompanySecretary.PassportNo, StiFunctionsStrings.Length(IncCompanySecretary.OldICNo) > 0, IncCompanySecretary.OldICNo))
+                + "\\ulnone  , of \\ul "
+                + ToString(IncCompanySecretary.Address.Replace("\r\n", " ") + ", " + IncCompanySecretary.PostCode + " " + IncCompanySecretary.Town + IIF(IncCompanySecretary.Town.Trim().Length > 0, ", ", " ") + IncCompanySecretary.State)
+                + "\\ulnone  declare the following :\\par\r\n__RP__\r\n ";
+        }
+
+        public void RichText14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\f0\\fs22 I am the person named in the articles as the first secretary of \\ul "
+                + ToString(ActRptHeader.CompanyName) + "\\ulnone .\\par\r\n}\r\n ";
+        }
+
+        public void RichText8__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "__LP__\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033__LP__\\fonttbl__LP__\\f0\\fnil\\fcharset0 Times New Roman;__RP____RP__\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 As from the date of its incorporation, the registered office of the company will be situated at \\ul "
+                + ToString(ActRptHeader.RegAddress.Replace("\r\n", " ") + ", " + ActRptHeader.RegPostCode + " " + ActRptHeader.RegTown + IIF(ActRptHeader.RegTown.Trim().Length > 0, ", ", " ") + ActRptHeader.RegState)
+                + "\\ulnone .\\par\r\n__RP__\r\n ";
+        }
+
+        public void Text97__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, IncCompanyDirector.DirectorName, true) + " " + ToString(sender, IIF(!IncCompanyDirector.IsMale && IncCompanyDirector.RaceId == 2, "(f)", ""), true);
+        }
+
+        public void Text98__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, IncCompanyDirector.Address, true) + "\r\n" + ToString(sender, IncCompanyDirector.PostCode, true) + " "
+                + ToString(sender, IIF(IncCompanyDirector.Town.Trim().Length > 0, ", ", " "), true) + " " + ToString(sender, IncCompanyDirector.Town, true)
+                + "\r\n" + ToString(sender, IncCompanyDirector.State, true);
+        }
+
+        public void Text520__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = Text520.TextFormat.Format(CheckExcelValue(sender, IncCompanyDirector.DateOfBirth));
+        }
+
+        public void Text99__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = ToString(sender, StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Length(IncCompanyDirector.ICNo0) > 0, ICNumber, StiFunctionsStrings.Length(IncCompanyDirector.PassportNo) > 0, IncCompanyDirector.PassportNo, StiFunctionsStrings.Length(IncCompanyDirector.OldICNo) > 0, IncCompanyDirector.OldICNo), true);
+        }
+
+        /// <summary>
+        /// The end value ProcessAtEnd sets on RichText5 adds nothing: the box prints its data column, Form6.RtfData1 (the form's heading).
         /// </summary>
         public string RichText5_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {

@@ -148,8 +148,8 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
-		// Incorporation > Report for a company with an objects clause and a nature of business (ticked for M & A or not), with
-		// Form 6 ticked or not: the rendered report.
+		// Incorporation > Report for a company with an objects clause, a nature of business (ticked for M & A or not), a
+		// proposed secretary and a first director, with Form 6 ticked or not: the rendered report.
 		StiReport IncorporationReport(bool natureInMnA, bool form6)
 		{
 			int incId = IncorporationScreenTests.NewIncorporatingCompany();
@@ -166,6 +166,19 @@ namespace Secretary.Tests.Screens
 			nature.TrackId = Guid.Empty.ToString(); nature.ShowInMandA = natureInMnA; nature.ShowInAnnualReturn = true;
 			dsNature.CompanyNatureBusiness.AddCompanyNatureBusinessRow(nature);
 			companies.Update_CompanyNatureBusiness(dsNature);
+			// the secretary and the director as their dialogs save them
+			DsCompany dsOfficers = companies.GetCompany_Incorporation(incId, true);
+			DataRow secretary = dsOfficers.IncCompanySecretary.NewRow(), director = dsOfficers.IncCompanyDirector.NewRow();
+			foreach (DataRow row in new[] { secretary, director })
+				foreach (DataColumn c in row.Table.Columns)
+					if (c.DataType != typeof(DateTime)) row[c] = c.DataType == typeof(string) ? "" : c.DataType == typeof(bool) ? (object)false : Convert.ChangeType(0, c.DataType);
+			secretary["CompId"] = director["CompId"] = incId;
+			secretary["SecretaryName"] = "Lim Mei Ling";
+			director["DirectorName"] = "Ahmad bin Ali";
+			dsOfficers.IncCompanySecretary.Rows.Add(secretary);
+			dsOfficers.IncCompanyDirector.Rows.Add(director);
+			companies.Add_IncCompanySecretary(dsOfficers);
+			companies.Add_IncCompanyDirector(dsOfficers);
 			Screen.LogIn("admin", "admin");
 
 			using (var form = new frmIncorporation())
@@ -216,6 +229,25 @@ namespace Secretary.Tests.Screens
 			string text = Text(IncorporationReport(false, true));
 			Assert.Contains("The objects of the company are trading in Perak " + unique, text);
 			Assert.DoesNotContain("General trading.", text);
+		}
+
+		[Fact]
+		public void IncorporationReportPrintsForm6WholeAndNoPageWithoutContent()
+		{
+			foreach (bool form6 in new[] { true, false })
+			{
+				StiReport report = IncorporationReport(true, form6);
+				// each page holds a text of its body, not only its page header's and footer's
+				var pageBandTexts = report.Pages.SelectMany(p => p.Components.OfType<StiBand>())
+					.Where(b => b is StiPageHeaderBand || b is StiPageFooterBand).SelectMany(b => b.Components).Select(c => c.Name).ToList();
+				Assert.All(report.RenderedPages, page => Assert.Contains(page.Components.OfType<StiSimpleText>(), t => !pageBandTexts.Contains(t.Name) && !string.IsNullOrWhiteSpace(t.Text)));
+			}
+			string form = string.Join("\n", IncorporationReport(true, true).RenderedPages.Where(p => p.Name == "Form6Page")
+				.SelectMany(p => p.Components.OfType<StiSimpleText>()).Select(t => t.Text));
+			foreach (string item in new[] { "DECLARATION OF COMPLIANCE", "Lim Mei Ling", "I am the person named in the articles as the first secretary",
+				"All the requirements of the Companies Act", "the registered office of the company will be situated at", "The first directors named",
+				"Ahmad bin Ali", "The principal objects", "Trading", "The authorised capital of the Company", "Declared " })
+				Assert.Contains(item, form);
 		}
 
 		[Fact]
