@@ -38,10 +38,13 @@ namespace Stimulsoft.Report
         private readonly StiReport report;
         private readonly Dictionary<StiBand, BandLinks> links = new Dictionary<StiBand, BandLinks>();
         private readonly List<Waiting> waiting = new List<Waiting>();
+        /// <summary>The data bands being printed, outermost first: a new page continues them.</summary>
+        private readonly List<StiDataBand> continuing = new List<StiDataBand>();
         private StiPage template;
         private StiPage current;
         private double y, bodyTop, bodyBottom, offset, nestedBottom;
-        private bool inPageBands;
+        private bool inPageBands, bodyPrinted;
+        private StiPage firstLeftOut;
         private int pageNumberStart;
 
         public int PageNumber { get; private set; } = 1;
@@ -71,6 +74,8 @@ namespace Stimulsoft.Report
                 }
                 state.Restore();
             }
+            // a report whose every page was left out keeps its first
+            if (report.RenderedPages.Count == 0 && firstLeftOut != null) report.RenderedPages.Add(firstLeftOut);
             report.InvokeEndRender();
         }
 
@@ -140,8 +145,12 @@ namespace Stimulsoft.Report
             bodyBottom = template.PageHeight - template.Margins.Top - template.Margins.Bottom - footers;
             inPageBands = true;
             foreach (StiPageHeaderBand header in template.Components.OfType<StiPageHeaderBand>()) RenderBand(header);
+            // the headers of the data bands the page continues print again at its top (PrintOnAllPages)
+            foreach (StiDataBand data in continuing.ToList())
+                foreach (StiHeaderBand header in links[data].Headers.OfType<StiHeaderBand>().Where(h => h.PrintOnAllPages)) RenderBand(header);
             inPageBands = false;
             bodyTop = y;
+            bodyPrinted = false;
         }
 
         private void FinishPage()
@@ -150,6 +159,8 @@ namespace Stimulsoft.Report
             inPageBands = true;
             foreach (StiPageFooterBand footer in template.Components.OfType<StiPageFooterBand>()) RenderBand(footer);
             inPageBands = false;
+            // a page that printed nothing but its page header and footer (its data bands had no rows) is left out
+            if (!bodyPrinted && report.RenderedPages.Remove(current)) firstLeftOut = firstLeftOut ?? current;
         }
         #endregion
 
@@ -168,6 +179,7 @@ namespace Stimulsoft.Report
             band.InvokeBeginRender();
             foreach (StiBand header in bandLinks.Headers)
                 if (rows.Count > 0 || header.PrintIfEmpty) RenderBand(header);
+            continuing.Add(band);
 
             object[] groupValues = new object[bandLinks.GroupHeaders.Count];
             for (int i = 0; i < rows.Count; i++)
@@ -193,8 +205,6 @@ namespace Stimulsoft.Report
                 {
                     if (band.ResetPageNumber) pageNumberStart = report.RenderedPages.Count;
                     NewPage();
-                    // the band's headers print again at the top of the page its row starts (as PrintOnAllPages)
-                    foreach (StiBand header in bandLinks.Headers) RenderBand(header);
                 }
                 // raised once the row has printed (not for a row its Conditions hid): the reports'
                 // counters then number the next row
@@ -206,6 +216,7 @@ namespace Stimulsoft.Report
             band.InvokeEndRender();
             foreach (StiBand footer in bandLinks.Footers)
                 if (rows.Count > 0 || footer.PrintIfEmpty) RenderBand(footer);
+            continuing.Remove(band);
 
             if (source != null)
             {
@@ -359,6 +370,7 @@ namespace Stimulsoft.Report
             copy.ClientRectangle = new RectangleD(left + text.Left, top + text.Top, text.Width, text.Height);
             copy.Text = value;
             current.Components.Add(copy);
+            if (!inPageBands) bodyPrinted = true;
             if (waits) waiting.Add(new Waiting { Source = text, Copy = copy, PageNumber = PageNumber });
         }
 
