@@ -4232,16 +4232,28 @@ CREATE PROCEDURE sp_get_SignMember(
     IN `UseType` INT
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`OrderNo`,
-        t.`MemberName`,
-        t.`RepresentBy`,
-        t.`IsSign`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignMember` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- The company's members (the certificates they hold) and, for UseType 3 (Show all), also those the member
+    -- activity brings in; UseType 1 and 2 (a root or a sub-activity) give the members the activity names; each
+    -- with the tick and order saved for the company (sp_upd_SignMember, sp_upd_SignMember_OrderNo).
+    SELECT `CompId` AS `CompId`,
+        m.`PersonId`,
+        COALESCE(s.`OrderNo`, ROW_NUMBER() OVER (ORDER BY MAX(m.`MemberName`))) AS `OrderNo`,
+        MAX(m.`MemberName`) AS `MemberName`,
+        MAX(m.`RepresentBy`) AS `RepresentBy`,
+        COALESCE(s.`IsSign`, 0) AS `IsSign`,
+        MAX(m.`IsMale`) AS `IsMale`,
+        MAX(m.`RaceId`) AS `RaceId`
+    FROM (SELECT t.`PersonId`, t.`MemberName`, t.`RepresentBy`, t.`IsMale`, t.`RaceId`
+          FROM `CompanyCertificate` t
+          WHERE `UseType` IN (0, 3) AND t.`CompId` = `CompId` AND COALESCE(t.`IsHistory`, t.`DateOut` IS NOT NULL) = 0
+          UNION ALL
+          SELECT t.`MemberId`, t.`MemberName`, t.`RepresentBy`, t.`IsMale`, t.`RaceId`
+          FROM `MemberActDetail` t
+          WHERE `UseType` <> 0 AND (`UseType` <> 3 OR t.`IsNew` = 1) AND t.`CompId` = `CompId`
+            AND t.`ActId` = `ActId` AND t.`ActSubId` = `ActSubId` AND t.`IsSubSet` = `IsSubSet`) m
+    LEFT JOIN (SELECT r.`PersonId`, MAX(r.`IsSign`) AS `IsSign`, MAX(r.`OrderNo`) AS `OrderNo`
+               FROM `SignMember` r WHERE r.`CompId` = `CompId` GROUP BY r.`PersonId`) s ON s.`PersonId` = m.`PersonId`
+    GROUP BY m.`PersonId`, s.`OrderNo`, s.`IsSign`;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SplitNo_NextSplitNo$$

@@ -1350,16 +1350,14 @@ BEGIN
     FROM `CompanySecretary` t
     WHERE COALESCE(t.`IsRR`, 0) = 0 AND t.`CompId` = `CompId`
       AND NOT EXISTS(SELECT 1 FROM `SecretaryActDetail` d JOIN `SecretaryAct` a ON a.`CompId` = d.`CompId` AND a.`ActId` = d.`ActId` AND a.`ActSubId` = d.`ActSubId` AND a.`IsSubSet` = d.`IsSubSet` WHERE a.`MPostId` = `MPostId` AND d.`CompId` = t.`CompId` AND d.`PersonId` = t.`PersonId`);
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`OrderNo`,
-        t.`MemberName`,
-        t.`RepresentBy`,
-        t.`IsSign`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignMember` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the members signing, named, as the unposted list gives them: the batch's member activity's, or else the company's
+    BEGIN
+        DECLARE v_ActId, v_ActSubId, v_IsSubSet, v_UseType INT DEFAULT 0;
+        DECLARE CONTINUE HANDLER FOR NOT FOUND BEGIN END;
+        SELECT a.`ActId`, a.`ActSubId`, a.`IsSubSet`, IF(a.`ActSubId` = 0, 1, 2) INTO v_ActId, v_ActSubId, v_IsSubSet, v_UseType
+        FROM `MemberAct` a WHERE a.`MPostId` = `MPostId` AND a.`CompId` = `CompId` LIMIT 1;
+        CALL sp_get_SignMember(`CompId`, v_ActId, v_ActSubId, v_IsSubSet, v_UseType);
+    END;
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         t.`CheckAllResDirector`,
         t.`CheckAllMembers`,
