@@ -3730,17 +3730,41 @@ CREATE PROCEDURE sp_get_SignCTC(
     IN `UseType` INT
 )
 BEGIN
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`Title`,
-        t.`OrderNo`,
-        t.`PersonName`,
-        t.`LicenseNo`,
-        t.`IsSignCTC`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignCTC` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- The company's serving directors (Title 0) and secretaries (Title 1), with a UseType other than 0 also those
+    -- the director and secretary activities appoint (as sp_get_SignResDirector), each with the tick and order
+    -- saved for the company (sp_upd_SignCTC, sp_upd_SignCTC_OrderNo): UseType 3 gives them all, 2 only those
+    -- saved as signing.
+    SELECT d.`CompId`,
+        d.`PersonId`,
+        d.`Title`,
+        COALESCE(s.`OrderNo`, ROW_NUMBER() OVER (ORDER BY d.`Title`, d.`PersonName`)) AS `OrderNo`,
+        d.`PersonName`,
+        d.`LicenseNo`,
+        COALESCE(s.`IsSignCTC`, 0) AS `IsSignCTC`,
+        d.`IsMale`,
+        d.`RaceId`
+    FROM (SELECT t.`CompId`, t.`PersonId`, 0 AS `Title`, t.`DirectorName` AS `PersonName`, '' AS `LicenseNo`, t.`IsMale`, t.`RaceId`
+          FROM `CompanyDirector` t
+          WHERE COALESCE(t.`IsRRRR`, 0) = 0 AND t.`CompId` = `CompId`
+          UNION
+          SELECT t.`CompId`, t.`PersonId`, 0, t.`DirectorName`, '', t.`IsMale`, t.`RaceId`
+          FROM `DirectorActDetail` t
+          WHERE `UseType` <> 0 AND t.`EventId` IN (10, 11, 12, 13, 14) AND t.`CompId` = `CompId`
+            AND t.`ActId` = `ActIdDir` AND t.`ActSubId` = `ActSubIdDir` AND t.`IsSubSet` = `IsSubSetDir`
+            AND NOT EXISTS (SELECT 1 FROM `CompanyDirector` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRRRR`, 0) = 0)
+          UNION
+          SELECT t.`CompId`, t.`PersonId`, 1, t.`SecretaryName`, COALESCE(t.`SecretaryLicenseNo`, ''), t.`IsMale`, t.`RaceId`
+          FROM `CompanySecretary` t
+          WHERE COALESCE(t.`IsRR`, 0) = 0 AND t.`CompId` = `CompId`
+          UNION
+          SELECT t.`CompId`, t.`PersonId`, 1, t.`SecretaryName`, COALESCE(t.`SecretaryLicenseNo`, ''), t.`IsMale`, t.`RaceId`
+          FROM `SecretaryActDetail` t
+          WHERE `UseType` <> 0 AND t.`EventId` = 11 AND t.`CompId` = `CompId`
+            AND t.`ActId` = `ActIdElrotor` AND t.`ActSubId` = `ActSubIdElrotor` AND t.`IsSubSet` = `IsSubSetElrotor`
+            AND NOT EXISTS (SELECT 1 FROM `CompanySecretary` c WHERE c.`CompId` = t.`CompId` AND c.`PersonId` = t.`PersonId` AND COALESCE(c.`IsRR`, 0) = 0)) d
+    LEFT JOIN (SELECT r.`PersonId`, MAX(r.`IsSignCTC`) AS `IsSignCTC`, MAX(r.`OrderNo`) AS `OrderNo`
+               FROM `SignCTC` r WHERE r.`CompId` = `CompId` GROUP BY r.`PersonId`) s ON s.`PersonId` = d.`PersonId`
+    WHERE `UseType` <> 2 OR s.`IsSignCTC` = 1;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_SignExtDirector$$

@@ -1621,17 +1621,8 @@ BEGIN
         WHERE a.`MPostId` = `MPostId` AND t.`CompId` = `CompId` LIMIT 1;
         CALL sp_get_DividendVoucher(`CompId`, v_ActId, v_ActSubId, v_IsSubSet, v_EventId, v_Return);
     END;
-    SELECT t.`CompId`,
-        t.`PersonId`,
-        t.`Title`,
-        t.`OrderNo`,
-        t.`PersonName`,
-        t.`LicenseNo`,
-        t.`IsSignCTC`,
-        t.`IsMale`,
-        t.`RaceId`
-    FROM `SignCTC` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    -- the directors and secretaries saved as certifying true copies, named, as the unposted list gives them
+    CALL sp_get_SignCTC(`CompId`, 0, 0, 0, 0, 0, 0, 2);
     SELECT t.`CompId`,
         t.`MPostId`,
         t.`MPostDate`,
