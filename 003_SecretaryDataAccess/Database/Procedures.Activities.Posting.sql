@@ -1046,7 +1046,8 @@ BEGIN
         t.`StrikeoutC2`,
         t.`StrikeoutC3`
     FROM `MemberActDetailNote` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `MemberAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT DISTINCT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
@@ -1406,7 +1407,8 @@ BEGIN
         t.`DateDisCharge`,
         t.`IsBlankDateCharge`
     FROM `ChargeActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `ChargeAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
@@ -1521,13 +1523,15 @@ BEGIN
         t.`AgendaIsEmpty`,
         t.`ResoBodyIsEmpty`
     FROM `MeetActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `MeetAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`PersonName`,
         t.`Title`,
         t.`TrackId`
     FROM `MeetAttendance` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `MeetAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`EventId`,
         t.`OrderNo`,
@@ -1538,7 +1542,8 @@ BEGIN
         t.`Fee`,
         t.`IsSelect`
     FROM `MeetActDetailInfo` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `MeetAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
@@ -1553,7 +1558,8 @@ BEGIN
         t.`TableName`,
         t.`TrackId`
     FROM `DirectorActDetailDirectorship` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `DirectorAct` a WHERE a.`CompId` = t.`CompId` AND a.`ActId` = t.`ActId` AND a.`ActSubId` = t.`ActSubId` AND a.`IsSubSet` = t.`IsSubSet` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`EventId`,
         t.`OrderNo`,
@@ -1568,7 +1574,8 @@ BEGIN
         t.`AgendaIsEmpty`,
         t.`ResoBodyIsEmpty`
     FROM `MeetFirstDirectorMeeting` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`);
+    WHERE EXISTS(SELECT 1 FROM `MeetAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+      AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT COALESCE(t.`CompId`, 0) AS `CompId`,
         COALESCE(t.`ActId`, 0) AS `ActId`,
         COALESCE(t.`ActSubId`, 0) AS `ActSubId`,
@@ -1957,6 +1964,10 @@ BEGIN
         WHERE c.CompId = CompId;
         UPDATE OtherActDetail o SET o.MPostId = MPostId, o.MPostDate = MPostDate
         WHERE o.CompId = CompId AND o.MPostId IS NULL;
+    END IF;
+    IF HaveMeeting = 1 THEN
+        -- the company's meeting activity keeps the batch that posted it, for the batch's report
+        UPDATE MeetAct a SET a.MPostId = MPostId, a.MPostDate = MPostDate WHERE a.CompId = CompId;
     END IF;
     IF HaveDirector = 1 THEN
         CALL sp_post_DirectorAct(CompId, ActIdDir, ActSubIdDir, IsSubsetDir, MPostId, MPostDate, 1, MPostId, PostBy, TrackIdDir, r);
@@ -2441,6 +2452,7 @@ BEGIN
     UPDATE MemberAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE DividendAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE OpenBankAct a SET a.IsPosted = 0, a.MPostId = NULL, a.PostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
+    UPDATE MeetAct a SET a.MPostId = NULL, a.MPostDate = NULL WHERE a.CompId = CompId AND a.MPostId = MPostId;
     UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 5
     SET c.Name = c.ExCompanyName WHERE c.CompId = CompId;
     UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId = 4
