@@ -164,11 +164,7 @@ namespace Stimulsoft.Report.Components
         public StiKeepDetails KeepDetails { get; set; }
     }
 
-    public class StiHeaderBand : StiBand
-    {
-        /// <summary>Prints again at the top of each page its data band continues on (the report engine's default).</summary>
-        public bool PrintOnAllPages { get; set; } = true;
-    }
+    public class StiHeaderBand : StiBand { }
     public class StiFooterBand : StiBand { }
     public class StiChildBand : StiBand { }
     public class StiPageHeaderBand : StiBand { }

@@ -145,9 +145,9 @@ namespace Stimulsoft.Report
             bodyBottom = template.PageHeight - template.Margins.Top - template.Margins.Bottom - footers;
             inPageBands = true;
             foreach (StiPageHeaderBand header in template.Components.OfType<StiPageHeaderBand>()) RenderBand(header);
-            // the headers of the data bands the page continues print again at its top (PrintOnAllPages)
+            // the headers of the data bands the page continues print again at its top (the engine's PrintOnAllPages)
             foreach (StiDataBand data in continuing.ToList())
-                foreach (StiHeaderBand header in links[data].Headers.OfType<StiHeaderBand>().Where(h => h.PrintOnAllPages)) RenderBand(header);
+                foreach (StiBand header in links[data].Headers) RenderBand(header);
             inPageBands = false;
             bodyTop = y;
             bodyPrinted = false;

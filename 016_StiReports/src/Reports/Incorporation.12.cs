@@ -991,14 +991,14 @@ namespace Reports
             // Form 6: one pair of its Company No. / Reference No. boxes, its declarant and its first directors
             foreach (Stimulsoft.Report.Components.StiText box in new[] { this.Text2, this.Text3, this.Text4, this.Text5, this.Text6, this.Text7 })
                 box.BeforePrint += new System.EventHandler(this.Form6Box_Conditions);
-            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
-            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
-            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6CompanyNo__GetValue);
-            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
-            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
-            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Form6ApprovalNo__GetValue);
-            this.Text94.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text94__GetValue);
-            this.Text126.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text126__GetValue);
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text181__GetValue);
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text181__GetValue);
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text181__GetValue);
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text182__GetValue);
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text182__GetValue);
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text182__GetValue);
+            this.Text94.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text184__GetValue);
+            this.Text126.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text214__GetValue);
             this.RichText52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText52__GetValue);
             this.RichText14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText14__GetValue);
             this.RichText8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.RichText8__GetValue);
@@ -1132,29 +1132,6 @@ namespace Reports
             int place = sender == this.Text2 || sender == this.Text3 ? 0 : sender == this.Text4 || sender == this.Text5 ? 1 : 2;
             if (Form6.AlignmentCompanyNo != place)
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-        }
-
-        public void Form6CompanyNo__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            e.Value = ToString(sender, CompanyNo, true);
-        }
-
-        public void Form6ApprovalNo__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            e.Value = ToString(sender, ActRptHeader.ApprovalNo, true);
-        }
-
-        public void Text94__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            e.Value = ToString(sender, ActRptHeader.CompanyName, true);
-        }
-
-        /// <summary>
-        /// Form 6's lodger, under "Lodged by :", as the other forms' footers give it.
-        /// </summary>
-        public void Text126__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
-        {
-            e.Value = ToString(sender, ActRptHeader.LodgeInfo, true);
         }
 
         /// <summary>
