@@ -2139,16 +2139,18 @@ BEGIN
     SELECT c.`CompId`, 0, 0, 0, 0, c.`EventId`, c.`CertNo`, 1, 0, COALESCE(c.`EventNo`, 0), COALESCE(c.`PersonId`, 0),
         COALESCE(c.`MemberName`, ''), c.`IsMale`, c.`UnitShareCash`, c.`UnitShareOtherwise`, c.`CreateBy`,
         COALESCE(c.`CreateDateTime`, CAST('1900-01-01' AS DATETIME)), COALESCE(c.`EditBy`, 0), c.`EditDateTime`, c.`IsCompany`,
-        COALESCE(c.`SCatId`, 0), COALESCE(c.`STypeId`, 0), COALESCE(c.`SHeldId`, 0), COALESCE(c.`CTypeId`, 0), c.`FolioNo`,
-        c.`RepresentBy`, c.`NominalAmt`, c.`AmtPaid`, c.`AmtDue`, c.`PremiumAmt`, c.`ConsiderAmt`, c.`AddressId`, c.`Address`,
-        c.`PostCode`, c.`Town`, c.`State`, c.`ICNo0`, c.`ICNo1`, c.`ICNo2`, c.`PassportNo`, c.`OldICNo`, c.`RaceId`, c.`CountryResId`,
-        c.`DateOfBirth`, COALESCE(c.`Occupation`, ''), c.`DateIncorporate`, c.`BusRegisterNo0`, c.`BusRegisterNo1`,
-        c.`ControlByCitizen`, c.`Native`, c.`WithName`, c.`WithAddress`, c.`WithPostCode`, c.`WithTown`, c.`WithState`,
-        c.`WithICNo0`, c.`WithICNo1`, c.`WithICNo2`, c.`WithPassportNo`, c.`WithOldICNo`, c.`WithOccupation`, c.`TrackId`,
+        COALESCE(c.`SCatId`, 0), COALESCE(c.`STypeId`, 0), COALESCE(c.`SHeldId`, 0), COALESCE(c.`CTypeId`, 0), COALESCE(c.`FolioNo`, ''),
+        COALESCE(c.`RepresentBy`, ''), c.`NominalAmt`, c.`AmtPaid`, c.`AmtDue`, c.`PremiumAmt`, c.`ConsiderAmt`, c.`AddressId`, COALESCE(c.`Address`, ''),
+        COALESCE(c.`PostCode`, ''), COALESCE(c.`Town`, ''), COALESCE(c.`State`, ''), COALESCE(c.`ICNo0`, ''), COALESCE(c.`ICNo1`, ''),
+        COALESCE(c.`ICNo2`, ''), COALESCE(c.`PassportNo`, ''), COALESCE(c.`OldICNo`, ''), c.`RaceId`, c.`CountryResId`,
+        c.`DateOfBirth`, COALESCE(c.`Occupation`, ''), c.`DateIncorporate`, COALESCE(c.`BusRegisterNo0`, ''), COALESCE(c.`BusRegisterNo1`, ''),
+        c.`ControlByCitizen`, c.`Native`, COALESCE(c.`WithName`, ''), COALESCE(c.`WithAddress`, ''), COALESCE(c.`WithPostCode`, ''),
+        COALESCE(c.`WithTown`, ''), COALESCE(c.`WithState`, ''), COALESCE(c.`WithICNo0`, ''), COALESCE(c.`WithICNo1`, ''),
+        COALESCE(c.`WithICNo2`, ''), COALESCE(c.`WithPassportNo`, ''), COALESCE(c.`WithOldICNo`, ''), COALESCE(c.`WithOccupation`, ''), c.`TrackId`,
         COALESCE(c.`CertNumber`, CAST(c.`CertNo` AS CHAR)), c.`EventNumber`, NULL, NULL,
         (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = c.`CountryResId`),
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = c.`RaceId`),
-        c.`UseCustomID`, c.`CustomID`, c.`CustomText`
+        c.`UseCustomID`, COALESCE(c.`CustomID`, ''), COALESCE(c.`CustomText`, '')
     FROM `CompanyCertificate` c
     WHERE `ActId` = 0 AND c.`CompId` = `CompId` AND c.`CertNo` = `CertNo` AND (`IsNew` IS NULL OR `IsNew` = 1)
       AND NOT EXISTS(SELECT 1 FROM `MemberActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`CertNo` = c.`CertNo` AND d.`IsNew` = 1);

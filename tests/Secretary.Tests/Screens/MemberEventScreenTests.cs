@@ -382,6 +382,50 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
+		public void SplitOfACertificateFromTheIncorporationIsPostedAsTwo()
+		{
+			Incorporate();
+			NewMemberActivity();
+			using (var f = Open<frmSplit>())
+			{
+				f.eventId = 3;
+				using (var a = new Answers().Then("frmSchCertNo2", Certificates(1)).Then("frmNewEventNo", Number(1))
+					.Then("frmSplitInfo", c => { Link(c, "llblAddSplit_LinkClicked"); Link(c, "llblAddSplit_LinkClicked"); Call(c, "btnSave_Click"); })
+					.Then("frmConsoToCertNoInfo", NewCertificate(300)).Then("frmConsoToCertNoInfo", NewCertificate(200)))
+				{
+					Call(f, "btnAdd_Click");
+					Assert.Equal(0, a.Left);
+				}
+				f.Close();
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			Post(DateTime.Today);
+			Assert.Equal(new[] { Tuple.Create(Subscriber, 2m, 300m), Tuple.Create(Subscriber, 3m, 200m) }, Holdings());
+		}
+
+		[Fact]
+		public void ConsolidationOfTwoCertificatesFromTheIncorporationIsPostedAsOne()
+		{
+			Incorporate(300, 200);
+			NewMemberActivity();
+			using (var f = Open<frmConso>())
+			{
+				f.eventId = 4;
+				using (var a = new Answers().Then("frmSchCertNo2", Certificates(1, 2)).Then("frmNewEventNo", Number(1))
+					.Then("frmConsoInfo", c => { Link(c, "llblAddConso_LinkClicked"); Call(c, "btnSave_Click"); })
+					.Then("frmConsoToCertNoInfo", NewCertificate(500)))
+				{
+					Call(f, "btnAdd_Click");
+					Assert.Equal(0, a.Left);
+				}
+				f.Close();
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			Post(DateTime.Today);
+			Assert.Equal(new[] { Tuple.Create(Subscriber, 3m, 500m) }, Holdings());
+		}
+
+		[Fact]
 		public void LossReplacesTheLostCertificateOnPosting()
 		{
 			TwoMembers();
