@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Linq;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
 using Xunit;
 
 namespace Secretary.Tests.Reports
@@ -29,6 +31,27 @@ namespace Secretary.Tests.Reports
             Assert.Contains("No Rujukan", text);
             Assert.Contains("Tan Ah Kow", text);
             Assert.Contains("Lim Mei Ling", text);
+        }
+
+        [Fact]
+        public void PromotersForm48APrintsItsDeclarationBeforeItsItems()
+        {
+            var data = new DataSet("DsCompany");
+            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "HaveReportId17Allot", typeof(bool) }, new object[] { 1, "Alpha Sdn. Bhd.", true });
+            ReportRun.Table(data, "IncCompanyAllotment", new object[] { "CompId", typeof(int), "MemberName", typeof(string), "NeedForm48A", typeof(bool) }, new object[] { 1, "Lim Mei Ling", true });
+            StiReport report = ReportRun.Load("Incorporation.dll");
+            ReportRun.Render(report, data);
+
+            // the promoter's page as the viewer reads it: line by line, each line from the left
+            StiPage page = report.RenderedPages.Cast<StiPage>().First(p => p.Components.OfType<StiSimpleText>().Any(t => t.Text.Contains("act as Promoter")));
+            string text = string.Join("\n", page.Components.OfType<StiSimpleText>().OrderBy(t => Math.Round(t.Top, 2)).ThenBy(t => t.Left).Select(t => t.Text));
+            int at = -1;
+            foreach (string item in new[] { "I, ", "solemnly and sincerely declare", "(1)", "(2)", "(a)", "(b)", "(c)", "(3)", "*(4)", "*(5)", "(6)", "act as Promoter", "And I make", "Lim Mei Ling", "Before me," })
+            {
+                int next = text.IndexOf(item, at + 1, StringComparison.Ordinal);
+                Assert.True(next > at, item + " out of order");
+                at = next;
+            }
         }
     }
 }
