@@ -163,25 +163,47 @@ INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary,
 INSERT INTO JALRATOServerName (ServerName, HaveLink) VALUES ('127.0.0.1,1433', 0);
 INSERT INTO ReportSetting (SignatureHeight) VALUES (0);
 
--- The events the activity screens name by id (bodies are filled in on the resolution-format screens).
+-- The events the activity screens name by id (bodies are edited on the resolution-format screens); an officer's
+-- appointment and cessation bodies are the heading and wording Combine Report's resolutions print above the names.
 INSERT INTO EventDirector (EventId, EventName, Body) VALUES
-    (1, 'Change of Particulars', ''), (10, 'Appointment of First Director', ''), (11, 'Appointment of Director', ''),
-    (12, 'Appointment of Alternate Director', ''), (13, 'Appointment as Managing Director', ''),
-    (14, 'Appointment of New Managing Director', ''), (20, 'Resignation of Director', ''), (21, 'Removal of Director', ''),
-    (22, 'Retirement of Director', ''), (23, 'Revocation of Alternate Director', ''), (24, 'Resignation as Managing Director', ''),
-    (25, 'Removal as Managing Director', ''), (26, 'Resignation of Alternate Director', ''), (27, 'Decease of Director', ''),
-    (28, 'Decease of Alternate Director', ''), (29, 'Cessation of Alternate Director', '');
+    (1, 'Change of Particulars', ''),
+    (10, 'Appointment of First Director', ''),
+    (11, 'Appointment of Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF DIRECTOR\\b0\\par That the following person be appointed as a director of the Company:\\par}'),
+    (12, 'Appointment of Alternate Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF ALTERNATE DIRECTOR\\b0\\par That the following person be appointed as an alternate director of the Company:\\par}'),
+    (13, 'Appointment as Managing Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF MANAGING DIRECTOR\\b0\\par That the following director be appointed as the managing director of the Company:\\par}'),
+    (14, 'Appointment of New Managing Director', ''),
+    (20, 'Resignation of Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF DIRECTOR\\b0\\par That the resignation of the following director be accepted:\\par}'),
+    (21, 'Removal of Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF DIRECTOR\\b0\\par That the following director be removed from office:\\par}'),
+    (22, 'Retirement of Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RETIREMENT OF DIRECTOR\\b0\\par That the retirement of the following director be noted:\\par}'),
+    (23, 'Revocation of Alternate Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REVOCATION OF ALTERNATE DIRECTOR\\b0\\par That the appointment of the following alternate director be revoked:\\par}'),
+    (24, 'Resignation as Managing Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF MANAGING DIRECTOR\\b0\\par That the resignation of the following director as the managing director be accepted:\\par}'),
+    (25, 'Removal as Managing Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF MANAGING DIRECTOR\\b0\\par That the following director be removed as the managing director:\\par}'),
+    (26, 'Resignation of Alternate Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF ALTERNATE DIRECTOR\\b0\\par That the resignation of the following alternate director be accepted:\\par}'),
+    (27, 'Decease of Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF DIRECTOR\\b0\\par That the demise of the following director be noted:\\par}'),
+    (28, 'Decease of Alternate Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF ALTERNATE DIRECTOR\\b0\\par That the demise of the following alternate director be noted:\\par}'),
+    (29, 'Cessation of Alternate Director', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b CESSATION OF ALTERNATE DIRECTOR\\b0\\par That the cessation of the following alternate director be noted:\\par}');
 INSERT INTO EventSecretary (EventId, EventName, Body) VALUES
-    (1, 'Change of Particulars', ''), (11, 'Appointment of Secretary', ''), (20, 'Resignation of Secretary', ''),
-    (21, 'Removal of Secretary', ''), (22, 'Decease of Secretary', '');
+    (1, 'Change of Particulars', ''),
+    (11, 'Appointment of Secretary', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF SECRETARY\\b0\\par That the following be appointed as a secretary of the Company:\\par}'),
+    (20, 'Resignation of Secretary', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF SECRETARY\\b0\\par That the resignation of the following secretary be accepted:\\par}'),
+    (21, 'Removal of Secretary', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF SECRETARY\\b0\\par That the following secretary be removed from office:\\par}'),
+    (22, 'Decease of Secretary', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF SECRETARY\\b0\\par That the demise of the following secretary be noted:\\par}');
 INSERT INTO EventManager (EventId, EventName, Body) VALUES
-    (1, 'Change of Particulars', ''), (11, 'Appointment of Manager', ''), (20, 'Resignation of Manager', ''),
-    (21, 'Removal of Manager', ''), (22, 'Decease of Manager', '');
+    (1, 'Change of Particulars', ''),
+    (11, 'Appointment of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF MANAGER\\b0\\par That the following be appointed as a manager of the Company:\\par}'),
+    (20, 'Resignation of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF MANAGER\\b0\\par That the resignation of the following manager be accepted:\\par}'),
+    (21, 'Removal of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF MANAGER\\b0\\par That the following manager be removed from office:\\par}'),
+    (22, 'Decease of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF MANAGER\\b0\\par That the demise of the following manager be noted:\\par}');
 INSERT INTO EventAuditor (EventId, EventName, Body) VALUES
-    (11, 'Appointment of Auditor', ''), (20, 'Resignation of Auditor', ''), (21, 'Removal of Auditor', ''), (22, 'Decease of Auditor', '');
+    (11, 'Appointment of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF AUDITOR\\b0\\par That the following be appointed as an auditor of the Company:\\par}'),
+    (20, 'Resignation of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF AUDITOR\\b0\\par That the resignation of the following auditor be accepted:\\par}'),
+    (21, 'Removal of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF AUDITOR\\b0\\par That the following auditor be removed from office:\\par}'),
+    (22, 'Decease of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF AUDITOR\\b0\\par That the demise of the following auditor be noted:\\par}');
 INSERT INTO EventTaxAgent (EventId, EventName, Body) VALUES
-    (11, 'Appointment of Tax Agent', ''), (20, 'Resignation of Tax Agent', ''), (21, 'Removal of Tax Agent', ''),
-    (22, 'Decease of Tax Agent', '');
+    (11, 'Appointment of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF TAX AGENT\\b0\\par That the following be appointed as a tax agent of the Company:\\par}'),
+    (20, 'Resignation of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF TAX AGENT\\b0\\par That the resignation of the following tax agent be accepted:\\par}'),
+    (21, 'Removal of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF TAX AGENT\\b0\\par That the following tax agent be removed from office:\\par}'),
+    (22, 'Decease of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF TAX AGENT\\b0\\par That the demise of the following tax agent be noted:\\par}');
 INSERT INTO EventMember (EventId, EventName, Body, Agenda, ResoBody) VALUES
     (1, 'Allotment of Shares', '', '', ''), (2, 'Transfer of Shares', '', '', ''), (3, 'Split of Share Certificate', '', '', ''),
     (4, 'Consolidation of Share Certificates', '', '', ''), (5, 'Loss of Share Certificate', '', '', '');

@@ -175,6 +175,9 @@ namespace Stimulsoft.Report
 
         public string ToString(object value) => value?.ToString() ?? string.Empty;
 
+        /// <summary>The text of a value; allowExcelCheck only matters to an Excel export.</summary>
+        public string ToString(object value, bool allowExcelCheck) => ToString(value);
+
         public string ToString(object sender, object value) => ToString(sender, value, false);
 
         /// <summary>The text of a value in the component: through the component's text format when it has one.</summary>
