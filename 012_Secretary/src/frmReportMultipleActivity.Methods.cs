@@ -26,6 +26,8 @@ namespace Secretary
             dsActivity.ActiveDirectorNames.Clear();
             dsActivity.ActiveMemberName.Clear();
             dsActivity.TransferCL.Clear();
+            dsActivity.TransferCLFrom.Clear();
+            dsActivity.TransferCLTo.Clear();
             dsActivity.Form32A.Clear();
             dsActivity.AttendanceList.Clear();
             CheckHaveSignCTC();
