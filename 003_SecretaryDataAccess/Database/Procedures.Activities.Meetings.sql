@@ -624,7 +624,8 @@ CREATE PROCEDURE sp_del_ChargeActDetail(
 BEGIN
     DELETE t FROM `ChargeActDetail` t
     WHERE t.`CompId` <=> `CompId`
-      AND t.`ChargeNo` <=> `ChargeNo`;
+      AND t.`ChargeNo` <=> `ChargeNo`
+      AND t.`MPostId` IS NULL;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_del_CompanyCharge$$
@@ -1727,7 +1728,7 @@ CREATE PROCEDURE sp_upd_ChargeActDetail_Charge(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    IF EXISTS(SELECT 1 FROM `ChargeActDetail` t WHERE t.`CompId` <=> `CompId` AND t.`ChargeNo` <=> `ChargeNo`) THEN
+    IF EXISTS(SELECT 1 FROM `ChargeActDetail` t WHERE t.`CompId` <=> `CompId` AND t.`ChargeNo` <=> `ChargeNo` AND t.`MPostId` IS NULL) THEN
         UPDATE `ChargeActDetail` t
         SET t.`DateCharge` = `DateCharge`,
             t.`CertificateDate` = `CertificateDate`,
@@ -1744,7 +1745,8 @@ BEGIN
             t.`CustomChargeNo` = `CustomChargeNo`,
             t.`EditDateTime` = NOW()
         WHERE t.`CompId` <=> `CompId`
-          AND t.`ChargeNo` <=> `ChargeNo`;
+          AND t.`ChargeNo` <=> `ChargeNo`
+          AND t.`MPostId` IS NULL;
     ELSE
         INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `DateCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `EventName`, `Body`, `Agenda`, `PropertyHeld`, `IsOpenCharge`, `EditBy`, `UseCustomChargeNo`, `CustomChargeNo`, `TrackId`, `CreateDateTime`)
         VALUES (`CompId`, `ChargeNo`, `DateCharge`, `CertificateDate`, `RateOfInterest`, `NameOfChargee`, `ChargeAmt`, `EventName`, `Body`, `Agenda`, `PropertyHeld`, `IsOpenCharge`, `EditBy`, `UseCustomChargeNo`, `CustomChargeNo`, UUID(), NOW());
@@ -1763,7 +1765,7 @@ CREATE PROCEDURE sp_upd_ChargeActDetail_DisCharge(
     IN `TrackId` VARCHAR(128)
 )
 BEGIN
-    IF EXISTS(SELECT 1 FROM `ChargeActDetail` t WHERE t.`CompId` <=> `CompId` AND t.`ChargeNo` <=> `ChargeNo`) THEN
+    IF EXISTS(SELECT 1 FROM `ChargeActDetail` t WHERE t.`CompId` <=> `CompId` AND t.`ChargeNo` <=> `ChargeNo` AND t.`MPostId` IS NULL) THEN
         UPDATE `ChargeActDetail` t
         SET t.`DateDisCharge` = `DateDisCharge`,
             t.`Remark` = `Remark`,
@@ -1772,7 +1774,8 @@ BEGIN
             t.`EditBy` = `EditBy`,
             t.`EditDateTime` = NOW()
         WHERE t.`CompId` <=> `CompId`
-          AND t.`ChargeNo` <=> `ChargeNo`;
+          AND t.`ChargeNo` <=> `ChargeNo`
+          AND t.`MPostId` IS NULL;
     ELSE
         INSERT INTO `ChargeActDetail` (`CompId`, `ChargeNo`, `ChargeNumber`, `CustomChargeNo`, `UseCustomChargeNo`, `NameOfChargee`, `DateCharge`,
             `CertificateDate`, `RateOfInterest`, `ChargeAmt`, `PropertyHeld`, `IsOpenCharge`, `EventName`,
@@ -2325,7 +2328,7 @@ CREATE PROCEDURE sp_del_ChargeAct(
 )
 BEGIN
     DELETE t FROM `ChargeActDetail` t
-    WHERE t.`CompId` <=> `CompId`;
+    WHERE t.`CompId` <=> `CompId` AND t.`MPostId` IS NULL;
     DELETE t FROM `ChargeAct` t
     WHERE t.`CompId` <=> `CompId`;
 END$$
@@ -2380,7 +2383,7 @@ BEGIN
         t.`DateDisCharge`,
         t.`IsBlankDateCharge`
     FROM `ChargeActDetail` t
-    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
+    WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`) AND t.`MPostId` IS NULL
     UNION ALL
     -- the company's charges not yet discharged, offered for discharge (event 0) until this activity discharges them
     SELECT 0, c.`CertificateDate`, c.`RateOfInterest`, c.`NameOfChargee`, c.`ChargeAmt`, c.`PropertyHeld`, c.`Body`, c.`Agenda`,
@@ -2390,7 +2393,7 @@ BEGIN
     FROM `CompanyCharge` c
     WHERE c.`CompId` = `CompId` AND COALESCE(c.`IsDischarge`, 0) = 0 AND COALESCE(c.`IsHistory`, 0) = 0
       AND EXISTS(SELECT 1 FROM `ChargeAct` a WHERE a.`CompId` = c.`CompId` AND COALESCE(a.`IsPosted`, 0) = 0)
-      AND NOT EXISTS(SELECT 1 FROM `ChargeActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`ChargeNo` = c.`ChargeNo`);
+      AND NOT EXISTS(SELECT 1 FROM `ChargeActDetail` d WHERE d.`CompId` = c.`CompId` AND d.`ChargeNo` = c.`ChargeNo` AND d.`MPostId` IS NULL);
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ChargeActDetail_LastChargeNo$$
@@ -2399,7 +2402,7 @@ CREATE PROCEDURE sp_get_ChargeActDetail_LastChargeNo(
     OUT `LastChargeNo` DECIMAL(18,0)
 )
 BEGIN
-    SELECT COALESCE(MAX(d.ChargeNo), 0) INTO LastChargeNo FROM ChargeActDetail d WHERE d.CompId = CompId;
+    SELECT COALESCE(MAX(d.ChargeNo), 0) INTO LastChargeNo FROM ChargeActDetail d WHERE d.CompId = CompId AND d.MPostId IS NULL;
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_ChargeActDetail_NextChargeNo$$
@@ -2428,7 +2431,7 @@ CREATE PROCEDURE sp_upd_Charge_ChargeNo(
     IN `ChargeNo` DECIMAL(18,0)
 )
 BEGIN
-    UPDATE ChargeActDetail t SET t.ChargeNo = ChargeNo WHERE t.CompId = CompId AND COALESCE(t.ChargeNo, 0) = 0;
+    UPDATE ChargeActDetail t SET t.ChargeNo = ChargeNo WHERE t.CompId = CompId AND COALESCE(t.ChargeNo, 0) = 0 AND t.MPostId IS NULL;
 END$$
 
 DELIMITER ;

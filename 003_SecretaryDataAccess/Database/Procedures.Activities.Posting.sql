@@ -1407,7 +1407,7 @@ BEGIN
         t.`DateDisCharge`,
         t.`IsBlankDateCharge`
     FROM `ChargeActDetail` t
-    WHERE EXISTS(SELECT 1 FROM `ChargeAct` a WHERE a.`CompId` = t.`CompId` AND a.`MPostId` = `MPostId`)
+    WHERE t.`MPostId` = `MPostId`
       AND (`CompId` IS NULL OR t.`CompId` = `CompId`);
     SELECT t.`CompId`,
         t.`ActId`,
@@ -2058,18 +2058,19 @@ BEGIN
         WHERE a.CompId = CompId AND a.ActId = ActIdOB AND a.ActSubId = ActSubIdOB AND a.IsSubSet = IsSubsetOB;
     END IF;
     IF HaveCharge = 1 THEN
-        -- charges created (event 1) join the company's charges, discharges (event 2) close theirs; the pending rows go
+        -- charges created (event 1) join the company's charges, discharges (event 2) close theirs; the pending rows
+        -- stay, with the batch that posted them, for the batch's report
         INSERT INTO CompanyCharge (CompId, ChargeNo, ChargeNumber, CustomChargeNo, UseCustomChargeNo, EventName, DateCharge, DateDisCharge,
                                    CertificateDate, RateOfInterest, NameOfChargee, ChargeAmt, PropertyHeld, Body, Agenda, Remark, IsFirstTime,
                                    IsHistory, IsDischarge, IsOpenCharge, CreateBy, TrackId, CreateDateTime)
         SELECT d.CompId, d.ChargeNo, d.ChargeNumber, d.CustomChargeNo, d.UseCustomChargeNo, d.EventName, d.DateCharge, NULL, d.CertificateDate,
                d.RateOfInterest, d.NameOfChargee, d.ChargeAmt, d.PropertyHeld, d.Body, d.Agenda, d.Remark, 0, 0, 0, d.IsOpenCharge, PostBy,
                UUID(), NOW()
-        FROM ChargeActDetail d WHERE d.CompId = CompId AND d.EventId = 1;
+        FROM ChargeActDetail d WHERE d.CompId = CompId AND d.EventId = 1 AND d.MPostId IS NULL;
         UPDATE CompanyCharge c JOIN ChargeActDetail d ON d.CompId = c.CompId AND d.ChargeNo = c.ChargeNo
         SET c.IsDischarge = 1, c.DateDisCharge = d.DateDisCharge, c.EditBy = PostBy, c.EditDateTime = NOW()
-        WHERE d.CompId = CompId AND d.EventId = 2;
-        DELETE d FROM ChargeActDetail d WHERE d.CompId = CompId AND d.EventId IN (1, 2);
+        WHERE d.CompId = CompId AND d.EventId = 2 AND d.MPostId IS NULL;
+        UPDATE ChargeActDetail d SET d.MPostId = MPostId WHERE d.CompId = CompId AND d.EventId IN (1, 2) AND d.MPostId IS NULL;
     END IF;
     SET `Return` = r;
 END$$

@@ -283,6 +283,7 @@ CREATE TABLE `ChargeActDetail` (
     `DateCharge` DATETIME,
     `DateDisCharge` DATETIME,
     `IsBlankDateCharge` TINYINT(1),
+    `MPostId` INT,
     KEY `ix_ChargeActDetail` (`CompId`, `ChargeNo`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
