@@ -113,8 +113,9 @@ Thank you.\par
 
         public void DataConsentLet3_Conditions(object sender, System.EventArgs e)
         {
-            // As DataConsentLet_Conditions, the band beside it in its header, data and footer set.
-            if (ActRptHeader.MemberSignInThree)
+            // The inverse of DataConsentLet_Conditions, the band beside it, as DataConsentWaive3_Conditions
+            // is of its twin: the three-to-a-line block prints only when MemberSignInThree is set.
+            if (!ActRptHeader.MemberSignInThree)
             {
                 ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
                 ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
@@ -743,17 +744,38 @@ Thank you.\par
 
         public void TextConsentLet3Line1_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaive3Line1_Conditions, its twin: no signer, no signature line.
+            if (ActiveMemberName.OnePersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLet3Line2_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaive3Line2_Conditions, its twin: no signer, no signature line.
+            if (ActiveMemberName.TwoPersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLet3Line3_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaive3Line3_Conditions, its twin: no signer, no signature line.
+            if (ActiveMemberName.ThreePersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLet3Name1_Conditions(object sender, System.EventArgs e)
@@ -794,7 +816,14 @@ Thank you.\par
 
         public void TextConsentLet3Name3_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaive3Name3_Conditions, its twin: no third signer, no name.
+            if (ActiveMemberName.ThreePersonId <= 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLet3Name3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -805,18 +834,32 @@ Thank you.\par
 
         public void TextConsentLetLine1_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaiveLine1_Conditions, its twin: no signer, no signature line.
+            if (ActiveMemberName.OnePersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLetLine2_Conditions(object sender, System.EventArgs e)
         {
-            // No neighbour shows a condition for it: it always prints.
+            // As TextConsentWaiveLine2_Conditions, its twin: no signer, no signature line.
+            if (ActiveMemberName.TwoPersonId == 0)
+            {
+                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
+                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
+            }
         }
 
         public void TextConsentLetName2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // No neighbour shows its content: it prints blank.
-            e.Value = "";
+            // As TextConsentWaiveName2__GetValue, its twin: the second signer of the line.
+            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.TwoRepresentBy.Length > 0, ActiveMemberName.TwoRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.TwoMemberName + ")", ActiveMemberName.TwoRepresentBy.Length == 0, ActiveMemberName.TwoMemberName + IIF(!ActiveMemberName.TwoIsMale && ActiveMemberName.TwoRaceId != 1 && !(ActiveMemberName.TwoRaceId == 3), " (f)", "")));
         }
 
         /// <summary>

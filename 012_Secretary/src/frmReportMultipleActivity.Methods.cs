@@ -231,19 +231,20 @@ namespace Secretary
             rowRes.SignFormByDirector = signFormByDirector;
             dsActivity.MultipleExtResolution.AddMultipleExtResolutionRow(rowRes);
 
-            // The directors and members ticked to sign, in their order, three to a row.
+            // The directors and members ticked to sign, in their order, three to a row (two where
+            // they sign one to a line, as the report's two-column signature bands print them).
             DataRow rowNames = null;
             int place = 0;
             foreach (DataRowView rowSign in new DataView(dsActivity.SignResDirector, "IsSignRes = true", "OrderNo", DataViewRowState.CurrentRows))
             {
                 dsActivity.ActiveDirectorNames.Rows.Add(rowSign["PersonId"], rowSign["DirectorName"]);
-                Add_SignerToRow(dsActivity.ActiveDirectorName, ref rowNames, ref place, rowSign, "DirectorName");
+                Add_SignerToRow(dsActivity.ActiveDirectorName, ref rowNames, ref place, rowSign, "DirectorName", rowRHeader.DirectorSignInThree ? 3 : 2);
             }
             rowNames = null;
             place = 0;
             foreach (DataRowView rowSign in new DataView(dsActivity.SignMember, "IsSign = true", "OrderNo", DataViewRowState.CurrentRows))
             {
-                Add_SignerToRow(dsActivity.ActiveMemberName, ref rowNames, ref place, rowSign, "MemberName");
+                Add_SignerToRow(dsActivity.ActiveMemberName, ref rowNames, ref place, rowSign, "MemberName", rowRHeader.MemberSignInThree ? 3 : 2);
                 rowNames[new[] { "One", "Two", "Three" }[place - 1] + "RepresentBy"] = rowSign["RepresentBy"];
             }
             #endregion
@@ -400,10 +401,10 @@ namespace Secretary
             }
         }
 
-        /// <summary>Puts a signer into the One, Two or Three columns of the current row, starting a new row after three.</summary>
-        private void Add_SignerToRow(DataTable table, ref DataRow rowNames, ref int place, DataRowView rowSign, string nameColumn)
+        /// <summary>Puts a signer into the One, Two or Three columns of the current row, starting a new row after perRow.</summary>
+        private void Add_SignerToRow(DataTable table, ref DataRow rowNames, ref int place, DataRowView rowSign, string nameColumn, int perRow)
         {
-            if (rowNames == null || place == 3)
+            if (rowNames == null || place == perRow)
             {
                 rowNames = table.NewRow();
                 rowNames["CompId"] = compId;
