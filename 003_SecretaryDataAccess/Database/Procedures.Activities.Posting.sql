@@ -1651,7 +1651,8 @@ BEGIN
         t.`CreateBy`,
         t.`EditBy`,
         t.`TrackId`
-    FROM `EGMInfo` t
+    -- the meeting Meeting Info keeps for the batch (Add_PostMaster copies the company's there)
+    FROM `PostMaster_EGMInfo` t
     WHERE (`CompId` IS NULL OR t.`CompId` = `CompId`)
       AND (`MPostDate` IS NULL OR t.`MPostDate` = `MPostDate`)
       AND (`MPostId` IS NULL OR t.`MPostId` = `MPostId`);

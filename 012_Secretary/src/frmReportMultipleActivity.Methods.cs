@@ -108,35 +108,38 @@ namespace Secretary
 
             Format_Lodge(rowRHeader, rowHeader);
 
-            if (UseMeet && dsActivity.MeetAct.Count > 0)
+            // The meeting's header: the batch's meeting activity, else the meeting Meeting Info keeps (EGMInfo).
+            DataRow rowMeet = UseMeet && dsActivity.MeetAct.Count > 0 ? (DataRow)dsActivity.MeetAct[0] : dsActivity.EGMInfo.Count > 0 ? dsActivity.EGMInfo[0] : null;
+            if (rowMeet != null)
             {
-                DsElrotorActivity.MeetActRow rowMeet = dsActivity.MeetAct[0];
-                rowRHeader.MeetAddress = rowMeet.IsAddressNull() ? "" : rowMeet.Address;
-                rowRHeader.MeetPostCode = rowMeet.IsPostCodeNull() ? "" : rowMeet.PostCode;
-                rowRHeader.MeetTown = rowMeet.IsTownNull() ? "" : rowMeet.Town;
-                rowRHeader.MeetState = rowMeet.IsStateNull() ? "" : rowMeet.State;
-                rowRHeader.MeetChairName = rowMeet.IsChairNameNull() ? "" : rowMeet.ChairName;
-                if (!rowMeet.IsChairIsMaleNull()) rowRHeader.MeetChairIsMale = rowMeet.ChairIsMale;
-                if (!rowMeet.IsChairRaceIdNull()) rowRHeader.MeetChairRaceId = rowMeet.ChairRaceId;
-                if (!rowMeet.IsIsSecretaryAttendMeetingNull()) rowRHeader.MeetIsSecretaryAttendMeeting = rowMeet.IsSecretaryAttendMeeting;
-                rowRHeader.MeetIsBlankNoticeDate = rowMeet.IsNoticeDateNull();
-                if (!rowMeet.IsNoticeDateNull()) rowRHeader.MeetNoticeDate = rowMeet.NoticeDate;
-                rowRHeader.MeetIsBlankStartDate = rowMeet.IsStartDateTimeNull();
-                if (!rowMeet.IsStartDateTimeNull())
+                rowRHeader.MeetAddress = rowMeet.IsNull("Address") ? "" : (string)rowMeet["Address"];
+                rowRHeader.MeetPostCode = rowMeet.IsNull("PostCode") ? "" : (string)rowMeet["PostCode"];
+                rowRHeader.MeetTown = rowMeet.IsNull("Town") ? "" : (string)rowMeet["Town"];
+                rowRHeader.MeetState = rowMeet.IsNull("State") ? "" : (string)rowMeet["State"];
+                rowRHeader.MeetChairName = rowMeet.IsNull("ChairName") ? "" : (string)rowMeet["ChairName"];
+                if (!rowMeet.IsNull("ChairIsMale")) rowRHeader.MeetChairIsMale = (bool)rowMeet["ChairIsMale"];
+                if (!rowMeet.IsNull("ChairRaceId")) rowRHeader.MeetChairRaceId = (int)rowMeet["ChairRaceId"];
+                if (!rowMeet.IsNull("IsSecretaryAttendMeeting")) rowRHeader.MeetIsSecretaryAttendMeeting = (bool)rowMeet["IsSecretaryAttendMeeting"];
+                rowRHeader.MeetIsBlankNoticeDate = rowMeet.IsNull("NoticeDate");
+                if (!rowMeet.IsNull("NoticeDate")) rowRHeader.MeetNoticeDate = (DateTime)rowMeet["NoticeDate"];
+                rowRHeader.MeetIsBlankStartDate = rowMeet.IsNull("StartDateTime");
+                if (!rowMeet.IsNull("StartDateTime"))
                 {
-                    rowRHeader.MeetStartDateTime = rowMeet.StartDateTime;
-                    rowRHeader.MeetStartDateDayStr = GlobalFunction.Convert_DayToString(rowMeet.StartDateTime, false);
-                    rowRHeader.MeetStartDateMonthStr = GlobalFunction.Convert_MonthToString(rowMeet.StartDateTime, false);
-                    rowRHeader.MeetStartDateYearStr = GlobalFunction.Convert_YearToString(rowMeet.StartDateTime, false);
-                    rowRHeader.MeetStartTimeStr = rowMeet.StartDateTime.ToString("h.mm tt");
+                    DateTime start = (DateTime)rowMeet["StartDateTime"];
+                    rowRHeader.MeetStartDateTime = start;
+                    rowRHeader.MeetStartDateDayStr = GlobalFunction.Convert_DayToString(start, false);
+                    rowRHeader.MeetStartDateMonthStr = GlobalFunction.Convert_MonthToString(start, false);
+                    rowRHeader.MeetStartDateYearStr = GlobalFunction.Convert_YearToString(start, false);
+                    rowRHeader.MeetStartTimeStr = start.ToString("h.mm tt");
                 }
-                if (!rowMeet.IsEndDateTimeNull())
+                if (!rowMeet.IsNull("EndDateTime"))
                 {
-                    rowRHeader.MeetEndDateTime = rowMeet.EndDateTime;
-                    rowRHeader.MeetEndDateDayStr = GlobalFunction.Convert_DayToString(rowMeet.EndDateTime, false);
-                    rowRHeader.MeetEndDateMonthStr = GlobalFunction.Convert_MonthToString(rowMeet.EndDateTime, false);
-                    rowRHeader.MeetEndDateYearStr = GlobalFunction.Convert_YearToString(rowMeet.EndDateTime, false);
-                    rowRHeader.MeetEndTimeStr = rowMeet.EndDateTime.ToString("h.mm tt");
+                    DateTime end = (DateTime)rowMeet["EndDateTime"];
+                    rowRHeader.MeetEndDateTime = end;
+                    rowRHeader.MeetEndDateDayStr = GlobalFunction.Convert_DayToString(end, false);
+                    rowRHeader.MeetEndDateMonthStr = GlobalFunction.Convert_MonthToString(end, false);
+                    rowRHeader.MeetEndDateYearStr = GlobalFunction.Convert_YearToString(end, false);
+                    rowRHeader.MeetEndTimeStr = end.ToString("h.mm tt");
                 }
             }
             dsActivity.ActRptHeader.AddActRptHeaderRow(rowRHeader);
@@ -357,12 +360,13 @@ namespace Secretary
 
         /// <summary>
         /// The attendance lists' PRESENT: the members (with their representatives) and the directors of
-        /// the company on the day of the meeting (the AGM's, else the meeting's), one row a person (those
+        /// the company on the day of the meeting (the AGM's, else the meeting's, else Meeting Info's), one row a person (those
         /// kept without a person id, whom the pages cannot name, left out), the meeting's chairperson marked.
         /// </summary>
         private void Fill_AttendanceList()
         {
-            DataTable meetings = UseAGM && dsActivity.AGMAct.Count > 0 ? (DataTable)dsActivity.AGMAct : UseMeet && dsActivity.MeetAct.Count > 0 ? dsActivity.MeetAct : null;
+            DataTable meetings = UseAGM && dsActivity.AGMAct.Count > 0 ? (DataTable)dsActivity.AGMAct : UseMeet && dsActivity.MeetAct.Count > 0 ? dsActivity.MeetAct
+                : dsActivity.EGMInfo.Count > 0 ? dsActivity.EGMInfo : null;
             if (meetings == null)
                 return;
             DataRow rowMeeting = meetings.Rows[0];
