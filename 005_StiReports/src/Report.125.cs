@@ -744,38 +744,20 @@ Thank you.\par
 
         public void TextConsentLet3Line1_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaive3Line1_Conditions, its twin: no signer, no signature line.
-            if (ActiveMemberName.OnePersonId == 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaive3Line1_Conditions, its twin.
+            TextConsentWaive3Line1_Conditions(sender, e);
         }
 
         public void TextConsentLet3Line2_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaive3Line2_Conditions, its twin: no signer, no signature line.
-            if (ActiveMemberName.TwoPersonId == 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaive3Line2_Conditions, its twin.
+            TextConsentWaive3Line2_Conditions(sender, e);
         }
 
         public void TextConsentLet3Line3_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaive3Line3_Conditions, its twin: no signer, no signature line.
-            if (ActiveMemberName.ThreePersonId == 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaive3Line3_Conditions, its twin.
+            TextConsentWaive3Line3_Conditions(sender, e);
         }
 
         public void TextConsentLet3Name1_Conditions(object sender, System.EventArgs e)
@@ -816,14 +798,8 @@ Thank you.\par
 
         public void TextConsentLet3Name3_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaive3Name3_Conditions, its twin: no third signer, no name.
-            if (ActiveMemberName.ThreePersonId <= 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaive3Name3_Conditions, its twin.
+            TextConsentWaive3Name3_Conditions(sender, e);
         }
 
         public void TextConsentLet3Name3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -834,32 +810,20 @@ Thank you.\par
 
         public void TextConsentLetLine1_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaiveLine1_Conditions, its twin: no signer, no signature line.
-            if (ActiveMemberName.OnePersonId == 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaiveLine1_Conditions, its twin.
+            TextConsentWaiveLine1_Conditions(sender, e);
         }
 
         public void TextConsentLetLine2_Conditions(object sender, System.EventArgs e)
         {
-            // As TextConsentWaiveLine2_Conditions, its twin: no signer, no signature line.
-            if (ActiveMemberName.TwoPersonId == 0)
-            {
-                ((IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Red);
-                ((IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
-                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
-                ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
-            }
+            // As TextConsentWaiveLine2_Conditions, its twin.
+            TextConsentWaiveLine2_Conditions(sender, e);
         }
 
         public void TextConsentLetName2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // As TextConsentWaiveName2__GetValue, its twin: the second signer of the line.
-            e.Value = ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ActiveMemberName.TwoRepresentBy.Length > 0, ActiveMemberName.TwoRepresentBy + Environment.NewLine + "(Authorised Representative of" + Environment.NewLine + ActiveMemberName.TwoMemberName + ")", ActiveMemberName.TwoRepresentBy.Length == 0, ActiveMemberName.TwoMemberName + IIF(!ActiveMemberName.TwoIsMale && ActiveMemberName.TwoRaceId != 1 && !(ActiveMemberName.TwoRaceId == 3), " (f)", "")));
+            TextConsentWaiveName2__GetValue(sender, e);
         }
 
         /// <summary>
