@@ -53,5 +53,35 @@ namespace Secretary.Tests.Reports
                 at = next;
             }
         }
+
+        [Fact]
+        public void PromotersForm48AAndForm48FPrintTheirFormsHeading()
+        {
+            StiReport report = Form48FAndPromoter();
+
+            Assert.Contains("Form 48A", PageText(report, "act as Promoter"));
+            Assert.Contains("Form 48F", PageText(report, "APPOINTMENT AS SECRETARY"));
+        }
+
+        // a promoter and a secretary, with the headings the report screen gives Form 48A and Form 48F
+        private static StiReport Form48FAndPromoter()
+        {
+            var data = new DataSet("DsCompany");
+            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "HaveReportId15", typeof(bool), "HaveReportId17Allot", typeof(bool) }, new object[] { 1, "Alpha Sdn. Bhd.", true, true });
+            ReportRun.Table(data, "IncCompanyAllotment", new object[] { "CompId", typeof(int), "MemberName", typeof(string), "NeedForm48A", typeof(bool) }, new object[] { 1, "Tan Ah Kow", true });
+            ReportRun.Table(data, "IncCompanySecretary", new object[] { "CompId", typeof(int), "SecretaryName", typeof(string), "IsMale", typeof(bool) }, new object[] { 1, "Lim Mei Ling", true });
+            ReportRun.Table(data, "Form48A", new object[] { "CompId", typeof(int), "RtfData1", typeof(string) }, new object[] { 1, "Form 48A" });
+            ReportRun.Table(data, "Form48F", new object[] { "CompId", typeof(int), "RtfData1", typeof(string) }, new object[] { 1, "Form 48F" });
+            StiReport report = ReportRun.Load("Incorporation.dll");
+            ReportRun.Render(report, data);
+            return report;
+        }
+
+        // the page holding the marker as the viewer reads it: line by line, each line from the left
+        private static string PageText(StiReport report, string marker)
+        {
+            StiPage page = report.RenderedPages.Cast<StiPage>().First(p => p.Components.OfType<StiSimpleText>().Any(t => t.Text?.Contains(marker) == true));
+            return string.Join("\n", page.Components.OfType<StiSimpleText>().OrderBy(t => Math.Round(t.Top, 2)).ThenBy(t => t.Left).Select(t => t.Text));
+        }
     }
 }
