@@ -63,6 +63,19 @@ namespace Secretary.Tests.Reports
             Assert.Contains("Form 48F", PageText(report, "APPOINTMENT AS SECRETARY"));
         }
 
+        [Fact]
+        public void Form48FPrintsItsDeclarationBeforeItsSigningBlock()
+        {
+            string text = PageText(Form48FAndPromoter(), "APPOINTMENT AS SECRETARY");
+            int at = -1;
+            foreach (string item in new[] { "Form 48F", "DECLARATION BY A PERSON", "Alpha Sdn. Bhd.", "I, ", "(a)", "(b)", "(c)", "I hereby consent", "Declared", "Secretary\r\nLim Mei Ling" })
+            {
+                int next = text.IndexOf(item, at + 1, StringComparison.Ordinal);
+                Assert.True(next > at, item + " out of order");
+                at = next;
+            }
+        }
+
         // a promoter and a secretary, with the headings the report screen gives Form 48A and Form 48F
         private static StiReport Form48FAndPromoter()
         {
