@@ -903,11 +903,17 @@ namespace Secretary
                         }
 
                         // The rows given this event show its name at once, as they do when the
-                        // activity is read again.
+                        // activity is read again. A saved row stays saved, so the next event's
+                        // save (an insert only) is not sent it.
                         foreach (DsElrotorActivity.DirectorActDetailRow row in dsDir_act.DirectorActDetail)
                         {
                             if (row.RowState != DataRowState.Deleted && row.EventId == rowEventDir.EventId)
+                            {
+                                bool saved = row.RowState == DataRowState.Unchanged;
                                 row.EventName = rowEventDir.EventName;
+                                if (saved)
+                                    row.AcceptChanges();
+                            }
                         }
                     }
                 }
