@@ -438,6 +438,14 @@ namespace Secretary
                 // Posted runs skip the Update_PrintInfo and Edit_Sign* calls; the edited
                 // dsActivity values feed Generate_DsReport directly.
                 case Selection.For_MultiplePosted:
+                    // A company whose print settings were never saved has none in the batch: this
+                    // screen's settings are its only ones.
+                    if (dsActivity.PrintInfo.Count == 0)
+                    {
+                        rowPrintInfo = dsActivity.PrintInfo.NewPrintInfoRow();
+                        rowPrintInfo.CompId = compId;
+                        dsActivity.PrintInfo.AddPrintInfoRow(rowPrintInfo);
+                    }
                     if (dtLetterDate.DateTime.Date != NullDate)
                     {
                         dsActivity.PrintInfo[0].LetterDate = dtLetterDate.DateTime.Date;
