@@ -2464,6 +2464,13 @@ BEGIN
     UPDATE Company c JOIN OtherActDetail o ON o.CompId = c.CompId AND o.MPostId = MPostId AND o.EventId IN (6, 7)
     SET c.LastAccMadeDate = o.CurLastAccMadeDate WHERE c.CompId = CompId;
     UPDATE OtherActDetail o SET o.MPostId = NULL, o.MPostDate = NULL WHERE o.CompId = CompId AND o.MPostId = MPostId;
+    -- the charges the batch created leave the register, those it discharged are held again, and its rows are pending again
+    DELETE c FROM CompanyCharge c JOIN ChargeActDetail d ON d.CompId = c.CompId AND d.ChargeNo = c.ChargeNo
+    WHERE d.CompId = CompId AND d.EventId = 1 AND d.MPostId = MPostId;
+    UPDATE CompanyCharge c JOIN ChargeActDetail d ON d.CompId = c.CompId AND d.ChargeNo = c.ChargeNo
+    SET c.IsDischarge = 0, c.DateDisCharge = NULL
+    WHERE d.CompId = CompId AND d.EventId = 2 AND d.MPostId = MPostId;
+    UPDATE ChargeActDetail d SET d.MPostId = NULL WHERE d.CompId = CompId AND d.MPostId = MPostId;
     DELETE p FROM PostMaster p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetterInfo p WHERE p.CompId = CompId AND p.MPostId = MPostId;
     DELETE p FROM PostMaster_CoverLetter p WHERE p.CompId = CompId AND p.MPostId = MPostId;

@@ -52,7 +52,7 @@ namespace Secretary.Tests.Screens
 			throw new Exception("row not listed in " + table);
 		}
 
-		static void LogIn()
+		internal static void LogIn()
 		{
 			using (var login = new frmLogin())
 			{
