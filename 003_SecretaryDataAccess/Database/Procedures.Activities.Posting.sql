@@ -678,7 +678,7 @@ BEGIN
         t.`IsFirstDirector`,
         t.`OtherDirectorship`,
         (SELECT ra.`Name` FROM `Race` ra WHERE ra.`RaceId` = t.`RaceId`) AS `RaceName`,
-        t.`CountryAdjective`,
+        COALESCE(t.`CountryAdjective`, (SELECT co.`Name` FROM `Country` co WHERE co.`CountryId` = t.`CountryResId`)) AS `CountryAdjective`,
         t.`CompId`,
         t.`ActId`,
         t.`ActSubId`,
