@@ -531,9 +531,12 @@ namespace Secretary
 							{
 								dsMultiple_act.Tables["ChargeAct"].ImportRow(dr);
 							}
+							// only the charges the activity creates or discharges: the company's charges it
+							// leaves alone are listed with event 0, offered for discharge
 							foreach(DsElrotorActivity.ChargeActDetailRow dr in dsCharge_act.ChargeActDetail)
 							{
-								dsMultiple_act.Tables["ChargeActDetail"].ImportRow(dr);
+								if (dr.RowState != DataRowState.Deleted && dr.EventId > 0)
+									dsMultiple_act.Tables["ChargeActDetail"].ImportRow(dr);
 							}
 
 							// Null dates are copied into boolean flags so the report can tell a
