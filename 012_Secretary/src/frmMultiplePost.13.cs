@@ -136,6 +136,8 @@ namespace Secretary
 														// EventId at 0, so the same charge can be offered
 														// for discharge again.
 														rowChargeActDetail.EventId = 2;
+														// named as the saved row is (sp_upd_ChargeActDetail_DisCharge)
+														rowChargeActDetail.EventName = "Discharge";
 														rowChargeActDetail.IsDischarge = true;
 														rowChargeActDetail.EditBy = Main.gUserId;
 
