@@ -59,8 +59,9 @@ namespace Secretary
             rowRHeader.HaveSignCTC = haveSignCTS;
             rowRHeader.HaveForm49Appendix = false;
             rowRHeader.HaveAnnualReturnAppendix = false;
-            rowRHeader.DirectorSignInThree = rGrpDirectorSignInThree.SelectedIndex == 1;
-            rowRHeader.MemberSignInThree = rGrpMemberSignInThree.SelectedIndex == 1;
+            // read as the print settings save them: any choice but the first (none chosen too) is three
+            rowRHeader.DirectorSignInThree = rGrpDirectorSignInThree.SelectedIndex != 0;
+            rowRHeader.MemberSignInThree = rGrpMemberSignInThree.SelectedIndex != 0;
             rowRHeader.IsEGM = chkIsEGM.Checked;
 
             if (!rowHeader.IsDateIncorporateNull())
