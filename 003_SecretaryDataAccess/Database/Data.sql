@@ -195,7 +195,7 @@ INSERT INTO EventManager (EventId, EventName, Body) VALUES
     (21, 'Removal of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF MANAGER\\b0\\par That the following manager be removed from office:\\par}'),
     (22, 'Decease of Manager', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF MANAGER\\b0\\par That the demise of the following manager be noted:\\par}');
 INSERT INTO EventAuditor (EventId, EventName, Body) VALUES
-    (11, 'Appointment of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF AUDITOR\\b0\\par That the following be appointed as an auditor of the Company:\\par}'),
+    (11, 'Appointment of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF AUDITOR\\b0\\par That the appointment of an auditor of the Company be approved.\\par}'),
     (20, 'Resignation of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF AUDITOR\\b0\\par That the resignation of the following auditor be accepted:\\par}'),
     (21, 'Removal of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF AUDITOR\\b0\\par That the following auditor be removed from office:\\par}'),
     (22, 'Decease of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF AUDITOR\\b0\\par That the demise of the following auditor be noted:\\par}');
