@@ -364,8 +364,10 @@ namespace Reports
             {
                 string name = (string)ResolutionNames[i, 0], title = (string)ResolutionNames[i, 1], source = (string)ResolutionNames[i, 2];
                 int[] events = (int[])ResolutionNames[i, 3];
+                // an officer's appointment or cessation prints the heading its event's wording carries
+                string resolved = Array.IndexOf(new[] { "DirectorActDetail", "SecretaryActDetail", "ManagerActDetail", "AuditorActDetail", "TaxAgentActDetail" }, source) >= 0 ? "RESOLVED :" : "RESOLVED : " + title;
                 bands.Add(Section("Data" + name + reportId, "MultipleExtResolution", () => Have("Have" + name),
-                    delegate(object sender, StiGetValueEventArgs e) { e.Value = "RESOLVED : " + title; }, "MultipleExtResolution.Rtf" + name));
+                    delegate(object sender, StiGetValueEventArgs e) { e.Value = resolved; }, "MultipleExtResolution.Rtf" + name));
                 bands.Add(Section("Data" + name + "Rows" + reportId, source, () => Have("Have" + name) && Names(source, events), Detail(source), null));
             }
             bands.Add(Section("DataChargeResolution" + reportId, "ChargeActDetail", () => true, this.ChargeResolution, "ChargeActDetail.Body"));
