@@ -73,16 +73,27 @@ namespace Secretary.Tests.Screens
 		public void FixedEventScreenSavesTheResolutionOfAnEvent(Type screen, string eventName, string other, string kind)
 		{
 			string text = Unique("Resolved that");
-			var f = (Form)Activator.CreateInstance(screen);
-			f.Show();
-			Select(f, eventName);
-			Type(f, "richEditControlBody", text);
-			Select(f, other);
-			Click(f, "btnSave");
-			Assert.True(f.IsDisposed);
+			Func<DataSet> saved = () => (DataSet)typeof(SEventInfo).GetMethod("GetAll_" + kind, new[] { typeof(bool) }).Invoke(new SEventInfo(), new object[] { false });
+			string wording = Saved(saved().Tables["Event" + kind], eventName);
+			try
+			{
+				var f = (Form)Activator.CreateInstance(screen);
+				f.Show();
+				Select(f, eventName);
+				Type(f, "richEditControlBody", text);
+				Select(f, other);
+				Click(f, "btnSave");
+				Assert.True(f.IsDisposed);
 
-			var ds = (DataSet)typeof(SEventInfo).GetMethod("GetAll_" + kind, new[] { typeof(bool) }).Invoke(new SEventInfo(), new object[] { false });
-			Assert.Contains(text, Saved(ds.Tables["Event" + kind], eventName));
+				Assert.Contains(text, Saved(saved().Tables["Event" + kind], eventName));
+			}
+			finally
+			{
+				// the event's wording put back, for the program and the tests after this one
+				DataSet ds = saved();
+				ds.Tables["Event" + kind].Rows.Cast<DataRow>().Single(r => (string)r["EventName"] == eventName)["Body"] = wording;
+				typeof(SEventInfo).GetMethod("Update_" + kind).Invoke(new SEventInfo(), new object[] { ds });
+			}
 		}
 
 		[Theory]
