@@ -42,16 +42,7 @@ namespace Secretary.Tests.Reports
             StiReport report = ReportRun.Load("Incorporation.dll");
             ReportRun.Render(report, data);
 
-            // the promoter's page as the viewer reads it: line by line, each line from the left
-            StiPage page = report.RenderedPages.Cast<StiPage>().First(p => p.Components.OfType<StiSimpleText>().Any(t => t.Text.Contains("act as Promoter")));
-            string text = string.Join("\n", page.Components.OfType<StiSimpleText>().OrderBy(t => Math.Round(t.Top, 2)).ThenBy(t => t.Left).Select(t => t.Text));
-            int at = -1;
-            foreach (string item in new[] { "I, ", "solemnly and sincerely declare", "(1)", "(2)", "(a)", "(b)", "(c)", "(3)", "*(4)", "*(5)", "(6)", "act as Promoter", "And I make", "Lim Mei Ling", "Before me," })
-            {
-                int next = text.IndexOf(item, at + 1, StringComparison.Ordinal);
-                Assert.True(next > at, item + " out of order");
-                at = next;
-            }
+            InOrder(PageText(report, "act as Promoter"), "I, ", "solemnly and sincerely declare", "(1)", "(2)", "(a)", "(b)", "(c)", "(3)", "*(4)", "*(5)", "(6)", "act as Promoter", "And I make", "Lim Mei Ling", "Before me,");
         }
 
         [Fact]
@@ -66,14 +57,7 @@ namespace Secretary.Tests.Reports
         [Fact]
         public void Form48FPrintsItsDeclarationBeforeItsSigningBlock()
         {
-            string text = PageText(Form48FAndPromoter(), "APPOINTMENT AS SECRETARY");
-            int at = -1;
-            foreach (string item in new[] { "Form 48F", "DECLARATION BY A PERSON", "Alpha Sdn. Bhd.", "I, ", "(a)", "(b)", "(c)", "I hereby consent", "Declared", "Secretary\r\nLim Mei Ling" })
-            {
-                int next = text.IndexOf(item, at + 1, StringComparison.Ordinal);
-                Assert.True(next > at, item + " out of order");
-                at = next;
-            }
+            InOrder(PageText(Form48FAndPromoter(), "APPOINTMENT AS SECRETARY"), "Form 48F", "DECLARATION BY A PERSON", "Alpha Sdn. Bhd.", "I, ", "(a)", "(b)", "(c)", "I hereby consent", "Declared", "Secretary\r\nLim Mei Ling");
         }
 
         // a promoter and a secretary, with the headings the report screen gives Form 48A and Form 48F
@@ -88,6 +72,18 @@ namespace Secretary.Tests.Reports
             StiReport report = ReportRun.Load("Incorporation.dll");
             ReportRun.Render(report, data);
             return report;
+        }
+
+        // each item found after the one before it
+        private static void InOrder(string text, params string[] items)
+        {
+            int at = -1;
+            foreach (string item in items)
+            {
+                int next = text.IndexOf(item, at + 1, StringComparison.Ordinal);
+                Assert.True(next > at, item + " out of order");
+                at = next;
+            }
         }
 
         // the page holding the marker as the viewer reads it: line by line, each line from the left
