@@ -2471,7 +2471,7 @@ CREATE PROCEDURE sp_get_CompanyCertificate_Occupation(
     OUT `Occupation` VARCHAR(100)
 )
 BEGIN
-    SET `Occupation` = COALESCE((SELECT t.`Occupation` FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` LIMIT 1), '');
+    SET `Occupation` = COALESCE((SELECT t.`Occupation` FROM `CompanyCertificate` t WHERE t.`CompId` = `CompId` AND t.`PersonId` = `MemberId` LIMIT 1), '');
 END$$
 
 DROP PROCEDURE IF EXISTS sp_get_CompanyCertificate_RepresentBy$$

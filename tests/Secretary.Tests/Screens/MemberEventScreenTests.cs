@@ -87,9 +87,9 @@ namespace Secretary.Tests.Screens
 			return f => { Type(f, "txtEventNo", n.ToString()); Call(f, "btnOK_Click"); };
 		}
 
-		// frmAllotInfo: a new individual allottee typed in, with the cash units given.
+		// frmAllotInfo: a new individual allottee typed in, with the cash units (and occupation) given.
 		// ("Create new personal information ?" is answered Yes.)
-		static Action<Form> Allottee(string name, int units)
+		static Action<Form> Allottee(string name, int units, string occupation = "")
 		{
 			return f =>
 			{
@@ -99,6 +99,7 @@ namespace Secretary.Tests.Screens
 				Type(f, "txtAddress", "1 Jalan Satu");
 				Type(f, "txtPostCode", "50000");
 				Type(f, "txtTown", "Kuala Lumpur");
+				Type(f, "txtOccupation", occupation);
 				var race = (ComboBox)Screen.Get<object>(f, "cbRace");
 				if (race.Items.Count > 0)
 					race.SelectedIndex = 0;
