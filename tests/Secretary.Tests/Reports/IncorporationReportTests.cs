@@ -14,13 +14,14 @@ namespace Secretary.Tests.Reports
         {
             var data = new DataSet("DsCompany");
             ReportRun.Table(data, "Company", new object[] { "CompId", typeof(int), "CompanyName", typeof(string) }, new object[] { 1, "Alpha Sdn. Bhd." });
-            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "TotalUnitShare", typeof(decimal), "DateIncorporate", typeof(DateTime), "HaveReportId17", typeof(bool), "HaveReportId17Allot", typeof(bool), "HaveReportId1001", typeof(bool) },
-                new object[] { 1, "Alpha Sdn. Bhd.", 1500m, new DateTime(2024, 3, 21), true, true, true });
+            ReportRun.Table(data, "ActRptHeader", new object[] { "CompId", typeof(int), "CompanyName", typeof(string), "TotalUnitShare", typeof(decimal), "DateIncorporate", typeof(DateTime), "HaveReportId17", typeof(bool), "HaveReportId17Allot", typeof(bool), "HaveReportId1001", typeof(bool), "HaveReportId1000", typeof(bool), "LodgeInfo", typeof(string) },
+                new object[] { 1, "Alpha Sdn. Bhd.", 1500m, new DateTime(2024, 3, 21), true, true, true, true, "Lodge Secretarial Sdn. Bhd." });
+            ReportRun.Table(data, "IncWitness", new object[] { "CompId", typeof(int), "WithName", typeof(string) }, new object[] { 1, "Wong Siew Lan" });
             ReportRun.Table(data, "IncCompanyDirector", new object[] { "CompId", typeof(int), "DirectorName", typeof(string), "ICNo0", typeof(string), "ICNo1", typeof(string), "ICNo2", typeof(string) },
                 new object[] { 1, "Ahmad bin Ali", "800101", "14", "5555" });
             ReportRun.Table(data, "IncCompanySecretary", new object[] { "CompId", typeof(int), "SecretaryName", typeof(string) }, new object[] { 1, "Lim Mei Ling" });
-            ReportRun.Table(data, "IncCompanyAllotment", new object[] { "CompId", typeof(int), "MemberName", typeof(string), "UnitShare", typeof(decimal), "NeedForm48A", typeof(bool) },
-                new object[] { 1, "Tan Ah Kow", 1000m, true }, new object[] { 1, "Ahmad bin Ali", 500m, false });
+            ReportRun.Table(data, "IncCompanyAllotment", new object[] { "CompId", typeof(int), "MemberName", typeof(string), "UnitShare", typeof(decimal), "NeedForm48A", typeof(bool), "IsArticleOfAssociation", typeof(bool) },
+                new object[] { 1, "Tan Ah Kow", 1000m, true, true }, new object[] { 1, "Ahmad bin Ali", 500m, false, true });
             StiReport report = ReportRun.Load("Incorporation.dll");
             report["CompanyNo"] = "No Rujukan";
 
@@ -31,6 +32,9 @@ namespace Secretary.Tests.Reports
             Assert.Contains("No Rujukan", text);
             Assert.Contains("Tan Ah Kow", text);
             Assert.Contains("Lim Mei Ling", text);
+            // the Memorandum's and the Articles' subscribers pages: the witness under its heading, the lodger under "Lodged By:"
+            foreach (string page in new[] { "desirous of being formed", "agree to the foregoing Articles" })
+                InOrder(PageText(report, page), "Witness to the above signatures :-", "Wong Siew Lan", "Lodged By:", "Lodge Secretarial Sdn. Bhd.");
         }
 
         [Fact]
