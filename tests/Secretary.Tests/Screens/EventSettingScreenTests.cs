@@ -63,6 +63,21 @@ namespace Secretary.Tests.Screens
 			return what + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 		}
 
+		// Keeps the wording of a seeded event; the action returned writes it back, for the program
+		// and the tests after this one.
+		static Action Keep(Func<DsEvent> get, Action<DsEvent> update, string table, string eventName, params string[] columns)
+		{
+			Func<DsEvent, DataRow> row = ds => ds.Tables[table].Rows.Cast<DataRow>().Single(r => (string)r["EventName"] == eventName);
+			object[] kept = columns.Select(c => row(get())[c]).ToArray();
+			return () =>
+			{
+				DsEvent ds = get();
+				for (int i = 0; i < columns.Length; i++)
+					row(ds)[columns[i]] = kept[i];
+				update(ds);
+			};
+		}
+
 		// The screens of the events with fixed ids: one resolution text per event, saved by Save.
 		[Theory]
 		[InlineData(typeof(frmEventDirector), "Appointment of Director", "Removal of Director", "Director")]
@@ -122,19 +137,27 @@ namespace Secretary.Tests.Screens
 		public void ThreeTextScreenSavesMinutesNoticeAndResolution(Type screen, string eventName, string table)
 		{
 			string minutes = Unique("Minutes"), notice = Unique("Notice"), resolution = Unique("Resolution");
-			var f = (Form)Activator.CreateInstance(screen);
-			f.Show();
-			Select(f, eventName);
-			Type(f, "richEditControlBody", minutes);
-			Type(f, "richEditControlAgenda", notice);
-			Type(f, "richEditControlResoBody", resolution);
-			Click(f, "btnSave");
-			Assert.True(f.IsDisposed);
+			Func<DsEvent> saved = () => table == "EventMember" ? new SEventInfo().GetAll_Member2() : new SEventInfo().GetAll_Other(true);
+			Action putBack = Keep(saved, ds => { if (table == "EventMember") new SEventInfo().Update_Member(ds); else new SEventInfo().Update_Other(ds); }, table, eventName, "Body", "Agenda", "ResoBody");
+			try
+			{
+				var f = (Form)Activator.CreateInstance(screen);
+				f.Show();
+				Select(f, eventName);
+				Type(f, "richEditControlBody", minutes);
+				Type(f, "richEditControlAgenda", notice);
+				Type(f, "richEditControlResoBody", resolution);
+				Click(f, "btnSave");
+				Assert.True(f.IsDisposed);
 
-			var ds = table == "EventMember" ? new SEventInfo().GetAll_Member2() : new SEventInfo().GetAll_Other(true);
-			Assert.Contains(minutes, Saved(ds.Tables[table], eventName, "Body"));
-			Assert.Contains(notice, Saved(ds.Tables[table], eventName, "Agenda"));
-			Assert.Contains(resolution, Saved(ds.Tables[table], eventName, "ResoBody"));
+				Assert.Contains(minutes, Saved(saved().Tables[table], eventName, "Body"));
+				Assert.Contains(notice, Saved(saved().Tables[table], eventName, "Agenda"));
+				Assert.Contains(resolution, Saved(saved().Tables[table], eventName, "ResoBody"));
+			}
+			finally
+			{
+				putBack();
+			}
 		}
 
 		[Theory]
@@ -164,20 +187,28 @@ namespace Secretary.Tests.Screens
 		public void DividendAddsAnEventAndEditsAFixedOne()
 		{
 			string name = Unique("Special Dividend"), text = Unique("Resolved that a special dividend"), interim = Unique("Interim");
-			var f = new frmEventDividend();
-			f.Show();
-			Select(f, "Interim Dividend");
-			Assert.True(Field<TextBox>(f, "txtEventName").ReadOnly);
-			Type(f, "richEditControlBody", interim);
-			Click(f, "btnAdd");
-			Name(f, name);
-			Type(f, "richEditControlBody", text);
-			Click(f, "btnSave");
-			Assert.True(f.IsDisposed);
+			Action putBack = Keep(new SEventInfo().GetAll_Dividend, new SEventInfo().Update_Dividend, "EventDividend", "Interim Dividend", "Body");
+			try
+			{
+				var f = new frmEventDividend();
+				f.Show();
+				Select(f, "Interim Dividend");
+				Assert.True(Field<TextBox>(f, "txtEventName").ReadOnly);
+				Type(f, "richEditControlBody", interim);
+				Click(f, "btnAdd");
+				Name(f, name);
+				Type(f, "richEditControlBody", text);
+				Click(f, "btnSave");
+				Assert.True(f.IsDisposed);
 
-			var saved = new SEventInfo().GetAll_Dividend().EventDividend;
-			Assert.Contains(text, Saved(saved, name));
-			Assert.Contains(interim, Saved(saved, "Interim Dividend"));
+				var saved = new SEventInfo().GetAll_Dividend().EventDividend;
+				Assert.Contains(text, Saved(saved, name));
+				Assert.Contains(interim, Saved(saved, "Interim Dividend"));
+			}
+			finally
+			{
+				putBack();
+			}
 		}
 
 		[Theory]
@@ -524,33 +555,41 @@ namespace Secretary.Tests.Screens
 		public void ChargeEditsAChargeEventAndAddsADetailTemplate()
 		{
 			string creation = Unique("Resolved that the charge"), name = Unique("Debenture"), body = Unique("Debenture body"), agenda = Unique("Debenture notice");
-			var f = new frmEventCharge();
-			f.Show();
-			Select(f, "Creation of Charge", "cmCharge");
-			Assert.False(Field<Button>(f, "btnAdd").Enabled);
-			Type(f, "richEditControlBody", creation);
-			Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
-			Click(f, "btnAdd");
-			Name(f, name);
-			Type(f, "richEditControlBody", body);
-			Type(f, "richEditControlAgenda", agenda);
-			Click(f, "btnSave");
-			Assert.True(f.IsDisposed);
-
 			var info = new SEventInfo();
-			Assert.Contains(creation, Saved(info.GetAll_Charge().EventCharge, "Creation of Charge"));
-			Assert.Contains(body, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name));
-			Assert.Contains(agenda, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name, "Agenda"));
-
-			using (f = new frmEventCharge())
+			Action putBack = Keep(info.GetAll_Charge, info.Update_Charge, "EventCharge", "Creation of Charge", "Body");
+			try
 			{
+				var f = new frmEventCharge();
 				f.Show();
+				Select(f, "Creation of Charge", "cmCharge");
+				Assert.False(Field<Button>(f, "btnAdd").Enabled);
+				Type(f, "richEditControlBody", creation);
 				Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
 				Click(f, "btnAdd");
 				Name(f, name);
+				Type(f, "richEditControlBody", body);
+				Type(f, "richEditControlAgenda", agenda);
 				Click(f, "btnSave");
-				Assert.False(f.IsDisposed);
-				Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+				Assert.True(f.IsDisposed);
+
+				Assert.Contains(creation, Saved(info.GetAll_Charge().EventCharge, "Creation of Charge"));
+				Assert.Contains(body, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name));
+				Assert.Contains(agenda, Saved(info.GetAll_ChargeDetail().EventChargeDetail, name, "Agenda"));
+
+				using (f = new frmEventCharge())
+				{
+					f.Show();
+					Field<TabControl>(f, "tabControlList").SelectedIndex = 1;
+					Click(f, "btnAdd");
+					Name(f, name);
+					Click(f, "btnSave");
+					Assert.False(f.IsDisposed);
+					Assert.Equal("Duplicate Event Name", Error(f, "txtEventName"));
+				}
+			}
+			finally
+			{
+				putBack();
 			}
 		}
 
