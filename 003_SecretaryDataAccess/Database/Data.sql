@@ -155,7 +155,7 @@ INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary,
     (47, 'Annual Return', 1, 0, 0, 0, 0, 0),
     (51, 'Dividend Voucher', 1, 0, 0, 0, 0, 0),
     (52, 'Dividend Warrant', 1, 0, 0, 0, 0, 0),
-    (53, 'Letter to Directors', 0, 1, 0, 0, 0, 0),
+    (53, 'Consent to Act as Director', 0, 1, 0, 0, 0, 0),
     (54, 'Statutory Declaration of Loss of Certificate', 0, 0, 0, 0, 0, 0),
     (55, 'Letter of Indemnity for Loss of Certificate', 0, 0, 0, 0, 0, 0);
 
@@ -200,7 +200,7 @@ INSERT INTO EventAuditor (EventId, EventName, Body) VALUES
     (21, 'Removal of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF AUDITOR\\b0\\par That the following auditor be removed from office:\\par}'),
     (22, 'Decease of Auditor', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF AUDITOR\\b0\\par That the demise of the following auditor be noted:\\par}');
 INSERT INTO EventTaxAgent (EventId, EventName, Body) VALUES
-    (11, 'Appointment of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF TAX AGENT\\b0\\par That the following be appointed as a tax agent of the Company:\\par}'),
+    (11, 'Appointment of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b APPOINTMENT OF TAX AGENT\\b0\\par That the appointment of a tax agent of the Company be approved.\\par}'),
     (20, 'Resignation of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b RESIGNATION OF TAX AGENT\\b0\\par That the resignation of the following tax agent be accepted:\\par}'),
     (21, 'Removal of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b REMOVAL OF TAX AGENT\\b0\\par That the following tax agent be removed from office:\\par}'),
     (22, 'Decease of Tax Agent', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24\\b DECEASE OF TAX AGENT\\b0\\par That the demise of the following tax agent be noted:\\par}');

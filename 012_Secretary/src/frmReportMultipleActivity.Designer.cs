@@ -473,7 +473,7 @@ namespace Secretary
             this.rGrpDirectorSignInThree.Location = new System.Drawing.Point(364, 316);
             this.rGrpDirectorSignInThree.Name = "rGrpDirectorSignInThree";
             this.rGrpDirectorSignInThree.Size = new System.Drawing.Size(130, 44);
-            this.rGrpDirectorSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "One to a line"));
+            this.rGrpDirectorSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Two to a line"));
             this.rGrpDirectorSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Three to a line"));
             this.grpSigners.Controls.Add(this.rGrpDirectorSignInThree);
             // lblMemberSignInThree
@@ -486,7 +486,7 @@ namespace Secretary
             this.rGrpMemberSignInThree.Location = new System.Drawing.Point(364, 364);
             this.rGrpMemberSignInThree.Name = "rGrpMemberSignInThree";
             this.rGrpMemberSignInThree.Size = new System.Drawing.Size(130, 44);
-            this.rGrpMemberSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "One to a line"));
+            this.rGrpMemberSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Two to a line"));
             this.rGrpMemberSignInThree.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Three to a line"));
             this.grpSigners.Controls.Add(this.rGrpMemberSignInThree);
             // lblLetterDate
@@ -648,6 +648,9 @@ namespace Secretary
             // colCTCTitle
             this.colCTCTitle.Caption = "Title";
             this.colCTCTitle.FieldName = "Title";
+            // a Title of 0 shows as Director and any other value as Secretary, as the drag label reads it
+            this.colCTCTitle.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colCTCTitle.DisplayFormat.FormatString = "'Secretary';'Secretary';'Director'";
             this.colCTCTitle.Name = "colCTCTitle";
             this.colCTCTitle.OptionsColumn.AllowEdit = false;
             this.colCTCTitle.Visible = true;

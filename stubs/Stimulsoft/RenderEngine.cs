@@ -159,7 +159,7 @@ namespace Stimulsoft.Report
             inPageBands = true;
             foreach (StiPageFooterBand footer in template.Components.OfType<StiPageFooterBand>()) RenderBand(footer);
             inPageBands = false;
-            // a page that printed nothing but its page header and footer (its data bands had no rows) is left out
+            // a page that printed nothing but its page header and footer (its data bands had no rows, or only empty texts) is left out
             if (!bodyPrinted && report.RenderedPages.Remove(current)) firstLeftOut = firstLeftOut ?? current;
         }
         #endregion
@@ -370,7 +370,7 @@ namespace Stimulsoft.Report
             copy.ClientRectangle = new RectangleD(left + text.Left, top + text.Top, text.Width, text.Height);
             copy.Text = value;
             current.Components.Add(copy);
-            if (!inPageBands) bodyPrinted = true;
+            if (!inPageBands && !string.IsNullOrEmpty(value)) bodyPrinted = true;
             if (waits) waiting.Add(new Waiting { Source = text, Copy = copy, PageNumber = PageNumber });
         }
 
