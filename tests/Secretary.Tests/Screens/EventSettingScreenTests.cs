@@ -65,13 +65,13 @@ namespace Secretary.Tests.Screens
 
 		// Keeps the wording of a seeded event; the action returned writes it back, for the program
 		// and the tests after this one.
-		static Action Keep(Func<DsEvent> get, Action<DsEvent> update, string table, string eventName, params string[] columns)
+		static Action Keep<T>(Func<T> get, Action<T> update, string table, string eventName, params string[] columns) where T : DataSet
 		{
-			Func<DsEvent, DataRow> row = ds => ds.Tables[table].Rows.Cast<DataRow>().Single(r => (string)r["EventName"] == eventName);
+			Func<T, DataRow> row = ds => ds.Tables[table].Rows.Cast<DataRow>().Single(r => (string)r["EventName"] == eventName);
 			object[] kept = columns.Select(c => row(get())[c]).ToArray();
 			return () =>
 			{
-				DsEvent ds = get();
+				T ds = get();
 				for (int i = 0; i < columns.Length; i++)
 					row(ds)[columns[i]] = kept[i];
 				update(ds);
@@ -89,7 +89,7 @@ namespace Secretary.Tests.Screens
 		{
 			string text = Unique("Resolved that");
 			Func<DataSet> saved = () => (DataSet)typeof(SEventInfo).GetMethod("GetAll_" + kind, new[] { typeof(bool) }).Invoke(new SEventInfo(), new object[] { false });
-			string wording = Saved(saved().Tables["Event" + kind], eventName);
+			Action putBack = Keep(saved, ds => typeof(SEventInfo).GetMethod("Update_" + kind).Invoke(new SEventInfo(), new object[] { ds }), "Event" + kind, eventName, "Body");
 			try
 			{
 				var f = (Form)Activator.CreateInstance(screen);
@@ -104,10 +104,7 @@ namespace Secretary.Tests.Screens
 			}
 			finally
 			{
-				// the event's wording put back, for the program and the tests after this one
-				DataSet ds = saved();
-				ds.Tables["Event" + kind].Rows.Cast<DataRow>().Single(r => (string)r["EventName"] == eventName)["Body"] = wording;
-				typeof(SEventInfo).GetMethod("Update_" + kind).Invoke(new SEventInfo(), new object[] { ds });
+				putBack();
 			}
 		}
 
@@ -150,9 +147,10 @@ namespace Secretary.Tests.Screens
 				Click(f, "btnSave");
 				Assert.True(f.IsDisposed);
 
-				Assert.Contains(minutes, Saved(saved().Tables[table], eventName, "Body"));
-				Assert.Contains(notice, Saved(saved().Tables[table], eventName, "Agenda"));
-				Assert.Contains(resolution, Saved(saved().Tables[table], eventName, "ResoBody"));
+				DsEvent ds = saved();
+				Assert.Contains(minutes, Saved(ds.Tables[table], eventName, "Body"));
+				Assert.Contains(notice, Saved(ds.Tables[table], eventName, "Agenda"));
+				Assert.Contains(resolution, Saved(ds.Tables[table], eventName, "ResoBody"));
 			}
 			finally
 			{
