@@ -573,15 +573,20 @@ namespace DevExpress.XtraEditors
 
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PlaceButtons(); }
 
-        /// <summary>One row of equal columns when the items fit across, else one item under another.</summary>
+        /// <summary>One row of equal columns along the top when the captions fit across (controls drawn below keep their place), else one item under another. Captions are measured: under Mono a button's preferred size is only the size it was given.</summary>
         private void PlaceButtons()
         {
             if (buttons.Count == 0) return;
-            int needed = 0;
-            foreach (RadioButton b in buttons) needed += b.GetPreferredSize(Size.Empty).Width + 4;
+            int needed = 0, row = 0;
+            foreach (RadioButton b in buttons)
+            {
+                Size caption = TextRenderer.MeasureText(b.Text, b.Font);
+                needed += caption.Width + 24;
+                row = Math.Max(row, caption.Height + 10);
+            }
             bool across = needed <= ClientSize.Width;
             int w = across ? ClientSize.Width / buttons.Count : ClientSize.Width;
-            int h = across ? ClientSize.Height : Math.Max(1, ClientSize.Height / buttons.Count);
+            int h = across ? Math.Min(ClientSize.Height, row) : Math.Max(1, ClientSize.Height / buttons.Count);
             for (int i = 0; i < buttons.Count; i++)
                 buttons[i].SetBounds(across ? i * w + 2 : 2, across ? 0 : i * h, w - 2, h);
         }
