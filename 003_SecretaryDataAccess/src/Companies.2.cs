@@ -23,10 +23,9 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetReminderLetterInfosCmd()
 		{
-			// The command is built only while the shared selectCmd field is null. After that,
-			// every builder in this class that checks selectCmd gets back whichever command was
-			// built first.
-			if( selectCmd == null ) //產生Select 的結構描述
+			// The command is built when the shared selectCmd field is null or holds another
+			// procedure, so a command set by another builder in this class is replaced here.
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_ReminderLetter_Infos" ) //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -97,10 +96,10 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetMasterListingInfosCmd()
 		{
-			// This builds the command only when selectCmd is still null. The field is shared with
-			// the other ...Cmd builders in this class, so if another builder has already set it,
-			// that command is returned unchanged, with its own procedure name and parameters.
-			if( selectCmd == null ) //產生Select 的結構描述
+			// This builds the command when selectCmd is null or holds another procedure. The field
+			// is shared with the other ...Cmd builders in this class, so a command set by another
+			// builder is replaced here.
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_MasterListing_Infos" ) //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -158,7 +157,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetMinDateInCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_MinDateIn")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -199,7 +198,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAllCertificateInfoCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_CompanyCertificateInfo")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -241,7 +240,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand Get_PendingActivitiesCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Rpt_PendingActivities")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -279,7 +278,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand Get_PendingActivity_CompanyCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_Company_PendindActivities")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -324,7 +323,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExistIsFromSearchNameCmd()
 		{
-			if (existCmd == null)  //產生Select 的結構描述
+			if (existCmd == null || existCmd.CommandText != "sp_exists_Company_IsFromSearchName")  //產生Select 的結構描述
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection =
@@ -367,9 +366,9 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_PrintInfoCmd()
 		{
-			// existCmd is shared with GetExistIsFromSearchNameCmd. Whichever of the two runs first
-			// decides the procedure that this cached command calls.
-			if (existCmd == null)  //產生Select 的結構描述
+			// existCmd is shared with GetExistIsFromSearchNameCmd. It is rebuilt here when it holds
+			// the other procedure.
+			if (existCmd == null || existCmd.CommandText != "sp_exists_PrintInfo_Incorporation")  //產生Select 的結構描述
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection =
@@ -410,7 +409,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand Get_PrintInfoCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_PrintInfo_Incorporation" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection =
@@ -543,7 +542,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetSelectPersonalsCmd()
 		{
-			if (selectCmd == null) //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Personals_For_Companies") //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();               
 				selectCmd.Connection =
@@ -588,7 +587,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetPersonalCompsCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Personals_For_CompaniesDetail")
 			{
 				selectCmd = new SqlCommand();               
 				selectCmd.Connection =
@@ -628,7 +627,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetWorkingHourCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_WorkingHour")
 			{
 				selectCmd = new SqlCommand();               
 				selectCmd.Connection =
@@ -667,7 +666,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetDueDateCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_DueDate")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -709,7 +708,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUnPost_IncorporatedCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_unPost_Incorporated")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -753,7 +752,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUnPost_IncorporationCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_unPost_Incorporation")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -796,7 +795,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetPost_IncorporationCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_post_Incorporation")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
@@ -837,7 +836,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAllotRestrictInfoCmd()
 		{
-			if (selectCmd == null)  //產生Select 的結構描述
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_IncCompanyAllotment_AllotRestrictInfo")  //產生Select 的結構描述
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
