@@ -381,7 +381,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetDirectorshipCmd()
 		{
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_IncCompanyDirectorship"){
 				selectCmd = new SqlCommand();
 				// Unlike the save commands, this one builds its own connection from the configured
 				// string instead of calling GetConnection.
@@ -418,6 +418,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(Companies).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						// The finally block detaches the transaction from the cached command even
 						// when Update fails. The command lives on after this transaction is
 						// disposed and is used again by later calls.
@@ -456,9 +457,14 @@ namespace Secretary.DataAccess
 							da.DeleteCommand.Transaction = null;
 						}
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsComp.IncCompanyDirector.AcceptChanges();
+						dsComp.IncCompanyDirectorship.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
@@ -466,12 +472,12 @@ namespace Secretary.DataAccess
 			}
 		}
 		/// <summary>
-		/// Built once and cached. The parameter order here need not match the procedure, because
-		/// parameters are passed by name.
+		/// Cached, and built again when editincCDCmd holds another procedure. The parameter
+		/// order here need not match the procedure, because parameters are passed by name.
 		/// </summary>
 		private SqlCommand GetEditIncCompanyDirectorCmd()
 		{
-			if (editincCDCmd == null){
+			if (editincCDCmd == null || editincCDCmd.CommandText != "sp_upd_IncCompanyDirector"){
 				editincCDCmd = new SqlCommand();
 				editincCDCmd.Connection = GetConnection();
 				editincCDCmd.CommandText = "sp_upd_IncCompanyDirector";
