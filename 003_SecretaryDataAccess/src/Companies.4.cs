@@ -38,14 +38,14 @@ namespace Secretary.DataAccess
 		}
 		
 		/// <summary>
-		/// Builds the command only when selectCmd is null. If it is already set, the existing
-		/// command is returned unchanged, whatever procedure and parameters it holds.
+		/// Builds the command when selectCmd is null or holds another procedure. Otherwise the
+		/// cached command is returned as it stands.
 		/// </summary>
 		private SqlCommand GetIncMnAArticleCmd()
 		{
-			// selectCmd is a single field shared by every builder in this class. The first builder
-			// to run fixes its text and parameters for as long as the field stays set.
-			if(selectCmd == null)
+			// selectCmd is a single field shared by every builder in this class, so a command
+			// another builder left in it is replaced here.
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_IncMnAArticle")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -77,12 +77,12 @@ namespace Secretary.DataAccess
 		}
 		
 		/// <summary>
-		/// Builds the command only when selectCmd is null. Otherwise the cached command is returned
-		/// as it stands.
+		/// Builds the command when selectCmd is null or holds another procedure. Otherwise the
+		/// cached command is returned as it stands.
 		/// </summary>
 		private SqlCommand GetIncMnAMemorandumCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_IncMnAMemorandum")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -124,12 +124,12 @@ namespace Secretary.DataAccess
 		}
 		
 		/// <summary>
-		/// Builds the command only when selectCmd is null. Parameter order has no effect, because
-		/// stored procedure parameters are matched by name.
+		/// Builds the command when selectCmd is null or holds another procedure. Parameter order
+		/// has no effect, because stored procedure parameters are matched by name.
 		/// </summary>
 		private SqlCommand GetParValueOrdinaryCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_ParValueOrdinary")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -170,7 +170,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetParValuePreferenceCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_ParValuePreference")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -210,7 +210,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetAuthoriseCapitalCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_AuthoriseCapital")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -260,7 +260,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAuthoriseCapitalPostedCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_AuthoriseCapital_Posted")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -303,7 +303,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAuthoriseCapitalOrdinaryCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_AuthoriseCapitalOrdinary")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -344,7 +344,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAuthoriseCapitalPreferenceCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_AuthoriseCapitalPreference")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -387,7 +387,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetDeclareTownStateCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_DeclareTown_State")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -424,7 +424,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetRegAddressCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_RegAddress")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -464,7 +464,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetRegAddressFromBeforePostCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_PostMaster_OtherActDetail_BeforePost_AddressInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -502,7 +502,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetBusAddressCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_BusAddress")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -537,7 +537,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetBookKeptAddressCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_BookKeptAddress")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -587,7 +587,7 @@ namespace Secretary.DataAccess
 		{
 			// The update command is cached separately in updateCmd, so it does not share the
 			// selectCmd cache.
-			if(updateCmd == null)
+			if(updateCmd == null || updateCmd.CommandText != "sp_upd_Company_DeclareTownState")
 			{
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -630,7 +630,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetTaxIdByRefNoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_CompId_By_ReferenceNo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -668,7 +668,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetProfileIdCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_ProfileId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -706,7 +706,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetStatusIdCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_StatusId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -743,7 +743,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCALDAVIOInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CALDAVIOInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -782,7 +782,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetSelectCompanyCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_by_CompId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -818,7 +818,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetCompanyNatureBusinessCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyNatureBusiness")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -862,7 +862,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetSelectCompanies3Cmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Companies3")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -907,7 +907,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetSelectCompaniesCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Companies")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -945,7 +945,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetSearchCompanyCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Companies2")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -979,7 +979,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetSearchCompany3Cmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_PersonalDirector_in_Companies")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
