@@ -23,12 +23,13 @@ namespace Secretary.DataAccess {
 		#region Get 
 
 		/// <summary>
-		/// Builds the insert command for sp_add_Company_Approved once and returns the same instance
-		/// on later calls. Each parameter maps to a dataset column through SourceColumn, so callers
-		/// set the values per row.
+		/// Builds the insert command for sp_add_Company_Approved and returns the same instance
+		/// on later calls, building it again when insertCmd holds another procedure. Each
+		/// parameter maps to a dataset column through SourceColumn, so callers set the values
+		/// per row.
 		/// </summary>
 		private SqlCommand GetInsertApprovedCmd() {
-			if(insertCmd == null) {
+			if(insertCmd == null || insertCmd.CommandText != "sp_add_Company_Approved") {
 				insertCmd = new SqlCommand();
 				
 				// Set the Connection
@@ -245,10 +246,11 @@ namespace Secretary.DataAccess {
 		}
 
 		/// <summary>
-		/// Builds the confirmation-letter command once and keeps it in updateCmd for reuse.
+		/// Builds the confirmation-letter command and keeps it in updateCmd for reuse, building it
+		/// again when updateCmd holds another procedure.
 		/// </summary>
 		private SqlCommand GetEditConfirmLetterCmd() {
-			if(updateCmd == null) {
+			if(updateCmd == null || updateCmd.CommandText != "sp_upd_Company_ConfirmLetter") {
 				updateCmd = new SqlCommand();
 
 				// Set the Connection
@@ -377,12 +379,12 @@ namespace Secretary.DataAccess {
 		}
 
 		/// <summary>
-		/// Builds the sp_upd_Company command once and keeps it in updateCmd for reuse. TrackId is
-		/// typed UniqueIdentifier, which is why the string from the dataset is converted to a Guid
-		/// before execution.
+		/// Builds the sp_upd_Company command and keeps it in updateCmd for reuse, building it again
+		/// when updateCmd holds another procedure. TrackId is typed UniqueIdentifier, which is why
+		/// the string from the dataset is converted to a Guid before execution.
 		/// </summary>
 		private SqlCommand GetEditCmd() {
-			if(updateCmd == null) {
+			if(updateCmd == null || updateCmd.CommandText != "sp_upd_Company") {
 				updateCmd = new SqlCommand();
 
 				// Set the Connection
