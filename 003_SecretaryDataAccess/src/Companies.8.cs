@@ -10,16 +10,15 @@ namespace Secretary.DataAccess
 	public partial class Companies : IDisposable 
 	{
 		/// <summary>
-		/// Builds the command for sp_upd_Company_Approved once and caches it in updateCmd. Later
-		/// calls return the cached command as it stands without adding parameters again. Parameter
-		/// names must match the procedure's, and each SourceColumn must name a column of the
-		/// company row.
+		/// Builds the command for sp_upd_Company_Approved and caches it in updateCmd, building it
+		/// again when updateCmd holds another procedure. Parameter names must match the
+		/// procedure's, and each SourceColumn must name a column of the company row.
 		/// </summary>
 		private SqlCommand GetEditApprovedCmd() 
 		{
 			// Parameters are added only on first construction, because adding the same name twice
 			// to the collection would create duplicate entries.
-			if (updateCmd == null) 
+			if (updateCmd == null || updateCmd.CommandText != "sp_upd_Company_Approved") 
 			{
 				updateCmd = new SqlCommand();
 				updateCmd.Connection = GetConnection();
@@ -260,12 +259,13 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for sp_upd_Company_PrintForm13A once and caches it in updateCmd. It
-        /// covers only the lodging, payment and request fields.
+        /// Builds the command for sp_upd_Company_PrintForm13A and caches it in updateCmd, building it
+        /// again when updateCmd holds another procedure. It covers only the lodging, payment and
+        /// request fields.
         /// </summary>
         private SqlCommand GetEditPrintForm13ACmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_Company_PrintForm13A")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -415,12 +415,13 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for sp_upd_WorkingHour once and caches it in updateCmd. The parameter
-        /// set must match every name bound in Edit_WorkingHour.
+        /// Builds the command for sp_upd_WorkingHour and caches it in updateCmd, building it again
+        /// when updateCmd holds another procedure. The parameter set must match every name bound
+        /// in Edit_WorkingHour.
         /// </summary>
         private SqlCommand GetEditWorkingHourCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_WorkingHour")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
@@ -511,12 +512,13 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for sp_upd_DueDate once and caches it in updateCmd. It holds only the
-        /// key, the two month periods and the row version.
+        /// Builds the command for sp_upd_DueDate and caches it in updateCmd, building it again when
+        /// updateCmd holds another procedure. It holds only the key, the two month periods and the
+        /// row version.
         /// </summary>
         private SqlCommand GetEditDueDateCmd()
         {
-            if (updateCmd == null)
+            if (updateCmd == null || updateCmd.CommandText != "sp_upd_DueDate")
             {
                 updateCmd = new SqlCommand();
                 updateCmd.Connection = GetConnection();
