@@ -32,7 +32,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetExec_Bug_MemberActivity_SplitRecordCmd()
 		{				
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_bugfix_MemberActivity_DeleteUseLess_SplitRecord")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -60,7 +60,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetExec_Bug_MemberActivity_TransferRecordCmd()
 		{				
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_bugfix_MemberActivity_DeleteUseLess_TransferRecord")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -98,7 +98,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetIncMnAArticleMaxOrderNoCmd()
 		{				
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_IncMnAArticle_MaxOrderNo")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -272,7 +272,7 @@ namespace Secretary.DataAccess
         }
 
         private SqlCommand GetAllPersonInfoCmd() {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_all_ActivePerson_InCompany")
             {			
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -306,7 +306,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand Get_DirPassportNonAddressInfoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_PassportNo_n_AddressInfo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString); ;
@@ -338,7 +338,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand Get_ManPassportNonAddressInfoCmd()
         {
-                if (selectCmd == null)
+                if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyManager_PassportNo_n_AddressInfo")
                 {
                     selectCmd = new SqlCommand();
                     selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString); ;
@@ -372,7 +372,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand Get_ElrotorPassportNonAddressInfoCmd()
         {
-                if(selectCmd == null)
+                if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanySecretary_PassportNo_n_AddressInfo")
                 {			
                     selectCmd = new SqlCommand();
                     selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -405,7 +405,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetLastAccMadeDateInfoCmd()
         {
-            if(selectCmd == null)
+            if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_LastAccMadeDate")
             {			
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -537,7 +537,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetIsShowExCompanyNameInRptCmd()
 		{				
-			if(existCmd == null)
+			if(existCmd == null || existCmd.CommandText != "sp_exists_Company_IsShowExCompanyNameInRpt")
 			{			
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -570,7 +570,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMinDateIncorporateCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_MinDateIncorporate")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -598,7 +598,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetDateIncorporateYearInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_DateIncorporateYears")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -630,7 +630,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetLastARMadeUpYearInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_LastARMadeupYears")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -658,7 +658,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetNextARDueYearInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_NextARDueYears")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -689,7 +689,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetLastACMadeUpYearInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_LastACMadeupYears")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -717,7 +717,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetNextACDueYearInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_Company_NextACDueYears")
 			{			
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
