@@ -11,7 +11,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetSIsSubSetCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_SecretaryAct_IsSubSet")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -61,7 +61,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetSNextActIdCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_SecretaryAct_Next_ActId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -104,7 +104,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetSNextActSubIdCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_SecretaryAct_Next_ActSubId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -249,7 +249,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ActiveSecretaryInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanySecretary_ActiveSecretaryInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -277,7 +277,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ARActiveSecretaryInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanySecretary_ActiveSecretaryInfo_by_AnnualReturnDate")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -307,7 +307,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ActiveDirectorInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_ActiveDirectorInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -335,7 +335,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ARActiveDirectorInfoCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_ActiveDirectorInfo_by_AnnualReturnDate")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -362,7 +362,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ActiveDirectorNameTwoRowCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_ActiveDirectorInfo_InTwoRow")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -407,7 +407,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetPost_SecretaryActCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_post_SecretaryAct")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -455,7 +455,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ElrotorActivityCmd()
 		{
-			if(existCmd == null)
+			if(existCmd == null || existCmd.CommandText != "sp_exists_SecretaryActivity")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -494,7 +494,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetReset_SecretaryActDetailCmd()
 		{
-			if(selectCmd == null)
+			if(selectCmd == null || selectCmd.CommandText != "sp_upd_SecretaryActDetail_Reset")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -539,7 +539,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_CompanyOpenBankCmd()
 		{
-			if(existCmd == null)
+			if(existCmd == null || existCmd.CommandText != "sp_exists_CompanyOpenBank")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
