@@ -9,7 +9,7 @@ namespace Secretary.DataAccess
 	public partial class ElrotorActivities:IDisposable
 	{
 		private SqlCommand GetManagerActivenPastCmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyManager_Active_History") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_CompanyManager_Active_History";
@@ -134,7 +134,7 @@ namespace Secretary.DataAccess
 		/// the new name and appointment date, because either may be the value that changes.
 		/// </summary>
 		private SqlCommand GetEditCompanyManagerCmd(){
-			if(editCMCmd==null){
+			if(editCMCmd==null || editCMCmd.CommandText!="sp_upd_CompanyManager"){
 				editCMCmd=new SqlCommand();
 				editCMCmd.Connection=GetConnection();
 				editCMCmd.CommandText="sp_upd_CompanyManager";
@@ -212,7 +212,7 @@ namespace Secretary.DataAccess
 		/// Each row is identified by TrackId. OrderNo carries the new position.
 		/// </summary>
 		private SqlCommand GetUpdateCompanyManagerOrderNoCmd(){
-			if(editCMCmd==null){
+			if(editCMCmd==null || editCMCmd.CommandText!="sp_upd_CompanyManager_Orderno"){
 				editCMCmd=new SqlCommand();
 				editCMCmd.Connection=GetConnection();
 				editCMCmd.CommandText="sp_upd_CompanyManager_Orderno";
@@ -408,7 +408,7 @@ namespace Secretary.DataAccess
 			}
 		}
 		private SqlCommand GetEditManagerActDetailCmd(){
-			if(editMActDCmd==null){
+			if(editMActDCmd==null || editMActDCmd.CommandText!="sp_upd_ManagerActDetail"){
 				editMActDCmd=new SqlCommand();
 				editMActDCmd.Connection=GetConnection();
 				editMActDCmd.CommandText="sp_upd_ManagerActDetail";
@@ -486,7 +486,7 @@ namespace Secretary.DataAccess
 		/// with TrackId.
 		/// </summary>
 		private SqlCommand GetUpdateManagerActDetailOrderNoCmd(){
-			if(editMActDCmd==null){
+			if(editMActDCmd==null || editMActDCmd.CommandText!="sp_upd_ManagerActDetail_OrderNo"){
 				editMActDCmd=new SqlCommand();
 				editMActDCmd.Connection=GetConnection();
 				editMActDCmd.CommandText="sp_upd_ManagerActDetail_OrderNo";
@@ -534,7 +534,7 @@ namespace Secretary.DataAccess
 		/// connection string, not one shared with the write methods.
 		/// </summary>
 		private SqlCommand GetManager_ActivityCmd() {
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesManager") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_ActivitiesManager";
