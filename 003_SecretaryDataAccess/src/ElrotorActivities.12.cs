@@ -34,9 +34,9 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetManager_ActivityRootOnlyCmd()
 		{
-			// The command is built once and cached in selectCmd; later calls reuse that instance
-			// and only reset parameter values.
-			if (this.selectCmd == null)
+			// The command is built once and cached in selectCmd; later calls for this procedure
+			// reuse that instance and only reset parameter values.
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ActivitiesManager_RootOnly")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -70,7 +70,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetManagerActDetailmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ManagerActDetail")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -111,8 +111,9 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManagerActOrPostMasterCmd()
 		{
-			// The command is built once and cached in existCmd; later calls reuse that instance.
-			if (this.existCmd == null)
+			// The command is built once and cached in existCmd; later calls for this procedure
+			// reuse that instance.
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerAct_or_PostMaster")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -148,7 +149,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManagerActDetail2Cmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerActDetail_By_PersonId")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -185,7 +186,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManagerActHaveSubCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerAct_HaveSubActivity")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -237,7 +238,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManagerActCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerAct")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -251,7 +252,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManagerAct2Cmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerAct2")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -285,7 +286,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetMIsSubSetCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ManagerAct_IsSubSet")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -324,7 +325,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetMNextActIdCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ManagerAct_Next_ActId")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -360,7 +361,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetMNextActSubIdCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ManagerAct_Next_ActSubId")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -548,7 +549,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetPost_ManagerActCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_post_ManagerAct")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -595,7 +596,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_ManActivityCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_ManagerActivity")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -638,7 +639,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetReset_ManagerActDetailCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_upd_ManagerActDetail_Reset")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -672,7 +673,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ActiveManagerInfoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_CompanyManager_ActiveManagerInfo")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -711,7 +712,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand Get_ARActiveManagerInfoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_CompanyManager_ActiveManagerInfo_by_AnnualReturnDate")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
@@ -756,7 +757,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetManager_ActivityPostedCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ActivitiesManager_Posted")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(Secretary.Common.Configuration.MyConfiguration.ConnectionString);
