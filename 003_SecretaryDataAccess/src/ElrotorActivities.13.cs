@@ -10,9 +10,9 @@ namespace Secretary.DataAccess{
 		/// Create a new select command.
 		/// </summary>
 		private SqlCommand GetDirectorActDetailDirectorshipCmd(){
-			// The command is built only once per instance and is then reused, with its parameters
-			// refilled before each call.
-			if (selectCmd == null){
+			// The command is built once per instance and is then reused while selectCmd holds this
+			// procedure, with its parameters refilled before each call.
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_DirectorActDetailDirectorship"){
 				// create command object
 				selectCmd=new SqlCommand();
 				// The command holds its own connection, which is opened and closed around each
@@ -53,7 +53,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetExist_DummyDirectorCmd(){
-			if (existCmd == null){
+			if (existCmd == null || existCmd.CommandText != "sp_exists_DirectorActDetail_DummyDirector"){
 				// create a new exists command
 				existCmd=new SqlCommand();
 				existCmd.Connection=new SqlConnection(MyConfiguration.ConnectionString);
@@ -92,7 +92,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetDMinPersonIdCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_DirectorActDetail_MinPersonId"){
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText="sp_get_DirectorActDetail_MinPersonId";
@@ -134,7 +134,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand Get_DirectorShareHoldingInfoCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_RegDirector_DirectorShareHolding"){
 				// create command object
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -166,7 +166,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand Get_DirectorCumMemberInfoCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_all_DirectorCumMember"){
 				// create command object
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -200,9 +200,9 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetPLCCompanyNamesCmd(){
-			// Unlike the other builders, this one makes a new command on every call and stores it
-			// in selectCmd, replacing whatever command that field held.
-			selectCmd=new SqlCommand();
+			// Unlike the other builders, this one makes a new command on every call and keeps it
+			// in a local variable, leaving the selectCmd field untouched.
+			SqlCommand selectCmd=new SqlCommand();
 			selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 			selectCmd.CommandText="sp_get_Company_PLCCompanyNames";
 			// add parameters
@@ -237,7 +237,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetDirectorRegisterCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_Register"){
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText="sp_get_CompanyDirector_Register";
@@ -483,7 +483,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetExistIsManDirectorCmd(){
-			if (existCmd == null){
+			if (existCmd == null || existCmd.CommandText != "sp_exists_CompanyDirector_IsManDirector"){
 				// create a new exists command
 				existCmd=new SqlCommand();
 				existCmd.Connection=new SqlConnection(MyConfiguration.ConnectionString);
@@ -508,7 +508,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand Get_ActiveDirectorInfoNotAltDirectorCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_ActiveDirectorInfo_Not_IsAltDirector"){
 				// create command object
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -535,7 +535,7 @@ namespace Secretary.DataAccess{
 		}
 
 		private SqlCommand GetDirectorActivenPastCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirector_Active_History"){
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText="sp_get_CompanyDirector_Active_History";
@@ -579,7 +579,7 @@ namespace Secretary.DataAccess{
 
 		// Get CompanyDirectorship for insert into DirectorActDetailDirectorship table
 		private SqlCommand GetDirectorshipCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyDirectorship"){
 				// create command object
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -617,7 +617,7 @@ namespace Secretary.DataAccess{
 		/// Create a new select command.
 		/// </summary>
 		private SqlCommand GetDirector_ActivityRootCmd(){
-			if (selectCmd == null){
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesDirector_RootOnly"){
 				// create command object
 				selectCmd=new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
