@@ -162,13 +162,12 @@ namespace Secretary.DataAccess
 
 		#region Edit Active
 		/// <summary>
-		/// Builds the update command once and caches it in editDActDCmd. Whichever of this method
-		/// and GetUpdateDirectorActDetailOrderNoCmd runs first decides which procedure and
-		/// parameters that field holds.
+		/// Builds the update command once and caches it in editDActDCmd. It is rebuilt when that
+		/// field holds the command from GetUpdateDirectorActDetailOrderNoCmd.
 		/// </summary>
 		private SqlCommand GetEditDirectorActDetailCmd() 
 		{
-			if (this.editDActDCmd == null) 
+			if (this.editDActDCmd == null || this.editDActDCmd.CommandText != "sp_upd_DirectorActDetail") 
 			{
 				this.editDActDCmd = new SqlCommand();
 				this.editDActDCmd.Connection = this.GetConnection() ; ;
@@ -239,7 +238,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetInsertDirectorActDetailDirectorshipCmd() 
 		{
-			if (this.insertCDSCmd == null) 
+			if (this.insertCDSCmd == null || this.insertCDSCmd.CommandText != "sp_add_DirectorActDetailDirectorship") 
 			{
 				this.insertCDSCmd = new SqlCommand();
 				this.insertCDSCmd.Connection = this.GetConnection();
@@ -273,7 +272,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetEditDirectorActDetailDirectorshipCmd() 
 		{
-			if (this.editCDSCmd == null) 
+			if (this.editCDSCmd == null || this.editCDSCmd.CommandText != "sp_upd_DirectorActDetailDirectorship") 
 			{
 				this.editCDSCmd = new SqlCommand();
 				this.editCDSCmd.Connection = this.GetConnection() ; ;
@@ -305,7 +304,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetDeleteDirectorActDetailDirectorshipCmd() 
 		{
-			if (this.deleteCDSCmd == null) 
+			if (this.deleteCDSCmd == null || this.deleteCDSCmd.CommandText != "sp_del_DirectorActDetailDirectorship") 
 			{
 				this.deleteCDSCmd = new SqlCommand();
 				this.deleteCDSCmd.Connection = this.GetConnection();
@@ -372,12 +371,12 @@ namespace Secretary.DataAccess
 	
 		#region Edit Active
 		/// <summary>
-		/// Shares the editDActDCmd field with GetEditDirectorActDetailCmd. Once that field is set,
-		/// this method returns it unchanged and does not rebuild it.
+		/// Shares the editDActDCmd field with GetEditDirectorActDetailCmd. When that field holds
+		/// another procedure, this method rebuilds it.
 		/// </summary>
 		private SqlCommand GetUpdateDirectorActDetailOrderNoCmd() 
 		{
-			if (this.editDActDCmd == null) 
+			if (this.editDActDCmd == null || this.editDActDCmd.CommandText != "sp_upd_DirectorActDetail_Orderno") 
 			{
 				this.editDActDCmd = new SqlCommand();
 				this.editDActDCmd.Connection = this.GetConnection() ; ;
@@ -443,7 +442,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUpdateSignResDirectorOrderNoCmd() 
 		{
-			if (this.editSignResDirCmd == null) 
+			if (this.editSignResDirCmd == null || this.editSignResDirCmd.CommandText != "sp_upd_SignResDirector_OrderNo") 
 			{
 				this.editSignResDirCmd = new SqlCommand();
 				this.editSignResDirCmd.Connection = this.GetConnection() ; ;
@@ -502,11 +501,11 @@ namespace Secretary.DataAccess
 		#region Edit Active
 		/// <summary>
 		/// Uses the same editSignResDirCmd field as GetUpdateSignResDirectorOrderNoCmd. If that
-		/// field is already set, it is returned as it is.
+		/// field holds another procedure, it is rebuilt.
 		/// </summary>
 		private SqlCommand GetUpdateSignCTCOrderNoCmd() 
 		{
-			if (this.editSignResDirCmd == null) 
+			if (this.editSignResDirCmd == null || this.editSignResDirCmd.CommandText != "sp_upd_SignCTC_OrderNo") 
 			{
 				this.editSignResDirCmd = new SqlCommand();
 				this.editSignResDirCmd.Connection = this.GetConnection() ; ;
@@ -566,7 +565,7 @@ namespace Secretary.DataAccess
 		#region Edit Active
 		private SqlCommand GetUpdateSignMemberOrderNoCmd() 
 		{
-			if (this.editSignMemCmd == null) 
+			if (this.editSignMemCmd == null || this.editSignMemCmd.CommandText != "sp_upd_SignMember_OrderNo") 
 			{
 				this.editSignMemCmd = new SqlCommand();
 				this.editSignMemCmd.Connection = this.GetConnection() ; ;
@@ -624,7 +623,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_DirectorActOrPostMasterCmd() 
 		{
-			if (this.existCmd == null) 
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_DirectorAct_or_PostMaster") 
 			{
 				this.existCmd = new SqlCommand() ;
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -671,12 +670,12 @@ namespace Secretary.DataAccess
 		}
 
 		/// <summary>
-		/// Cached in the shared existCmd field. Whichever existence check runs first on this
-		/// instance decides the procedure and parameters that field holds.
+		/// Cached in the shared existCmd field. It is rebuilt when that field holds another
+		/// existence check's procedure.
 		/// </summary>
 		private SqlCommand GetExist_DirectorActDetail3Cmd() 
 		{
-			if (this.existCmd == null) 
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_DirectorActDetail_By_AltForPersonId") 
 			{
 				this.existCmd = new SqlCommand() ;
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -723,7 +722,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_DirectorActHaveSubCmd() 
 		{
-			if (this.existCmd == null) 
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_DirectorAct_HaveSubActivity") 
 			{
 				this.existCmd = new SqlCommand() ;
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -778,7 +777,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetReset_DirectorActDetailCmd() 
 		{
-			if (this.selectCmd == null) 
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_upd_DirectorActDetail_Reset") 
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -834,7 +833,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_IsManDirectorCmd() 
 		{
-			if (this.existCmd == null) 
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_DirectorActDetail_IsManDirector") 
 			{
 				this.existCmd = new SqlCommand() ;
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
