@@ -50,12 +50,12 @@ namespace Secretary.DataAccess
 			return ((int)cmd.Parameters["@Return"].Value == 1);
 		}
 		/// <summary>
-		/// Builds the command only while selectCmd is null; otherwise it hands back the command
-		/// already held in that field.
+		/// Builds the command while selectCmd is null or holds another procedure; otherwise it
+		/// hands back the command already held in that field.
 		/// </summary>
 		private SqlCommand GetPost_DirectorActCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != @"sp_post_DirectorAct")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -108,7 +108,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetDIsSubSetCmd() 
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != @"sp_get_DirectorAct_IsSubSet")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -151,7 +151,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetDNextActSubIdCmd() 
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != @"sp_get_DirectorAct_Next_ActSubId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -191,7 +191,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetDNextActIdCmd() 
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != @"sp_get_DirectorAct_Next_ActId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -254,11 +254,11 @@ namespace Secretary.DataAccess
 		}
 
 		/// <summary>
-		/// Cached in existCmd and built only while that field is null.
+		/// Cached in existCmd and built while that field is null or holds another procedure.
 		/// </summary>
 		private SqlCommand GetExist_DirectorActCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_DirectorAct")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -271,7 +271,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_DirectorAct2Cmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_DirectorAct2")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -311,7 +311,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_DirActivityCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_DirectorActivity")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -451,6 +451,7 @@ namespace Secretary.DataAccess
 							// The adapter runs the update command once for each modified row, and
 							// a failure on any row aborts the whole batch.
 							da.UpdateCommand = GetUpdateMemberActDetailOrderNoCmd();
+							da.UpdateCommand.Connection = insertConnection;
 							da.UpdateCommand.Transaction = myTrans;
 							da.Update(dsAct, "MemberActDetail");
 						}
@@ -479,7 +480,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUpdateMemberActDetailOrderNoCmd()
 		{
-			if (editMemActDCmd == null)
+			if (editMemActDCmd == null || editMemActDCmd.CommandText != "sp_upd_MemberActDetail_OrderNo")
 			{
 				editMemActDCmd = new SqlCommand();
 				editMemActDCmd.Connection = GetConnection();
@@ -528,7 +529,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExistCertNo_Use_In_DatabaseCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_CertNo_Use_In_Database")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -563,7 +564,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetCertNo_Already_DateOutCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_CertNo_Already_DateOut")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -605,7 +606,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetHaveBugItemCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_chk_MemberActDetail_ReCleaningBugItem")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -645,7 +646,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCertNoInSequenceCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_chk_MemberActDetail_CertNo_InSequence")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -689,7 +690,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetExist_DummyMemberCmd() 
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != @"sp_exists_MemberActDetail_DummyTransferToMember")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -729,7 +730,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetDMinMemberIdCmd() 
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != @"sp_get_MemberActDetail_TransferTo_MinMemberId")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -771,7 +772,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_RegMemberCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_RegMember_Detail")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -804,7 +805,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_RegMemberSummaryCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_RegMember_Summary")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -837,7 +838,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_RegMemberTransferCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_RegMember_Transfer")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
