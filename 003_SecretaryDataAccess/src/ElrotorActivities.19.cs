@@ -15,16 +15,14 @@ namespace Secretary.DataAccess
         #region شماره تقسیم و ادغام و بروز رسانی و صورت فلکی
 
         /// <summary>
-        /// Builds the command for the next split number. Like every builder in this class, it
-        /// configures the shared selectCmd field only when that field is null. Once set, the same
-        /// instance is returned unchanged, with whatever procedure and parameters it was first
-        /// given.
+        /// Builds the command for the next split number. It configures the shared selectCmd
+        /// field when that field is null or was set up for another procedure.
         /// </summary>
         SqlCommand GetNextSplitNoCmd()
         {
-            // This null check is the only guard. A command created earlier by any other builder in
-            // this class is handed back as is, so the caller's parameter names must exist on it.
-            if (this.selectCmd == null)
+            // A command created earlier by any other builder in this class is replaced, so
+            // the caller's parameter names always exist on it.
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_SplitNo_NextSplitNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -74,12 +72,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for the next loss number. It follows the same rule as the other
-        /// builders: it configures only when selectCmd is null.
+        /// Builds the command for the next loss number. It configures selectCmd when it is null
+        /// or was set up for another procedure.
         /// </summary>
         SqlCommand GetNextLossNoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_LossNo_NextLossNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -122,12 +120,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for the next consolidation number. It is configured only on first use
-        /// of the shared field.
+        /// Builds the command for the next consolidation number. It is configured when selectCmd
+        /// is null or set up for another procedure.
         /// </summary>
         SqlCommand GetNextConsoNoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ConsolidateNo_NextConsoNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -168,12 +166,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for the next transfer number. It is configured only when selectCmd is
-        /// null.
+        /// Builds the command for the next transfer number. It is configured when selectCmd is
+        /// null or set up for another procedure.
         /// </summary>
         SqlCommand GetNextTransferNoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_TransferNo_NextTransferNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -254,7 +252,7 @@ namespace Secretary.DataAccess
 
         SqlCommand GetMemNextEventNoInfo2Cmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_NextEventNo2")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -276,7 +274,7 @@ namespace Secretary.DataAccess
         /// </summary>
         SqlCommand GetMemNextEventNoInfoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_NextEventNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -324,12 +322,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for the next certificate number. It is configured only when selectCmd
-        /// is null.
+        /// Builds the command for the next certificate number. It is configured when selectCmd
+        /// is null or set up for another procedure.
         /// </summary>
         SqlCommand GetMemNextCertNoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_NextCertNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -375,11 +373,11 @@ namespace Secretary.DataAccess
 
         /// <summary>
         /// Builds the command for company activities, taking only the company id. It is configured
-        /// only when selectCmd is null.
+        /// when selectCmd is null or set up for another procedure.
         /// </summary>
         SqlCommand GetMember_ActivityCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ActivitiesMember")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -418,11 +416,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for the detail view. It is configured only when selectCmd is null.
+        /// Builds the command for the detail view. It is configured when selectCmd is null or set
+        /// up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailViewCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetailView")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -472,7 +471,7 @@ namespace Secretary.DataAccess
 
         SqlCommand GetMemberActDetailmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_CertificateInfo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -543,11 +542,11 @@ namespace Secretary.DataAccess
 
         /// <summary>
         /// Builds the command for all allotment rows, keyed by company, activity, sub-activity and
-        /// IsSubSet only. It is configured only when selectCmd is null.
+        /// IsSubSet only. It is configured when selectCmd is null or set up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailAllAllotCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Allot_All")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -563,7 +562,7 @@ namespace Secretary.DataAccess
 
         SqlCommand GetMemberActDetailCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Allot")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -650,11 +649,11 @@ namespace Secretary.DataAccess
 
         /// <summary>
         /// Builds the command for all split data without item or event filters. It is configured
-        /// only when selectCmd is null.
+        /// when selectCmd is null or set up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailAllSplitCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Split_All")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -669,11 +668,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for one split event. It is configured only when selectCmd is null.
+        /// Builds the command for one split event. It is configured when selectCmd is null or set
+        /// up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailSplitCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Split")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -728,12 +728,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for one consolidation event. It is configured only when selectCmd is
-        /// null.
+        /// Builds the command for one consolidation event. It is configured when selectCmd is
+        /// null or set up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailConsoCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Consolidate")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -810,11 +810,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for all loss rows. It is configured only when selectCmd is null.
+        /// Builds the command for all loss rows. It is configured when selectCmd is null or set up
+        /// for another procedure.
         /// </summary>
         SqlCommand GetMemActDetailAllLossCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Loss_All")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -829,11 +830,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for one loss event. It is configured only when selectCmd is null.
+        /// Builds the command for one loss event. It is configured when selectCmd is null or set
+        /// up for another procedure.
         /// </summary>
         SqlCommand GetMemActDetailLossCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Loss")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -888,11 +890,12 @@ namespace Secretary.DataAccess
         }
 
         /// <summary>
-        /// Builds the command for one transfer event. It is configured only when selectCmd is null.
+        /// Builds the command for one transfer event. It is configured when selectCmd is null or
+        /// set up for another procedure.
         /// </summary>
         SqlCommand GetMemberActDetailTransferCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_Transfer")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
