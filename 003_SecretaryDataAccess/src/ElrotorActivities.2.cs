@@ -26,9 +26,9 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetCoverLetterCmd()
 		{
-			// The command is built once and kept in selectCmd; later calls return the same
-			// instance with its parameter list unchanged.
-			if( selectCmd == null )
+			// The command is kept in selectCmd; later calls return the same instance with its
+			// parameter list unchanged, unless selectCmd holds another procedure.
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetter" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -76,7 +76,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetCoverLetter2Cmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetter2" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -102,7 +102,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetCoverLetterPostedCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetter_Posted" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -153,7 +153,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetCoverLetter3Cmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetter_Posted2" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -216,7 +216,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUpdateCoverLetterInfoReorderCmd()
 		{
-			if( existCmd == null )
+			if( existCmd == null || existCmd.CommandText != "sp_upd_CoverLetterInfo_ReOrderIt" )
 			{
 				existCmd = new SqlCommand();
 
@@ -273,7 +273,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetUpdatePostMasterCLInfoReorderCmd()
 		{
-			if( existCmd == null )
+			if( existCmd == null || existCmd.CommandText != "sp_upd_PostMaster_CoverLetterInfo_ReOrderIt" )
 			{
 				existCmd = new SqlCommand();
 
@@ -327,7 +327,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCoverLetterInfoMaxOrderNoCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetterInfo_MaxOrderNo" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -383,7 +383,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetPostMaster_CoverLetterInfoMaxOrderNoCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_PostMaster_CoverLetterInfo_MaxOrderNo" )
 			{
 				selectCmd = new SqlCommand();
 
@@ -711,7 +711,7 @@ namespace Secretary.DataAccess
 		{
 			// The command is created once and reused on every save, with its parameters bound to
 			// DataRow columns through SourceColumn.
-			if( insertCoverLInfoCmd == null )
+			if( insertCoverLInfoCmd == null || insertCoverLInfoCmd.CommandText != "sp_add_CoverLetterInfo" )
 			{
 				insertCoverLInfoCmd = new SqlCommand();
 
@@ -748,7 +748,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetEditCLInfoCmd()
 		{
-			if( editCoverLInfoCmd == null )
+			if( editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_CoverLetterInfo" )
 			{
 				editCoverLInfoCmd = new SqlCommand();
 
@@ -784,8 +784,8 @@ namespace Secretary.DataAccess
 		private SqlCommand GetUpdateCoverLetterInfoIncorporationNewOrderNoCmd()
 		{
 			// This builder stores its command in editCoverLInfoCmd, the same field
-			// GetEditCLInfoCmd fills. Whichever runs first decides the command the other returns.
-			if( editCoverLInfoCmd == null )
+			// GetEditCLInfoCmd fills. It is rebuilt when that field holds another procedure.
+			if( editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_CoverLetterInfoIncorporation_NewOrderNo" )
 			{
 				editCoverLInfoCmd = new SqlCommand();
 
@@ -815,7 +815,7 @@ namespace Secretary.DataAccess
 		{
 			// A delete sends the original row's key columns, CompId, ReportId and OrderNo,
 			// together with TrackId.
-			if( deleteCoverLInfoCmd == null )
+			if( deleteCoverLInfoCmd == null || deleteCoverLInfoCmd.CommandText != "sp_del_CoverLetterInfo" )
 			{
 				deleteCoverLInfoCmd = new SqlCommand();
 
