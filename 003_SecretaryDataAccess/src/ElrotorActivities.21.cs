@@ -16,7 +16,7 @@ namespace Secretary.DataAccess
 		/// filled.
 		/// </summary>
 		private SqlCommand GetEditMemberActDetailCmd() {
-			if (editMemActDCmd == null) {
+			if (editMemActDCmd == null || editMemActDCmd.CommandText != "sp_upd_MemberActDetail") {
 				editMemActDCmd = new SqlCommand();
 				editMemActDCmd.Connection = GetConnection();
 				editMemActDCmd.CommandText = "sp_upd_MemberActDetail";
@@ -153,7 +153,7 @@ namespace Secretary.DataAccess
 		/// representative and address fields, not the member's share or identity details.
 		/// </summary>
 		private SqlCommand GetEditMemberActDetailLossCmd() {
-			if (editMemActDCmd == null) {
+			if (editMemActDCmd == null || editMemActDCmd.CommandText != "sp_upd_MemberActDetail_Loss") {
 				editMemActDCmd = new SqlCommand();
 				editMemActDCmd.Connection = GetConnection();
 				editMemActDCmd.CommandText = "sp_upd_MemberActDetail_Loss";
@@ -230,7 +230,7 @@ namespace Secretary.DataAccess
 		/// the member activity detail command, plus LinkId first.
 		/// </summary>
 		private SqlCommand GetEditTransferFromCmd() {
-			if (editMemActDCmd == null) {
+			if (editMemActDCmd == null || editMemActDCmd.CommandText != "sp_upd_MemberActDetail_TransferFrom") {
 				editMemActDCmd = new SqlCommand();
 				editMemActDCmd.Connection = GetConnection();
 				editMemActDCmd.CommandText = "sp_upd_MemberActDetail_TransferFrom";
