@@ -10,12 +10,12 @@ namespace Secretary.DataAccess
     {
         /// <summary>
         /// Builds the delete command for MemberActDetail rows once and caches it in
-        /// deleteMemActDCmd. Later calls return the cached instance unchanged, whatever it was
-        /// built for.
+        /// deleteMemActDCmd. Later calls return the cached instance unchanged, unless that field
+        /// holds another procedure.
         /// </summary>
         private SqlCommand GetDelMemberActDetailCmd()
         {
-            if (this.deleteMemActDCmd == null)
+            if (this.deleteMemActDCmd == null || this.deleteMemActDCmd.CommandText != "sp_del_MemberActDetail")
             {
                 this.deleteMemActDCmd = new SqlCommand();
                 this.deleteMemActDCmd.Connection = this.GetConnection();
@@ -45,7 +45,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailLossCmd()
         {
-            if (this.deleteMemActDCmd == null)
+            if (this.deleteMemActDCmd == null || this.deleteMemActDCmd.CommandText != "sp_del_MemberActDetail_Loss")
             {
                 this.deleteMemActDCmd = new SqlCommand();
                 this.deleteMemActDCmd.Connection = this.GetConnection();
@@ -71,7 +71,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailSplitFromCmd()
         {
-            if (this.deleteMemActDCmd == null)
+            if (this.deleteMemActDCmd == null || this.deleteMemActDCmd.CommandText != "sp_del_MemberActDetail_SplitFrom")
             {
                 this.deleteMemActDCmd = new SqlCommand();
                 this.deleteMemActDCmd.Connection = this.GetConnection();
@@ -95,7 +95,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailSplitToCmd()
         {
-            if (this.deleteMemActD2Cmd == null)
+            if (this.deleteMemActD2Cmd == null || this.deleteMemActD2Cmd.CommandText != "sp_del_MemberActDetail_SplitTo")
             {
                 this.deleteMemActD2Cmd = new SqlCommand();
                 this.deleteMemActD2Cmd.Connection = this.GetConnection();
@@ -119,7 +119,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailTransferFromCmd()
         {
-            if (this.deleteMemActDCmd == null)
+            if (this.deleteMemActDCmd == null || this.deleteMemActDCmd.CommandText != "sp_del_MemberActDetail_TransferFrom")
             {
                 this.deleteMemActDCmd = new SqlCommand();
                 this.deleteMemActDCmd.Connection = this.GetConnection();
@@ -143,7 +143,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailTransferToCmd()
         {
-            if (this.deleteMemActD2Cmd == null)
+            if (this.deleteMemActD2Cmd == null || this.deleteMemActD2Cmd.CommandText != "sp_del_MemberActDetail_TransferTo")
             {
                 this.deleteMemActD2Cmd = new SqlCommand();
                 this.deleteMemActD2Cmd.Connection = this.GetConnection();
@@ -168,7 +168,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetEditMemberActDetailConsoToCmd()
         {
-            if (this.editMemActD2Cmd == null)
+            if (this.editMemActD2Cmd == null || this.editMemActD2Cmd.CommandText != "sp_upd_MemberActDetail_ConsoTo")
             {
                 this.editMemActD2Cmd = new SqlCommand();
                 this.editMemActD2Cmd.Connection = this.GetConnection();
@@ -200,7 +200,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetEditMemberActDetailSplitToCmd()
         {
-            if (this.editMemActD2Cmd == null)
+            if (this.editMemActD2Cmd == null || this.editMemActD2Cmd.CommandText != "sp_upd_MemberActDetail_SplitTo")
             {
                 this.editMemActD2Cmd = new SqlCommand();
                 this.editMemActD2Cmd.Connection = this.GetConnection();
@@ -234,7 +234,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetEditTransferToCmd()
         {
-            if (this.editMemActD2Cmd == null)
+            if (this.editMemActD2Cmd == null || this.editMemActD2Cmd.CommandText != "sp_upd_MemberActDetail_TransferTo")
             {
                 this.editMemActD2Cmd = new SqlCommand();
                 this.editMemActD2Cmd.Connection = this.GetConnection();
