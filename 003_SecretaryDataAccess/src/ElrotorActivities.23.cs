@@ -81,13 +81,14 @@ namespace Secretary.DataAccess
 
         
         /// <summary>
-        /// Builds the ConsoFrom delete command once per instance and returns the same command on
-        /// later calls. The parameter list must match the columns of the ConsoFrom table, since
-        /// every value is read from the row through SourceColumn.
+        /// Builds the ConsoFrom delete command and returns the same command on later calls,
+        /// unless deleteMemActDCmd holds another procedure. The parameter list must match the
+        /// columns of the ConsoFrom table, since every value is read from the row through
+        /// SourceColumn.
         /// </summary>
         private SqlCommand GetDelMemberActDetailConsoFromCmd()
         {
-            if (this.deleteMemActDCmd == null)
+            if (this.deleteMemActDCmd == null || this.deleteMemActDCmd.CommandText != "sp_del_MemberActDetail_ConsoFrom")
             {
                 this.deleteMemActDCmd = new SqlCommand();
                 this.deleteMemActDCmd.Connection = this.GetConnection();
@@ -117,7 +118,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelMemberActDetailConsoToCmd()
         {
-            if (this.deleteMemActD2Cmd == null)
+            if (this.deleteMemActD2Cmd == null || this.deleteMemActD2Cmd.CommandText != "sp_del_MemberActDetail_ConsoTo")
             {
                 this.deleteMemActD2Cmd = new SqlCommand();
                 this.deleteMemActD2Cmd.Connection = this.GetConnection();
@@ -168,11 +169,11 @@ namespace Secretary.DataAccess
         }
         /// <summary>
         /// The command is stored in selectCmd, the field that the link-id and auditor queries also
-        /// use. It is built only when that field is still null.
+        /// use. It is built when that field is null or holds another command.
         /// </summary>
         private SqlCommand GetMemNextItemNoCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_NextItemNo")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -212,7 +213,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetMemNextLinkIdCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_MemberActDetail_NextLinkId")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -254,11 +255,11 @@ namespace Secretary.DataAccess
         }
         /// <summary>
         /// The command is cached in existCmd, the field that every exists and first-time-use check
-        /// in this class also uses. It is created only when that field is null.
+        /// in this class also uses. It is created when that field is null or holds another command.
         /// </summary>
         private SqlCommand GetExist_CertNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_CertificateNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -292,7 +293,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_AllotNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_AllotNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -324,7 +325,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_ConsolidateNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_ConsolidateNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -356,7 +357,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_SplitNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_SplitNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -388,7 +389,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_TransferNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_TransferNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -420,7 +421,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_LossNoCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_LossNo")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -460,7 +461,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUpdateMemEventNoCmd()
 		{
-			if(this.editEventCmd == null)
+			if(this.editEventCmd == null || this.editEventCmd.CommandText != "sp_upd_Member_EventNo")
 			{
 				this.editEventCmd = new SqlCommand();
 				this.editEventCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -499,7 +500,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetAllotNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_AllotNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -531,7 +532,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetLossNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_LossNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -563,7 +564,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetTransferNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_TransferNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -595,7 +596,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetSplitNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_SplitNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -627,7 +628,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetConsoNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_ConsoNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -662,7 +663,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetUpdateMemCertNoCmd()
 		{
-			if(this.editEventCmd == null)
+			if(this.editEventCmd == null || this.editEventCmd.CommandText != "sp_upd_Member_CertificateNo")
 			{
 				this.editEventCmd = new SqlCommand();
 				this.editEventCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -693,7 +694,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetCertificateNoFirstTimeCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_chk_CertificateNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -739,7 +740,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand Get_ARActiveAuditorInfoCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_CompanyAuditor_ActiveAuditorInfo_by_AnnualReturnDate")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -777,7 +778,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_AuditorActOrPostMasterCmd()
         {
-            if(this.existCmd == null)
+            if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_AuditorAct_or_PostMaster")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -809,11 +810,11 @@ namespace Secretary.DataAccess
             return dsAct;
         }
         /// <summary>
-        /// The command is cached in selectCmd and built only if that field is null.
+        /// The command is cached in selectCmd and built if that field is null or holds another command.
         /// </summary>
         private SqlCommand GetAuditorActivenPastCmd()
         {
-            if(this.selectCmd == null)
+            if(this.selectCmd == null || this.selectCmd.CommandText != "sp_get_CompanyAuditor_Active_History")
 			{
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -870,7 +871,7 @@ namespace Secretary.DataAccess
         }
 		private SqlCommand GetExist_AuditorActCmd()
 		{
-			if(this.existCmd == null)
+			if(this.existCmd == null || this.existCmd.CommandText != "sp_exists_AuditorAct")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -889,7 +890,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetExist_AuditorAct2Cmd()
         {
-            if (this.existCmd == null)
+            if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_AuditorAct2")
             {
                 this.existCmd = new SqlCommand();
                 this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
