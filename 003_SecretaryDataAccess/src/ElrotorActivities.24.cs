@@ -14,7 +14,7 @@ namespace Secretary.DataAccess {
         /// bindings. Values are read from each deleted row's columns through SourceColumn.
         /// </summary>
         private SqlCommand GetDelCompanyAuditorCmd() {
-            if(deleteCACmd == null) {
+            if(deleteCACmd == null || deleteCACmd.CommandText != "sp_del_CompanyAuditor") {
                 deleteCACmd = new SqlCommand();
                 deleteCACmd.Connection     = GetConnection();
                 deleteCACmd.CommandText    = "sp_del_CompanyAuditor";
@@ -81,7 +81,7 @@ namespace Secretary.DataAccess {
         private SqlCommand GetEditAuditorActDetailCmd() {
             SqlCommand ucmd;
 
-            if(editAActDCmd == null) {
+            if(editAActDCmd == null || editAActDCmd.CommandText != "sp_upd_AuditorActDetail") {
                 editAActDCmd = new SqlCommand();
                 ucmd = editAActDCmd;
                 ucmd.Connection    = GetConnection();
@@ -147,7 +147,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetExist_AuditorActDetail2Cmd() {
-            if(existCmd == null) {
+            if(existCmd == null || existCmd.CommandText != "sp_exists_AuditorActDetail_By_PersonId") {
                 existCmd = new SqlCommand();
                 // This command has its own connection, built from the configured connection
                 // string, and is not bound to row columns. Values are set directly before each
@@ -205,7 +205,7 @@ namespace Secretary.DataAccess {
         private SqlCommand GetAddAuditorActDetailCmd() {
             SqlCommand icmd;
 
-            if(insertAActDCmd == null) {
+            if(insertAActDCmd == null || insertAActDCmd.CommandText != "sp_add_AuditorActDetail") {
                 insertAActDCmd = new SqlCommand();
                 icmd = insertAActDCmd;
                 icmd.Connection    = GetConnection();
@@ -275,7 +275,7 @@ namespace Secretary.DataAccess {
         private SqlCommand GetAddCompanyAuditorCmd() {
             SqlCommand icmd;
 
-            if(insertCACmd == null) {
+            if(insertCACmd == null || insertCACmd.CommandText != "sp_add_CompanyAuditor") {
                 insertCACmd = new SqlCommand();
                     icmd = insertCACmd;
                     icmd.Connection    = GetConnection();
@@ -344,7 +344,7 @@ namespace Secretary.DataAccess {
         private SqlCommand GetEditCompanyAuditorCmd() {
             SqlCommand ucmd;
 
-            if(editCACmd == null) {
+            if(editCACmd == null || editCACmd.CommandText != "sp_upd_CompanyAuditor") {
                 editCACmd = new SqlCommand();
                 ucmd = editCACmd;
                 ucmd.Connection    = GetConnection();
@@ -409,7 +409,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetExist_AuditorActHaveSubCmd() {
-            if(existCmd == null) {
+            if(existCmd == null || existCmd.CommandText != "sp_exists_AuditorAct_HaveSubActivity") {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 existCmd.CommandText = "sp_exists_AuditorAct_HaveSubActivity";
@@ -460,7 +460,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetDelAuditorActDetailCmd() {
-            if(deleteAActDCmd == null) {
+            if(deleteAActDCmd == null || deleteAActDCmd.CommandText != "sp_del_AuditorActDetail") {
                 deleteAActDCmd = new SqlCommand();
 
                 deleteAActDCmd.Connection    = GetConnection();
@@ -504,7 +504,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetAuditor_ActivityRootOnlyCmd() {
-            if(selectCmd == null) {
+            if(selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesAuditor_RootOnly") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_ActivitiesAuditor_RootOnly";
@@ -539,7 +539,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetAuditorActDetailmd() {
-            if(selectCmd == null) {
+            if(selectCmd == null || selectCmd.CommandText != "sp_get_AuditorActDetail") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_AuditorActDetail";
@@ -583,7 +583,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetDelAuditorActCmd() {
-            if(deleteAActCmd == null) {
+            if(deleteAActCmd == null || deleteAActCmd.CommandText != "sp_del_AuditorAct") {
                 deleteAActCmd = new SqlCommand();
 
                 deleteAActCmd.Connection    = GetConnection();
@@ -621,7 +621,7 @@ namespace Secretary.DataAccess {
         }
 
         private SqlCommand GetANextActIdCmd() {
-            if(selectCmd == null) {
+            if(selectCmd == null || selectCmd.CommandText != "sp_get_AuditorAct_Next_ActId") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_AuditorAct_Next_ActId";
@@ -673,7 +673,7 @@ namespace Secretary.DataAccess {
         private SqlCommand GetAddAuditorActCmd() {
             SqlCommand cmd;
 
-            if(insertAActCmd == null) {
+            if(insertAActCmd == null || insertAActCmd.CommandText != "sp_add_AuditorAct") {
                 insertAActCmd = new SqlCommand();
                 cmd = insertAActCmd;
                 cmd.Connection    = GetConnection();
