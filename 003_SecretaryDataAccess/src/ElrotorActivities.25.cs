@@ -16,7 +16,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetReset_AuditorActDetailCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_upd_AuditorActDetail_Reset")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -69,7 +69,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetExist_TaxAgentActOrPostMasterCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxAgentAct_or_PostMaster")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -111,7 +111,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetTaxAgentActivenPastCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyTaxAgent_Active_History")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -171,7 +171,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetExist_TaxAgentActCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxAgentAct")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -187,7 +187,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetExist_TaxAgentAct2Cmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxAgentAct2")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -257,7 +257,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelCompanyTaxAgentCmd()
         {
-            if (deleteCACmd == null)
+            if (deleteCACmd == null || deleteCACmd.CommandText != "sp_del_CompanyTaxAgent")
             {
                 deleteCACmd = new SqlCommand();
                 deleteCACmd.Connection = GetConnection();
@@ -317,7 +317,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetEditTaxAgentActDetailCmd()
         {
-            if (editAActDCmd == null)
+            if (editAActDCmd == null || editAActDCmd.CommandText != "sp_upd_TaxAgentActDetail")
             {
                 editAActDCmd = new SqlCommand();
                 editAActDCmd.Connection = GetConnection();
@@ -383,7 +383,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetExist_TaxAgentActDetail2Cmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxAgentActDetail_By_TaxAgentId")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -442,7 +442,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetAddTaxAgentActDetailCmd()
         {
-            if (insertAActDCmd == null)
+            if (insertAActDCmd == null || insertAActDCmd.CommandText != "sp_add_TaxAgentActDetail")
             {
                 insertAActDCmd = new SqlCommand();
                 insertAActDCmd.Connection = GetConnection();
@@ -513,7 +513,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetAddCompanyTaxAgentCmd()
         {
-            if (insertCACmd == null)
+            if (insertCACmd == null || insertCACmd.CommandText != "sp_add_CompanyTaxAgent")
             {
                 insertCACmd = new SqlCommand();
                 insertCACmd.Connection = GetConnection();
@@ -584,7 +584,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetEditCompanyTaxAgentCmd()
         {
-            if (editCACmd == null)
+            if (editCACmd == null || editCACmd.CommandText != "sp_upd_CompanyTaxAgent")
             {
                 editCACmd = new SqlCommand();
                 editCACmd.Connection = GetConnection();
@@ -649,7 +649,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetExist_TaxAgentActHaveSubCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_TaxAgentAct_HaveSubActivity")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -709,7 +709,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetDelTaxAgentActDetailCmd()
         {
-            if (deleteAActDCmd == null)
+            if (deleteAActDCmd == null || deleteAActDCmd.CommandText != "sp_del_TaxAgentActDetail")
             {
                 deleteAActDCmd = new SqlCommand();
                 deleteAActDCmd.Connection = GetConnection();
@@ -752,7 +752,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetTaxAgent_ActivityRootOnlyCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesTaxAgent_RootOnly")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
