@@ -10,7 +10,7 @@ namespace Secretary.DataAccess
 	{
 		private SqlCommand GetTaxAgentActDetailmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_TaxAgentActDetail")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -67,7 +67,7 @@ namespace Secretary.DataAccess
 		//------------------------------------------------
 		private SqlCommand GetDelTaxAgentActCmd()
 		{
-			if (this.deleteAActCmd == null)
+			if (this.deleteAActCmd == null || this.deleteAActCmd.CommandText != "sp_del_TaxAgentAct")
 			{
 				this.deleteAActCmd = new SqlCommand();
 				this.deleteAActCmd.Connection = this.GetConnection();
@@ -117,7 +117,7 @@ namespace Secretary.DataAccess
 		#region GetTAANextActIdCmd
 		SqlCommand GetTAANextActIdCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_TaxAgentAct_Next_ActId")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -173,7 +173,7 @@ namespace Secretary.DataAccess
 		//------------------------------------------------
 		private SqlCommand GetAddTaxAgentActCmd()
 		{
-			if (this.insertAActCmd == null)
+			if (this.insertAActCmd == null || this.insertAActCmd.CommandText != "sp_add_TaxAgentAct")
 			{
 				this.insertAActCmd = new SqlCommand();
 				this.insertAActCmd.Connection = this.GetConnection();
@@ -232,7 +232,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetReset_TaxAgentActDetailCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_upd_TaxAgentActDetail_Reset")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -274,7 +274,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_PostMaster_AGMActCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_PostMaster_AGMAct_By_AGMNo")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection =new SqlConnection(MyConfiguration.ConnectionString);
@@ -304,7 +304,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_AGMActDetailInfoCirCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_AGMActDetailInfoCir")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -342,7 +342,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetUpdateAGMAGMNoCmd()
 		{
-			if (this.editEventCmd == null)
+			if (this.editEventCmd == null || this.editEventCmd.CommandText != "sp_upd_AGM_AGMNo")
 			{
 				this.editEventCmd = new SqlCommand();
 				this.editEventCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -377,7 +377,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_AGMActDetailInfoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_AGMActDetailInfo")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -416,7 +416,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAGMActDetailInfoAllCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_AGMActDetailInfo_All")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -447,7 +447,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_AuditorListingCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Auditor_Listing")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection =new SqlConnection(MyConfiguration.ConnectionString);
@@ -479,7 +479,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ChairByDirectorCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ChairByDirector")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection =new SqlConnection(MyConfiguration.ConnectionString);
@@ -508,7 +508,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ChairByMemberCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_ChairByMember")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection =new SqlConnection(MyConfiguration.ConnectionString);
@@ -546,7 +546,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetNextAGMNoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_AGMNo_NextAGMNo")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -586,7 +586,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetExist_AGMNoCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_exists_AGMNo")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -623,7 +623,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAGMLastAGMNoCmd()
 		{
-			if (this.selectCmd == null)
+			if (this.selectCmd == null || this.selectCmd.CommandText != "sp_get_AGMAct_LastAGMNo")
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -668,7 +668,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetInvalidFirAGMNoCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_chk_Isvalid_AGMAct_FirstAGMNo")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -710,7 +710,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetAGMNoFirstTimeCmd()
 		{
-			if (this.existCmd == null)
+			if (this.existCmd == null || this.existCmd.CommandText != "sp_chk_AGMNo_IsFirstTimeUse")
 			{
 				this.existCmd = new SqlCommand();
 				this.existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -762,7 +762,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetUpdMemberActCmd()
 		{
-			if (this.editCACmd == null)
+			if (this.editCACmd == null || this.editCACmd.CommandText != "sp_upd_MemberAct")
 			{
 				this.editCACmd = new SqlCommand();
 				this.editCACmd.Connection = this.GetConnection();
