@@ -115,7 +115,7 @@ namespace Secretary.DataAccess
               private SqlCommand GetAGM_ActivityCmd()
               {      
                       // Create the SelectCommand.
-                      if (selectCmd == null)
+                      if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesAGM")
                       {
                               selectCmd = new SqlCommand();                    
                               selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -484,7 +484,7 @@ namespace Secretary.DataAccess
               private SqlCommand Get_MeetActDetailInfoCmd()
               {      
                       // Create the SelectCommand.
-                      if (selectCmd == null)
+                      if (selectCmd == null || selectCmd.CommandText != "sp_get_MeetActDetailInfo")
                       {
                               selectCmd = new SqlCommand();                    
                               selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -533,7 +533,7 @@ namespace Secretary.DataAccess
               private SqlCommand GetMeetActDetailInfoAllCmd()
               {      
                       // Create the SelectCommand.
-                      if (selectCmd == null)
+                      if (selectCmd == null || selectCmd.CommandText != "sp_get_MeetActDetailInfo_All")
                       {
                               selectCmd = new SqlCommand();                    
                               selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -587,7 +587,7 @@ namespace Secretary.DataAccess
               private SqlCommand GetUpdMeetActCmd()
               {      
                       // Create the UpdateCommand.
-                      if (editMeetActCmd == null)
+                      if (editMeetActCmd == null || editMeetActCmd.CommandText != "sp_upd_MeetAct")
                       {
                               editMeetActCmd = new SqlCommand();
                               editMeetActCmd.Connection = GetConnection();
@@ -663,7 +663,7 @@ namespace Secretary.DataAccess
               {
 
                       // Create the UpdateCommand
-                      if (editMeetActCmd == null)
+                      if (editMeetActCmd == null || editMeetActCmd.CommandText != "sp_upd_MeetAct_Posted")
                       {
                               editMeetActCmd = new SqlCommand();
                               editMeetActCmd.Connection = GetConnection();
@@ -737,7 +737,7 @@ namespace Secretary.DataAccess
               
 
                       // Create the UpdateCommand.
-                      if (editMeetActDCmd == null)
+                      if (editMeetActDCmd == null || editMeetActDCmd.CommandText != "sp_upd_MeetActDetail_OrderNo")
                       {
                               editMeetActDCmd = new SqlCommand();
                               editMeetActDCmd.Connection = GetConnection();
