@@ -205,7 +205,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetUpdMeetActDetailCmd()
         {
-            if (editMeetActDCmd == null)
+            if (editMeetActDCmd == null || editMeetActDCmd.CommandText != "sp_upd_MeetActDetail")
             {
                 editMeetActDCmd = new SqlCommand();
                 editMeetActDCmd.Connection = GetConnection();
@@ -260,7 +260,7 @@ namespace Secretary.DataAccess
         /// </summary>
         private SqlCommand GetMeetActDetailMaxOrderNoCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_MeetActDetail_MaxOrderNo")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -294,7 +294,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_MeetActDetailEventIdCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_MeetActDetail_By_EventId")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -330,7 +330,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_MeetActCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_MeetAct")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -439,7 +439,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetMeet_ActivityCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesMeet")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -581,7 +581,7 @@ namespace Secretary.DataAccess
 
         private SqlCommand GetOther_ActivityCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesOther")
             {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -614,7 +614,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_OtherActDetailEventIdCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_OtherActDetail_By_EventId")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -648,7 +648,7 @@ namespace Secretary.DataAccess
         }
         private SqlCommand GetExist_OtherActDCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_exists_OtherActDetail")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
