@@ -20,7 +20,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetInsertCLPostedInfoCmd()
 		{
-			if (insertCoverLInfoCmd == null)
+			if (insertCoverLInfoCmd == null || insertCoverLInfoCmd.CommandText != "sp_add_PostMaster_CoverLetterInfo")
 			{
 				insertCoverLInfoCmd = new SqlCommand();
                 insertCoverLInfoCmd.Connection = GetConnection();
@@ -51,7 +51,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetEditCLPostedInfoCmd()
 		{
-			if (editCoverLInfoCmd == null)
+			if (editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_PostMaster_CoverLetterInfo")
 			{
 				editCoverLInfoCmd = new SqlCommand();
                 editCoverLInfoCmd.Connection = GetConnection();
@@ -79,7 +79,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetDeleteCLPostedInfoCmd()
 		{
-			if (deleteCoverLInfoCmd == null)
+			if (deleteCoverLInfoCmd == null || deleteCoverLInfoCmd.CommandText != "sp_del_PostMaster_CoverLetterInfo")
 			{
 				deleteCoverLInfoCmd = new SqlCommand();
                 deleteCoverLInfoCmd.Connection = GetConnection();
@@ -151,12 +151,12 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Builds the cover-letter update command for sp_upd_CoverLetter and caches it in
-		/// editCoverLCmd, the field GetEditCLPostedCmd also uses. The first call on an instance
-		/// fixes the procedure, so a later call to the other builder gets this command back.
+		/// editCoverLCmd, the field GetEditCLPostedCmd also uses. The command is rebuilt when the
+		/// field holds the command built for the other procedure.
 		/// </summary>
 		private SqlCommand GetEditCLCmd()
 		{
-			if (editCoverLCmd == null)
+			if (editCoverLCmd == null || editCoverLCmd.CommandText != "sp_upd_CoverLetter")
 			{
 				editCoverLCmd = new SqlCommand();
                 editCoverLCmd.Connection = GetConnection();
@@ -225,12 +225,12 @@ namespace Secretary.DataAccess
 		/// <summary>
 		/// Builds the posted cover-letter update command, using sp_upd_PostMaster_CoverLetter keyed
 		/// by CompId, MPostDate and MPostId. It is cached in editCoverLCmd, the same field
-		/// GetEditCLCmd fills. Whichever of the two runs first on an instance decides which
-		/// procedure both update methods call afterwards.
+		/// GetEditCLCmd fills. The command is rebuilt when the field holds the command built for
+		/// the other procedure.
 		/// </summary>
 		private SqlCommand GetEditCLPostedCmd()
 		{
-			if (editCoverLCmd == null)
+			if (editCoverLCmd == null || editCoverLCmd.CommandText != "sp_upd_PostMaster_CoverLetter")
 			{
 				editCoverLCmd = new SqlCommand();
                 editCoverLCmd.Connection = GetConnection();
@@ -289,7 +289,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_EGMInfoCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_EGMInfo")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -329,7 +329,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetExist_PostMaster_EGMInfoCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_PostMaster_EGMInfo")
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -366,7 +366,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_EGMInfoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_EGMInfo")
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -420,7 +420,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAddEGMInfoCmd()
 		{
-			if (insertEGMInfoCmd == null)
+			if (insertEGMInfoCmd == null || insertEGMInfoCmd.CommandText != "sp_add_EGMInfo")
 			{
 				insertEGMInfoCmd = new SqlCommand();
                 insertEGMInfoCmd.Connection = GetConnection();
@@ -483,12 +483,12 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Builds the posted EGM insert command for sp_add_PostMaster_EGMInfo. It shares the
-		/// insertEGMInfoCmd cache with GetAddEGMInfoCmd, so the first one built on an instance is
-		/// reused by both add methods.
+		/// insertEGMInfoCmd cache with GetAddEGMInfoCmd, and is rebuilt when the cache holds the
+		/// command built for the other procedure.
 		/// </summary>
 		private SqlCommand GetAddEGMInfoPostedCmd()
 		{
-			if (insertEGMInfoCmd == null)
+			if (insertEGMInfoCmd == null || insertEGMInfoCmd.CommandText != "sp_add_PostMaster_EGMInfo")
 			{
 				insertEGMInfoCmd = new SqlCommand();
                 insertEGMInfoCmd.Connection = GetConnection();
@@ -558,7 +558,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetUpdEGMInfoCmd()
 		{
-			if (editEGMInfoCmd == null)
+			if (editEGMInfoCmd == null || editEGMInfoCmd.CommandText != "sp_upd_EGMInfo")
 			{
 				editEGMInfoCmd = new SqlCommand();
                 editEGMInfoCmd.Connection = GetConnection();
@@ -622,12 +622,12 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Builds the posted EGM update command for sp_upd_PostMaster_EGMInfo. It shares the
-		/// editEGMInfoCmd cache with GetUpdEGMInfoCmd, so the first builder called on an instance
-		/// decides which procedure both update methods use.
+		/// editEGMInfoCmd cache with GetUpdEGMInfoCmd, and is rebuilt when the cache holds the
+		/// command built for the other procedure.
 		/// </summary>
 		private SqlCommand GetUpdEGMInfoPostedCmd()
 		{
-			if (editEGMInfoCmd == null)
+			if (editEGMInfoCmd == null || editEGMInfoCmd.CommandText != "sp_upd_PostMaster_EGMInfo")
 			{
 				editEGMInfoCmd = new SqlCommand();
                 editEGMInfoCmd.Connection = GetConnection();
