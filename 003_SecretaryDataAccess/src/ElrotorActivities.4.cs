@@ -10,7 +10,7 @@ namespace Secretary.DataAccess
 	{
 		private SqlCommand GetUpdateCoverLetterInfoIncorporationReorderCmd()
 		{
-			if( existCmd == null )
+			if( existCmd == null || existCmd.CommandText != "sp_upd_CoverLetterInfoIncorporation_ReOrderIt" )
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -43,7 +43,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCoverLetterInfoIncorporationMaxOrderNoCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetterInfoIncorporation_MaxOrderNo" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -101,7 +101,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCoverLetterIncorporationCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetterIncorporation" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -145,7 +145,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCoverLetterInc2Cmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetterIncorporation2" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -212,7 +212,7 @@ namespace Secretary.DataAccess
         
 		private SqlCommand GetInsertCLInfoIncCmd()
 		{
-			if( insertCoverLInfoCmd == null )
+			if( insertCoverLInfoCmd == null || insertCoverLInfoCmd.CommandText != "sp_add_CoverLetterInfoIncorporation" )
 			{
 				insertCoverLInfoCmd = new SqlCommand();
 				insertCoverLInfoCmd.Connection = GetConnection();
@@ -238,7 +238,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetEditCLInfoIncCmd()
 		{
-			if( editCoverLInfoCmd == null )
+			if( editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_CoverLetterInfoIncorporation" )
 			{
 				editCoverLInfoCmd = new SqlCommand();
 				editCoverLInfoCmd.Connection = GetConnection();
@@ -260,7 +260,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetDeleteCLInfoIncCmd()
 		{
-			if( deleteCoverLInfoCmd == null )
+			if( deleteCoverLInfoCmd == null || deleteCoverLInfoCmd.CommandText != "sp_del_CoverLetterInfoIncorporation" )
 			{
 				deleteCoverLInfoCmd = new SqlCommand();
 				deleteCoverLInfoCmd.Connection = GetConnection();
@@ -321,7 +321,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetEditCLIncCmd()
 		{
-			if( editCoverLCmd == null )
+			if( editCoverLCmd == null || editCoverLCmd.CommandText != "sp_upd_CoverLetterIncorporation" )
 			{
 				editCoverLCmd = new SqlCommand();
 				editCoverLCmd.Connection = GetConnection();
@@ -386,7 +386,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCertificateCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_print_Certificate" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -433,7 +433,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetBlankCertificateCmd()
 		{
-			if( selectCmd == null )
+			if( selectCmd == null || selectCmd.CommandText != "sp_print_BlankCertificate" )
 			{
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -468,12 +468,12 @@ namespace Secretary.DataAccess
 		}
 
 		/// <summary>
-		/// Unlike the other builders, this one always creates a new command and overwrites
-		/// selectCmd on every call.
+		/// Unlike the other builders, this one always creates a new command and does not store
+		/// it in the shared selectCmd field.
 		/// </summary>
 		private SqlCommand GetBusRegisterNumberCmd()
 		{
-			selectCmd = new SqlCommand();
+			SqlCommand selectCmd = new SqlCommand();
 			selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 			selectCmd.CommandText = "sp_get_Company_BusRegisterNumber";
 			selectCmd.Parameters.Add("@CompId", SqlDbType.Int);
@@ -510,7 +510,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetValidMPostDateCmd()
         {
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_chk_PostMaster_Valid_PostDate")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -551,7 +551,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetValidUnPostItemCmd()
 		{
-            if (existCmd == null)
+            if (existCmd == null || existCmd.CommandText != "sp_chk_PostMaster_Valid_UnPostDate")
             {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -595,7 +595,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetUnPost_MultiplePostCmd()
         {
-            if (this.selectCmd == null)
+            if (this.selectCmd == null || this.selectCmd.CommandText != "sp_unPost_MultipleActivity")
             {
                 this.selectCmd = new SqlCommand();
                 this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -678,7 +678,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMultipleActivityPostedCmd()
 		{
-			if( this.selectCmd == null )
+			if( this.selectCmd == null || this.selectCmd.CommandText != "sp_get_Posted_Activities" )
 			{
 				this.selectCmd = new SqlCommand();
 				this.selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
