@@ -125,7 +125,7 @@ namespace Secretary.DataAccess {
         /// </summary>
         SqlCommand GetPost_MultiplePostCmd() {
 
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_post_MultipleActivity") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_post_MultipleActivity";
@@ -228,7 +228,7 @@ namespace Secretary.DataAccess {
         /// after execution.
         /// </summary>
         SqlCommand GetExist_MemberActDetailNoteCmd() {
-            if (existCmd == null) {
+            if (existCmd == null || existCmd.CommandText != "sp_exists_MemberActDetailNote") {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 existCmd.CommandText = "sp_exists_MemberActDetailNote";
@@ -390,7 +390,7 @@ namespace Secretary.DataAccess {
         /// without ItemNo.
         /// </summary>
         SqlCommand Get_NoteInfo_AllCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetailNote_All") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_MemberActDetailNote_All";
@@ -407,7 +407,7 @@ namespace Secretary.DataAccess {
         /// Builds the command for a single item. It takes the four activity keys plus ItemNo.
         /// </summary>
         SqlCommand Get_NoteInfoCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetailNote") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_MemberActDetailNote";
@@ -555,7 +555,7 @@ namespace Secretary.DataAccess {
         /// reads.
         /// </summary>
         SqlCommand GetExist_PrintInfoCmd() {
-            if (existCmd == null) {
+            if (existCmd == null || existCmd.CommandText != "sp_exists_PrintInfo") {
                 existCmd = new SqlCommand();
                 existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 existCmd.CommandText = "sp_exists_PrintInfo";
@@ -588,7 +588,7 @@ namespace Secretary.DataAccess {
         /// Builds the command that reads print settings by company id only.
         /// </summary>
         SqlCommand Get_PrintInfoCmd() {
-            if (selectCmd == null) {
+            if (selectCmd == null || selectCmd.CommandText != "sp_get_PrintInfo") {
                 selectCmd = new SqlCommand();
                 selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
                 selectCmd.CommandText = "sp_get_PrintInfo";
