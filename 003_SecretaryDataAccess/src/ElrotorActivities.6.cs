@@ -40,7 +40,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		SqlCommand Get_PostMaster_PrintInfoCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_PostMaster_PrintInfo") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_PostMaster_PrintInfo";
@@ -78,7 +78,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignMemberCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignMember") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignMember";
@@ -119,7 +119,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignResDirectorCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignResDirector") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignResDirector";
@@ -167,7 +167,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignCTCCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignCTC") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignCTC";
@@ -208,7 +208,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_CoverLetter_AllSignByCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_CoverLetter_AllSignBy") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_CoverLetter_AllSignBy";
@@ -246,7 +246,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignExtSecretaryCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignExtSecretary") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignExtSecretary";
@@ -287,7 +287,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignExtDirectorCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignExtDirector") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignExtDirector";
@@ -328,7 +328,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignFormDirectorCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignFormDirector") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignFormDirector";
@@ -370,7 +370,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand Get_SignFormSecretaryCmd()
 		{
-			if (selectCmd == null) {
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SignFormSecretary") {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				selectCmd.CommandText = "sp_get_SignFormSecretary";
@@ -428,7 +428,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetEditSignMemberCmd()
 		{
-			if (editSignMemCmd == null) {
+			if (editSignMemCmd == null || editSignMemCmd.CommandText != "sp_upd_SignMember") {
 				editSignMemCmd = new SqlCommand();
 				editSignMemCmd.Connection = GetConnection();
 				editSignMemCmd.CommandText = "sp_upd_SignMember";
@@ -480,7 +480,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetEditSignResDirectorCmd()
 		{
-			if (editSignResDirCmd == null) {
+			if (editSignResDirCmd == null || editSignResDirCmd.CommandText != "sp_upd_SignResDirector") {
 				editSignResDirCmd = new SqlCommand();
 				editSignResDirCmd.Connection = GetConnection();
 				editSignResDirCmd.CommandText = "sp_upd_SignResDirector";
@@ -529,7 +529,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetEditSignCTCCmd()
 		{
-			if (editSignResDirCmd == null) {
+			if (editSignResDirCmd == null || editSignResDirCmd.CommandText != "sp_upd_SignCTC") {
 				editSignResDirCmd = new SqlCommand();
 				editSignResDirCmd.Connection = GetConnection();
 				editSignResDirCmd.CommandText = "sp_upd_SignCTC";
@@ -570,7 +570,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignMemberCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignMember") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignMember";
@@ -609,7 +609,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignResDirectorCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignResDirector") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignResDirector";
@@ -646,7 +646,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignExtSecretaryCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignExtSecretary") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignExtSecretary";
@@ -684,7 +684,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignExtDirectorCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignExtDirector") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignExtDirector";
@@ -720,7 +720,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignFormDirectorCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignFormDirector") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignFormDirector";
@@ -756,7 +756,7 @@ namespace Secretary.DataAccess
 
 		SqlCommand GetExist_SignFormSecretaryCmd()
 		{
-			if (existCmd == null) {
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SignFormSecretary") {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 				existCmd.CommandText = "sp_exists_SignFormSecretary";
@@ -796,11 +796,11 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Unlike the other builders, this one creates a new command and connection on every call
-		/// and stores it in selectCmd.
+		/// and does not store it in the shared selectCmd field.
 		/// </summary>
 		SqlCommand GetMPostIdCmd()
 		{
-			selectCmd = new SqlCommand();
+			SqlCommand selectCmd = new SqlCommand();
 			selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
 			selectCmd.CommandText = "sp_get_PostMaster_MPostId";
 
