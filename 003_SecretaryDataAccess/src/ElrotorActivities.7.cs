@@ -19,7 +19,7 @@ namespace Secretary.DataAccess {
 		/// values on the cached command.
 		/// </summary>
 		private SqlCommand GetPostMasterCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_MultipleActivity_Posted" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_MultipleActivity_Posted";
@@ -118,7 +118,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetExistPostMasterCmd() {			
-			if( existCmd == null ) {
+			if( existCmd == null || existCmd.CommandText != "sp_exists_PostMaster" ) {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				existCmd.CommandText = "sp_exists_PostMaster";
@@ -150,7 +150,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetExistPostMaster2Cmd() {			
-			if( existCmd == null ) {
+			if( existCmd == null || existCmd.CommandText != "sp_exists_PostMasterRecord" ) {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				existCmd.CommandText = "sp_exists_PostMasterRecord";
@@ -179,7 +179,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetExistPostMaster_MemberActCmd() {			
-			if( existCmd == null ) {
+			if( existCmd == null || existCmd.CommandText != "sp_exists_PostMaster_MemberAct" ) {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				existCmd.CommandText = "sp_exists_PostMaster_MemberAct";
@@ -272,7 +272,7 @@ namespace Secretary.DataAccess {
 		/// and activity keys.
 		/// </summary>
 		private SqlCommand GetSelectCertNosCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CertificateNos" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_CertificateNos";
@@ -314,7 +314,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptFirstDirectorMeetingCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_RptFirstDirectorMeeting" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_RptFirstDirectorMeeting";
@@ -343,7 +343,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptHeaderCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_RptHeader" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_RptHeader";
@@ -373,7 +373,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptHeaderPostedCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_RptHeader_Posted" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_RptHeader_Posted";
@@ -412,7 +412,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptCoverLetterCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_RptCoverLetter" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_RptCoverLetter";
@@ -447,7 +447,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptCoverLetterIncCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_RptCoverLetterIncorporation" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_RptCoverLetterIncorporation";
@@ -480,7 +480,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptCapitalInfoCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CapitalInfo" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_CapitalInfo";
@@ -515,7 +515,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetRptCapitalInfoPostedCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_CapitalInfo_Posted" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_CapitalInfo_Posted";
@@ -550,7 +550,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand Get_ActiveDirectorNameCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_DirectorActDetail_ActiveDirector" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_DirectorActDetail_ActiveDirector";
@@ -582,7 +582,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetPostMaster_DividendActDetailCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_PostMaster_DividendActDetail" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_PostMaster_DividendActDetail";
@@ -623,7 +623,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetDividendVoucherCmd() {
-			if( selectCmd == null ) {
+			if( selectCmd == null || selectCmd.CommandText != "sp_get_DividendVoucher" ) {
 				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				selectCmd.CommandText = "sp_get_DividendVoucher";
@@ -661,7 +661,7 @@ namespace Secretary.DataAccess {
 		}
 
 		private SqlCommand GetExist_DividendActDetailEventIdCmd() {			
-			if( existCmd == null ) {
+			if( existCmd == null || existCmd.CommandText != "sp_exists_DividendActDetail_By_EventId" ) {
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection( MyConfiguration.ConnectionString );
 				existCmd.CommandText = "sp_exists_DividendActDetail_By_EventId";
