@@ -17,7 +17,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetEditDividendActDetailCmd()
 		{
-			if (editAActDCmd == null)
+			if (editAActDCmd == null || editAActDCmd.CommandText != "sp_upd_DividendActDetail")
 			{
 				editAActDCmd = new SqlCommand();
 				editAActDCmd.Connection = this.GetConnection();
@@ -105,7 +105,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAddDividendActDetailCmd()
 		{
-			if (insertAActDCmd == null)
+			if (insertAActDCmd == null || insertAActDCmd.CommandText != "sp_add_DividendActDetail")
 			{
 				insertAActDCmd = new SqlCommand();
 				insertAActDCmd.Connection = this.GetConnection();
@@ -178,7 +178,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetDelDividendActDetailCmd()
 		{
-			if (deleteAActDCmd == null)
+			if (deleteAActDCmd == null || deleteAActDCmd.CommandText != "sp_del_DividendActDetail")
 			{
 				deleteAActDCmd = new SqlCommand();
 				deleteAActDCmd.Connection = this.GetConnection();
@@ -286,7 +286,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAddDividendActCmd()
 		{
-			if (insertAActCmd == null)
+			if (insertAActCmd == null || insertAActCmd.CommandText != "sp_add_DividendAct")
 			{
 				insertAActCmd = new SqlCommand();
 				insertAActCmd.Connection = this.GetConnection();
@@ -388,7 +388,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetDelDividendActCmd()
 		{
-			if (deleteAActCmd == null)
+			if (deleteAActCmd == null || deleteAActCmd.CommandText != "sp_del_DividendAct")
 			{
 				deleteAActCmd = new SqlCommand();
 				deleteAActCmd.Connection = this.GetConnection();
