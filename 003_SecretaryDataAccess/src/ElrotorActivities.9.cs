@@ -70,7 +70,7 @@ namespace Secretary.DataAccess
 		{
 			// The command is built once and cached in the field. Later calls reuse it, and only
 			// the row values bound through SourceColumn change.
-			if (editCDCmd == null)
+			if (editCDCmd == null || editCDCmd.CommandText != "sp_upd_CompanySecretary_Orderno")
 			{
  				editCDCmd = new SqlCommand();
 				editCDCmd.Connection = GetConnection();
@@ -356,7 +356,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetEditSecretaryActDetailCmd()
 		{
-			if (editSActDCmd == null)
+			if (editSActDCmd == null || editSActDCmd.CommandText != "sp_upd_SecretaryActDetail")
 			{
  				editSActDCmd = new SqlCommand();
 				editSActDCmd.Connection = GetConnection();
@@ -454,9 +454,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetUpdateSecretaryActDetailOrderNoCmd()
 		{
-			// The command is cached in a field, so whichever command first fills this field is the
-			// one returned afterwards.
-			if (editSActDCmd == null)
+			// The command is cached in a field, and rebuilt when the field holds a command for
+			// another procedure.
+			if (editSActDCmd == null || editSActDCmd.CommandText != "sp_upd_SecretaryActDetail_OrderNo")
 			{
  				editSActDCmd = new SqlCommand();
 				editSActDCmd.Connection = GetConnection();
@@ -517,7 +517,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetSecretary_ActivityCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesSecretary")
 			{
  				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -561,7 +561,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetSecretary_ActivityRootOnlyCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_ActivitiesSecretary_RootOnly")
 			{
  				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -614,7 +614,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetSecretaryActDetailmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_SecretaryActDetail")
 			{
  				selectCmd = new SqlCommand();
 				selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -663,7 +663,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_SecretaryActOrPostMasterCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SecretaryAct_or_PostMaster")
 			{
  				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -714,7 +714,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_SecretaryActDetail2Cmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SecretaryActDetail_By_PersonId")
 			{
  				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -766,7 +766,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_SecretaryActHaveSubCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SecretaryAct_HaveSubActivity")
 			{
  				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -846,7 +846,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_SecretaryActCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SecretaryAct")
 			{
  				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -864,7 +864,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetExist_SecretaryAct2Cmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_SecretaryAct2")
 			{
  				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
