@@ -23,7 +23,7 @@ namespace Secretary.DataAccess
 			#region
 			// The command is cached, so parameters are added only on the first call. Adding them
 			// again would raise a duplicate-name error from the procedure call.
-			if (insertMemActD2Cmd==null)
+			if (insertMemActD2Cmd==null || insertMemActD2Cmd.CommandText!="sp_add_MemberActDetail_ConsoTo")
 			{
 				insertMemActD2Cmd = new SqlCommand();
 
@@ -172,7 +172,7 @@ namespace Secretary.DataAccess
 		private SqlCommand GetAddMemberActDetailCmd()
 		{
 			#region
-			if (insertMemActDCmd==null)
+			if (insertMemActDCmd==null || insertMemActDCmd.CommandText!="sp_add_MemberActDetail")
 			{
 				insertMemActDCmd = new SqlCommand();
 
