@@ -467,7 +467,7 @@ namespace StiReports
         {
             // This is resolved after printing, like Text415. The final text comes from
             // Text429_GetValue_End through the Text429_Sum fields.
-            e.Value = "#%#{Switch(Sum(Data187,MemberActDetailLoss.UnitShare) == 0, \"-\", Sum(Data186,MemberActDetailLoss.UnitShare) % 1 > 0, Sum(Data187,MemberActDetailLoss.UnitShare).ToString(\"#,###,###,##0.00\"),\r\n\tSum(Data187,MemberActDetailLoss.UnitShare) % 1 == 0, Sum(Data187,MemberActDetailLoss.UnitShare).ToString(\"#,###,###,##0\"))}";
+            e.Value = "#%#{Switch(Sum(Data187,MemberActDetailLoss.UnitShare) == 0, \"-\", Sum(Data187,MemberActDetailLoss.UnitShare) % 1 > 0, Sum(Data187,MemberActDetailLoss.UnitShare).ToString(\"#,###,###,##0.00\"),\r\n\tSum(Data187,MemberActDetailLoss.UnitShare) % 1 == 0, Sum(Data187,MemberActDetailLoss.UnitShare).ToString(\"#,###,###,##0\"))}";
 			e.StoreToPrinted = true;
         }
 		
