@@ -12,14 +12,14 @@ namespace StiReports
 			get
 			{
 				// The separator after the street part comes from the first case that matches. It
-				// is a space if the raw Address already ends with a comma, ", " if both Address
-				// and PostCode are non-blank, and a space if Address is blank. Line breaks inside
+				// is a space if the raw Address already ends with a comma, ", " if Address is
+				// non-blank and PostCode or Town is non-blank, and a space if Address is blank. Line breaks inside
 				// Address become ", ". Town and State are joined by ", " only when both are
 				// non-blank after trimming; otherwise a single space joins them. The whole string
 				// is trimmed, then any ",," is collapsed. For example, Address "12 High St",
 				// PostCode "3000", Town "Northgate" and State "Vic" give "12 High St, 3000
 				// Northgate, Vic".
-				return StiFunctionsStrings.Trim(SecretaryActDetail.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {SecretaryActDetail.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.Address)) > 0 && StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.PostCode)) > 0, ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.Address)) == 0, " "}) + SecretaryActDetail.PostCode + IIF((StiFunctionsStrings.Length(SecretaryActDetail.PostCode) > 0), " ", "") + SecretaryActDetail.Town + IIF(SecretaryActDetail.Town.Trim().Length > 0 && SecretaryActDetail.State.Trim().Length > 0, ", ", " ") + SecretaryActDetail.State).Replace(",,", ",");
+				return StiFunctionsStrings.Trim(SecretaryActDetail.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {SecretaryActDetail.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.Address)) > 0 && (StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.PostCode)) > 0 || StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.Town)) > 0), ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(SecretaryActDetail.Address)) == 0, " "}) + SecretaryActDetail.PostCode + IIF((StiFunctionsStrings.Length(SecretaryActDetail.PostCode) > 0), " ", "") + SecretaryActDetail.Town + IIF(SecretaryActDetail.Town.Trim().Length > 0 && SecretaryActDetail.State.Trim().Length > 0, ", ", " ") + SecretaryActDetail.State).Replace(",,", ",");
 			}
 		}
 		public virtual string ManagerActDetailAddressInfo
@@ -28,7 +28,7 @@ namespace StiReports
 			{
 				// This uses the same rules as SecretaryActDetailAddressInfo, applied to
 				// ManagerActDetail, and the two should be kept in step.
-				return StiFunctionsStrings.Trim(ManagerActDetail.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {ManagerActDetail.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.Address)) > 0 && StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.PostCode)) > 0, ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.Address)) == 0, " "}) + ManagerActDetail.PostCode + IIF((StiFunctionsStrings.Length(ManagerActDetail.PostCode) > 0), " ", "") + ManagerActDetail.Town + IIF(ManagerActDetail.Town.Trim().Length > 0 && ManagerActDetail.State.Trim().Length > 0, ", ", " ") + ManagerActDetail.State).Replace(",,", ",");
+				return StiFunctionsStrings.Trim(ManagerActDetail.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {ManagerActDetail.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.Address)) > 0 && (StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.PostCode)) > 0 || StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.Town)) > 0), ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(ManagerActDetail.Address)) == 0, " "}) + ManagerActDetail.PostCode + IIF((StiFunctionsStrings.Length(ManagerActDetail.PostCode) > 0), " ", "") + ManagerActDetail.Town + IIF(ManagerActDetail.Town.Trim().Length > 0 && ManagerActDetail.State.Trim().Length > 0, ", ", " ") + ManagerActDetail.State).Replace(",,", ",");
 			}
 		}
 		public virtual string MeetNoticeDateStr
@@ -159,7 +159,7 @@ namespace StiReports
 			{
 				// This uses the same one-line rules as SecretaryActDetailAddressInfo, applied to
 				// MemberActDetailLoss.
-				return StiFunctionsStrings.Trim(MemberActDetailLoss.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {MemberActDetailLoss.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.Address)) > 0 && StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.PostCode)) > 0, ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.Address)) == 0, " "}) + MemberActDetailLoss.PostCode + IIF((StiFunctionsStrings.Length(MemberActDetailLoss.PostCode) > 0), " ", "") + MemberActDetailLoss.Town + IIF(MemberActDetailLoss.Town.Trim().Length > 0 && MemberActDetailLoss.State.Trim().Length > 0, ", ", " ") + MemberActDetailLoss.State).Replace(",,", ",");
+				return StiFunctionsStrings.Trim(MemberActDetailLoss.Address.Replace(("\r\n"), ", ") + StiFunctionsProgrammingShortcut.Switch(new object[] {MemberActDetailLoss.Address.EndsWith(","), " ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.Address)) > 0 && (StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.PostCode)) > 0 || StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.Town)) > 0), ", ", StiFunctionsStrings.Length(StiFunctionsStrings.Trim(MemberActDetailLoss.Address)) == 0, " "}) + MemberActDetailLoss.PostCode + IIF((StiFunctionsStrings.Length(MemberActDetailLoss.PostCode) > 0), " ", "") + MemberActDetailLoss.Town + IIF(MemberActDetailLoss.Town.Trim().Length > 0 && MemberActDetailLoss.State.Trim().Length > 0, ", ", " ") + MemberActDetailLoss.State).Replace(",,", ",");
 			}
 		}
 		public override void SaveState(string stateName)
