@@ -585,7 +585,13 @@ namespace StiReports
         
         public void Text250__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "Sum(Data71,SplitTo.UnitShare)";
+            e.Value = "#%#{Sum(Data71,SplitTo.UnitShare)}";
+            e.StoreToPrinted = true;
+        }
+        
+        public string Text250_GetExcelValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return ToString((decimal)Stimulsoft.Report.StiReport.ChangeType(Text250_Sum1.GetValue(), typeof(decimal), true));
         }
         
         public void Text250__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
