@@ -146,6 +146,8 @@ namespace StiReports
                         "", 
                         (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetail.BusRegisterNo1) == 0), 
                         this.MemberActDetail.BusRegisterNo0, 
+                        (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetail.BusRegisterNo0) == 0), 
+                        this.MemberActDetail.BusRegisterNo1, 
                         ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetail.BusRegisterNo0) > 0) && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetail.BusRegisterNo1) > 0)), 
                         (this.MemberActDetail.BusRegisterNo0 + ('-' + this.MemberActDetail.BusRegisterNo1))}).ToString();
             }
@@ -170,13 +172,15 @@ namespace StiReports
         {
             get
             {
-                // The loss member's registration number uses the same three cases, in the same
+                // The loss member's registration number uses the same cases, in the same
                 // order, as the allotment member's number.
                 return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[] {
                         ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo0) == 0) && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo1) == 0)), 
                         "", 
                         (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo1) == 0), 
                         this.MemberActDetailLoss.BusRegisterNo0, 
+                        (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo0) == 0), 
+                        this.MemberActDetailLoss.BusRegisterNo1, 
                         ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo0) > 0) && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.MemberActDetailLoss.BusRegisterNo1) > 0)), 
                         (this.MemberActDetailLoss.BusRegisterNo0 + ('-' + this.MemberActDetailLoss.BusRegisterNo1))}).ToString();
             }
@@ -193,7 +197,7 @@ namespace StiReports
                         (this.AGMAct.Address.Replace("\r\n", ", ") + ((Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[] {
                             this.AGMAct.Address.EndsWith(","), 
                             " ", 
-                            ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.Address)) > 0) && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.PostCode)) > 0)), 
+                            ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.Address)) > 0) && ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.PostCode)) > 0) || (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.Town)) > 0))), 
                             ", ", 
                             (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.AGMAct.Address)) == 0), 
                             " "}) + ((this.AGMAct.PostCode + base.IIF((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.AGMAct.PostCode) > 0), " ", "") + (this.AGMAct.Town + (base.IIF(((this.AGMAct.Town.Trim().Length > 0) 
@@ -338,7 +342,7 @@ namespace StiReports
                         (this.ActRptHeader.RegAddress.Replace("\r\n", ", ") + ((Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[] {
                             this.ActRptHeader.RegAddress.EndsWith(","), 
                             " ", 
-                            ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegAddress)) > 0) && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegPostCode)) > 0)), 
+                            ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegAddress)) > 0) && ((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegPostCode)) > 0) || (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegTown)) > 0))), 
                             ", ", 
                             (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.RegAddress)) == 0), 
                             " "}) + ((this.ActRptHeader.RegPostCode + base.IIF((Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.ActRptHeader.RegPostCode) > 0), " ", "") + (this.ActRptHeader.RegTown + (base.IIF(((this.ActRptHeader.RegTown.Trim().Length > 0) 
