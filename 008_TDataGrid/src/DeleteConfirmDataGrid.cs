@@ -84,6 +84,8 @@ namespace TDataGrid
 				// Assumes DataSource is bound to a source whose rows are DataRowView. Any other
 				// source makes these casts throw.
 				CurrencyManager manager = (CurrencyManager) this.BindingContext[this.DataSource,this.DataMember];
+				if (manager.Position < 0)
+					return base.ProcessDialogKey (keyData);
 				DataRowView row = (DataRowView)manager.Current;
 				// While a row is being edited, Delete goes to the cell's text instead of removing
 				// the row, so no question is asked.
