@@ -157,7 +157,13 @@ namespace TDataGrid
 						if (m_LastHTI != null)
 						{   
 							// そのロウを選択する
-							this.Select(m_LastHTI.Row);
+							try
+							{
+								this.Select(m_LastHTI.Row);
+							}
+							catch
+							{
+							}
 						}
 						else				// 選択されていないならば
 						{
@@ -181,7 +187,13 @@ namespace TDataGrid
 						if (m_LastHTI != null)
 						{   
 							// そのロウを選択する
-							this.UnSelect(m_LastHTI.Row);
+							try
+							{
+								this.UnSelect(m_LastHTI.Row);
+							}
+							catch
+							{
+							}
 						}
 						else				// 選択されていないならば
 						{
