@@ -22,8 +22,8 @@ namespace Reports
 		/// <summary>
 		/// Shown after the signer's name in the footer. Built from the two register-number parts:
 		/// both empty gives "", No0 "123456" with an empty No1 gives "(123456)", and No0 "123456"
-		/// with No1 "A" gives "(123456-A)". It is computed once, in InitializeComponent, not per
-		/// letter.
+		/// with No1 "A" gives "(123456-A)". It is computed again from the header row each time
+		/// the footer text is built.
 		/// </summary>
 		public string LodgeBusregisterNumber;
 		public Stimulsoft.Report.Components.StiPage Page1;
@@ -67,7 +67,7 @@ namespace Reports
 			this.ReminderLetter = new ReminderLetterDataSource();
 			Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "LodgeBusregisterNumber", "LodgeBusregisterNumber", "", typeof(string), "(Switch(ReminderLetterHeader.LodgeBusRegisterNo0.Length == 0 && ReminderLetterHeader.LodgeBusRegisterNo1.Length == 0,\"\", ReminderLetterHeader.LodgeBusRegisterNo1.Length == 0,\"(\" + ReminderLetterHeader.LodgeBusRegisterNo0 + \")\", ReminderLetterHeader.LodgeBusRegisterNo1.Length > 0, \"(\" + ReminderLetterHeader.LodgeBusRegisterNo0 + \"-\" + ReminderLetterHeader.LodgeBusRegisterNo1 + \")\")).ToString()", false, true, false));
 			this.NeedsCompiling = false;
-			this.LodgeBusregisterNumber = Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(ReminderLetterHeader.LodgeBusRegisterNo0.Length == 0 && ReminderLetterHeader.LodgeBusRegisterNo1.Length == 0, "", ReminderLetterHeader.LodgeBusRegisterNo1.Length == 0, "(" + ReminderLetterHeader.LodgeBusRegisterNo0 + ")", ReminderLetterHeader.LodgeBusRegisterNo1.Length > 0, "(" + ReminderLetterHeader.LodgeBusRegisterNo0 + "-" + ReminderLetterHeader.LodgeBusRegisterNo1 + ")").ToString();
+			this.LodgeBusregisterNumber = this.GetLodgeBusregisterNumber();
 			this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV2;
 			this.ReferencedAssemblies = new string[] {
 				"System.Dll",
@@ -490,8 +490,18 @@ namespace Reports
 			this.Dictionary.DataSources.Add(this.ReminderLetterHeader);
 		}
 
+		private string GetLodgeBusregisterNumber()
+		{
+			string no0 = ReminderLetterHeader.LodgeBusRegisterNo0 ?? "";
+			string no1 = ReminderLetterHeader.LodgeBusRegisterNo1 ?? "";
+			if (no0.Length == 0 && no1.Length == 0) return "";
+			if (no1.Length == 0) return "(" + no0 + ")";
+			return "(" + no0 + "-" + no1 + ")";
+		}
+
 		public void RichText3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
+			this.LodgeBusregisterNumber = this.GetLodgeBusregisterNumber();
 			// __LP__ and __RP__ are written in place of the RTF braces throughout these strings.
 			// Values joined into the RTF are not escaped, so any backslash or brace in them
 			// reaches the RTF parser as markup.
