@@ -97,6 +97,11 @@ namespace Secretary.Controls
 			}
 			else
 			{
+				if (myCSTextBox.Visible && !myCSTextBox.ReadOnly)
+				{
+					myCSTextBox.Text = instantText;
+					_Editing = true;
+				}
 				int nLength = myCSTextBox.Text.Length;
 				myCSTextBox.Select(nLength, 0);
 			}
