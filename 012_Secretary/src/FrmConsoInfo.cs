@@ -89,7 +89,10 @@ namespace Secretary
                         e.Cancel = true;
                 }
                 else
+                {
+                    CancelSave();
                     this.DialogResult = DialogResult.Cancel;
+                }
             }
             base.OnClosing(e);
         }
@@ -139,7 +142,7 @@ namespace Secretary
                 // Deleted rows stay in the table until changes are accepted, and reading their
                 // fields throws, so they must be skipped here and in every other loop over these
                 // tables.
-                if (row.RowState != DataRowState.Deleted)
+                if (row.RowState != DataRowState.Deleted && row.MemberId == this.memberId)
                 {
                     dFromUnitShareCash += row.UnitShareCash;
                     dFromUnitShareOtherwise += row.UnitShareOtherwise;
@@ -148,7 +151,7 @@ namespace Secretary
 
             foreach (DsElrotorActivity.ConsoToRow row in dsConso.ConsoTo)
             {
-                if (row.RowState != DataRowState.Deleted)
+                if (row.RowState != DataRowState.Deleted && row.MemberId == this.memberId)
                 {
                     dToUnitShareCash += row.UnitShareCash;
                     dToUnitShareOtherwise += row.UnitShareOtherwise;
