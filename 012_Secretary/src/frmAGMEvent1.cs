@@ -634,6 +634,11 @@ namespace Secretary
 				// The editor text goes only to the current row, but the year-end period is copied
 				// to every row in the table. All rows therefore always share one period.
 				case ActionCode.AGM: // AGM
+                    if (rowAGMActD == null)
+                    {
+                        StatusBar_Message("Error : No current record to save");
+                        return;
+                    }
                     //get current row
 					rowAGMActD.Body = richEditControlBody.RtfText;
 					rowAGMActD.Agenda = richEditControlAgenda.RtfText;                    
@@ -659,6 +664,11 @@ namespace Secretary
 
 					break;
 				case ActionCode.Meeting: // General Meeting
+                    if (rowMeetActD == null)
+                    {
+                        StatusBar_Message("Error : No current record to save");
+                        return;
+                    }
                     //get current row
 					rowMeetActD.Body = richEditControlBody.RtfText;
                     rowMeetActD.Agenda = richEditControlAgenda.RtfText;
