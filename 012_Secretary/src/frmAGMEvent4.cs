@@ -1007,6 +1007,11 @@ namespace Secretary
 			{
                 case ActionCode.AGM:
 					// Do Update in Event4
+					if (rowAGMActD == null)
+					{
+						StatusBar_Message("Error : No current record to save");
+						return;
+					}
 					rowAGMActD.Body = richEditControlBody.RtfText;
 					rowAGMActD.Agenda = richEditControlAgenda.RtfText;
 					rowAGMActD.ResoBody = richEditControlResoBody.RtfText;
@@ -1048,6 +1053,11 @@ namespace Secretary
 					break;
 				case ActionCode.Meeting:
 					// Do Update in Event4
+					if (rowMeetActD == null)
+					{
+						StatusBar_Message("Error : No current record to save");
+						return;
+					}
 					rowMeetActD.Body = richEditControlBody.RtfText;
 					rowMeetActD.Agenda = richEditControlAgenda.RtfText;
 					rowMeetActD.ResoBody = richEditControlResoBody.RtfText;
@@ -1195,7 +1205,7 @@ namespace Secretary
 		{
 			// Only rows with a negative PersonId can be deleted. For any other row the link does
 			// nothing and shows no message.
-			if (cmDatasetInfo.Position != -1)
+			if (cmDatasetInfo != null && cmDatasetInfo.Position != -1)
 			{
 				switch (currentAction)
 				{
