@@ -52,6 +52,9 @@ namespace Secretary
             
                 [DllImport("shell32.Dll")]
                 public static extern int SHQueryRecycleBin(string pszRootPath, ref SHQUERYRBINFO pSHQueryRBInfo);
+
+                [DllImport("user32.dll")]
+                public static extern bool DestroyIcon(IntPtr hIcon);
             }
             #endregion
             /// <summary>
@@ -429,6 +432,7 @@ namespace Secretary
             DirectoryInfo SourceDirectoryInfo = new DirectoryInfo(SourceDirectory);
             DirectoryInfo TargetDirectoryInfo = new DirectoryInfo(TargetDirectory);
             if (!SourceDirectoryInfo.Exists) return;
+            DirectoryInfo[] dirs = SourceDirectoryInfo.GetDirectories();
             if (!TargetDirectoryInfo.Exists)
             {
                 TargetDirectoryInfo.Create();
@@ -438,7 +442,6 @@ namespace Secretary
             {
                 File.Copy(files[i].FullName, TargetDirectoryInfo.FullName + "\\" + files[i].Name, true);
             }
-            DirectoryInfo[] dirs = SourceDirectoryInfo.GetDirectories();
             for (int j = 0; j < dirs.Length; j++)
             {
                 CopyDirectory(dirs[j].FullName, TargetDirectoryInfo.FullName + "\\" + dirs[j].Name);
@@ -529,7 +532,7 @@ namespace Secretary
                             {
                                 foreach(TreeNode thirdNode in subNode.Nodes)
                                 {
-                                    thirdNode.Tag = aNode.Tag + "\\" + subNode.Text;
+                                    thirdNode.Tag = aNode.Tag + "\\" + thirdNode.Text;
                                 }
                             }
                         }
@@ -603,15 +606,15 @@ namespace Secretary
 
         /// <summary>
         /// Returns {type, modified, size}. Callers add them as subitems in column order Size, Type,
-        /// Modified, that is info[2], info[0], info[1]. A path with a dot anywhere in it is read as
-        /// a file, and one without as a folder. Any exception turns all three into "Unknown".
+        /// Modified, that is info[2], info[0], info[1]. A path that names an existing file is read
+        /// as a file, and any other as a folder. Any exception turns all three into "Unknown".
         /// </summary>
         private string[] getFileInfo(string path)
         {
             string[] info = new string[3];
             try
             {
-                if (path.IndexOf(".") != -1)
+                if (File.Exists(path))
                 {
                     FileInfo currentFile = new FileInfo(path);
                     double size = 0;
@@ -746,6 +749,7 @@ namespace Secretary
                 }
                 else
                     comunalItem.ImageIndex = foundID;
+                Win32.DestroyIcon(shinfo.hIcon);
                 comunalItem.Tag = subFile.FullName;
                 if(!listView1.Items.Contains(comunalItem))
                 listView1.Items.Add(comunalItem);
@@ -865,7 +869,7 @@ namespace Secretary
                     return;
                 item = listView1.FocusedItem.Tag.ToString();
                 oldItem = listView1.FocusedItem;
-                if (item.IndexOf(".") == -1)
+                if (Directory.Exists(item))
                 {
                     // The row's list index is used as the child node index, so folder rows must
                     // lead the list in the same order as the node's children. Selecting the child
@@ -894,7 +898,7 @@ namespace Secretary
                     return;
                 item = listView1.FocusedItem.Tag.ToString();
                 oldItem = listView1.FocusedItem;
-                if (item.IndexOf(".") == -1)
+                if (Directory.Exists(item))
                 {
                     oldNode = treeView1.SelectedNode.Nodes[listView1.FocusedItem.Index];
                     treeView1.SelectedNode = oldNode;
@@ -1010,7 +1014,9 @@ namespace Secretary
                             listView1.Items.Add(NewItem);
                             if (NewItem.Text.IndexOf(".") == -1)
                             {
-                                treeView1.SelectedNode.Nodes.Add((TreeNode)oldNode.Clone());
+                                TreeNode newNode = (TreeNode)oldNode.Clone();
+                                newNode.Tag = NewItem.Tag.ToString();
+                                treeView1.SelectedNode.Nodes.Add(newNode);
                                 if (oldNode == treeView1.SelectedNode)
                                 {
                                     CopyDirectory(item, NewItem.Tag.ToString());
@@ -1070,7 +1076,9 @@ namespace Secretary
                             listView1.Items.Add(NewItem);
                             if (NewItem.Text.IndexOf(".") == -1)
                             {
-                                treeView1.SelectedNode.Nodes.Add((TreeNode)oldNode.Clone());
+                                TreeNode newNode = (TreeNode)oldNode.Clone();
+                                newNode.Tag = NewItem.Tag.ToString();
+                                treeView1.SelectedNode.Nodes.Add(newNode);
                                 CopyDirectory(item, NewItem.Tag.ToString());
                             }
                             else
@@ -1338,6 +1346,7 @@ namespace Secretary
                     {
                         cutImageId = foundID;
                     }
+                    Win32.DestroyIcon(shinfo.hIcon);
                     using (frmDialogText fd = new frmDialogText())
                     {
                         fd.Package = frmDialogText.Selection.Edit;
@@ -1442,7 +1451,7 @@ namespace Secretary
                 using (frmDialogText fd = new frmDialogText())
                 {
                     fd.Package = frmDialogText.Selection.Edit;
-                    fd.aName = existingFile.Name.Replace(existingFile.Extension, "");
+                    fd.aName = existingFile.Extension == "" ? existingFile.Name : existingFile.Name.Replace(existingFile.Extension, "");
                     fd.dialogTitle = "Rename attachment file name to";
                     if (fd.ShowDialog(this) == DialogResult.OK)
                     {
@@ -1469,6 +1478,7 @@ namespace Secretary
         {
             treeView1.Nodes.Clear();
             listView1.Items.Clear();
+            fillFiles = false;
             // Reruns the whole load, so base.OnLoad raises Load again, with null EventArgs.
             this.OnLoad(null);
         }
@@ -1495,7 +1505,7 @@ namespace Secretary
                 foreach (string fileName in files)
                 {
                     FileInfo curFile = new FileInfo(fileName);
-                    string curFileName = curFile.Name.Replace(curFile.Extension, "");
+                    string curFileName = curFile.Extension == "" ? curFile.Name : curFile.Name.Replace(curFile.Extension, "");
                     Win32.SHGetFileInfo(curFile.FullName
                                     , 0
                                     , ref shinfo
@@ -1533,6 +1543,7 @@ namespace Secretary
                     {
                         cutImageId = foundID;
                     }
+                    Win32.DestroyIcon(shinfo.hIcon);
                     if (this.AttachDocument(fileName, treeView1.SelectedNode.Tag.ToString(), curFileName, curFile.Extension))
                     {
                         System.IO.File.Delete(fileName);
@@ -1544,7 +1555,7 @@ namespace Secretary
                 foreach (string fileName in files)
                 {
                     FileInfo curFile = new FileInfo(fileName);
-                    string curFileName = curFile.Name.Replace(curFile.Extension, "");
+                    string curFileName = curFile.Extension == "" ? curFile.Name : curFile.Name.Replace(curFile.Extension, "");
                     Win32.SHGetFileInfo(curFile.FullName
                                     , 0
                                     , ref shinfo
@@ -1582,6 +1593,7 @@ namespace Secretary
                     {
                         cutImageId = foundID;
                     }
+                    Win32.DestroyIcon(shinfo.hIcon);
                     this.AttachDocument(fileName, treeView1.SelectedNode.Tag.ToString(), curFileName, curFile.Extension);
                 }
             }
@@ -1626,7 +1638,7 @@ namespace Secretary
                                 if (File.Exists(fileName))
                                 {
                                     FileInfo curFile = new FileInfo(fileName);
-                                    string curFileName = curFile.Name.Replace(curFile.Extension, "");
+                                    string curFileName = curFile.Extension == "" ? curFile.Name : curFile.Name.Replace(curFile.Extension, "");
                                     Win32.SHGetFileInfo(curFile.FullName
                                                     , 0
                                                     , ref shinfo
@@ -1665,6 +1677,7 @@ namespace Secretary
                                     {
                                         cutImageId = foundID;
                                     }
+                                    Win32.DestroyIcon(shinfo.hIcon);
 
 
                                     if (this.AttachDocument(fileName, treeView1.SelectedNode.Tag.ToString(), curFileName, curFile.Extension))
@@ -1683,7 +1696,7 @@ namespace Secretary
                                 if (File.Exists(fileName))
                                 {
                                     FileInfo curFile = new FileInfo(fileName);
-                                    string curFileName = curFile.Name.Replace(curFile.Extension, "");
+                                    string curFileName = curFile.Extension == "" ? curFile.Name : curFile.Name.Replace(curFile.Extension, "");
                                     Win32.SHGetFileInfo(curFile.FullName
                                                     , 0
                                                     , ref shinfo
@@ -1722,6 +1735,7 @@ namespace Secretary
                                     {
                                         cutImageId = foundID;
                                     }
+                                    Win32.DestroyIcon(shinfo.hIcon);
 
 
                                     this.AttachDocument(fileName, treeView1.SelectedNode.Tag.ToString(), curFileName, curFile.Extension);
