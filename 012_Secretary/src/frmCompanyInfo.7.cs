@@ -106,6 +106,7 @@ namespace Secretary
                     // The opening label is chosen in this priority: custom ID, then NRIC, then
                     // passport, then old I/C. The next block appends the number using the same
                     // priority, so the label and the number always come from the same branch.
+                    strIDNo = "";
                     if (Convert.ToBoolean(drDirectorRow["UseCustomID"]))
                         strIDNo = " (";
                     else if (drDirectorRow["ICNo0"].ToString().Length > 0)
