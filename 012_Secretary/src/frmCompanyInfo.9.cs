@@ -31,7 +31,7 @@ namespace Secretary
                 // A move is offered only over a real row other than the one being dragged.
                 // Hovering over the source row, empty space or a header shows no-drop, so DragDrop
                 // never fires there.
-                if (hit.InRow && hit.RowHandle != hitInfo.RowHandle && hit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (hitInfo.View == gridView && hit.InRow && hit.RowHandle != hitInfo.RowHandle && hit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                 {
                     e.Effect = DragDropEffects.Move;
                 }
@@ -109,7 +109,7 @@ namespace Secretary
                 DevExpress.XtraGrid.GridControl gridControl = sender as DevExpress.XtraGrid.GridControl;
                 DevExpress.XtraGrid.Views.Grid.GridView gridView = gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hit = gridView.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
-                if (hit.InRow && hit.RowHandle != hitInfo.RowHandle && hit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (hitInfo.View == gridView && hit.InRow && hit.RowHandle != hitInfo.RowHandle && hit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                 {
                     e.Effect = DragDropEffects.Move;
                 }

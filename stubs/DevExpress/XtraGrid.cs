@@ -270,8 +270,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     /// <summary>What lies under a point of the grid.</summary>
     public class GridHitInfo
     {
-        internal GridHitInfo(Point hitPoint, int rowHandle, bool inRow)
+        internal GridHitInfo(Point hitPoint, int rowHandle, bool inRow, GridView view)
         {
+            View = view;
             HitPoint = hitPoint;
             RowHandle = rowHandle;
             InRow = inRow;
@@ -280,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public Point HitPoint { get; }
         public int RowHandle { get; }
         public bool InRow { get; }
+        public GridView View { get; }
     }
 }
 
@@ -514,7 +516,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool inRow = hit.RowIndex >= 0 && (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader);
             int handle = !inRow ? GridControl.InvalidRowHandle
                 : grid.Rows[hit.RowIndex].IsNewRow ? GridControl.NewItemRowHandle : hit.RowIndex;
-            return new GridHitInfo(pt, handle, inRow);
+            return new GridHitInfo(pt, handle, inRow, this);
         }
 
         /// <summary>The DataRow shown at a row handle, or null for no data row.</summary>
