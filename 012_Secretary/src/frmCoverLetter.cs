@@ -1288,7 +1288,14 @@ namespace Secretary
 									int oOldOrderNo=rowCoverLetterInfo.OrderNo;
 									rowCoverLetterInfo.Delete();
 
-									actInfo.Update_CoverLetterInfo(dsCoverLetter);
+									if(isPosted)
+									{
+										actInfo.Update_PostMaster_CoverLetterInfo(dsCoverLetter);
+									}
+									else
+									{
+										actInfo.Update_CoverLetterInfo(dsCoverLetter);
+									}
 									break;
 								case Selection.CoverLetterIncorporation:
 									actInfo.Get_CoverLetterInfoIncorporation_MaxOrderNo(compId);
