@@ -1361,6 +1361,7 @@ namespace Secretary
 
                             case ActionCode.Edit_Appoint:
                             case ActionCode.Edit_FirstDirector:
+                            case ActionCode.Edit_AppointNewManagingDirector:
                             case ActionCode.Edit_Appoint_AlternateDirector:
                                 {
                                     try
@@ -1374,6 +1375,7 @@ namespace Secretary
                                                 if (this.isCreateNewPerson == true)
                                                 {
                                                     this.AddNewRecord_Into_Personal();
+                                                    this.isCreateNewPerson = false;
                                                 }
 
                                                 if (this.isCreateNewAddress == true)
@@ -1507,6 +1509,7 @@ namespace Secretary
                                         if (this.isCreateNewPerson == true)
                                         {
                                             this.AddNewRecord_Into_Personal();
+                                            this.isCreateNewPerson = false;
                                         }
                                         
                                         if (this.isCreateNewAddress == true)
@@ -1651,6 +1654,11 @@ namespace Secretary
                                     catch (System.Exception exp)
                                     {
                                         MessageBox.Show(this, exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                                        if (this.rowDirectorActDetail != null && this.rowDirectorActDetail.RowState == DataRowState.Added)
+                                        {
+                                            this.dsDir.DirectorActDetail.Rows.Remove(this.rowDirectorActDetail);
+                                        }
                                     }
                                     #endregion Save
                                     break;
