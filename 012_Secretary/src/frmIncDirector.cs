@@ -939,6 +939,14 @@ namespace Secretary
                     this.ReFill_MalaysiaState(this.dsSysPersonal.PersonalAddress[0].State);
                     this.cbState.Text = this.dsSysPersonal.PersonalAddress[0].State;
                 }
+                else
+                {
+                    this.addressId = 0;
+                    this.txtAddress.Text = null;
+                    this.txtPostCode.Text = null;
+                    this.txtTown.Text = null;
+                    this.cbState.Text = "";
+                }
                 if (this.dsSysPersonal.PersonalAddress.Count == 1)
                 {
                     this.btnBrAddress.Visible = false;
