@@ -882,8 +882,8 @@ namespace Secretary
                 this.txtTown.ReadOnly = true;
                 this.cbState.Enabled = false;
 
-                // The first address row is shown; a person with no address leaves the address
-                // fields as they were.
+                // The first address row is shown; a person with no address gets empty address
+                // fields.
                 if (dsSysPersonal.PersonalAddress.Count > 0)
                 {
                     this.addressId = dsSysPersonal.PersonalAddress[0].AddressId;
@@ -892,6 +892,14 @@ namespace Secretary
                     this.txtTown.Text = dsSysPersonal.PersonalAddress[0].Town;
                     ReFill_MalaysiaState(dsSysPersonal.PersonalAddress[0].State);
                     this.cbState.Text = dsSysPersonal.PersonalAddress[0].State;
+                }
+                else
+                {
+                    this.addressId = 0;
+                    this.txtAddress.Text = null;
+                    this.txtPostCode.Text = null;
+                    this.txtTown.Text = null;
+                    this.cbState.Text = "";
                 }
 
                 if (dsSysPersonal.PersonalAddress.Count == 1)
