@@ -180,6 +180,7 @@ namespace Secretary
                     }
 
                     // 證件
+                    strID = "";
                     if (Convert.ToBoolean(rowView["UseCustomID"]))
                     {
                         strID = " (";
@@ -762,7 +763,7 @@ namespace Secretary
                     dialog.Package = frmIncCompanyAllotment.ActionCode.Add;
                     dialog.compId = this.compId;
                     dialog.isCompany = bolCompany;
-                    dialog.BindData(this.dsComp, this.cmIncCompSecretary);
+                    dialog.BindData(this.dsComp, this.cmIncCompAllotment);
 
                     if (dialog.ShowDialog(this) == DialogResult.OK)
                     {
