@@ -104,7 +104,7 @@ namespace Secretary
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // A move is allowed only onto a real data row other than the one being dragged, so
                 // dropping a row onto itself shows the no-drop cursor.
-                if (hitInfo.InRow && hitInfo.RowHandle != srcHitInfo.RowHandle && hitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (srcHitInfo.View == view && hitInfo.InRow && hitInfo.RowHandle != srcHitInfo.RowHandle && hitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                     e.Effect = DragDropEffects.Move;
                 else
                     e.Effect = DragDropEffects.None;
@@ -189,7 +189,7 @@ namespace Secretary
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // This uses the same rule as the memorandum grid: drop only onto a different,
                 // valid row.
-                if (hitInfo.InRow && hitInfo.RowHandle != srcHitInfo.RowHandle && hitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (srcHitInfo.View == view && hitInfo.InRow && hitInfo.RowHandle != srcHitInfo.RowHandle && hitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                     e.Effect = DragDropEffects.Move;
                 else
                     e.Effect = DragDropEffects.None;
@@ -680,6 +680,15 @@ namespace Secretary
                     txtWithTown.Text = dsSysWithPersonal.PersonalAddress[0].Town;
                     ReFill_WithMalaysiaState(dsSysWithPersonal.PersonalAddress[0].State);
                     cbWithState.Text = dsSysWithPersonal.PersonalAddress[0].State;
+                }
+                else
+                {
+                    this.withAddressId = 0;
+                    curWithAddressId = this.withAddressId;
+                    txtWithAddress.Text = "";
+                    txtWithPostCode.Text = "";
+                    txtWithTown.Text = "";
+                    cbWithState.Text = "";
                 }
 
                 // With exactly one address there is nothing to choose, so browsing is hidden. With
