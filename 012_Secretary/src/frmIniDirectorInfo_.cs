@@ -243,6 +243,8 @@ namespace Secretary
                             rowDir.CreateDateTime = DateTime.Now;
                             rowDir.EditBy = 0;
                             rowDir.SetEditDateTimeNull();
+                            if (isCreateNewAddress)
+                                AddNewAddress_Into_Personal();
                             rowDir.AddressId = addressId;
                             rowDir.Address = address;
                             rowDir.PostCode = postCode;
@@ -572,6 +574,14 @@ namespace Secretary
                     txtTown.Text = dsSysPersonal.PersonalAddress[0].Town;
                     cbState.Text = dsSysPersonal.PersonalAddress[0].State;
 
+                }
+                else
+                {
+                    addressId = 0;
+                    txtAddress.Text = string.Empty;
+                    txtPostCode.Text = string.Empty;
+                    txtTown.Text = string.Empty;
+                    cbState.Text = string.Empty;
                 }
                 if (dsSysPersonal.PersonalAddress.Count == 1)
                     this.btnBrAddress.Visible = false;
