@@ -1946,6 +1946,14 @@ namespace Secretary
                     this.ReFill_MalaysiaState(dsSysPersonal.PersonalAddress[0].State);
                     cbState.Text = dsSysPersonal.PersonalAddress[0].State;
                 }
+                else
+                {
+                    addressId = 0;
+                    txtAddress.Text = null;
+                    txtPostCode.Text = null;
+                    txtTown.Text = null;
+                    cbState.Text = "";
+                }
 
 
                 // The address browser appears whenever the count is not exactly one, including
@@ -2084,6 +2092,14 @@ namespace Secretary
                     txtTown.Text = dsSysPersonal.PersonalAddress[0].Town;
                     this.ReFill_MalaysiaState(dsSysPersonal.PersonalAddress[0].State);
                     cbState.Text = dsSysPersonal.PersonalAddress[0].State;
+                }
+                else
+                {
+                    addressId = 0;
+                    txtAddress.Text = null;
+                    txtPostCode.Text = null;
+                    txtTown.Text = null;
+                    cbState.Text = "";
                 }
 
 
