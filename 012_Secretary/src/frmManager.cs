@@ -1538,9 +1538,9 @@ namespace Secretary
 					}
 					else if ((row.RowState != DataRowState.Deleted)  && (row.PersonId == this.personId) && row.IsHistory == true)
 					{
-                        // This compares curAppointDate, so callers must set it before calling. A
-                        // new appointment may not start before an earlier history row ended.
-                        if (this.curAppointDate < row.RRDate)
+                        // This compares the appointment date in the editor. A new appointment
+                        // may not start before an earlier history row ended.
+                        if (this.dtAppointDate.DateTime.Date < row.RRDate)
 						{
 							errorProvider.SetError(dtAppointDate, "Invalid Appoint Date");
 							StatusBar_Message("Error : Invalid Appoint Date");
@@ -1743,8 +1743,7 @@ namespace Secretary
 						return false;
 					}
 
-					// This must be set before CheckOverLapping, which reads curAppointDate while
-					// isRR is 0.
+					// curAppointDate follows the appointment date in the editor.
 					curAppointDate  = dtAppointDate.DateTime.Date;
 				
 					if (chkIsRemoval.Checked == true)
@@ -1876,10 +1875,6 @@ namespace Secretary
 							rowMan.RejectChanges();
 							return false;
 						}
-
-						// The deletion is written to the store here, during validation, before
-						// SaveRecord inserts the replacement row.
-						actInfo.Delete_Person_From_CompanyManager(dsMan);
 					}
 				
 					break;
@@ -2316,6 +2311,7 @@ namespace Secretary
 							errorProvider.SetError(btnSave, "Edit not allow when Activities already created");
 							StatusBar_Message("Error : Edit not allow when Activities already created");
 							btnSave.Focus();
+							if (haveMakeChange && rowMan != null) rowMan.RejectChanges();
 							break;
 						}
 
@@ -2367,6 +2363,11 @@ namespace Secretary
 							rowMan.EditBy = 0;
 							rowMan.SetEditDateTimeNull();
 
+							if (isCreateNewAddress == true)
+							{
+								AddNewAddress_Into_Personal();
+							}
+
 							rowMan.AddressId = addressId;
 							rowMan.Address = address;
 							rowMan.PostCode = postCode;
@@ -2394,6 +2395,10 @@ namespace Secretary
 							else if (isRR == 1)	rowMan.EventName = "Resignation";
 							else rowMan.EventName = "Removal";
 							rowMan.TrackId = Convert.ToString(new Guid());
+
+							// The old row's deletion is written to the store just before the
+							// replacement row is inserted.
+							actInfo.Delete_Person_From_CompanyManager(dsMan);
 
 							dsMan.CompanyManager.AddCompanyManagerRow(rowMan);
 								
@@ -2543,6 +2548,14 @@ namespace Secretary
 					this.txtPostCode.Text = dsSysPersonal.PersonalAddress[0].PostCode;
 					this.txtTown.Text = dsSysPersonal.PersonalAddress[0].Town;
 					this.cbState.Text = dsSysPersonal.PersonalAddress[0].State;
+				}
+				else
+				{
+					this.addressId = 0;
+					this.txtAddress.Text = string.Empty;
+					this.txtPostCode.Text = string.Empty;
+					this.txtTown.Text = string.Empty;
+					this.cbState.Text = string.Empty;
 				}
 
 				if (dsSysPersonal.PersonalAddress.Count == 1)
