@@ -402,7 +402,10 @@ namespace Secretary
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         
@@ -813,7 +816,8 @@ namespace Secretary
 				DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo targetHitInfo = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y))); 
 				// A move is allowed only over a real data row other than the one being dragged,
 				// and anything else shows the no-drop cursor.
-				if(targetHitInfo.InRow 
+				if(hitInfo.View == view
+					&& targetHitInfo.InRow 
 					&& targetHitInfo.RowHandle != hitInfo.RowHandle
 					&& targetHitInfo.RowHandle != GridControl.InvalidRowHandle)
 				{
@@ -909,7 +913,8 @@ namespace Secretary
                 DevExpress.XtraGrid.Views.Grid.GridView view = grid.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo targetHitInfo = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // Same drop rules as the director grid: only over another valid data row.
-                if (targetHitInfo.InRow
+                if (hitInfo.View == view
+                    && targetHitInfo.InRow
                     && targetHitInfo.RowHandle != hitInfo.RowHandle
                     && targetHitInfo.RowHandle != GridControl.InvalidRowHandle)
                 {
