@@ -94,7 +94,7 @@ namespace Secretary
                 // DragDrop is raised only when Effect is not None, so this test is what keeps
                 // MoveManagerRow from getting a drop on the source row itself, on a header, or on
                 // empty space.
-                if (targetHitInfo.InRow && targetHitInfo.RowHandle != sorceHitInfo.RowHandle && targetHitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (sorceHitInfo.View == view && targetHitInfo.InRow && targetHitInfo.RowHandle != sorceHitInfo.RowHandle && targetHitInfo.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                 {
                     e.Effect = DragDropEffects.Move;
                 }
