@@ -548,7 +548,7 @@ namespace Secretary.DataAccess
 		private SqlCommand GetInsertCmd()     {
 			// Parameters are bound by SourceColumn, so the Company DataTable must contain every
 			// column named here.
-			if(this.insertCmd == null)      {
+			if(this.insertCmd == null || this.insertCmd.CommandText != "sp_add_Company")      {
 				this.insertCmd = new SqlCommand();
 				this.insertCmd.Connection = GetConnection();
 				this.insertCmd.CommandText = "sp_add_Company";
