@@ -17,9 +17,9 @@ namespace Secretary.DataAccess
 		/// <returns></returns>
 		private SqlCommand GetUpdateIncMnAArticleOrderNoCmd()
 		{
-			// Built once and cached on this instance; later calls reuse the same command object
-			// and parameter collection.
-			if (editincCDCmd == null)
+			// Cached on this instance and built again when editincCDCmd holds another procedure;
+			// otherwise later calls reuse the same command object and parameter collection.
+			if (editincCDCmd == null || editincCDCmd.CommandText != "sp_upd_IncMnAArticle_Orderno")
 			{
 				editincCDCmd = new SqlCommand();
 				editincCDCmd.Connection = this.GetConnection();
@@ -263,7 +263,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetExistIncCompanyDirectorCmd()
 		{
-			if (existCmd == null)
+			if (existCmd == null || existCmd.CommandText != "sp_exists_IncCompanyDirector")
 			{
 				existCmd = new SqlCommand();
 				// Unlike the save commands, this uses a fresh connection from the configured
@@ -725,7 +725,7 @@ namespace Secretary.DataAccess
 		/// <returns>SqlCommand</returns>
 		private SqlCommand GetCompanyIncorporationCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_Company_Incorporation_by_CompId")
 			{
 				selectCmd = new SqlCommand();
 				// The select command owns a separate connection built from the configured
