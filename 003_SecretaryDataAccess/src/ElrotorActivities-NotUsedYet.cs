@@ -61,15 +61,15 @@ namespace Secretary.DataAccess
 
 		#region Member Detail
 		/// <summary>
-		/// Builds the insert command for loss details once, stores it in insertMemActDCmd, and
-		/// returns that same instance on every later call. Each parameter reads its value from the
-		/// row column of the same name when the adapter runs the insert.
+		/// Builds the insert command for loss details, stores it in insertMemActDCmd, and returns
+		/// that same instance on later calls while it holds this procedure. Each parameter reads its
+		/// value from the row column of the same name when the adapter runs the insert.
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailLossCmd()
 		{
-			// The parameter set is built only on the first call. Later calls return the stored
-			// command unchanged, including its text and parameters.
-			if (insertMemActDCmd==null)
+			// The parameter set is built on the first call, and again when another builder has
+			// stored its own procedure in the shared field.
+			if (insertMemActDCmd==null || insertMemActDCmd.CommandText!="sp_add_MemberActDetail_Loss")
 			{
 				// insert command
 				insertMemActDCmd = new SqlCommand();
@@ -164,12 +164,12 @@ namespace Secretary.DataAccess
 		/// <summary>
 		/// Builds the insert command for the sending side of a transfer once and caches it in
 		/// insertMemActDCmd. It differs from the loss command by the leading LinkId parameter and
-		/// by having no LinkCertNo parameter. Because the cache is checked before anything is
-		/// built, whichever builder runs first on an instance decides the command this field holds.
+		/// by having no LinkCertNo parameter. The field is shared with other builders, so a
+		/// command it holds for another procedure is rebuilt rather than reused.
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailTransferFromCmd()
 		{
-			if (insertMemActDCmd==null)
+			if (insertMemActDCmd==null || insertMemActDCmd.CommandText!="sp_add_MemberActDetail_TransferFrom")
 			{
 				// insert command
 				insertMemActDCmd = new SqlCommand();
@@ -261,7 +261,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailTransferToCmd()
 		{
-			if (insertMemActD2Cmd==null)
+			if (insertMemActD2Cmd==null || insertMemActD2Cmd.CommandText!="sp_add_MemberActDetail_TransferTo")
 			{
 				// insert command
 				insertMemActD2Cmd = new SqlCommand();
