@@ -166,7 +166,7 @@ namespace Secretary.DataAccess
 		// Add directorship
 		private SqlCommand GetInsertDirectorshipCmd()
 		{
-			if(insertCDSCmd == null) 
+			if(insertCDSCmd == null || insertCDSCmd.CommandText != "sp_add_CompanyDirectorship") 
 			{
 				insertCDSCmd = new SqlCommand();
 				insertCDSCmd.Connection = GetConnection();
@@ -192,7 +192,7 @@ namespace Secretary.DataAccess
 		// Update directorship
 		private SqlCommand GetEditDirectorshipCmd()
 		{
-			if(editCDSCmd == null)
+			if(editCDSCmd == null || editCDSCmd.CommandText != "sp_upd_CompanyDirectorship")
 			{
 				editCDSCmd = new SqlCommand();
 				editCDSCmd.Connection = GetConnection();
@@ -217,7 +217,7 @@ namespace Secretary.DataAccess
 		// Delete directorship
 		private SqlCommand GetDeleteDirectorshipCmd()
 		{
-			if(deleteCDSCmd == null)
+			if(deleteCDSCmd == null || deleteCDSCmd.CommandText != "sp_del_CompanyDirectorship")
 			{
 				deleteCDSCmd = new SqlCommand();
 				deleteCDSCmd.Connection = GetConnection();
@@ -711,7 +711,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetExist_DirectorActDetail2Cmd()
 		{
-			if(existCmd == null) 
+			if(existCmd == null || existCmd.CommandText != "sp_exists_DirectorActDetail_By_PersonId") 
 			{
 				existCmd = new SqlCommand();
 				existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
