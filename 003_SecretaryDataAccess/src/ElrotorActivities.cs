@@ -121,7 +121,7 @@ namespace Secretary.DataAccess
 				insertCoverLInfoCmd.Dispose();
 				insertCoverLInfoCmd = null;
 			}
-			// This field holds whichever cover-letter order-number command was built first, so
+			// This field holds whichever cover-letter order-number command was built last, so
 			// releasing it clears that shared cache.
 			if (editCoverLInfoCmd != null)
 			{
@@ -899,14 +899,12 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Builds the update command once and caches it in editCoverLInfoCmd.
-		/// GetUpdateCoverLetterInfoNewOrderNoCmd uses the same field, so whichever getter runs
-		/// first fixes the procedure name and parameter list that every later call gets back.
+		/// GetUpdateCoverLetterInfoNewOrderNoCmd and other getters use the same field, so a
+		/// command cached there for another procedure is rebuilt rather than reused.
 		/// </summary>
 		private SqlCommand GetUpdatePostMaster_CoverLetterInfoNewOrderNoCmd()
 		{
-			// A cached command is returned exactly as it was first built. Nothing here checks its
-			// CommandText or parameters against this method's procedure.
-			if (editCoverLInfoCmd == null)
+			if (editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_PostMaster_CoverLetterInfo_NewOrderNo")
 			{
 				editCoverLInfoCmd = new SqlCommand();
 				editCoverLInfoCmd.Connection = GetConnection();
@@ -989,14 +987,12 @@ namespace Secretary.DataAccess
 
 
 		/// <summary>
-		/// Same caching rule as the postal getter: this shares editCoverLInfoCmd with it, so only
-		/// the first getter called decides what the command runs.
+		/// Same caching rule as the postal getter: this shares editCoverLInfoCmd with it, and a
+		/// command cached there for another procedure is rebuilt rather than reused.
 		/// </summary>
 		private SqlCommand GetUpdateCoverLetterInfoNewOrderNoCmd()
 		{
-			// If the command already exists it is returned unchanged, including a procedure name
-			// and parameter set written by a different getter.
-			if (editCoverLInfoCmd == null)
+			if (editCoverLInfoCmd == null || editCoverLInfoCmd.CommandText != "sp_upd_CoverLetterInfo_NewOrderNo")
 			{
 				editCoverLInfoCmd = new SqlCommand();
 				editCoverLInfoCmd.Connection = GetConnection();
