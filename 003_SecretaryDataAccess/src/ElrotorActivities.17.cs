@@ -14,9 +14,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_RegMembersCmd()
 		{
-			// The command is built only when selectCmd is null. Otherwise the existing selectCmd
-			// is returned as is, with its current CommandText and parameters.
-			if(selectCmd == null) 
+			// The command is built when selectCmd is null or holds another procedure. Otherwise
+			// the existing selectCmd is returned as is, with its current parameters.
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActivity_Members") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -72,9 +72,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetCertificateActivenPastCmd()
 		{
-			// Builds only when selectCmd is null. If another builder has already set selectCmd,
-			// that command is returned unchanged.
-			if(selectCmd == null) 
+			// Builds when selectCmd is null. If another builder has already set selectCmd, that
+			// command is replaced.
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_Active_History") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -133,7 +133,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ARActiveCompanyCertificateInfoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_ActiveMemberInfo_by_AnnualReturnDate") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -187,7 +187,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ARActiveCompanyCertificateInfoPostedCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_ActiveMemberInfo_by_AnnualReturnDate_Posted") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -244,7 +244,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAllotRestrictInfoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_AllotRestrictInfo") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -299,7 +299,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetAllotRestrictInfoPostedCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_PostMaster_MemberActDetail_AllotRestrictInfo") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -354,7 +354,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemberActCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberAct") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -403,7 +403,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ConsentLetterCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_ConsentLetter") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -459,7 +459,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_ConsentLetterPostedCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_ConsentLetter_Posted") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -508,7 +508,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_Form32ACmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_Form32A") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -557,7 +557,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand Get_Form32APostedCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_print_Form32A_Posted") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				selectCmd = new SqlCommand();
@@ -612,9 +612,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemLastAllotNoCmd()
 		{
-			// Builds only when selectCmd is null. Otherwise the existing command is returned, and
-			// "@LastAllotNo" must already be among its parameters.
-			if(selectCmd == null) 
+			// Builds when selectCmd is null or holds another procedure. Otherwise the existing
+			// command, which already has "@LastAllotNo", is returned.
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastAllotNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -661,7 +661,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemLastLossNoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastLossNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -708,7 +708,7 @@ namespace Secretary.DataAccess
 		
 		private SqlCommand GetMemLastSplitNoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastSplitNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -755,7 +755,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemLastTransferNoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastTransferNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -802,7 +802,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemLastConsoNoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastConsoNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -849,7 +849,7 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetMemLastCertNoCmd()
 		{
-			if(selectCmd == null) 
+			if(selectCmd == null || selectCmd.CommandText != "sp_get_MemberActDetail_LastCertNo") 
 			{
 				selectCmd = new SqlCommand();
 
@@ -1011,9 +1011,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetInvalidFirCertNoCmd()
 		{
-			// existCmd is shared by the three IsValid_FirstTime checks. It is built only when
-			// null, so the first builder to run decides its CommandText and parameters.
-			if(existCmd == null) 
+			// existCmd is shared by the three IsValid_FirstTime checks. It is built when null or
+			// when another builder has set it up for another procedure.
+			if(existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstCertNo") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				existCmd = new SqlCommand();
@@ -1065,9 +1065,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetInvalidFirAllotNoCmd()
 		{
-			// Builds only when existCmd is null. Otherwise the existing existCmd comes back
-			// unchanged, and "@AllotNo" must already be among its parameters.
-			if(existCmd == null) 
+			// Builds when existCmd is null or holds another procedure. Otherwise the existing
+			// existCmd, which already has "@AllotNo", comes back unchanged.
+			if(existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstAllotNo") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				existCmd = new SqlCommand();
@@ -1119,9 +1119,9 @@ namespace Secretary.DataAccess
 
 		private SqlCommand GetInvalidFirSplitNoCmd()
 		{
-			// Builds only when existCmd is null. Otherwise the existing existCmd comes back
-			// unchanged, and "@SplitNo" must already be among its parameters.
-			if(existCmd == null) 
+			// Builds when existCmd is null or holds another procedure. Otherwise the existing
+			// existCmd, which already has "@SplitNo", comes back unchanged.
+			if(existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstSplitNo") 
 			{
 				// Initialize SqlCommand Object and SELECT Query
 				existCmd = new SqlCommand();
