@@ -41,11 +41,12 @@ namespace Secretary.DataAccess
     }
     /// <summary>
     /// The command is built on the first call, stored in existCmd and handed back as it is on later
-    /// calls. Callers then overwrite the parameter values on each call.
+    /// calls, unless existCmd holds another procedure. Callers then overwrite the parameter values
+    /// on each call.
     /// </summary>
     private SqlCommand GetInvalidFirConsoNoCmd()
     {
-      if (existCmd == null)
+      if (existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstConsoNo")
       {
         existCmd = new SqlCommand();
         existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -82,7 +83,7 @@ namespace Secretary.DataAccess
     }
     private SqlCommand GetInvalidFirTransferNoCmd()
     {
-      if (existCmd == null)
+      if (existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstTransferNo")
       {
         existCmd = new SqlCommand();
         existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -117,7 +118,7 @@ namespace Secretary.DataAccess
     }
     private SqlCommand GetInvalidFirLossNoCmd()
     {
-      if (existCmd == null)
+      if (existCmd == null || existCmd.CommandText != "sp_chk_Isvalid_MemberActDetail_FirstLossNo")
       {
         existCmd = new SqlCommand();
         existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -156,7 +157,7 @@ namespace Secretary.DataAccess
     }
     private SqlCommand GetExistCompCertNoCmd()
     {
-      if (existCmd == null)
+      if (existCmd == null || existCmd.CommandText != "sp_exists_CompanyCertificate_CertNo")
       {
         existCmd = new SqlCommand();
         existCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -628,7 +629,7 @@ namespace Secretary.DataAccess
       #region == sp_get_CompanyCertificate_Initial ==
       //@CompId int,
       #endregion
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_CompanyCertificate_Initial")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -661,11 +662,12 @@ namespace Secretary.DataAccess
       return (decimal)cmd.Parameters["@NextCertNo"].Value;
     }
     /// <summary>
-    /// The command is stored in selectCmd on the first call and returned unchanged after that.
+    /// The command is stored in selectCmd on the first call and returned unchanged after that,
+    /// unless selectCmd holds another procedure.
     /// </summary>
     private SqlCommand GetNextCertNoCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_CertificateNo_NextCertNo")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
@@ -699,7 +701,7 @@ namespace Secretary.DataAccess
     }
     private SqlCommand GetNextAllotNoCmd()
     {
-      if (selectCmd == null)
+      if (selectCmd == null || selectCmd.CommandText != "sp_get_AllotNo_NextAllotNo")
       {
         selectCmd = new SqlCommand();
         selectCmd.Connection = new SqlConnection(MyConfiguration.ConnectionString);
