@@ -13,9 +13,9 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailSplitFromCmd()
 		{
-			// Builds the command only on the first call. Once the field is set, this method
-			// returns whatever command that field already holds, without checking its CommandText.
-			if (insertMemActDCmd == null)
+			// Builds the command on the first call, or when the field holds another procedure.
+			// Otherwise this method returns the command that field already holds.
+			if (insertMemActDCmd == null || insertMemActDCmd.CommandText != "sp_add_MemberActDetail_SplitFrom")
 			{
 				insertMemActDCmd = new SqlCommand();
 				// The command gets its own connection from GetConnection(). The caller must set
@@ -113,7 +113,7 @@ namespace Secretary.DataAccess
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailSplitToCmd()
 		{
-			if (insertMemActD2Cmd == null)
+			if (insertMemActD2Cmd == null || insertMemActD2Cmd.CommandText != "sp_add_MemberActDetail_SplitTo")
 			{
 				insertMemActD2Cmd = new SqlCommand();
 				insertMemActD2Cmd.Connection = GetConnection();
@@ -248,14 +248,13 @@ namespace Secretary.DataAccess
 
 		/// <summary>
 		/// Builds the consolidation "from" insert command. It uses the same cached field as the
-		/// split "from" command, so whichever of the two methods runs first decides which procedure
-		/// that field holds.
+		/// split "from" command, and rebuilds it when that field holds the other procedure.
 		/// </summary>
 		private SqlCommand GetAddMemberActDetailConsoFromCmd()
 		{
-			// The command is created only while the shared field is null. Otherwise the existing
-			// command is returned unchanged.
-			if (insertMemActDCmd == null)
+			// The command is created while the shared field is null or holds another procedure.
+			// Otherwise the existing command is returned unchanged.
+			if (insertMemActDCmd == null || insertMemActDCmd.CommandText != "sp_add_MemberActDetail_ConsoFrom")
 			{
 				insertMemActDCmd = new SqlCommand();
 				insertMemActDCmd.Connection = GetConnection();
