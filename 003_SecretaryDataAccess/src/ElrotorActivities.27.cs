@@ -559,7 +559,7 @@ namespace Secretary.DataAccess
 		}
 		private SqlCommand GetAGMActDetailMaxOrderNoCmd()
 		{
-			if (selectCmd == null)
+			if (selectCmd == null || selectCmd.CommandText != "sp_get_AGMActDetail_MaxOrderNo")
 			{
 				// 
 				// selectCmd
