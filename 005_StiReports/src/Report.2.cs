@@ -151,7 +151,7 @@ namespace StiReports
                 _StimulsoftParamArray[4] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.AnnualReturnRptCert.BusRegisterNo0) > 0 
                             && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(this.AnnualReturnRptCert.BusRegisterNo1) > 0;
                 _StimulsoftParamArray[5] = string.Concat("(", this.AnnualReturnRptCert.BusRegisterNo0, "-", this.AnnualReturnRptCert.BusRegisterNo1, ")");
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(_StimulsoftParamArray).ToString();
+                return System.Convert.ToString(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(_StimulsoftParamArray));
             }
         }
         
@@ -173,12 +173,12 @@ namespace StiReports
                 // comma is added before the postcode. The test uses the untrimmed address.
                 _StimulsoftParamArray0[0] = this.ActRptHeader.MeetAddress.EndsWith(",");
                 _StimulsoftParamArray0[1] = " ";
-                // The ", " separator between address and postcode is used only when both have
-                // non-blank text.
+                // The ", " separator after the address is used only when the address and the
+                // postcode or town have non-blank text.
                 _StimulsoftParamArray0[2] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.MeetAddress)) 
                             > 0 
-                            && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.MeetPostCode)) 
-                            > 0;
+                            && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.MeetPostCode)) 
+                            > 0 || Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.ActRptHeader.MeetTown)) > 0);
                 _StimulsoftParamArray0[3] = ", ";
                 // With a blank address, only a space is added, and the outer Trim later strips it
                 // along with any leading spaces.
@@ -321,8 +321,8 @@ namespace StiReports
                 _StimulsoftParamArray0[1] = " ";
                 _StimulsoftParamArray0[2] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.OtherActDetail.Address)) 
                             > 0 
-                            && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.OtherActDetail.PostCode)) 
-                            > 0;
+                            && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.OtherActDetail.PostCode)) 
+                            > 0 || Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.OtherActDetail.Town)) > 0);
                 _StimulsoftParamArray0[3] = ", ";
                 _StimulsoftParamArray0[4] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.OtherActDetail.Address)) == 0;
                 _StimulsoftParamArray0[5] = " ";
@@ -405,8 +405,8 @@ namespace StiReports
                 _StimulsoftParamArray0[1] = " ";
                 _StimulsoftParamArray0[2] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.DirectorActDetail.Address)) 
                             > 0 
-                            && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.DirectorActDetail.PostCode)) 
-                            > 0;
+                            && (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.DirectorActDetail.PostCode)) 
+                            > 0 || Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.DirectorActDetail.Town)) > 0);
                 _StimulsoftParamArray0[3] = ", ";
                 _StimulsoftParamArray0[4] = Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Trim(this.DirectorActDetail.Address)) == 0;
                 _StimulsoftParamArray0[5] = " ";
