@@ -88,6 +88,8 @@ namespace StiReports
         {
             ((StiAggregateFunctionService)(Text429_Sum1)).Init();
             ((StiSimpleText)(Text429)).TextValue = "";
+            ((StiAggregateFunctionService)(Text429_Sum2)).Init();
+            ((StiSimpleText)(Text429)).TextValue = "";
             ((StiAggregateFunctionService)(Text429_Sum3)).Init();
             ((StiSimpleText)(Text429)).TextValue = "";
             ((StiAggregateFunctionService)(Text429_Sum4)).Init();
@@ -97,14 +99,11 @@ namespace StiReports
         }
         
         /// <summary>
-        /// Data186 resets only Text429_Sum2, while Data187 resets Sum1, Sum3, Sum4 and Sum5 of the
-        /// same field. Sum2 therefore starts over on Data186's cycle, not Data187's. Moving Sum2
-        /// into Data187 would change which rows it accumulates.
+        /// Data186 walks the split-from rows, so it resets none of Text429's loss totals: all five
+        /// start over with Data187.
         /// </summary>
         public void Data186__BeginRender(object sender, EventArgs e)
         {
-            ((StiAggregateFunctionService)(Text429_Sum2)).Init();
-            ((StiSimpleText)(Text429)).TextValue = "";
         }
         
         /// <summary>
