@@ -33,6 +33,7 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1548)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text1548_GetValue_End));
         }
         public void GroupHeader20__EndRender(object sender, System.EventArgs e) {
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1564)).SetExcelText(new Stimulsoft.Report.Components.StiGetExcelValue(this.Text1564_GetExcelValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1564)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text1564_GetValue_End));
         }
         public void Data160__EndRender(object sender, System.EventArgs e) {
@@ -73,8 +74,7 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text415)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text415_GetValue_End));
         }
         /// <summary>
-        /// Data187 and Data186 both set Text429 to the same getter, because each band feeds part of
-        /// Text429's aggregates.
+        /// Data187 and Data186 both set Text429 to the same getter.
         /// </summary>
         public void Data187__EndRender(object sender, System.EventArgs e) {
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text429)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text429_GetValue_End));
@@ -109,6 +109,7 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1828)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text1828_GetValue_End));
         }
         public void GroupHeader36__EndRender(object sender, System.EventArgs e) {
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1844)).SetExcelText(new Stimulsoft.Report.Components.StiGetExcelValue(this.Text1844_GetExcelValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text1844)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text1844_GetValue_End));
         }
         public void Data264__EndRender(object sender, System.EventArgs e) {
@@ -146,6 +147,7 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text526)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text526_GetValue_End));
         }
         public void GroupHeader44__EndRender(object sender, System.EventArgs e) {
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text671)).SetExcelText(new Stimulsoft.Report.Components.StiGetExcelValue(this.Text671_GetExcelValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text671)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text671_GetValue_End));
         }
         public void Data300__EndRender(object sender, System.EventArgs e) {
@@ -163,6 +165,7 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text208)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text208_GetValue_End));
         }
         public void GroupHeader7__EndRender(object sender, System.EventArgs e) {
+            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text250)).SetExcelText(new Stimulsoft.Report.Components.StiGetExcelValue(this.Text250_GetExcelValue_End));
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text250)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text250_GetValue_End));
         }
         public void Data73__EndRender(object sender, System.EventArgs e) {
@@ -327,22 +330,19 @@ namespace StiReports
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text415_Sum5)).CalcItem(this.SplitTo.UnitShare);
         }
         /// <summary>
-        /// Text429's loss total is split across two bands. This band feeds Sum1, Sum3, Sum4 and
-        /// Sum5, and Data186 feeds Sum2 alone. Both bands read MemberActDetailLoss.UnitShare. A new
-        /// Text429 aggregate must be wired into whichever band is meant to count those rows.
+        /// Text429's loss total counts the loss rows: this band feeds all five of its sums.
         /// </summary>
         public void Data187__Rendering(object sender, System.EventArgs e) {
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum1)).CalcItem(this.MemberActDetailLoss.UnitShare);
+            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum2)).CalcItem(this.MemberActDetailLoss.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum3)).CalcItem(this.MemberActDetailLoss.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum4)).CalcItem(this.MemberActDetailLoss.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum5)).CalcItem(this.MemberActDetailLoss.UnitShare);
         }
         /// <summary>
-        /// Only Text429_Sum2 is fed here. The other Text429 aggregates are fed by Data187, so
-        /// removing this handler leaves Sum2 at its starting value while Text429 still reads it.
+        /// Data186 walks the split-from rows and feeds none of Text429's loss totals.
         /// </summary>
         public void Data186__Rendering(object sender, System.EventArgs e) {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text429_Sum2)).CalcItem(this.MemberActDetailLoss.UnitShare);
         }
         /// <summary>
         /// Same odd-numbered layout as Data201. Text439's odd aggregates take UnitShareCash, and
