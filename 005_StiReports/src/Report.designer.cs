@@ -179,7 +179,12 @@ namespace StiReports
         }
         public void Text1844__GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-            e.Value = "Sum(Data262,SplitTo.UnitShare)";
+            e.Value = "#%#{Sum(Data262,SplitTo.UnitShare)}";
+            e.StoreToPrinted = true;
+        }
+        public string Text1844_GetExcelValue_End(StiComponent sender)
+        {
+            return ToString((decimal)(object)ChangeType(Text1844_Sum1.GetValue(), typeof(decimal), true));
         }
         public void Text1844__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
