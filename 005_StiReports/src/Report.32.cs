@@ -598,7 +598,13 @@ namespace StiReports
 		{
 			
 			
-			e.Value = "Sum(Data158,SplitTo.UnitShare)";
+			e.Value = "#%#{Sum(Data295,SplitTo.UnitShare)}";
+			e.StoreToPrinted = true;
+		}
+		
+		public string Text671_GetExcelValue_End(Stimulsoft.Report.Components.StiComponent sender)
+		{
+			return this.ToString((System.Decimal)(StiReport.ChangeType(Text671_Sum1.GetValue(), typeof(System.Decimal), true)));
 		}
 		
 		public void Text671__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
