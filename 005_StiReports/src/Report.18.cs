@@ -207,7 +207,13 @@ namespace StiReports
 
         public void Text1564__GetExcelValue(object sender, StiGetExcelValueEventArgs e)
         {
-            e.Value = "Sum(Data158,SplitTo.UnitShare)";
+            e.Value = "#%#{Sum(Data158,SplitTo.UnitShare)}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text1564_GetExcelValue_End(StiComponent sender)
+        {
+            return ToString((decimal)ChangeType(Text1564_Sum1.GetValue(), typeof(decimal), true));
         }
 
         public void Text1564__GetValue(object sender, StiGetValueEventArgs e)
