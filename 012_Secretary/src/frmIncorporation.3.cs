@@ -651,7 +651,7 @@ namespace Secretary
 				GridHitInfo hi = view.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
 				// Move is allowed only over a different, real row. The new-item row and empty
 				// space show no-drop, so a drop there is refused.
-				if(hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+				if(source.View == view && hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
 				{
 					e.Effect = DragDropEffects.Move;
 				}
@@ -733,7 +733,7 @@ namespace Secretary
 				GridControl gridControl = sender as GridControl;
 				GridView view = gridControl.MainView as GridView;
 				GridHitInfo hi = view.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
-				if(hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+				if(source.View == view && hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
 				{
 					e.Effect = DragDropEffects.Move;
 				}
@@ -812,7 +812,7 @@ namespace Secretary
 				GridControl gridControl = sender as GridControl;
 				GridView view = gridControl.MainView as GridView;
 				GridHitInfo hi = view.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
-				if(hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+				if(source.View == view && hi.InRow && hi.RowHandle != source.RowHandle && hi.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
 				{
 					e.Effect = DragDropEffects.Move;
 				}
