@@ -339,8 +339,8 @@ namespace Secretary
             }
         }
         /// <summary>
-        /// Clears the event on the current director detail row. Any exception here is swallowed, so
-        /// a failed reset shows nothing to the user.
+        /// Clears the event on the current director detail row. Any exception here is shown in a
+        /// message.
         /// </summary>
         private void reseteventTSDirector_Click(object sender, System.EventArgs e)
         {
@@ -355,7 +355,7 @@ namespace Secretary
                 if ((cmDirectorActDetail.Position != -1))
                 {
                     // Unlike SelectEventSecretary, this handler does not check the row for null
-                    // before reading EventId, so a null row ends in the empty catch.
+                    // before reading EventId, so a null row ends in the catch.
                     rowDirectorActDetail = (global::Secretary.Common.DsElrotorActivity.DirectorActDetailRow)((System.Data.DataRowView)cmDirectorActDetail.Current).Row;
                     //Update to EventId and EventName 0
                     if (rowDirectorActDetail.EventId == 1)
@@ -422,14 +422,15 @@ namespace Secretary
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
         /// This is the secretary version of the director reset. Event 1 is reset in the database
         /// and the form reloaded. Events 20 to 22 are cleared in place without a reload. Errors are
-        /// swallowed.
+        /// shown in a message.
         /// </summary>
         private void reseteventTSSecretary_Click(object sender, System.EventArgs e)
         {
@@ -473,8 +474,9 @@ namespace Secretary
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -524,8 +526,9 @@ namespace Secretary
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
