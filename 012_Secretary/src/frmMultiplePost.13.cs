@@ -284,7 +284,10 @@ namespace Secretary
 					}
 				}
 			}
-			catch{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		// Step 6
