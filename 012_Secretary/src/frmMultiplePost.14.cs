@@ -265,7 +265,7 @@ partial class frmMultiplePost
 		/// <summary>
 		/// Undoes the event on the selected tax agent row. EventId 1 is reset through the business
 		/// layer and the whole form is reloaded. EventId 20, 21 or 22 is cleared back to 0 in
-		/// place. Every exception is swallowed, so a failure leaves no message.
+		/// place. Every exception is shown in a message.
 		/// </summary>
 		private void reseteventTSTaxAgent_Click(object sender, EventArgs e)
 		{
@@ -313,8 +313,9 @@ partial class frmMultiplePost
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -361,8 +362,9 @@ partial class frmMultiplePost
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
