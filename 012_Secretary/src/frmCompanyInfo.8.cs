@@ -812,7 +812,7 @@ namespace Secretary
                 GridHitInfo hitTarget = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // A drop is accepted only onto a real row other than the one being dragged. The
                 // new-item row is excluded because it has no OrderNo or TrackId to swap with.
-                if (hitTarget.InRow && hitTarget.RowHandle != _hitSource.RowHandle && hitTarget.RowHandle != GridControl.NewItemRowHandle)
+                if (_hitSource.View == view && hitTarget.InRow && hitTarget.RowHandle != _hitSource.RowHandle && hitTarget.RowHandle != GridControl.NewItemRowHandle)
                 {
                     e.Effect = DragDropEffects.Move;
                 }
