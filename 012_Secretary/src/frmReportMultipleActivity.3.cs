@@ -925,7 +925,7 @@ namespace Secretary
                 GridHitInfo destHit = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // A move is allowed only onto another valid row. Dropping outside a row shows
                 // no-drop, so a Drop event should not normally fire there.
-                if (destHit.InRow && destHit.RowHandle != srcHit.RowHandle && destHit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
+                if (srcHit.View == view && destHit.InRow && destHit.RowHandle != srcHit.RowHandle && destHit.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
                 {
                     e.Effect = DragDropEffects.Move;
                 }
