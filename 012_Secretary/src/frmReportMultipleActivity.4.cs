@@ -96,7 +96,7 @@ namespace Secretary
                 // A drop is accepted only on a different row with a handle other than -2147483647.
                 // Any other position shows no effect, so DragDrop should only fire for a valid
                 // move.
-                if (hitInfo.InRow && (hitInfo.RowHandle != sourceHitInfo.RowHandle) && (hitInfo.RowHandle != -2147483647))
+                if (sourceHitInfo.View == view && hitInfo.InRow && (hitInfo.RowHandle != sourceHitInfo.RowHandle) && (hitInfo.RowHandle != -2147483647))
                 {
                     e.Effect = DragDropEffects.Move;
                 }
@@ -145,7 +145,7 @@ namespace Secretary
                 var hitInfo = view.CalcHitInfo(grid.PointToClient(new Point(e.X, e.Y)));
                 // This applies the same drop rule as the members grid. Both grids must keep this
                 // check in step with the handle test in gridViewCTC_MouseDown.
-                if (hitInfo.InRow && (hitInfo.RowHandle != sourceHitInfo.RowHandle) && (hitInfo.RowHandle != -2147483647))
+                if (sourceHitInfo.View == view && hitInfo.InRow && (hitInfo.RowHandle != sourceHitInfo.RowHandle) && (hitInfo.RowHandle != -2147483647))
                 {
                     e.Effect = DragDropEffects.Move;
                 }
