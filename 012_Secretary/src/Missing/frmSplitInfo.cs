@@ -93,7 +93,10 @@ namespace Secretary
                         e.Cancel = true;
                 }
                 else
+                {
+                    CancelSave();
                     this.DialogResult = DialogResult.Cancel;
+                }
             }
             base.OnClosing(e);
         }
@@ -143,7 +146,7 @@ namespace Secretary
                 // Deleted rows stay in the table until changes are accepted, and reading their
                 // fields throws, so they must be skipped here and in every other loop over these
                 // tables.
-                if (row.RowState != DataRowState.Deleted)
+                if (row.RowState != DataRowState.Deleted && row.MemberId == this.memberId)
                 {
                     dFromUnitShareCash += row.UnitShareCash;
                     dFromUnitShareOtherwise += row.UnitShareOtherwise;
@@ -152,7 +155,7 @@ namespace Secretary
 
             foreach (DsElrotorActivity.SplitToRow row in dsSplit.SplitTo)
             {
-                if (row.RowState != DataRowState.Deleted)
+                if (row.RowState != DataRowState.Deleted && row.MemberId == this.memberId)
                 {
                     dToUnitShareCash += row.UnitShareCash;
                     dToUnitShareOtherwise += row.UnitShareOtherwise;
