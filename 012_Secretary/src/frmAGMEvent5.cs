@@ -202,6 +202,11 @@ namespace Secretary
 			switch (currentAction)
 			{
 				case ActionCode.AGM:
+					if (this.rowAGMActD == null)
+					{
+						StatusBar_Message("Error : No current record to save");
+						return;
+					}
 					this.rowAGMActD.Body = richEditControlBody.RtfText;
 					this.rowAGMActD.Agenda = richEditControlAgenda.RtfText;
 					this.rowAGMActD.ResoBody = richEditControlResoBody.RtfText;
@@ -224,6 +229,11 @@ namespace Secretary
 					break;
 
 				case ActionCode.Meeting:
+					if (this.rowMeetActD == null)
+					{
+						StatusBar_Message("Error : No current record to save");
+						return;
+					}
 					this.rowMeetActD.Body = richEditControlBody.RtfText;
 					this.rowMeetActD.Agenda = richEditControlAgenda.RtfText;
 					this.rowMeetActD.ResoBody = richEditControlResoBody.RtfText;
