@@ -29,7 +29,8 @@ namespace Secretary.Tests.Reports
         public void ReminderLetterGoesToEachCompany()
         {
             var data = new DataSet("DsCompany");
-            ReportRun.Table(data, "ReminderLetterHeader", new object[] { "LodgeCompanyName", typeof(string), "ReminderLevel", typeof(int) }, new object[] { "Setiausaha Maju", 1 });
+            ReportRun.Table(data, "ReminderLetterHeader", new object[] { "LodgeCompanyName", typeof(string), "ReminderLevel", typeof(int), "LodgeBusRegisterNo0", typeof(string), "LodgeBusRegisterNo1", typeof(string) },
+                new object[] { "Setiausaha Maju", 1, "123456", "A" });
             ReportRun.Table(data, "ReminderLetter", new object[] { "Name", typeof(string), "IsPrint", typeof(bool), "NextARDueDate", typeof(DateTime), "UseAddress", typeof(string), "RegAddress", typeof(string) },
                 new object[] { "Alpha Sdn. Bhd.", true, new DateTime(2024, 9, 30), "Registered", "1 Jalan Satu" },
                 new object[] { "Beta Bhd.", true, new DateTime(2024, 10, 31), "Registered", "2 Jalan Dua" },
@@ -41,6 +42,7 @@ namespace Secretary.Tests.Reports
             Assert.Contains("2 Jalan Dua", text);
             Assert.Contains("31-Oct-2024", text);
             Assert.DoesNotContain("Gamma Bhd.", text);
+            Assert.Contains("(123456-A)", text);
         }
     }
 }
