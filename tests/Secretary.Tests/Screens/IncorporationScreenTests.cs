@@ -303,6 +303,69 @@ namespace Secretary.Tests.Screens
 			}
 		}
 
+		// M & A "Director Names and ID No" for a director with an NRIC and then one with no ID number, both added through
+		// the director dialog: each name carries only its own ID.
+		[Fact]
+		public void MnADirectorWithNoIDDoesNotTakeTheNRICOfTheOneBefore()
+		{
+			int compId = NewIncorporatingCompany();
+			var companies = new CompanyInfo();
+			DsCompany dsClause = companies.GetCompany_Incorporation(compId, true);
+			DsCompany.IncMnAMemorandumRow clause = dsClause.IncMnAMemorandum.NewIncMnAMemorandumRow();
+			clause.CompId = compId; clause.EventId = 3; clause.EventName = "Objects"; clause.OrderNo = 1; clause.IsSystem = false;
+			clause.Body = "{\\rtf1 {\\field{\\*\\fldinst{\\cf0  MERGEFIELD \"Director Names and ID No\" }}{\\fldrslt{\\cf0 <<Director Names and ID No>>}}}\\par}";
+			clause.TrackId = Guid.NewGuid().ToString();
+			dsClause.IncMnAMemorandum.AddIncMnAMemorandumRow(clause);
+			companies.Add_IncMnAMemorandum(dsClause);
+			string unique = Guid.NewGuid().ToString("N").Substring(0, 8);
+			string a = "Director A " + unique, b = "Director B " + unique;
+			using (var login = new frmLogin())
+			{
+				Assert.True(login.CheckLogin("admin", "admin"));
+				Main.dsCurrentUser = login.dsuser;
+			}
+			using (var form = new frmIncorporation())
+			{
+				form.compId = compId;
+				form.Package = frmIncorporation.Selection.Incor_AutoCapital;
+				form.Show();
+				var dsComp = (DsCompany)Field(form, "dsComp");
+				// Add Director, then "Create new personal information ?" answered Yes
+				foreach (var d in new[] { new { Name = a, IC = new[] { "800101", "14", "5555" } }, new { Name = b, IC = new[] { "", "", "" } } })
+					using (var dlg = new frmIncDirector())
+					{
+						dlg.Package = frmIncDirector.ActionCode.Add;
+						dlg.compId = compId;
+						dlg.BindData(dsComp, (CurrencyManager)Field(form, "cmIncCompDirector"));
+						dlg.Show();
+						dlg.isCreateNewPerson = true;
+						((Control)Field(dlg, "txtName")).Text = d.Name;
+						((Control)Field(dlg, "txtICNo0")).Text = d.IC[0];
+						((Control)Field(dlg, "txtICNo1")).Text = d.IC[1];
+						((Control)Field(dlg, "txtICNo2")).Text = d.IC[2];
+						((Control)Field(dlg, "txtAddress")).Text = "5 Jalan Lima";
+						Call(dlg, "btnSave_Click");
+						Assert.Equal(DialogResult.OK, dlg.DialogResult);
+					}
+				// the report dialog's Print, then PrintReport's M & A text
+				using (var dialog = new frmReportIncorporation())
+				{
+					dialog.Package = frmReportIncorporation.Selection.For_Before;
+					dialog.compId = compId;
+					dialog.profileId = (int)Field(form, "profileId");
+					dialog.BindData(dsComp);
+					dialog.Show();
+					Call(dialog, "btnPrint_Click");
+				}
+				form.GetType().GetMethod("GenerateMnA", All).Invoke(form, null);
+				string body = dsComp.IncMnAMemorandumRpt[0].Body;
+				Assert.Contains(a + " (NRIC No.:800101-14-5555)", body);
+				Assert.Contains(b, body);
+				Assert.DoesNotContain(b + " (", body);
+				form.statusId = -1;
+			}
+		}
+
 		// A first director typed in as a new person keeps the address given with it.
 		[Fact]
 		public void NewDirectorPersonKeepsItsAddress()
