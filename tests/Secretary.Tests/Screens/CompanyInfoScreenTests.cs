@@ -488,6 +488,39 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
+		public void ManagerEditedToAnAppointDateInsideHisEarlierTermIsRefused()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			var ds = new DsElrotorActivity();
+			foreach (var term in new[] { new DateTime?[] { new DateTime(2019, 1, 1), new DateTime(2020, 6, 30) }, new DateTime?[] { new DateTime(2021, 1, 1), null } })
+			{
+				var man = ds.CompanyManager.NewCompanyManagerRow();
+				man.CompId = compId; man.PersonId = 803; man.ManagerName = "Ravi Muthu"; man.AppointDate = term[0].Value; man.Address = "4 Jalan Kiara";
+				man.IsRR = term[1] == null ? 0 : 1; if (term[1] != null) man.RRDate = term[1].Value;
+				man.ICNo0 = man.ICNo1 = man.ICNo2 = man.OldICNo = man.PassportNo = man.PostCode = man.Town = man.State = man.CustomID = man.CustomText = ""; man.UseCustomID = false;
+				man.AddressId = man.RaceId = man.CountryResId = 0; man.IsMale = true; man.OrderNo = 1; man.Occupation = ""; man.CreateDateTime = DateTime.Now; man.IsManagingDirector = false; man.CreateBy = man.EditBy = 1;
+				ds.CompanyManager.AddCompanyManagerRow(man);
+			}
+			act.Add_Person_Into_CompanyManager(ds);
+			using (frmCompanyInfo info = OpenCompany(compId))
+			using (var f = new frmManager())
+			{
+				// the manager grid lists the current term; Edit opens it
+				f.Package = frmManager.ActionCode.Edit_FirstTime;
+				f.compId = compId;
+				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsIniMan"), (CurrencyManager)Screen.Get<object>(info, "cmCompMan"));
+				f.Show();
+				((DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtAppointDate")).DateTime = new DateTime(2020, 3, 1);
+				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Invalid Appoint Date", Error(f, "dtAppointDate"));
+			}
+			Assert.Contains(act.Get_CompanyManager_Active_n_History(compId).CompanyManager.Cast<DsElrotorActivity.CompanyManagerRow>(), r => !r.IsHistory && r.AppointDate == new DateTime(2021, 1, 1));
+		}
+
+		[Fact]
 		public void MemberAddedFromCompanyInfoKeepsTheShareDefaultsAndItsCertificateNo()
 		{
 			int compId = SaveNewCompany(Unique("TEST CO"));
