@@ -370,10 +370,10 @@ namespace Secretary
                                             // Every detail row in the loaded activity is scanned,
                                             // not only saved ones. Any alternate for this director
                                             // blocks the resignation unless that alternate already
-                                            // carries event 23 (revoked) or 26 (resigned). Those
-                                            // are the only two codes that release the principal
-                                            // here.
-                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26)
+                                            // carries event 23 (revoked), 26 (resigned), 28
+                                            // (deceased) or 29 (ceased). Those are the only codes
+                                            // that release the principal here.
+                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26 && rTemp.EventId != 28 && rTemp.EventId != 29)
                                             {
                                                 MessageBox.Show("Resign/Revoke the alternate Director first.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -446,10 +446,10 @@ namespace Secretary
                                         }
 
                                         // Any alternate for this director must first be revoked
-                                        // (23) or resigned (26).
+                                        // (23), resigned (26), deceased (28) or ceased (29).
                                         foreach (DsElrotorActivity.DirectorActDetailRow rTemp in dsDir_act.DirectorActDetail)
                                         {
-                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26)
+                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26 && rTemp.EventId != 28 && rTemp.EventId != 29)
                                             {
                                                 MessageBox.Show("Resign/Revoke the alternate Director first.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -511,10 +511,10 @@ namespace Secretary
                                         }
 
                                         // Any alternate for this director must first be revoked
-                                        // (23) or resigned (26).
+                                        // (23), resigned (26), deceased (28) or ceased (29).
                                         foreach (DsElrotorActivity.DirectorActDetailRow rTemp in dsDir_act.DirectorActDetail)
                                         {
-                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26)
+                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26 && rTemp.EventId != 28 && rTemp.EventId != 29)
                                             {
                                                 MessageBox.Show("Resign/Revoke the alternate Director first.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -579,7 +579,7 @@ namespace Secretary
                                 "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                             if (dlgResult == DialogResult.Yes)
                                             {
-                                                // Code 23 is one of the two codes that release the
+                                                // Code 23 is one of the codes that release the
                                                 // principal in cases 20, 21, 22 and 27.
                                                 rowDirectorActDetail.EventId = 23;
                                                 rowDirectorActDetail.EditBy = Main.gUserId;
@@ -765,10 +765,10 @@ namespace Secretary
                                         }
 
                                         // Any alternate for this director must first be revoked
-                                        // (23) or resigned (26).
+                                        // (23), resigned (26), deceased (28) or ceased (29).
                                         foreach (DsElrotorActivity.DirectorActDetailRow rTemp in dsDir_act.DirectorActDetail)
                                         {
-                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26)
+                                            if (rTemp.AltForPersonId == rowDirectorActDetail.PersonId && rTemp.EventId != 23 && rTemp.EventId != 26 && rTemp.EventId != 28 && rTemp.EventId != 29)
                                             {
                                                 MessageBox.Show("Resign/Revoke the alternate Director first.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -828,7 +828,7 @@ namespace Secretary
                                 "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                             if (dlgResult == DialogResult.Yes)
                                             {
-                                                // Code 28 is not one of the codes (23, 26) that the
+                                                // Code 28 is one of the codes that the
                                                 // principal's cessation checks treat as releasing
                                                 // the principal.
                                                 rowDirectorActDetail.EventId = 28;
@@ -874,7 +874,7 @@ namespace Secretary
                                 "Superior ComElrotor", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                             if (dlgResult == DialogResult.Yes)
                                             {
-                                                // Code 29 is not among the codes (23, 26) that the
+                                                // Code 29 is among the codes that the
                                                 // principal's cessation checks accept.
                                                 rowDirectorActDetail.EventId = 29;
                                                 rowDirectorActDetail.EditBy = Main.gUserId;
