@@ -64,7 +64,7 @@ namespace Secretary
         private Secretary.Common.DsPersonal.PersonalDirectorshipRow rowPDS = null;
         private Secretary.Common.DsCompany.IncCompanyDirectorshipRow rowIncDS = null;
         private string companyName;
-        private string curCompanyName;
+        private string curCompanyName = string.Empty;
         #endregion
 
         #region Windows Form Designer generated code
