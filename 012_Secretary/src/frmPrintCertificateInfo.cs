@@ -823,6 +823,7 @@ namespace Secretary
 				// and flagged blank instead.
 				foreach(DsElrotorActivity.CertificateInfoRow row in dsCert.CertificateInfo)
 				{
+					if (row.RowState == DataRowState.Deleted) continue;
 					if (!dtCertDate.Checked) 
 					{
 						row.IsBlankCertDate = true;
