@@ -154,7 +154,7 @@ namespace Secretary
                     // The stored state name is added to the combo's list when it is missing, so
                     // the free-text value can still be shown.
                     this.ReFill_SLodgeMalaysiaState(dsComp.Company[0].IsSLodgeStateNull() ? "" : dsComp.Company[0].SLodgeState);
-                    cbSLodgeState.Text = dsComp.Company[0].SLodgeState;
+                    cbSLodgeState.Text = dsComp.Company[0].IsSLodgeStateNull() ? "" : dsComp.Company[0].SLodgeState;
                 }
                 if (dsComp.Company[0].UseCash)
                 {
