@@ -1161,6 +1161,13 @@ namespace Secretary
                     isCheckDirector = chkUseDirector.Checked;
                     if (isCheckDirector)
                     {
+                        if (cbDirector.Text.Length == 0)
+                        {
+                            MessageBox.Show("[Director] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [Director] Only Root Activity can do the posting.");
+                            cbDirector.Focus();
+                            return;
+                        }
                         GetAllId_Dir(cbDirector.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1194,6 +1201,13 @@ namespace Secretary
                     isCheckSecretary = chkUseSecretary.Checked;
                     if (isCheckSecretary)
                     {
+                        if (cbSecretary.Text.Length == 0)
+                        {
+                            MessageBox.Show("[Secretary] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [Secretary] Only Root Activity can do the posting.");
+                            cbSecretary.Focus();
+                            return;
+                        }
                         GetAllId_Elrotor(cbSecretary.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1215,6 +1229,13 @@ namespace Secretary
                     isCheckManager = chkUseManager.Checked;
                     if (isCheckManager)
                     {
+                        if (cbManager.Text.Length == 0)
+                        {
+                            MessageBox.Show("[Manager] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [Manager] Only Root Activity can do the posting.");
+                            cbManager.Focus();
+                            return;
+                        }
                         GetAllId_Man(cbManager.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1236,6 +1257,13 @@ namespace Secretary
                     isCheckTaxAgent = chkUseTaxAgent.Checked;
                     if (isCheckTaxAgent)
                     {
+                        if (cbTaxAgent.Text.Length == 0)
+                        {
+                            MessageBox.Show("[TaxAgent] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [TaxAgent] Only Root Activity can do the posting.");
+                            cbTaxAgent.Focus();
+                            return;
+                        }
                         GetAllId_TAG(cbTaxAgent.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1273,6 +1301,13 @@ namespace Secretary
                     isCheckOpenBank = chkUseOpenBank.Checked;
                     if (isCheckOpenBank)
                     {
+                        if (cbOpenBank.Text.Length == 0)
+                        {
+                            MessageBox.Show("[OpenBank] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [OpenBank] Only Root Activity can do the posting.");
+                            cbOpenBank.Focus();
+                            return;
+                        }
                         GetAllId_OB(cbOpenBank.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1294,6 +1329,13 @@ namespace Secretary
                     isCheckAuditor = chkUseAuditor.Checked;
                     if (isCheckAuditor)
                     {
+                        if (cbAuditor.Text.Length == 0)
+                        {
+                            MessageBox.Show("[Auditor] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [Auditor] Only Root Activity can do the posting.");
+                            cbAuditor.Focus();
+                            return;
+                        }
                         GetAllId_Aud(cbAuditor.Text);
 
                         if (dSelected == Selection.PostActivity)
@@ -1315,6 +1357,13 @@ namespace Secretary
                     isCheckMember = chkUseMember.Checked;
                     if (isCheckMember)
                     {
+                        if (cbMember.Text.Length == 0)
+                        {
+                            MessageBox.Show("[Member] Only Root Activity can do the posting.", "Superior ComElrotor", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button1);
+                            StatusBar_Message("Error : [Member] Only Root Activity can do the posting.");
+                            cbMember.Focus();
+                            return;
+                        }
                         GetAllId_Mem(cbMember.Text);
 
                         if (dSelected == Selection.PostActivity)
