@@ -356,7 +356,6 @@ namespace Secretary
                         if (!isChkITallee)
                         {
                             isChkFAlloted = true;
-                            dsRpt.IncCompanyDirector.AcceptChanges();
                             break;
                         }
                     }
@@ -445,6 +444,7 @@ namespace Secretary
             {
                 foreach (DsCompany.IncCompanyDirectorRow dirRow in dsRpt.IncCompanyDirector)
                 {
+                    if (dirRow.RowState == DataRowState.Deleted) continue;
                     elrotorCount++;
                     if (dirCount == 2)
                         str = " and ";
@@ -475,6 +475,7 @@ namespace Secretary
             {
                 foreach (DsCompany.IncCompanyDirectorRow dirRow in dsRpt.IncCompanyDirector)
                 {
+                    if (dirRow.RowState == DataRowState.Deleted) continue;
                     elrotorCount++;
                     if (dirCount == 2)
                         str = " and ";
@@ -547,6 +548,7 @@ namespace Secretary
             {
                 foreach (DsCompany.IncCompanySecretaryRow elrotorRow in dsRpt.IncCompanySecretary)
                 {
+                    if (elrotorRow.RowState == DataRowState.Deleted) continue;
                     dircount++;
                     if (elrotorCount == 2)
                         str = " and ";
