@@ -287,6 +287,8 @@ namespace Secretary {
                         }
 
                         chkIsEGM.Checked = dsActivity.PrintInfo[0].IsEGM;
+                        chkAllResDirector.Checked = dsActivity.PrintInfo[0].CheckAllResDirector;
+                        chkAllMembers.Checked = dsActivity.PrintInfo[0].CheckAllMembers;
 
                         if (dsActivity.PrintInfo[0].SignExtSecretaryPersonId > 0) {
                             signExtSecretaryPersonId = dsActivity.PrintInfo[0].SignExtSecretaryPersonId;
