@@ -739,7 +739,7 @@ namespace Secretary
 		/// </summary>
 		private void txtName_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && btnSearch.Enabled)
 			{
 				this.SearchRecords();
 			}
@@ -747,7 +747,7 @@ namespace Secretary
 
 		private void txtPassportNo_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && btnSearch.Enabled)
 			{
 				this.SearchRecords();
 			}
