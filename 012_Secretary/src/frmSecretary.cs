@@ -1060,7 +1060,14 @@ namespace Secretary
                         }
                     }
                         
-                    if (CheckOverLapping() == false)
+                    // CheckOverLapping reads curAppointDate, so it holds the new appointment date
+                    // during the check. The loaded date is restored afterwards for change detection.
+                    DateTime loadedAppointDate = curAppointDate;
+                    curAppointDate = this.dtAppointDate.DateTime.Date;
+                    bool noOverlap = CheckOverLapping();
+                    curAppointDate = loadedAppointDate;
+
+                    if (noOverlap == false)
                     {
                         // Undoes the deletion mark so the register is left as it was when the
                         // overlap check fails.
