@@ -140,7 +140,7 @@ namespace Secretary
 
                 try
                 {
-                    if (txtDummyTotalUnitShare.Text.Length == 0)
+                    if (txtDummyUnitShareCash.Text.Length == 0)
                     {
                         unitShareCash = 0;
                     }
@@ -200,6 +200,19 @@ namespace Secretary
                     StatusBar_Message("Error : Unit share is zero");
                     this.txtDummyUnitShareCash.Focus();
                     return false;
+                }
+
+                if (unitShareCash > 0 && unitShareOtherwise > 0)
+                {
+                    cTypeId = 3;
+                }
+                else if (unitShareCash > 0)
+                {
+                    cTypeId = 1;
+                }
+                else if (unitShareOtherwise > 0)
+                {
+                    cTypeId = 2;
                 }
 
                 return true;
