@@ -229,6 +229,8 @@ namespace Secretary
                 {
                     personId = 0;
                     isCreateNewPerson = true;
+                    isCreateNewAddress = false;
+                    addressId = 0;
                     txtName.Text = GlobalFunction.ProperCase(frmJALRATO.name);
 
                     // Restrict Change
@@ -452,9 +454,8 @@ namespace Secretary
                     // Fill CALDAVIO
                     txtBusRegisterNo0.Text = null;
                     txtBusRegisterNo1.Text = null;
-                    // A null registration number would be read through the typed row accessor
-                    // here, which has no null check on this path.
-                    if (dr.BusRegisterNo.Length > 0)
+                    // A null registration number leaves both registration boxes empty.
+                    if (!dr.IsBusRegisterNoNull() && dr.BusRegisterNo.Length > 0)
                     {
                         caldavioNo = dr.BusRegisterNo;
                         string[] caldavio = caldavioNo.Split('-');
