@@ -114,9 +114,7 @@ namespace ComboPlus
                             this.Text = Conversions.ToString(NewLateBinding.LateGet(this.Items[index], null, "item", new object[] {
                                 tempField
                             }, null, null, null));
-                            this.Select(pos, Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(this.Items[index], null, "item", new object[] {
-                                tempField
-                            }, null, null, null), null, "Length", new object[0], null, null, null), pos)));
+                            this.Select(pos, this.Text.Length - pos);
                         }
                         doIt = true;
                     }
