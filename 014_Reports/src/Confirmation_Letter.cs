@@ -1631,7 +1631,7 @@ namespace Reports
     {
       get
       {
-        return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo0) == 0 && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) == 0, "", Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) == 0, AnnualReturnRptCert.BusRegisterNo0, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo0) > 0 && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) > 0, AnnualReturnRptCert.BusRegisterNo0 + "-" + AnnualReturnRptCert.BusRegisterNo1).ToString();
+        return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo0) == 0 && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) == 0, "", Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) == 0, AnnualReturnRptCert.BusRegisterNo0, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo0) == 0, AnnualReturnRptCert.BusRegisterNo1, Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo0) > 0 && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(AnnualReturnRptCert.BusRegisterNo1) > 0, AnnualReturnRptCert.BusRegisterNo0 + "-" + AnnualReturnRptCert.BusRegisterNo1).ToString();
       }
     }
 
