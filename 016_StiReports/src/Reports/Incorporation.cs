@@ -415,13 +415,13 @@ namespace Reports
             get
             {
                 object[] val = new object[8];
-                val[0] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) > 3L;
+                val[0] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) > 3L & Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) != 21L & Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) != 22L & Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) != 23L & Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) != 31L;
                 val[1] = ((object)(string.Concat(Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate), "th"))).ToString();
-                val[2] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 1L;
+                val[2] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 1L | Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 21L | Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 31L;
                 val[3] = ((object)(string.Concat(Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate), "st"))).ToString();
-                val[4] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 2L;
+                val[4] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 2L | Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 22L;
                 val[5] = ((object)(string.Concat(Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate), "nd"))).ToString();
-                val[6] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 3L;
+                val[6] = Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 3L | Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate) == 23L;
                 val[7] = ((object)(string.Concat(Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(ActRptHeader.LetterDate), "rd"))).ToString();
                 return ((object)(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(val))).ToString();
             }
