@@ -54,6 +54,7 @@ namespace StiReports
 				new object[]{
 				StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo0)==0 && StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo1)==0, "", 
 				StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo1)==0, IncCompanyAllotment.BusRegisterNo0, 
+				StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo0)==0, IncCompanyAllotment.BusRegisterNo1, 
 				StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo0)>0 && StiFunctionsStrings.Length(IncCompanyAllotment.BusRegisterNo1)>0, IncCompanyAllotment.BusRegisterNo0+'-'+IncCompanyAllotment.BusRegisterNo1}))).ToString();
 			}
 		}
