@@ -419,20 +419,20 @@ namespace StiReports
             {
                 // Switch takes condition and value pairs and returns the value of the first
                 // condition that holds. A day of the month is always between 1 and 31, so exactly
-                // one of the four tests is true and a string always reaches ToString. The "> 3"
-                // test comes first, so every day from 4 to 31 gets "th". For example, day 12 gives
+                // one of the four tests is true and a string always reaches ToString. The first
+                // test gives "th" to days 4 to 20 and 24 to 30. For example, day 12 gives
                 // "12th", then the abbreviated month name, then the year. Days 1 and 2 give "1st"
                 // and "2nd" with the abbreviated month name ("MMM"). Day 3 gives "3rd" with the
                 // full month name ("MMMM"). Month names follow the current culture, and the year
                 // is printed as a plain integer.
                 return ((object)Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[] {
-                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) > 3), 
+                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) > 3 && (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) < 21 || Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) % 10 > 3 || Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) % 10 == 0)), 
                             Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) + "th " + this.ManagerRpt.LetterDate.Date.ToString("MMM") + " " + Stimulsoft.Report.Dictionary.StiFunctionsDate.Year(this.ManagerRpt.LetterDate), 
-                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) == 1), 
+                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) % 10 == 1), 
                             Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) + "st " + this.ManagerRpt.LetterDate.Date.ToString("MMM") + " " + Stimulsoft.Report.Dictionary.StiFunctionsDate.Year(this.ManagerRpt.LetterDate), 
-                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) == 2), 
+                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) % 10 == 2), 
                             Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) + "nd " + this.ManagerRpt.LetterDate.Date.ToString("MMM") + " " + Stimulsoft.Report.Dictionary.StiFunctionsDate.Year(this.ManagerRpt.LetterDate), 
-                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) == 3), 
+                            (Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) % 10 == 3), 
                             Stimulsoft.Report.Dictionary.StiFunctionsDate.Day(this.ManagerRpt.LetterDate) + "rd " + this.ManagerRpt.LetterDate.Date.ToString("MMMM") + " " + Stimulsoft.Report.Dictionary.StiFunctionsDate.Year(this.ManagerRpt.LetterDate)})).ToString();
             }
         }
