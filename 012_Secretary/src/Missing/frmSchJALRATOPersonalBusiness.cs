@@ -649,7 +649,7 @@ namespace Secretary
 
         private void txtName_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && btnSearch.Enabled)
             {
                 this.SearchRecords();
             }
