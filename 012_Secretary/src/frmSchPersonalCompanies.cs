@@ -341,7 +341,7 @@ namespace Secretary
 
 		private void txtName_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && btnSearch.Enabled)
 			{
 				SearchRecord();
                 // EnterMoveNextControl is set on this box, so focus is put back here after the
@@ -352,7 +352,7 @@ namespace Secretary
 
 		private void txtPassportNo_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && btnSearch.Enabled)
 			{
 				SearchRecord();
                 txtPassportNo.Focus();
