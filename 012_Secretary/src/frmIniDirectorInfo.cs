@@ -720,7 +720,7 @@ namespace Secretary
         private bool CheckOverLapping()
         {
             // Active director: the same person may appear again only as a history row, and that
-            // history appointment must have ended before curAppointDate.
+            // history appointment must have ended before the appointment date in the editor.
             if (this.isRRRR == 0)
             {
                 foreach (Common.DsElrotorActivity.CompanyDirectorRow rowDir in dsDir.CompanyDirector)
@@ -738,7 +738,7 @@ namespace Secretary
                         return false;
                     }
                     else if (rowDir.RowState != DataRowState.Deleted && rowDir.PersonId == personId
-                        && rowDir.IsHistory && this.curAppointDate < rowDir.RRRRDate)
+                        && rowDir.IsHistory && this.dtAppointDate.DateTime.Date < rowDir.RRRRDate)
                     {
                         errorProvider.SetError(dtAppointDate, "Invalid Appoint Date");
                         StatusBar_Message("Error : Invalid Appoint Date");
