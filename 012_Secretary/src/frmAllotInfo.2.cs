@@ -727,7 +727,7 @@ namespace Secretary {
                         this.txtBusRegisterNo1.Text = null;
                         // An empty registration number leaves both registration fields null,
                         // because they are cleared just before this check.
-                        if (row.BusRegisterNo.Length > 0) {
+                        if (!row.IsBusRegisterNoNull() && row.BusRegisterNo.Length > 0) {
                             str = row.BusRegisterNo;
                             string[] parts = str.Split(new char[] { '-' });
                             for (int index = 0; index < parts.Length; index++) {
