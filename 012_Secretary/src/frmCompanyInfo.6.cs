@@ -220,7 +220,7 @@ namespace Secretary
                     txtBusRegisterNo1.Text = null;
 
                     // An empty registration number leaves both halves null.
-                    if (perBusRow.BusRegisterNo.Length > 0)
+                    if (!perBusRow.IsBusRegisterNoNull() && perBusRow.BusRegisterNo.Length > 0)
                     {
                         busRegNo = perBusRow.BusRegisterNo;
                         string[] pieces = busRegNo.Split("-".ToCharArray());
