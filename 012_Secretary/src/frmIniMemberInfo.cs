@@ -3534,7 +3534,7 @@ namespace Secretary
                 txtBusRegisterNo0.Text = null;
                 txtBusRegisterNo1.Text = null;
 
-                if (bRow.BusRegisterNo.Length > 0)
+                if (!bRow.IsBusRegisterNoNull() && bRow.BusRegisterNo.Length > 0)
                 {
                     busRegisterNo = bRow.BusRegisterNo;
 
