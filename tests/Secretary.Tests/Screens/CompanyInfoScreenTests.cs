@@ -521,6 +521,34 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
+		public void SecretaryEditedToAnAppointDateInsideHisEarlierTermIsRefused()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			var ds = new DsElrotorActivity();
+			MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", 804, "SecretaryName", "Ravi Muthu", "AppointDate", new DateTime(2019, 1, 1),
+				"IsRR", 1, "RRDate", new DateTime(2020, 6, 30), "Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
+			MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", 804, "SecretaryName", "Ravi Muthu", "AppointDate", new DateTime(2021, 1, 1),
+				"Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
+			act.Add_Person_Into_CompanySecretary(ds);
+			using (frmCompanyInfo info = OpenCompany(compId))
+			using (var f = new frmSecretary())
+			{
+				// the secretary grid lists the current term; Edit opens it
+				f.Package = frmSecretary.ActionCode.Edit_FirstTime;
+				f.compId = compId;
+				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsIniElrotor"), (CurrencyManager)Screen.Get<object>(info, "cmCompSer"));
+				f.Show();
+				((DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtAppointDate")).DateTime = new DateTime(2020, 3, 1);
+				// Save's handler first runs the licence's tax-year check on the dates; the save it then calls:
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal("Invalid Appoint Date", Error(f, "dtAppointDate"));
+			}
+			Assert.Contains(act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Cast<DsElrotorActivity.CompanySecretaryRow>(), r => !r.IsHistory && r.AppointDate == new DateTime(2021, 1, 1));
+		}
+
+		[Fact]
 		public void MemberAddedFromCompanyInfoKeepsTheShareDefaultsAndItsCertificateNo()
 		{
 			int compId = SaveNewCompany(Unique("TEST CO"));
