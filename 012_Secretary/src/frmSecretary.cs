@@ -677,8 +677,8 @@ namespace Secretary
             if (isRR == 0) {
                 // For an open term (isRR 0), the person must have no current row (IsHistory
                 // false). The new appointment must also not come before the end (RRDate) of any
-                // past term. This reads curAppointDate, not the editor, so callers must set it
-                // first.
+                // past term. Like the closed-term branch below, it reads the appointment date in
+                // the editor.
                 foreach (DsElrotorActivity.CompanySecretaryRow row in dsElrotor.CompanySecretary) {
                     if (row.RowState != DataRowState.Deleted) {
                         if (row.PersonId == personId && row.IsHistory == false) {
@@ -689,7 +689,7 @@ namespace Secretary
                             return false;
                         }
                         else if (row.PersonId == personId && row.IsHistory == true &&
-                            curAppointDate < row.RRDate) {
+                            dtAppointDate.DateTime.Date < row.RRDate) {
                             this.errorProvider.SetError(this.dtAppointDate, "Invalid Appoint Date");
                             this.StatusBar_Message("Error : Invalid Appoint Date");
                             this.dtAppointDate.Focus();
@@ -918,8 +918,7 @@ namespace Secretary
                     return false;
                 }
 
-                // CheckOverLapping reads curAppointDate, so it must hold the new appointment date
-                // before that call further down.
+                // curAppointDate follows the appointment date in the editor.
                 curAppointDate = this.dtAppointDate.DateTime.Date;
                 
                 if (this.chkIsRemoval.Checked == true)
@@ -1060,14 +1059,7 @@ namespace Secretary
                         }
                     }
                         
-                    // CheckOverLapping reads curAppointDate, so it holds the new appointment date
-                    // during the check. The loaded date is restored afterwards for change detection.
-                    DateTime loadedAppointDate = curAppointDate;
-                    curAppointDate = this.dtAppointDate.DateTime.Date;
-                    bool noOverlap = CheckOverLapping();
-                    curAppointDate = loadedAppointDate;
-
-                    if (noOverlap == false)
+                    if (CheckOverLapping() == false)
                     {
                         // Undoes the deletion mark so the register is left as it was when the
                         // overlap check fails.
