@@ -15,9 +15,9 @@ TDS_PORT=1433
 # The login of the connection string; the stand-in passes it on to MariaDB.
 DB_USER=sa
 DB_PASSWORD=Secretary2008
-SQL="$ROOT/003_SecretaryDataAccess/Database"
+SQL="$ROOT/Secretary.DataAccess/Database"
 STANDIN="$ROOT/bin/SqlServer/SqlServer.exe"
-SETTINGS="$ROOT/018_SecretaryCommon/Secretary.Settings.xml"
+SETTINGS="$ROOT/Secretary.Common/Secretary.Settings.xml"
 
 root_sql() { mariadb --no-defaults --socket="$SOCK" -u root "$@"; }
 

@@ -5,5 +5,5 @@
 set -u
 root="$(cd "$(dirname "$0")/.." && pwd)"
 export MONO_IOMAP=all
-[ -f "$root/bin/Debug/StiDesigner.exe" ] || dotnet build "$root/017_StiDesigner/StiDesigner.csproj" -nologo -v q || exit 1
+[ -f "$root/bin/Debug/StiDesigner.exe" ] || dotnet build "$root/StiDesigner/StiDesigner.csproj" -nologo -v q || exit 1
 exec mono "$root/bin/Debug/StiDesigner.exe" "$@"

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Secretary.Tests.Database
 {
-	// Compares 003_SecretaryDataAccess/Database/procedures.txt (the procedures the data access calls, with
+	// Compares Secretary.DataAccess/Database/procedures.txt (the procedures the data access calls, with
 	// their parameters) with the procedures of the databases (MariaDB started by scripts/db.sh): Secretary,
 	// and Jalrato for those SuperiorTaxComps calls on the tax computation program's database.
 	public class ProcedureCheckTests
@@ -76,7 +76,7 @@ namespace Secretary.Tests.Database
 
 			var problems = new List<string>();
 			int count = 0;
-			foreach (string line in File.ReadAllLines(Path.Combine(Root, "003_SecretaryDataAccess", "Database", "procedures.txt")))
+			foreach (string line in File.ReadAllLines(Path.Combine(Root, "Secretary.DataAccess", "Database", "procedures.txt")))
 			{
 				string[] f = line.Split('\t');
 				if (f.Length < 2 || !f[0].StartsWith("sp")) continue;
