@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Secretary.Tests.Screens
 {
-	// Main's toolbar Search Personal (frmSchPersonalCompanies, issue 44), driven through its own
+	// Main's toolbar Search Personal (frmSchPersonalCompanies), driven through its own
 	// handlers against the database of scripts/db.sh. Needs a display.
 	public class SearchPersonalScreenTests
 	{

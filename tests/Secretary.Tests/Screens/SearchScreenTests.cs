@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Secretary.Tests.Screens
 {
-	// The search pop-ups (issue 17), driven through their own handlers against the database of
+	// The search pop-ups, driven through their own handlers against the database of
 	// scripts/db.sh. Needs a display.
 	public class SearchScreenTests
 	{
