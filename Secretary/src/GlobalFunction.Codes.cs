@@ -1,9 +1,9 @@
-// Codes GlobalFunction's callers cast to int (frmTransferInfoTo.3.cs), with the values the other member screens write.
+// Codes GlobalFunction's callers cast to int (frmTransferInfoTo.SaveAndBind.cs), with the values the other member screens write.
 namespace Secretary
 {
     public partial class GlobalFunction
     {
-        /// <summary>EventId of a member activity row (2 transfer and 6 cancelled certificate, as in frmTransferInfoTo.2 and frmAllotInfo.2).</summary>
+        /// <summary>EventId of a member activity row (2 transfer and 6 cancelled certificate, as in frmTransferInfoTo.Validation and frmAllotInfo.SaveRecord).</summary>
         public enum EventCode
         {
             Transfer = 2,
