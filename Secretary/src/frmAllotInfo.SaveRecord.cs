@@ -90,16 +90,16 @@ namespace Secretary {
             // A newly created member has no other addresses, so this one is always number 1 with
             // OrderNo 1.
             this.addressId = 1;
-            DsPersonal.PersonalAddressRow row2 = personal.PersonalAddress.NewPersonalAddressRow();
-            row2.PersonId = this.personId;
-            row2.AddressId = this.addressId;
-            row2.Address = this.address;
-            row2.PostCode = this.postCode;
-            row2.Town = this.town;
-            row2.State = this.state;
-            row2.OrderNo = 1;
-            row2.TrackId = Convert.ToString(Guid.Empty);
-            personal.PersonalAddress.AddPersonalAddressRow(row2);
+            DsPersonal.PersonalAddressRow addressRow = personal.PersonalAddress.NewPersonalAddressRow();
+            addressRow.PersonId = this.personId;
+            addressRow.AddressId = this.addressId;
+            addressRow.Address = this.address;
+            addressRow.PostCode = this.postCode;
+            addressRow.Town = this.town;
+            addressRow.State = this.state;
+            addressRow.OrderNo = 1;
+            addressRow.TrackId = Convert.ToString(Guid.Empty);
+            personal.PersonalAddress.AddPersonalAddressRow(addressRow);
             // personId is read back from the dataset after Add_Personal, so the id that gets
             // stored is the one the save leaves in the first Personal row. The row is added with
             // PersonId 0.
@@ -121,8 +121,8 @@ namespace Secretary {
                 // The highest AddressId is taken only among this person's rows. MAX over no rows
                 // returns DBNull, so a person's first address gets 1; if the highest is 3, the new
                 // one gets 4.
-                object obj2 = this.dsSysPersonal.PersonalAddress.Compute("MAX(AddressId)", string.Format("PersonId = {0}", this.personId));
-                this.addressId = obj2 is DBNull ? 1 : (((int) obj2) + 1);
+                object maxAddressId = this.dsSysPersonal.PersonalAddress.Compute("MAX(AddressId)", string.Format("PersonId = {0}", this.personId));
+                this.addressId = maxAddressId is DBNull ? 1 : (((int) maxAddressId) + 1);
                 row.AddressId = this.addressId;
                 row.Address = this.address;
                 row.PostCode = this.postCode;
@@ -131,8 +131,8 @@ namespace Secretary {
                 // OrderNo is taken over every address row in dsSysPersonal with no person filter,
                 // so it continues the sequence of the whole table rather than this person's own
                 // list.
-                object obj3 = this.dsSysPersonal.PersonalAddress.Compute("MAX(OrderNo)", null);
-                row.OrderNo = obj3 is DBNull ? 1 : (((int) obj3) + 1);
+                object maxOrderNo = this.dsSysPersonal.PersonalAddress.Compute("MAX(OrderNo)", null);
+                row.OrderNo = maxOrderNo is DBNull ? 1 : (((int) maxOrderNo) + 1);
                 row.TrackId = Convert.ToString(Guid.Empty);
                 this.dsSysPersonal.PersonalAddress.AddPersonalAddressRow(row);
                 this.pInfo.Add_Personal(this.dsSysPersonal);
@@ -181,13 +181,13 @@ namespace Secretary {
                         // next number is generated, and 0 from the generator aborts the save.
                         if (this.eventNo == 0M) {
                             if (this.actInfo.Check_AllotNo_IsFirstTimeUse(this.compId)) {
-                                using (frmNewEventNo no2 = new frmNewEventNo()) {
-                                    no2.Package = frmNewEventNo.ActionCode.MemberEventNo;
-                                    no2.compId = this.compId;
-                                    no2.eventId = 1;
-                                    if (no2.ShowDialog(this) == DialogResult.OK) {
-                                        this.actInfo.Update_Member_EventNo(this.compId, 1, no2.eventNo);
-                                        this.eventNo = no2.eventNo;
+                                using (frmNewEventNo eventNoForm = new frmNewEventNo()) {
+                                    eventNoForm.Package = frmNewEventNo.ActionCode.MemberEventNo;
+                                    eventNoForm.compId = this.compId;
+                                    eventNoForm.eventId = 1;
+                                    if (eventNoForm.ShowDialog(this) == DialogResult.OK) {
+                                        this.actInfo.Update_Member_EventNo(this.compId, 1, eventNoForm.eventNo);
+                                        this.eventNo = eventNoForm.eventNo;
                                     } else {
                                         return;
                                     }
@@ -483,26 +483,26 @@ namespace Secretary {
         /// </summary>
         private void BrowserSuperiorTaxComp_ForPerson() {
             DsPersonal personal = new DsPersonal();
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-            frmSchJALRATOPersonal personal2 = new frmSchJALRATOPersonal();
-            personal2.isPartnership = false;
-            if (personal2.ShowDialog(this) == DialogResult.OK) {
-                personal = this.jalratoInfo.GetPersonal(personal2.taxId);
+            int year = 0;
+            int month = 0;
+            int day = 0;
+            int currentYear = 0;
+            frmSchJALRATOPersonal searchForm = new frmSchJALRATOPersonal();
+            searchForm.isPartnership = false;
+            if (searchForm.ShowDialog(this) == DialogResult.OK) {
+                personal = this.jalratoInfo.GetPersonal(searchForm.taxId);
                 if (personal.JALRATOPersonal.Count == 1) {
                     this.personId = 0;
                     this.isCreateNewPerson = true;
                     this.isCreateNewAddress = false;
                     this.ClearField();
-                    this.txtName.Text = GlobalFunction.ProperCase(personal2.name);
+                    this.txtName.Text = GlobalFunction.ProperCase(searchForm.name);
                     // Race is preset from markers in the name: A/L or A/P gives Indian, BIN, BINTI
                     // or BTE as separate words gives Malay, and anything else gives Chinese. The
                     // user can still change the value.
-                    if (personal2.name.Contains("A/L") || personal2.name.Contains("A/P")) {
+                    if (searchForm.name.Contains("A/L") || searchForm.name.Contains("A/P")) {
                         this.cbRace.Text = "Indian";
-                    } else if (personal2.name.Contains(" BIN ") || (personal2.name.Contains(" BINTI ") || personal2.name.Contains(" BTE "))) {
+                    } else if (searchForm.name.Contains(" BIN ") || (searchForm.name.Contains(" BINTI ") || searchForm.name.Contains(" BTE "))) {
                         this.cbRace.Text = "Malay";
                     } else {
                         this.cbRace.Text = "Chinese";
@@ -537,16 +537,16 @@ namespace Secretary {
                     // is used; 05 gives 2005 once 18 years have passed.
                     if (personal.JALRATOPersonal[0].ICNo0.Length == 6) {
                         try {
-                            num = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(0, 2));
-                            num2 = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(2, 2));
-                            num3 = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(4, 2));
-                            num4 = 0x7d0 + num;
-                            if ((DateTime.Now.Year - num4) >= 0x12) {
-                                num = num4;
+                            year = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(0, 2));
+                            month = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(2, 2));
+                            day = Convert.ToInt32(personal.JALRATOPersonal[0].ICNo0.Substring(4, 2));
+                            currentYear = 2000 + year;
+                            if ((DateTime.Now.Year - currentYear) >= 18) {
+                                year = currentYear;
                             } else {
-                                num = 0x76c + num;
+                                year = 1900 + year;
                             }
-                            this.dtDateOfBirth.Value = DateTime.ParseExact(string.Format("{0}-{1}-{2}", num3, GlobalFunction.ConvertMonth(num2), num), "d-MMM-yyyy", null);
+                            this.dtDateOfBirth.Value = DateTime.ParseExact(string.Format("{0}-{1}-{2}", day, GlobalFunction.ConvertMonth(month), year), "d-MMM-yyyy", null);
                             this.dtDateOfBirth.Checked = true;
                         } catch {
                             this.dtDateOfBirth.Value = DateTime.Now.Date;
@@ -564,7 +564,7 @@ namespace Secretary {
         /// current text.
         /// </summary>
         private void SearchJALRATO_ForCompany() {
-            string str = "";
+            string registerNo = "";
             DsPersonal personal = new DsPersonal();
             frmSchJALRATOCompany company = new frmSchJALRATOCompany();
             if (company.ShowDialog(this) == DialogResult.OK) {
@@ -604,17 +604,17 @@ namespace Secretary {
                     this.txtBusRegisterNo0.Text = null;
                     this.txtBusRegisterNo1.Text = null;
                     if (!personal.JALRATOPersonal[0].IsBusRegisterNoNull()) {
-                        str = personal.JALRATOPersonal[0].BusRegisterNo;
-                        string[] parts = str.Split(new char[] { '-' });
+                        registerNo = personal.JALRATOPersonal[0].BusRegisterNo;
+                        string[] parts = registerNo.Split(new char[] { '-' });
                         for (int index = 0; index < parts.Length; index++) {
-                            string str3 = parts[index].Trim();
+                            string part = parts[index].Trim();
                             switch (index) {
                                 case 0:
-                                    this.txtBusRegisterNo0.Text = str3;
+                                    this.txtBusRegisterNo0.Text = part;
                                     break;
 
                                 case 1:
-                                    this.txtBusRegisterNo1.Text = str3;
+                                    this.txtBusRegisterNo1.Text = part;
                                     break;
 
                                 default:
@@ -631,16 +631,16 @@ namespace Secretary {
         /// personal search dialog with isPartnership set.
         /// </summary>
         private void SearchJALRATO_ForPartnership() {
-            string str = "";
+            string registerNo = "";
             DsPersonal personal = new DsPersonal();
-            frmSchJALRATOPersonal personal2 = new frmSchJALRATOPersonal();
-            personal2.isPartnership = true;
-            if (personal2.ShowDialog(this) == DialogResult.OK) {
-                personal = this.jalratoInfo.GetPartnership(personal2.taxId);
+            frmSchJALRATOPersonal searchForm = new frmSchJALRATOPersonal();
+            searchForm.isPartnership = true;
+            if (searchForm.ShowDialog(this) == DialogResult.OK) {
+                personal = this.jalratoInfo.GetPartnership(searchForm.taxId);
                 if (personal.JALRATOPersonal.Count == 1) {
                     this.personId = 0;
                     this.isCreateNewPerson = true;
-                    this.txtName.Text = GlobalFunction.ProperCase(personal2.name);
+                    this.txtName.Text = GlobalFunction.ProperCase(searchForm.name);
                     this.RestrictChange(true);
                     this.txtAddress.Properties.ReadOnly = false;
                     this.txtPostCode.Properties.ReadOnly = false;
@@ -668,17 +668,17 @@ namespace Secretary {
                     this.txtBusRegisterNo0.Text = null;
                     this.txtBusRegisterNo1.Text = null;
                     if (!personal.JALRATOPersonal[0].IsBusRegisterNoNull()) {
-                        str = personal.JALRATOPersonal[0].BusRegisterNo;
-                        string[] parts = str.Split(new char[] { '-' });
+                        registerNo = personal.JALRATOPersonal[0].BusRegisterNo;
+                        string[] parts = registerNo.Split(new char[] { '-' });
                         for (int index = 0; index < parts.Length; index++) {
-                            string str3 = parts[index].Trim();
+                            string part = parts[index].Trim();
                             switch (index) {
                                 case 0:
-                                    this.txtBusRegisterNo0.Text = str3;
+                                    this.txtBusRegisterNo0.Text = part;
                                     break;
 
                                 case 1:
-                                    this.txtBusRegisterNo1.Text = str3;
+                                    this.txtBusRegisterNo1.Text = part;
                                     break;
 
                                 default:
@@ -696,7 +696,7 @@ namespace Secretary {
         /// found, only the name is filled and the address fields are left empty.
         /// </summary>
         private void SearchJALRATO_ForPersonal() {
-            string str = "";
+            string registerNo = "";
             frmSchJALRATOPersonalBusiness business = new frmSchJALRATOPersonalBusiness();
             DsPersonal.PersonalBusinessRow row;
             business.Package = frmSchJALRATOPersonalBusiness.Selection.FromJALRATO_Personal;
@@ -728,17 +728,17 @@ namespace Secretary {
                         // An empty registration number leaves both registration fields null,
                         // because they are cleared just before this check.
                         if (!row.IsBusRegisterNoNull() && row.BusRegisterNo.Length > 0) {
-                            str = row.BusRegisterNo;
-                            string[] parts = str.Split(new char[] { '-' });
+                            registerNo = row.BusRegisterNo;
+                            string[] parts = registerNo.Split(new char[] { '-' });
                             for (int index = 0; index < parts.Length; index++) {
-                                string str3 = parts[index].Trim();
+                                string part = parts[index].Trim();
                                 switch (index) {
                                     case 0:
-                                        this.txtBusRegisterNo0.Text = str3;
+                                        this.txtBusRegisterNo0.Text = part;
                                         break;
 
                                     case 1:
-                                        this.txtBusRegisterNo1.Text = str3;
+                                        this.txtBusRegisterNo1.Text = part;
                                         break;
 
                                     default:
