@@ -223,9 +223,9 @@ namespace Secretary {
                             this.rowAllot.ActSubId = this.actSubId;
                             this.rowAllot.IsSubSet = this.isSubSet;
                             this.rowAllot.ItemNo = 0;
-                            this.rowAllot.EventId = 6;
+                            this.rowAllot.EventId = (int)GlobalFunction.EventCode.Cancel;
                             this.rowAllot.CertNo = this.certNo;
-                            this.rowAllot.IsNew = 1;
+                            this.rowAllot.IsNew = (int)GlobalFunction.IsNewFlag.ElementNew;
                             this.rowAllot.EventNo = 0M;
                             this.rowAllot.MemberId = 0;
                             this.rowAllot.MemberName = "";
@@ -296,7 +296,7 @@ namespace Secretary {
                         this.rowAllot.ItemNo = this.itemNo;
                         this.rowAllot.EventId = 1;
                         this.rowAllot.CertNo = this.certNo;
-                        this.rowAllot.IsNew = 1;
+                        this.rowAllot.IsNew = (int)GlobalFunction.IsNewFlag.ElementNew;
                         this.rowAllot.EventNo = this.eventNo;
                         this.rowAllot.MemberId = this.personId;
                         this.rowAllot.MemberName = this.name;

@@ -715,13 +715,13 @@ namespace Secretary
             rowTransferTo.IsSubSet = isSubSet;
             rowTransferTo.ItemNo = itemNo;
             // Event id 2 must match the id passed to Get_EventNumber at the end of this method.
-            rowTransferTo.EventId = 2;
+            rowTransferTo.EventId = (int)GlobalFunction.EventCode.Transfer;
             rowTransferTo.LinkId = linkId;
             rowTransferTo.CertNo = newCertNo;
             rowTransferTo.CertNumber = actInfo.Get_CertNumber(compId, newCertNo);
             // The row is marked as temporary and new, and it carries the new certificate number
             // given to this recipient.
-            rowTransferTo.IsNew = 1;
+            rowTransferTo.IsNew = (int)GlobalFunction.IsNewFlag.ElementNew;
             rowTransferTo.EventNo = eventNo;
             rowTransferTo.MemberId = personId;
             rowTransferTo.MemberName = "Dummy";
@@ -817,7 +817,7 @@ namespace Secretary
             // The row is saved through the transfer dataset before the event number is fetched, so
             // the number is read after the save.
             actInfo.Add_MemberActDetail_Transfer(dsTransfer);
-            eventNumber =  actInfo.Get_EventNumber(2, eventNo);
+            eventNumber =  actInfo.Get_EventNumber((int)GlobalFunction.EventCode.Transfer, eventNo);
         }
         #endregion
    }    
