@@ -617,8 +617,8 @@ namespace Secretary
             rowAdd.PersonId = personId;
             // The next AddressId is the highest one for this person plus 1, or 1 when they have
             // none. For example, ids 1 and 3 give 4.
-            object o = dsSysPersonal.PersonalAddress.Compute("MAX(AddressId)", string.Format("PersonId = {0}", personId));
-            addressId = o is DBNull ? 1 : (int)o + 1;
+            object maxAddressId = dsSysPersonal.PersonalAddress.Compute("MAX(AddressId)", string.Format("PersonId = {0}", personId));
+            addressId = maxAddressId is DBNull ? 1 : (int)maxAddressId + 1;
             rowAdd.AddressId = addressId;
             rowAdd.Address = address;
             rowAdd.PostCode = postCode;
@@ -626,8 +626,8 @@ namespace Secretary
             rowAdd.State = state;
             // OrderNo is the highest across the whole table plus 1, not only this person's rows.
             // An empty table gives 1.
-            object o2 = dsSysPersonal.PersonalAddress.Compute("MAX(OrderNo)", null);
-            rowAdd.OrderNo = o2 is DBNull ? 1 : (int)o2 + 1;
+            object maxOrderNo = dsSysPersonal.PersonalAddress.Compute("MAX(OrderNo)", null);
+            rowAdd.OrderNo = maxOrderNo is DBNull ? 1 : (int)maxOrderNo + 1;
             rowAdd.TrackId = Convert.ToString(new Guid());
 
             //save

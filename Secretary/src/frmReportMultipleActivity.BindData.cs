@@ -500,8 +500,8 @@ namespace Secretary {
                         // The summary row only says that an allotment exists. The detail rows are
                         // scanned to see whether any allotment has shares issued otherwise than
                         // for cash. The scan stops at the first match.
-                        foreach (DsElrotorActivity.MemberActDetailRow row1 in dsActivity.MemberActDetail) {
-                            if (row1.EventId.Equals(1) && row1.UnitShareOtherwise > 0) {
+                        foreach (DsElrotorActivity.MemberActDetailRow detailRow in dsActivity.MemberActDetail) {
+                            if (detailRow.EventId.Equals(1) && detailRow.UnitShareOtherwise > 0) {
                                 haveAllotOtherWiseMem = true;
                                 break;
                             }
@@ -509,8 +509,8 @@ namespace Secretary {
 
                         // A separate scan stops at the first allotment detail that has cash
                         // shares. Both flags can be true for the same batch.
-                        foreach (DsElrotorActivity.MemberActDetailRow row2 in dsActivity.MemberActDetail) {
-                            if (row2.EventId.Equals(1) && row2.UnitShareCash > 0) {
+                        foreach (DsElrotorActivity.MemberActDetailRow detailRow in dsActivity.MemberActDetail) {
+                            if (detailRow.EventId.Equals(1) && detailRow.UnitShareCash > 0) {
                                 haveAllotCashMem = true;
                                 break;
                             }
