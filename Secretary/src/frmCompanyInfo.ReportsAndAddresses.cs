@@ -36,7 +36,7 @@ namespace Secretary
             // GenerateMnA clears that view's filter and sorts it by OrderNo, so names appear in
             // OrderNo order. A COUNT over no rows can come back as DBNull, which is treated as
             // zero.
-            object result = ((DataTable)dsRptMandA.IncCompanyDirector).Compute("COUNT(PersonId)", String.Format("CompId = {0}", compId));
+            object result = dsRptMandA.IncCompanyDirector.Compute("COUNT(PersonId)", String.Format("CompId = {0}", compId));
             int directorCount = (result is DBNull) ? 0 : (int)result;
 
             string strDirectors = " ";
@@ -81,7 +81,7 @@ namespace Secretary
         /// </summary>
         private string  GetDirectorNamesAndIDNo()
         {
-            object result = ((DataTable)dsRptMandA.IncCompanyDirector).Compute("COUNT(PersonId)", String.Format("CompId = {0}", compId));
+            object result = dsRptMandA.IncCompanyDirector.Compute("COUNT(PersonId)", String.Format("CompId = {0}", compId));
             int directorCount = (result is DBNull) ? 0 : (int)result;
 
             string strDirectors = " ";
@@ -152,8 +152,8 @@ namespace Secretary
         {
             DsReportSetting dsRS = new DsReportSetting();
             
-            ((DataTable)dsRptMandA.IncMnAArticleRpt).Clear();
-            ((DataTable)dsRptMandA.IncMnAMemorandumRpt).Clear();
+            dsRptMandA.IncMnAArticleRpt.Clear();
+            dsRptMandA.IncMnAMemorandumRpt.Clear();
             // The filter is cleared and the sort set here, before any director names are built.
             // The name helpers read dViewDirector and rely on it listing all directors in OrderNo
             // order.
