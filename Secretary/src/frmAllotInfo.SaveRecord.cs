@@ -152,11 +152,11 @@ namespace Secretary {
                         // frmNewEventNo and stored as the company's starting number. Later
                         // certificates are generated. Cancelling the dialog aborts the save.
                         if (this.actInfo.Check_CertificateNo_IsFirstTimeUse(this.compId)) {
-                            using (frmNewEventNo no = new frmNewEventNo()) {
-                                no.Package = frmNewEventNo.ActionCode.CertificateNo;
-                                no.compId = this.compId;
-                                if (no.ShowDialog(this) == DialogResult.OK) {
-                                    this.certNo = no.eventNo;
+                            using (frmNewEventNo certNoForm = new frmNewEventNo()) {
+                                certNoForm.Package = frmNewEventNo.ActionCode.CertificateNo;
+                                certNoForm.compId = this.compId;
+                                if (certNoForm.ShowDialog(this) == DialogResult.OK) {
+                                    this.certNo = certNoForm.eventNo;
                                     this.actInfo.Update_Member_CertificateNo(this.compId, this.certNo);
                                 } else {
                                     return;
