@@ -569,9 +569,9 @@ namespace Secretary
                         }
                         // Events 1 and 2 exclude each other: only one of the two
                         // adoption-of-reports variants may be on the agenda.
-                        if (rowEventAGM.EventId == 1)
+                        if (rowEventAGM.EventId == (int)EventInfo.AGMEventMeeting.AdoptReport)
                         {
-                            if (actInfo.Exist_AGMActDetail_By_EventId(compId, 2))
+                            if (actInfo.Exist_AGMActDetail_By_EventId(compId, (int)EventInfo.AGMEventMeeting.AdoptReport_Tabled))
                             {
                                 MessageBox.Show("Adoption of reports and accounts - Tabled. Not allow same AGM event in an activity",
                                     "Superior ComElrotor", MessageBoxButtons.OK,
@@ -580,9 +580,9 @@ namespace Secretary
                                 return;
                             }
                         }
-                        else if (rowEventAGM.EventId == 2)
+                        else if (rowEventAGM.EventId == (int)EventInfo.AGMEventMeeting.AdoptReport_Tabled)
                         {
-                            if (actInfo.Exist_AGMActDetail_By_EventId(compId, 1))
+                            if (actInfo.Exist_AGMActDetail_By_EventId(compId, (int)EventInfo.AGMEventMeeting.AdoptReport))
                             {
                                 MessageBox.Show("Adoption of reports and accounts. Not allow same AGM event in an activity",
                                     "Superior ComElrotor", MessageBoxButtons.OK,
