@@ -1,9 +1,9 @@
-// Event codes the screens compare with EventId (frmReporSelectActivity, frmMultiplePost.13), written from those callers.
+// Event codes the screens compare with EventId (frmReporSelectActivity, frmMultiplePost).
 namespace Secretary
 {
     public class DocNoGen
     {
-        /// <summary>Other-activity events: 4 is the increase in ordinary authorised capital (frmMultiplePost.12).</summary>
+        /// <summary>Other-activity events: 4 is the increase in ordinary authorised capital (frmMultiplePost).</summary>
         public enum TransFormat
         {
             f004 = 4
@@ -13,7 +13,7 @@ namespace Secretary
     public class EventInfo
     {
         /// <summary>AGM / meeting events, numbered as the forms that edit them (1 and 2 exclude each other and open frmAGMEvent1,
-        /// 3 frmAGMEvent3, 4 frmAGMEvent4, 5 the auditors in frmAGMEvent5, 6 is edited at once: frmMultiplePost.11/.13).</summary>
+        /// 3 frmAGMEvent3, 4 frmAGMEvent4, 5 the auditors in frmAGMEvent5, 6 is edited at once: frmMultiplePost).</summary>
         public enum AGMEventMeeting
         {
             AdoptReport = 1,

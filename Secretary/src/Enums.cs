@@ -1,4 +1,4 @@
-// Written from the callers in Main: the status of a company, the slots of the status bar and the user privilege.
+// The status of a company, the slots of the status bar and the user privilege, as Main uses them.
 namespace Secretary
 {
     /// <summary>Company status ids as Main compares them with gStatusId (4 in incorporation, 5 incorporated).</summary>

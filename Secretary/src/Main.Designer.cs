@@ -1,4 +1,4 @@
-// Main's designer code, written from the fields of Main.cs and the handlers of Main.2.cs/Main.3.cs.
+// Main's designer code: the controls Main's fields name and the wiring of its handlers.
 namespace Secretary
 {
     partial class Main

@@ -1,4 +1,4 @@
-// Written from its callers: the lists every screen binds to, loaded once at start (Program.Main).
+// The lists every screen binds to, loaded once at start (Program.Main).
 using Secretary.BusinessFacade;
 using Secretary.Common;
 

@@ -1,4 +1,4 @@
-// Fields of frmAllotInfo that its code uses and no file declared, and its InitializeComponent, laid out as its
+// Fields of frmAllotInfo and its InitializeComponent, laid out as its
 // incorporation twin frmIniMemberInfo: the allottee and its pick buttons, personal or company panel, address, share info.
 using System;
 using System.ComponentModel;

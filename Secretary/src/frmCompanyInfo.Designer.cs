@@ -1,4 +1,4 @@
-// Fields of frmCompanyInfo that its code uses and no file declared, and its InitializeComponent: each control in the tab page, panel or group its code names, inputs labelled, buttons named for what they do.
+// Fields of frmCompanyInfo and its InitializeComponent: each control in the tab page, panel or group its code names.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,4 @@
-// The one name frmCompanyInfo.4.cs compares dSelected with that no file defined: a new company is Selection.Add.
+// The name frmCompanyInfo compares dSelected with: a new company is Selection.Add.
 namespace Secretary
 {
     public partial class frmCompanyInfo : System.Windows.Forms.Form

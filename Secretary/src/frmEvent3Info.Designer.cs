@@ -1,4 +1,4 @@
-// Fields of frmEvent3Info that its code uses and no file declared and its InitializeComponent, written from that code.
+// Fields of frmEvent3Info and its InitializeComponent.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,4 @@
-// The InitializeComponent of frmEventDescForm49, whose layout was lost: three tab pages (secretary, director, manager), each event's label, text and default button in one row.
+// The InitializeComponent of frmEventDescForm49: three tab pages (secretary, director, manager), each event's label, text and default button in one row.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,4 @@
-// Fields of frmIncorporation that its code uses and no file declared, written from that code.
+// Fields of frmIncorporation.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,5 +1,5 @@
-// Methods of frmIncorporation that its code (and Main) calls and no file defined, written after the
-// same methods of frmCompanyInfo, frmDirector and the witness code of frmIncorporation.4.cs.
+// Methods of frmIncorporation that its code (and Main) calls, done as the same methods of
+// frmCompanyInfo, frmDirector and the witness code of frmIncorporation.
 using System;
 using System.Windows.Forms;
 

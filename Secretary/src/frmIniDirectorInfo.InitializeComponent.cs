@@ -1,4 +1,4 @@
-// Fields of frmIniDirectorInfo that its code uses and no file declared, and its InitializeComponent, laid out as its twin frmIncDirector: inputs labelled, buttons named for what they do.
+// Fields of frmIniDirectorInfo and its InitializeComponent, laid out as its twin frmIncDirector.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,4 @@
-// Activity methods of frmMultiplePost that its code calls and no file defined, written after the
+// Activity methods of frmMultiplePost that its code calls, done as the
 // Manager and Member methods of frmMultiplePost.cs (one activity row per company for AGM, Charge and Meet).
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Fields of frmMultiplePost that its code uses and no file declared and its InitializeComponent, written from that code.
+// Fields of frmMultiplePost and its InitializeComponent.
 using System;
 using System.ComponentModel;
 using System.Data;

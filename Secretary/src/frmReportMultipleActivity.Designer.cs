@@ -1,4 +1,4 @@
-// Fields of frmReportMultipleActivity that its code uses and no file declared and its InitializeComponent, written from that code.
+// Fields of frmReportMultipleActivity and its InitializeComponent.
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,5 +1,5 @@
 // Generate_DsReport of frmReportMultipleActivity: builds, inside dsActivity, the tables MultipleRpt and
-// MultipleRptForm read that the activity data does not hold (written after frmReportIncorporation.Generate_DsReport).
+// MultipleRptForm read that the activity data does not hold (as frmReportIncorporation.Generate_DsReport does).
 using System;
 using System.Data;
 using Secretary.Common;

@@ -15,7 +15,7 @@ using System.ComponentModel;
 namespace Secretary
 {
     /// <summary>
-    /// The split of one member's certificates (written after its twin frmConsoInfo): the
+    /// The split of one member's certificates (the twin of frmConsoInfo): the
     /// SplitFrom certificates and the new SplitTo ones, whose units must tally; event 3.
     /// </summary>
     public partial class frmSplitInfo : Form
