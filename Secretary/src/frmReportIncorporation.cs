@@ -314,9 +314,9 @@ namespace Secretary
             string elrotorLicenseNo = "";
             int elrotorCount = 0;
 
-            string flt = "";
-            string str = "";
-            string str1 = "";
+            string femaleSuffix = "";
+            string separator = "";
+            string nameSuffix = "";
             int currentDay = 0;
             string currentMonth = "";
             string currentYear = "";
@@ -447,18 +447,18 @@ namespace Secretary
                     if (dirRow.RowState == DataRowState.Deleted) continue;
                     elrotorCount++;
                     if (dirCount == 2)
-                        str = " and ";
+                        separator = " and ";
                     else if (elrotorCount == dirCount)
-                        str = " and ";
-                    else str = " , ";
+                        separator = " and ";
+                    else separator = " , ";
                     // " (f)" is added only for a director who is not male and whose RaceId is
                     // neither 1 nor 3. The same test is used for the ID list and for secretaries.
                     if (!dirRow.IsMale && dirRow.RaceId != 1 && dirRow.RaceId != 3)
-                        str1 = " (f)";
-                    else str1 = "";
+                        nameSuffix = " (f)";
+                    else nameSuffix = "";
                     if (elrotorCount == 1)
-                        allDirNames = dirRow.DirectorName + str1;
-                    else allDirNames += str + dirRow.DirectorName + str1;
+                        allDirNames = dirRow.DirectorName + nameSuffix;
+                    else allDirNames += separator + dirRow.DirectorName + nameSuffix;
                 }
             }
             rowRHeader.AllDirectorNames = allDirNames;
@@ -470,7 +470,7 @@ namespace Secretary
             // X1)".
             allDirNameIDNos = " ";
             elrotorCount = 0;
-            str1 = "";
+            nameSuffix = "";
             if (dirCount > 0)
             {
                 foreach (DsCompany.IncCompanyDirectorRow dirRow in dsRpt.IncCompanyDirector)
@@ -478,57 +478,57 @@ namespace Secretary
                     if (dirRow.RowState == DataRowState.Deleted) continue;
                     elrotorCount++;
                     if (dirCount == 2)
-                        str = " and ";
+                        separator = " and ";
                     else if (elrotorCount == dirCount)
-                        str = " and ";
-                    else str = " , ";
+                        separator = " and ";
+                    else separator = " , ";
                     if (dirRow.UseCustomID == true)
                     {
-                        str1 = " (";
+                        nameSuffix = " (";
                     }
                     else if ((dirRow.ICNo0.ToString().Length) > 0)
                     {
-                        str1 = " (NRIC No.:";
+                        nameSuffix = " (NRIC No.:";
                     }
                     else if ((dirRow.PassportNo.ToString().Length) > 0)
                     {
-                        str1 = " (Passport No.:";
+                        nameSuffix = " (Passport No.:";
                     }
                     else if ((dirRow.OldICNo.ToString().Length) > 0)
                     {
-                        str1 = " (Old I/C No.:";
+                        nameSuffix = " (Old I/C No.:";
                     }
                     if (dirRow.UseCustomID == true && dirRow.CustomText.ToString().Length == 0)
                     {
                         iDNos = dirRow.CustomID.ToString() + ")";
-                        str1 = str1 + iDNos;
+                        nameSuffix = nameSuffix + iDNos;
                     }
                     else if (dirRow.UseCustomID == true && dirRow.CustomText.ToString().Length > 0)
                     {
                         iDNos = dirRow.CustomText.ToString() + " " + dirRow.CustomID.ToString() + ")";
-                        str1 = str1 + iDNos;
+                        nameSuffix = nameSuffix + iDNos;
                     }
                     else if ((dirRow.ICNo0.ToString().Length) > 0)
                     {
                         iDNos = dirRow.ICNo0.ToString() + "-" + dirRow.ICNo1.ToString() + "-" + dirRow.ICNo2.ToString() + ")";
-                        str1 = str1 + iDNos;
+                        nameSuffix = nameSuffix + iDNos;
                     }
                     else if ((dirRow.PassportNo.ToString().Length) > 0)
                     {
                         iDNos = dirRow.PassportNo.ToString() + ")";
-                        str1 = str1 + iDNos;
+                        nameSuffix = nameSuffix + iDNos;
                     }
                     else if ((dirRow.OldICNo.ToString().Length) > 0)
                     {
                         iDNos = dirRow.OldICNo.ToString() + ")";
-                        str1 = str1 + iDNos;
+                        nameSuffix = nameSuffix + iDNos;
                     }
                     if (!dirRow.IsMale && dirRow.RaceId != 1 && dirRow.RaceId != 3)
-                        flt = " (f)";
-                    else flt = "";
+                        femaleSuffix = " (f)";
+                    else femaleSuffix = "";
                     if (elrotorCount == 1)
-                        allDirNameIDNos = dirRow.DirectorName + flt + str1;
-                    else allDirNameIDNos = allDirNameIDNos + str + dirRow.DirectorName + flt + str1;
+                        allDirNameIDNos = dirRow.DirectorName + femaleSuffix + nameSuffix;
+                    else allDirNameIDNos = allDirNameIDNos + separator + dirRow.DirectorName + femaleSuffix + nameSuffix;
                 }
             }
             rowRHeader.AllDirectorNameAndIDNos = allDirNameIDNos;
@@ -551,18 +551,18 @@ namespace Secretary
                     if (elrotorRow.RowState == DataRowState.Deleted) continue;
                     dircount++;
                     if (elrotorCount == 2)
-                        str = " and ";
+                        separator = " and ";
                     else if (dircount == elrotorCount)
-                        str = " and ";
-                    else str = " , ";
+                        separator = " and ";
+                    else separator = " , ";
                     if (!elrotorRow.IsMale && elrotorRow.RaceId != 1 && elrotorRow.RaceId != 3)
-                        str1 = " (f)";
-                    else str1 = "";
+                        nameSuffix = " (f)";
+                    else nameSuffix = "";
                     if (elrotorRow.SecretaryLicenseNo.Length == 0) elrotorLicenseNo = "";
                     else elrotorLicenseNo = " (" + elrotorRow.SecretaryLicenseNo.Trim() + ")";
                     if (dircount == 1)
-                        allElrotorNames = elrotorRow.SecretaryName + str1 + elrotorLicenseNo;
-                    else allElrotorNames = allElrotorNames + str + elrotorRow.SecretaryName + str1 + elrotorLicenseNo;
+                        allElrotorNames = elrotorRow.SecretaryName + nameSuffix + elrotorLicenseNo;
+                    else allElrotorNames = allElrotorNames + separator + elrotorRow.SecretaryName + nameSuffix + elrotorLicenseNo;
                 }
             }
             rowRHeader.TotalSecretaryCount = elrotorCount;
