@@ -999,17 +999,17 @@ namespace Secretary
 				return;
 
 			//find the source row int the master table
-			DevExpress.XtraGrid.Views.Grid.GridView view=(DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1;
-			DataRow dataRow2 = view.GetDataRow(targetRow);
-			DataRow dataRow1 = view.GetDataRow(sourceRow);
+			DevExpress.XtraGrid.Views.Grid.GridView view=this.gridView1;
+			DataRow targetDataRow = view.GetDataRow(targetRow);
+			DataRow sourceDataRow = view.GetDataRow(sourceRow);
 
-			targetRowNewOrderNo=(int)dataRow2["NewOrderNo"];
-			sourceRowNewOrderNo=(int)dataRow1["NewOrderNo"];
+			targetRowNewOrderNo=(int)targetDataRow["NewOrderNo"];
+			sourceRowNewOrderNo=(int)sourceDataRow["NewOrderNo"];
 
 			// TrackId is compared in upper case throughout, so ids differing only by letter case
 			// count as the same row.
-			targetTrackId=dataRow2["TrackId"].ToString().ToUpper();
-			sourceTrackId=dataRow1["TrackId"].ToString().ToUpper();
+			targetTrackId=targetDataRow["TrackId"].ToString().ToUpper();
+			sourceTrackId=sourceDataRow["TrackId"].ToString().ToUpper();
 
 			// Rows with the same TrackId are the same item, even under different row handles, so
 			// nothing is renumbered.
