@@ -123,7 +123,7 @@ namespace Secretary.Controls
 			if (_Editing)
 			{
 				_Editing = false;
-				SetColumnValueAtRow(dataSource, rowNum, (object)myCSTextBox.Text);
+				SetColumnValueAtRow(dataSource, rowNum, myCSTextBox.Text);
 			}
 			return true;
 		}
@@ -184,7 +184,7 @@ namespace Secretary.Controls
 		{
 			if (_Editing)
 			{
-				SetColumnValueAtRow(_currencyManager, _rowNum, (object)myCSTextBox.Text);
+				SetColumnValueAtRow(_currencyManager, _rowNum, myCSTextBox.Text);
 				_Editing = false;
 				// Redraws the cell so the grid shows the value that was just written.
 				this.Invalidate();
