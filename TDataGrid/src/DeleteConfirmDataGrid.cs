@@ -109,11 +109,11 @@ namespace TDataGrid
 			{	
 				// Returning false stops base preview handling, so the key goes through normal
 				// dispatch.
-				if(m.WParam.ToInt32() == 37) // Left-Arrow-Key
+				if(m.WParam.ToInt32() == (int)Keys.Left) // Left-Arrow-Key
 				{
 					return false;
 				}
-				if (m.WParam.ToInt32() == 39) // Right-Arrow-Key
+				if (m.WParam.ToInt32() == (int)Keys.Right) // Right-Arrow-Key
 				{
 					return false;
 				}
