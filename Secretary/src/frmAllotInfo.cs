@@ -516,7 +516,7 @@ namespace Secretary
 
             int intLen=0;
 			int intIndex = 0;
-			string str = System.String.Empty;
+			string line = System.String.Empty;
 
             // The three IC parts together must be either empty or exactly 12 characters after
             // trimming. For example, 6+2+4 passes, 6+2+3 fails.
@@ -585,31 +585,31 @@ namespace Secretary
 			//Occupation
 			occupation = this.txtOccupation.Text.Trim();
 			address= String.Empty;
-			string[] stringArray2;
+			string[] addressLines;
 			DialogResult dlgResult;
 		    
             // Normalises the address lines. It splits on '\n', strips stray '\r', trims each line,
             // and rejoins them with "\r\n" with no trailing break. For example, " A \r\n B "
             // becomes "A\r\nB".
-            stringArray2= txtAddress.Text.Trim().Split('\n');
+            addressLines= txtAddress.Text.Trim().Split('\n');
 		    
-            intLen = stringArray2.Length;
+            intLen = addressLines.Length;
 		    
-            str= String.Empty;
+            line= String.Empty;
             intIndex =0;
 		    
-            foreach (string st2 in stringArray2)
+            foreach (string addressLine in addressLines)
             {
                 intIndex=intIndex+1;
-                str= st2.Replace("\r", "");
-                str= str.Trim();
+                line= addressLine.Replace("\r", "");
+                line= line.Trim();
                 if (intIndex<intLen)
                 {
-                    str= str+"\r\n";
+                    line= line+"\r\n";
                     
                 }
                 	
-                address= address+str;
+                address= address+line;
                 
             }
 
