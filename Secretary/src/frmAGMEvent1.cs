@@ -644,8 +644,8 @@ namespace Secretary
 					rowAGMActD.Agenda = richEditControlAgenda.RtfText;                    
                     rowAGMActD.ResoBody = richEditControlResoBody.RtfText;
 
-					rowAGMActD.ToYearEnd = (DateTime)dtToYearEnd.DateTime.Date;
-					rowAGMActD.FromYearEnd = (DateTime)dtFromYearEnd.DateTime.Date;
+					rowAGMActD.ToYearEnd = dtToYearEnd.DateTime.Date;
+					rowAGMActD.FromYearEnd = dtFromYearEnd.DateTime.Date;
 					rowAGMActD.EditBy = Main.gUserId;
 
                     //update all rows                          
@@ -655,8 +655,8 @@ namespace Secretary
                         // throws.
                         if (r.RowState != DataRowState.Deleted)
                         {
-                            r.FromYearEnd = (DateTime)dtFromYearEnd.DateTime.Date;
-                            r.ToYearEnd = (DateTime)dtToYearEnd.DateTime.Date;
+                            r.FromYearEnd = dtFromYearEnd.DateTime.Date;
+                            r.ToYearEnd = dtToYearEnd.DateTime.Date;
                         }
                     }
 
@@ -674,7 +674,7 @@ namespace Secretary
                     rowMeetActD.Agenda = richEditControlAgenda.RtfText;
                     rowMeetActD.ResoBody = richEditControlResoBody.RtfText;
 
-					rowMeetActD.YearEnd = (DateTime)dtToYearEnd.DateTime.Date;
+					rowMeetActD.YearEnd = dtToYearEnd.DateTime.Date;
 					rowMeetActD.EditBy = Main.gUserId;
 
                     //update all rows                                                 
@@ -682,7 +682,7 @@ namespace Secretary
                     {
                         if (r.RowState != DataRowState.Deleted)
                         {
-                            r.YearEnd = (DateTime)dtToYearEnd.DateTime.Date;
+                            r.YearEnd = dtToYearEnd.DateTime.Date;
                         }
                     }
 
