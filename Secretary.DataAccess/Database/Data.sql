@@ -213,7 +213,7 @@ INSERT INTO EventCharge (EventId, EventName, Body) VALUES (1, 'Creation of Charg
 INSERT INTO EventDescForm49 (FirstDirector, FirstSecretary, FirstManager, ElrotorChangeLicenseNo, DirAlternateDirector, DirAppointment, ElrotorAppointment, ManAppointment, DirChangeAddress, ElrotorChangeAddress, ManChangeAddress, DirChangePassportNo, ElrotorChangePassportNo, ManChangePassportNo, DirOtherChange, ElrotorOtherChange, ManOtherChange, DirDecease, ElrotorDecease, ManDecease, DirAltDecease, DirAltCease, DirRemoval, ElrotorRemoval, ManRemoval, DirManageRemoval, DirResignation, ElrotorResignation, ManResignation, DirAltResignation, DirManageResignation, DirNoChange, ElrotorNoChange, ManNoChange, DirRetirement, DirRevoke, DirOtherDirectorship, DirAltAppointment, DirManageAppointment, DirNewManageAppointment)
     VALUES ('First Director', 'First Secretary', 'First Manager', 'Change Licence Number', 'Alternate Director', 'Appointment', 'Appointment', 'Appointment', 'Change Address', 'Change Address', 'Change Address', 'Change Passport Number', 'Change Passport Number', 'Change Passport Number', 'Other Change', 'Other Change', 'Other Change', 'Decease', 'Decease', 'Decease', 'Alternate Director Decease', 'Alternate Director Cease', 'Removal', 'Removal', 'Removal', 'Managing Director Removal', 'Resignation', 'Resignation', 'Resignation', 'Alternate Director Resignation', 'Managing Director Resignation', 'No Change', 'No Change', 'No Change', 'Retirement', 'Revoke', 'Other Directorship', 'Alternate Director Appointment', 'Managing Director Appointment', 'New Managing Director Appointment');
 
--- Issue #22: the memorandum and articles clauses the incorporation screen offers (system events).
+-- The memorandum and articles clauses the incorporation screen offers (system events).
 INSERT INTO EventMnAMemorandum (EventId, EventName, Body, IsSystem, OrderNo, NotUse) VALUES
     (1, 'Name', '{\\rtf1\\ansi The name of the company is the name on its certificate of incorporation.\\par}', 1, 1, 0),
     (2, 'Registered Office', '{\\rtf1\\ansi The registered office of the company will be situated in Malaysia.\\par}', 1, 2, 0),
@@ -229,7 +229,7 @@ INSERT INTO EventMnAArticle (EventId, EventName, Body, IsSystem, OrderNo, NotUse
 -- The country the person screens preselect (CountryId 131) and the races they list.
 INSERT INTO Country (CountryId, Name, CountryCode) VALUES (131, 'Malaysia', 'MY');
 INSERT INTO Race (RaceId, Name, IsSystemCreate) VALUES (1, 'Malay', 1), (2, 'Chinese', 1), (3, 'Indian', 1), (4, 'Others', 1);
--- Issue #19: the events the activity code asks for by fixed id (Meeting 1-7, Dividend 1-3, Open Bank 1-6,
+-- The events the activity code asks for by fixed id (Meeting 1-7, Dividend 1-3, Open Bank 1-6,
 -- Other 1-8, and Change of Particulars for the auditor and tax agent), with short bodies to edit on the
 -- Setting > Resolution Format screens.
 INSERT INTO EventMeeting (EventId, EventName, Body, Agenda, ResoBody, OrderNo, IsSystem, NotUse) VALUES
@@ -262,17 +262,17 @@ INSERT INTO EventOther (EventId, EventName, Body, Agenda, ResoBody) VALUES
     (8, 'Increase of Authorised Preference Capital', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The meeting noted the increase of the authorised preference share capital of the Company.\\par}', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 To note the increase of the authorised preference share capital of the Company.\\par}', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 That the increase of the authorised preference share capital of the Company be approved.\\par}');
 INSERT INTO EventAuditor (EventId, EventName, Body) VALUES (1, 'Change of Particulars', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The change of the particulars of the auditor was noted.\\par}');
 INSERT INTO EventTaxAgent (EventId, EventName, Body) VALUES (1, 'Change of Particulars', '{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0\\fnil Times New Roman;}}\\f0\\fs24 The change of the particulars of the tax agent was noted.\\par}');
--- Issue #20: the sections Report > Company Profile offers (ReportId 101-109, the ids sp_get_ReportType_CompanyProfile lists).
+-- The sections Report > Company Profile offers (ReportId 101-109, the ids sp_get_ReportType_CompanyProfile lists).
 INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
     (101, 'Nature of Business', 0, 0, 0, 0, 0, 1), (102, 'Directors', 0, 0, 0, 0, 0, 1), (103, 'Secretaries', 0, 0, 0, 0, 0, 1),
     (104, 'Managers', 0, 0, 0, 0, 0, 1), (105, 'Share Capital and Members', 0, 0, 0, 0, 0, 1), (106, 'Auditors', 0, 0, 0, 0, 0, 1),
     (107, 'Tax Agents', 0, 0, 0, 0, 0, 1), (108, 'Bankers', 0, 0, 0, 0, 0, 1), (109, 'Charges', 0, 0, 0, 0, 0, 1);
--- Issue #25: the meeting letters Combine Report offers for an AGM (25-27) and a general meeting (30-31), the ids its lists and MultipleRpt's pages read.
+-- The meeting letters Combine Report offers for an AGM (25-27) and a general meeting (30-31), the ids its lists and MultipleRpt's pages read.
 INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
     (25, 'Circular Resolution in lieu of Annual General Meeting', 0, 0, 0, 0, 0, 0), (26, 'Notice of Annual General Meeting', 0, 0, 0, 0, 0, 0),
     (27, 'Minutes of Annual General Meeting', 0, 0, 0, 0, 0, 0), (30, 'Notice of Extraordinary General Meeting', 0, 0, 0, 0, 0, 0),
     (31, 'Minutes of Extraordinary General Meeting', 0, 0, 0, 0, 0, 0);
--- Issue #42: the members' resolution (29) and the directors' circular resolution (43), the pages that print the batch's
+-- The members' resolution (29) and the directors' circular resolution (43), the pages that print the batch's
 -- resolutions in All Report, the dividend's among them (MemberResolutionPage, CirResolutionPage).
 INSERT INTO ReportType (ReportId, ReportName, IsForm, ForDirector, ForSecretary, ForManager, IsResolution, IsSelect) VALUES
     (29, 'Members'' Resolution', 0, 0, 0, 0, 0, 0), (43, 'Directors'' Circular Resolution', 0, 0, 0, 0, 0, 0);
