@@ -93,7 +93,7 @@ namespace Reports
     #region DataSources
     public CompanyDirectorDataSource CompanyDirector;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// One row of the director list shown under item 3. The report reads the fields through the
     /// _GetExpression methods. Each one returns its property unchanged and ignores the report
@@ -578,7 +578,7 @@ namespace Reports
 #endif
     public AnnualReturnRptCertDataSource AnnualReturnRptCert;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// One row of the shareholder list shown under item 4. Unlike the director row, UnitShareHold
     /// here is a string. The numeric holding is in UnitShareHoldDecimal.
@@ -1049,7 +1049,7 @@ namespace Reports
 #endif
     public ConfirmationLetterHeaderDataSource ConfirmationLetterHeader;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// A single header row that supplies the letterhead, the recipient address, the date and the
     /// capital figures. ParValue is the divisor for both share counts, so it must be non-zero.
