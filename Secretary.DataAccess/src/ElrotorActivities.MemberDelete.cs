@@ -32,8 +32,8 @@ namespace Secretary.DataAccess
                 this.deleteMemActDCmd.Parameters.Add("@EventId", SqlDbType.Int).SourceColumn = "EventId";
                 this.deleteMemActDCmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActDCmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                // 0x80 is 128 characters, the largest TrackId this parameter passes on.
-                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                // 128 characters, the largest TrackId this parameter passes on.
+                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActDCmd;
         }
@@ -60,7 +60,7 @@ namespace Secretary.DataAccess
                 this.deleteMemActDCmd.Parameters.Add("@LinkCertNo", SqlDbType.Decimal).SourceColumn = "LinkCertNo";
                 this.deleteMemActDCmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActDCmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActDCmd;
         }
@@ -85,7 +85,7 @@ namespace Secretary.DataAccess
                 this.deleteMemActDCmd.Parameters.Add("@EventId", SqlDbType.Int).SourceColumn = "EventId";
                 this.deleteMemActDCmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActDCmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActDCmd;
         }
@@ -109,7 +109,7 @@ namespace Secretary.DataAccess
                 this.deleteMemActD2Cmd.Parameters.Add("@EventId", SqlDbType.Int).SourceColumn = "EventId";
                 this.deleteMemActD2Cmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActD2Cmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                this.deleteMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                this.deleteMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActD2Cmd;
         }
@@ -133,7 +133,7 @@ namespace Secretary.DataAccess
                 this.deleteMemActDCmd.Parameters.Add("@EventId", SqlDbType.Int).SourceColumn = "EventId";
                 this.deleteMemActDCmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActDCmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                this.deleteMemActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActDCmd;
         }
@@ -157,7 +157,7 @@ namespace Secretary.DataAccess
                 this.deleteMemActD2Cmd.Parameters.Add("@EventId", SqlDbType.Int).SourceColumn = "EventId";
                 this.deleteMemActD2Cmd.Parameters.Add("@CertNo", SqlDbType.Decimal).SourceColumn = "CertNo";
                 this.deleteMemActD2Cmd.Parameters.Add("@IsNew", SqlDbType.Bit).SourceColumn = "IsNew";
-                this.deleteMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 0x80).SourceColumn = "TrackId";
+                this.deleteMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
             }
             return this.deleteMemActD2Cmd;
         }
@@ -186,7 +186,7 @@ namespace Secretary.DataAccess
                 this.editMemActD2Cmd.Parameters.Add("@FolioNo", SqlDbType.VarChar, 30).SourceColumn = "FolioNo";
                 this.editMemActD2Cmd.Parameters.Add("@RepresentBy", SqlDbType.VarChar, 100).SourceColumn = "RepresentBy";
                 this.editMemActD2Cmd.Parameters.Add("@EditBy", SqlDbType.Int).SourceColumn = "EditBy";
-                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 0x80).SourceColumn = "TrackId";
+                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 128).SourceColumn = "TrackId";
                 // FirstReturnedRecord copies the first row the procedure returns back into the
                 // edited DataRow, so values worked out on the server show up in the dataset after
                 // Update.
@@ -219,7 +219,7 @@ namespace Secretary.DataAccess
                 this.editMemActD2Cmd.Parameters.Add("@FolioNo", SqlDbType.VarChar, 30).SourceColumn = "FolioNo";
                 this.editMemActD2Cmd.Parameters.Add("@RepresentBy", SqlDbType.VarChar, 100).SourceColumn = "RepresentBy";
                 this.editMemActD2Cmd.Parameters.Add("@EditBy", SqlDbType.Int).SourceColumn = "EditBy";
-                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 0x80).SourceColumn = "TrackId";
+                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 128).SourceColumn = "TrackId";
                 // The first row the procedure returns is copied back into the edited DataRow, as
                 // for the ConsoTo command.
                 this.editMemActD2Cmd.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
@@ -303,7 +303,7 @@ namespace Secretary.DataAccess
                 this.editMemActD2Cmd.Parameters.Add("@WithOldICNo", SqlDbType.VarChar, 8).SourceColumn = "WithOldICNo";
                 this.editMemActD2Cmd.Parameters.Add("@WithOccupation", SqlDbType.VarChar, 100).SourceColumn = "WithOccupation";
                 this.editMemActD2Cmd.Parameters.Add("@EditBy", SqlDbType.Int).SourceColumn = "EditBy";
-                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 0x80).SourceColumn = "TrackId";
+                this.editMemActD2Cmd.Parameters.Add("@TrackId", SqlDbType.VarChar, 128).SourceColumn = "TrackId";
                 this.editMemActD2Cmd.Parameters.Add("@UseCustomID", SqlDbType.Bit).SourceColumn = "UseCustomID";
                 this.editMemActD2Cmd.Parameters.Add("@CustomID", SqlDbType.VarChar, 50).SourceColumn = "CustomID";
                 this.editMemActD2Cmd.Parameters.Add("@CustomText", SqlDbType.VarChar, 100).SourceColumn = "CustomText";
