@@ -753,11 +753,11 @@ namespace Secretary.DataAccess
                               // into the database. For example, a row moved from position 3 to 5
                               // sends @OrderNo = 5 and @OldOrderNo = 3, so the procedure can still
                               // find the row by its stored key.
-                              SqlParameter paraMeetEventId1 = editMeetActDCmd.Parameters.Add("@OldOrderNo", SqlDbType.Int);
-                              paraMeetEventId1.SourceColumn = "OrderNo";
+                              SqlParameter paraOldOrderNo = editMeetActDCmd.Parameters.Add("@OldOrderNo", SqlDbType.Int);
+                              paraOldOrderNo.SourceColumn = "OrderNo";
                               // Without the Original version both parameters would carry the new
                               // number, and the stored row at the old position could not be found.
-                              paraMeetEventId1.SourceVersion = DataRowVersion.Original;
+                              paraOldOrderNo.SourceVersion = DataRowVersion.Original;
 			editMeetActDCmd.Parameters.Add("@TrackId", SqlDbType.NVarChar, 128).SourceColumn = "TrackId";
                       }
 
