@@ -67,8 +67,7 @@ namespace Secretary.DataAccess
 
             // The output value is still readable after Close. If the procedure leaves it NULL,
             // Value is DBNull and this cast throws InvalidCastException instead of returning zero.
-            decimal nextSplitNo = (decimal)selectCommand.Parameters["@NextLossNo"].Value;
-            return nextSplitNo;
+            return (decimal)selectCommand.Parameters["@NextLossNo"].Value;
         }
 
         /// <summary>
@@ -115,8 +114,7 @@ namespace Secretary.DataAccess
             }
 
             // A NULL output arrives as DBNull, and the unboxing cast to decimal then throws.
-            decimal nextConsoNo = (decimal)selectCommand.Parameters["@NextConsoNo"].Value;
-            return nextConsoNo;
+            return (decimal)selectCommand.Parameters["@NextConsoNo"].Value;
         }
 
         /// <summary>
@@ -161,8 +159,7 @@ namespace Secretary.DataAccess
             }
 
             // A NULL output arrives as DBNull, and the unboxing cast to decimal then throws.
-            decimal nextTransferNo = (decimal)selectCommand.Parameters["@NextTransferNo"].Value;
-            return nextTransferNo;
+            return (decimal)selectCommand.Parameters["@NextTransferNo"].Value;
         }
 
         /// <summary>
@@ -246,8 +243,7 @@ namespace Secretary.DataAccess
             }
 
             // A NULL output arrives as DBNull, and the unboxing cast to decimal then throws.
-            decimal nextEventNo = (decimal)selectCommand.Parameters["@NextEventNo"].Value;
-            return nextEventNo;
+            return (decimal)selectCommand.Parameters["@NextEventNo"].Value;
         }
 
         SqlCommand GetMemNextEventNoInfo2Cmd()
@@ -317,8 +313,7 @@ namespace Secretary.DataAccess
             }
 
             // A NULL output arrives as DBNull, and the unboxing cast to decimal then throws.
-            decimal nextCertNo = (decimal)selectCommand.Parameters["@NextCertNo"].Value;
-            return nextCertNo;
+            return (decimal)selectCommand.Parameters["@NextCertNo"].Value;
         }
 
         /// <summary>

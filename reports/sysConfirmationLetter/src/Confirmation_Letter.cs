@@ -571,8 +571,7 @@ namespace Reports
         // MemberwiseClone makes a shallow copy. Strings are immutable and the other members are
         // value types, so changing a property on the copy does not affect this row, but a shared
         // _Tag object is the same instance in both.
-        Confirmation_Letter.CompanyDirectorDataSource that = (Confirmation_Letter.CompanyDirectorDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.CompanyDirectorDataSource)this.MemberwiseClone();
       }
     }
 #endif
@@ -1042,8 +1041,7 @@ namespace Reports
         // MemberwiseClone makes a shallow copy. The row's values are strings, dates, numbers and
         // flags, so setting a property on the copy leaves this row as it was, but the _Tag objects
         // are shared references.
-        Confirmation_Letter.AnnualReturnRptCertDataSource that = (Confirmation_Letter.AnnualReturnRptCertDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.AnnualReturnRptCertDataSource)this.MemberwiseClone();
       }
     }
 #endif
@@ -1466,8 +1464,7 @@ namespace Reports
       public Confirmation_Letter.ConfirmationLetterHeaderDataSource Clone()
       {
         // MemberwiseClone makes a shallow copy, so both copies share the same _Tag objects.
-        Confirmation_Letter.ConfirmationLetterHeaderDataSource that = (Confirmation_Letter.ConfirmationLetterHeaderDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.ConfirmationLetterHeaderDataSource)this.MemberwiseClone();
       }
     }
 #endif
