@@ -37,8 +37,8 @@ namespace Reports
             this.EngineVersion = StiEngineVersion.EngineV2;
             this.ReferencedAssemblies = new string[] { "System.Dll", "System.Drawing.Dll", "System.Windows.Forms.Dll", "System.Data.Dll", "System.Xml.Dll", "Stimulsoft.Controls.Dll", "Stimulsoft.Base.Dll", "Stimulsoft.Report.Dll" };
             this.ReportAlias = "Cover Letter";
-            this.ReportChanged = new DateTime(0x7e0, 8, 12, 14, 50, 0x2d, 0x5e);
-            this.ReportCreated = new DateTime(0x7d9, 10, 0x11, 0x11, 0x12, 0x2d, 0);
+            this.ReportChanged = new DateTime(2016, 8, 12, 14, 50, 45, 94);
+            this.ReportCreated = new DateTime(2009, 10, 17, 17, 18, 45, 0);
             this.ReportFile = @"Z:\Secretary\Secretary\StimulReport\2008\CoverLetter.mrt";
             this.ReportGuid = "e27de9f104df4002af3042a8b7c24e0a";
             this.ReportName = "Cover Letter";
