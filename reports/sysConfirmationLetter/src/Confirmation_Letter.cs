@@ -93,7 +93,7 @@ namespace Reports
     #region DataSources
     public CompanyDirectorDataSource CompanyDirector;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// One row of the director list shown under item 3. The report reads the fields through the
     /// _GetExpression methods. Each one returns its property unchanged and ignores the report
@@ -571,14 +571,13 @@ namespace Reports
         // MemberwiseClone makes a shallow copy. Strings are immutable and the other members are
         // value types, so changing a property on the copy does not affect this row, but a shared
         // _Tag object is the same instance in both.
-        Confirmation_Letter.CompanyDirectorDataSource that = (Confirmation_Letter.CompanyDirectorDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.CompanyDirectorDataSource)this.MemberwiseClone();
       }
     }
 #endif
     public AnnualReturnRptCertDataSource AnnualReturnRptCert;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// One row of the shareholder list shown under item 4. Unlike the director row, UnitShareHold
     /// here is a string. The numeric holding is in UnitShareHoldDecimal.
@@ -1042,14 +1041,13 @@ namespace Reports
         // MemberwiseClone makes a shallow copy. The row's values are strings, dates, numbers and
         // flags, so setting a property on the copy leaves this row as it was, but the _Tag objects
         // are shared references.
-        Confirmation_Letter.AnnualReturnRptCertDataSource that = (Confirmation_Letter.AnnualReturnRptCertDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.AnnualReturnRptCertDataSource)this.MemberwiseClone();
       }
     }
 #endif
     public ConfirmationLetterHeaderDataSource ConfirmationLetterHeader;
 
-#if PLAIN_ROW_CLASSES // built from confirmation_letter.4.cs, whose data sources match InitializeComponent2
+#if PLAIN_ROW_CLASSES // built from Confirmation_Letter.DataSources.cs, whose data sources match InitializeComponent2
     /// <summary>
     /// A single header row that supplies the letterhead, the recipient address, the date and the
     /// capital figures. ParValue is the divisor for both share counts, so it must be non-zero.
@@ -1466,8 +1464,7 @@ namespace Reports
       public Confirmation_Letter.ConfirmationLetterHeaderDataSource Clone()
       {
         // MemberwiseClone makes a shallow copy, so both copies share the same _Tag objects.
-        Confirmation_Letter.ConfirmationLetterHeaderDataSource that = (Confirmation_Letter.ConfirmationLetterHeaderDataSource)this.MemberwiseClone();
-        return that;
+        return (Confirmation_Letter.ConfirmationLetterHeaderDataSource)this.MemberwiseClone();
       }
     }
 #endif
