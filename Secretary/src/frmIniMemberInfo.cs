@@ -2220,10 +2220,8 @@ namespace Secretary
 		/// </summary>
 		protected override void OnLoad(System.EventArgs e) 
 		{			
-			bool b = true;
-			bool c = isCompany;
 			#region Section A
-            if (c == b)
+            if (isCompany)
             {
                 this.panelCompany.Visible = true;
                 this.panelPersonal.Visible = false;
@@ -2231,7 +2229,7 @@ namespace Secretary
                 this.lblRepresentBy.Visible = true;
                 this.txtRepresentBy.Visible = true;
             }
-            else if (c == false)
+            else if (!isCompany)
             {
                 this.panelCompany.Visible = false;
                 this.panelPersonal.Visible = true;
@@ -3567,16 +3565,14 @@ namespace Secretary
         /// </summary>
         private void BrowserSuperiorTaxComp()
         {
-            bool b = true;
-            bool c = isCompany;
 
             #region Section A
-            if (c == b)
+            if (isCompany)
             {
                 SearchJALRATO_ForCompany();
                 return;
             }
-            else if (c == false)
+            else if (!isCompany)
             {
                 BrowserSuperiorTaxComp_ForPerson();
                 return;
@@ -4004,11 +4000,9 @@ namespace Secretary
         private void btnBrPersonal_Click(object sender, System.EventArgs e)
         {
 
-            bool b = true;
-            bool c = isCompany;
 
             #region Section A
-            if (c == false)
+            if (!isCompany)
             {
                 using (frmSchPersonal oDialog = new frmSchPersonal())
                 {
@@ -4023,7 +4017,7 @@ namespace Secretary
                     }
                 }
             }
-            else if (c == b)
+            else if (isCompany)
             {
                 using (frmSchPersonal oDialog = new frmSchPersonal())
                 {
@@ -4047,18 +4041,16 @@ namespace Secretary
         /// </summary>
         private void picCreateNew_Click(object sender, EventArgs e)
         {
-            bool b = true;
-            bool c = isCompany;
 
             string msg = "";
             DialogResult result;
 
             #region Section A
-            if (c == false)
+            if (!isCompany)
             {
                 msg = "Create new personal information ?";
             }
-            else if (c == b)
+            else if (isCompany)
             {
                 msg = "Create new company information ?";
             }
