@@ -19,7 +19,7 @@ namespace StiReports
         }
         public string Text1828_GetValue_End(StiComponent sender)
         {
-            return Text1828.TextFormat.Format(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)(object)ChangeType(Text1828_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)(object)ChangeType(Text1828_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)(object)ChangeType(Text1828_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)(object)ChangeType(Text1828_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)(object)ChangeType(Text1828_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")));
+            return Text1828.TextFormat.Format(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)ChangeType(Text1828_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)ChangeType(Text1828_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)ChangeType(Text1828_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)ChangeType(Text1828_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)ChangeType(Text1828_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")));
         }
         public void Text1829__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -184,7 +184,7 @@ namespace StiReports
         }
         public string Text1844_GetExcelValue_End(StiComponent sender)
         {
-            return ToString((decimal)(object)ChangeType(Text1844_Sum1.GetValue(), typeof(decimal), true));
+            return ToString((decimal)ChangeType(Text1844_Sum1.GetValue(), typeof(decimal), true));
         }
         public void Text1844__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -193,7 +193,7 @@ namespace StiReports
         }
         public string Text1844_GetValue_End(StiComponent sender)
         {
-            return Text1844.TextFormat.Format(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)(object)ChangeType(Text1844_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)(object)ChangeType(Text1844_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)(object)ChangeType(Text1844_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)(object)ChangeType(Text1844_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)(object)ChangeType(Text1844_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")));
+            return Text1844.TextFormat.Format(Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)ChangeType(Text1844_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)ChangeType(Text1844_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)ChangeType(Text1844_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)ChangeType(Text1844_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)ChangeType(Text1844_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")));
         }
         public void Text1845__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -302,7 +302,7 @@ namespace StiReports
         }
         public string Text1858_GetValue_End(StiComponent sender)
         {
-            return ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)(object)ChangeType(Text1858_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)(object)ChangeType(Text1858_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)(object)ChangeType(Text1858_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)(object)ChangeType(Text1858_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)(object)ChangeType(Text1858_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")), true);
+            return ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((decimal)ChangeType(Text1858_Sum1.GetValue(), typeof(decimal), true) == 0, "-", (decimal)ChangeType(Text1858_Sum2.GetValue(), typeof(decimal), true) % 1 > 0, ((decimal)ChangeType(Text1858_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), (decimal)ChangeType(Text1858_Sum4.GetValue(), typeof(decimal), true) % 1 == 0, ((decimal)ChangeType(Text1858_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0")), true);
         }
         private void Footer202_Conditions(object sender, EventArgs e)
         {

@@ -60,27 +60,27 @@ namespace StiReports
             // The first Switch picks the label, and the first true condition wins, so the order
             // sets priority: custom ID, then NRIC, then passport, then old I/C. For example, a row
             // with both an NRIC and a passport number prints only the NRIC label.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }
@@ -135,27 +135,27 @@ namespace StiReports
             // rows in the ceased alternate director band. Any change to the format must be copied
             // into every Text*__GetValue handler in this file, so that all sections print
             // directors the same way.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }
@@ -206,27 +206,27 @@ namespace StiReports
             Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the revoked alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }
@@ -277,27 +277,27 @@ namespace StiReports
             Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the deceased alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }
@@ -349,27 +349,27 @@ namespace StiReports
             Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // appointment band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }
@@ -420,27 +420,27 @@ namespace StiReports
             Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // resignation band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
                 (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
                 (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
                 (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
                 (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
                 (string)(DirectorActDetail.OldICNo + ")")
             }), true);
         }

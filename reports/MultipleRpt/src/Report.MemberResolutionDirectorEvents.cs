@@ -109,7 +109,7 @@ namespace StiReports
             // When MeetAddressInfo trims to an empty string, a run of tabs leaves a blank to write
             // in. Otherwise ",," is collapsed to "," and a full stop is added unless the trimmed
             // text already ends with one, so "1 Main Rd,,Town" becomes "1 Main Rd,Town.".
-            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT an Extraordinary General Meeting be convened at " +this.ToString((object)((object)this.IIF(StiFunctionsStrings.Trim((object) this.MeetAddressInfo).Length == 0, (object) "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t", (object)StiFunctionsProgrammingShortcut.Switch((object) StiFunctionsStrings.Trim((object) this.MeetAddressInfo).EndsWith("."), (object) this.MeetAddressInfo.Replace(",,", ","), (object) !StiFunctionsStrings.Trim((object) this.MeetAddressInfo).EndsWith("."), (object) (this.MeetAddressInfo.Replace(",,", ",") + "."))))) + " at " + this.ToString((object)this.ActRptHeader.MeetStartTimeStr) + " on " + this.ToString((object)this.ActRptHeader.MeetStartDateDayStr) + "  " + this.ToString((object)this.ActRptHeader.MeetStartDateMonthStr) + "  " + this.ToString((object)this.ActRptHeader.MeetStartDateYearStr) + " to consider and if thought fit, to pass the following resolutions as ordinary and special resolution stated below and that the Secretary be and is hereby authorised to issue Notices in respect thereon.\\par\r\n}\r\n ";
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT an Extraordinary General Meeting be convened at " +this.ToString((this.IIF(StiFunctionsStrings.Trim(this.MeetAddressInfo).Length == 0, "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t", StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith("."), this.MeetAddressInfo.Replace(",,", ","), !StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith("."), (this.MeetAddressInfo.Replace(",,", ",") + "."))))) + " at " + this.ToString(this.ActRptHeader.MeetStartTimeStr) + " on " + this.ToString(this.ActRptHeader.MeetStartDateDayStr) + "  " + this.ToString(this.ActRptHeader.MeetStartDateMonthStr) + "  " + this.ToString(this.ActRptHeader.MeetStartDateYearStr) + " to consider and if thought fit, to pass the following resolutions as ordinary and special resolution stated below and that the Secretary be and is hereby authorised to issue Notices in respect thereon.\\par\r\n}\r\n ";
         }
 
         public void Text1465__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -147,7 +147,7 @@ namespace StiReports
             // Appends "(f)" only when IsMale is false and RaceId is neither 1 nor 3. In every
             // other case an empty string follows the space. The same test appears in every name
             // field of this report.
-            e.Value =this.ToString(sender, ManagerActDetail.ManagerName, true) + " " +this.ToString(sender, (object)this.IIF(!ManagerActDetail.IsMale && ManagerActDetail.RaceId != 1 && !(ManagerActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, ManagerActDetail.ManagerName, true) + " " +this.ToString(sender, this.IIF(!ManagerActDetail.IsMale && ManagerActDetail.RaceId != 1 && !(ManagerActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1469__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -156,7 +156,7 @@ namespace StiReports
             // address ending in ". " therefore prints as "...." followed by another "."; to avoid
             // the double stop, trim before the test. The same rule is used in Text1483 and
             // Text1504.
-            e.Value =this.ToString(sender, (object)this.IIF(ManagerActDetailAddressInfo.EndsWith("."), (object)StiFunctionsStrings.Trim((object)ManagerActDetailAddressInfo.Replace(",,", ",")), (object)(StiFunctionsStrings.Trim((object)ManagerActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
+            e.Value =this.ToString(sender, this.IIF(ManagerActDetailAddressInfo.EndsWith("."), StiFunctionsStrings.Trim(ManagerActDetailAddressInfo.Replace(",,", ",")), (StiFunctionsStrings.Trim(ManagerActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
         }
 
         public void Text1470__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -207,7 +207,7 @@ namespace StiReports
 
         public void Text1477__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, ManagerActDetail.ManagerName, true) + " " +this.ToString(sender, (object)this.IIF(!ManagerActDetail.IsMale && ManagerActDetail.RaceId != 1 && !(ManagerActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, ManagerActDetail.ManagerName, true) + " " +this.ToString(sender, this.IIF(!ManagerActDetail.IsMale && ManagerActDetail.RaceId != 1 && !(ManagerActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1478__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -243,12 +243,12 @@ namespace StiReports
 
         public void Text1482__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, SecretaryActDetail.SecretaryName, true) + " " +this.ToString(sender, (object)this.IIF(!SecretaryActDetail.IsMale && SecretaryActDetail.RaceId != 1 && !(SecretaryActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, SecretaryActDetail.SecretaryName, true) + " " +this.ToString(sender, this.IIF(!SecretaryActDetail.IsMale && SecretaryActDetail.RaceId != 1 && !(SecretaryActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1483__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, (object)this.IIF(SecretaryActDetailAddressInfo.EndsWith("."), (object)StiFunctionsStrings.Trim((object)SecretaryActDetailAddressInfo.Replace(",,", ",")), (object)(StiFunctionsStrings.Trim((object)SecretaryActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
+            e.Value =this.ToString(sender, this.IIF(SecretaryActDetailAddressInfo.EndsWith("."), StiFunctionsStrings.Trim(SecretaryActDetailAddressInfo.Replace(",,", ",")), (StiFunctionsStrings.Trim(SecretaryActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
         }
 
         public void Text1484__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -299,7 +299,7 @@ namespace StiReports
 
         public void Text1491__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, SecretaryActDetail.SecretaryName, true) + " " +this.ToString(sender, (object)this.IIF(!SecretaryActDetail.IsMale && SecretaryActDetail.RaceId != 1 && !(SecretaryActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, SecretaryActDetail.SecretaryName, true) + " " +this.ToString(sender, this.IIF(!SecretaryActDetail.IsMale && SecretaryActDetail.RaceId != 1 && !(SecretaryActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1492__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -345,7 +345,7 @@ namespace StiReports
 
         public void Text1498__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, DirectorActDetail.DirectorName, true) + " " +this.ToString(sender, (object)this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, DirectorActDetail.DirectorName, true) + " " +this.ToString(sender, this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1499__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -381,12 +381,12 @@ namespace StiReports
 
         public void Text1503__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, DirectorActDetail.DirectorName, true) + " " +this.ToString(sender, (object)this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), (object)"(f)", (object)""), true);
+            e.Value =this.ToString(sender, DirectorActDetail.DirectorName, true) + " " +this.ToString(sender, this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), "(f)", ""), true);
         }
 
         public void Text1504__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value =this.ToString(sender, (object)this.IIF(DirectorActDetailAddressInfo.EndsWith("."), (object)StiFunctionsStrings.Trim((object)DirectorActDetailAddressInfo.Replace(",,", ",")), (object)(StiFunctionsStrings.Trim((object)DirectorActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
+            e.Value =this.ToString(sender, this.IIF(DirectorActDetailAddressInfo.EndsWith("."), StiFunctionsStrings.Trim(DirectorActDetailAddressInfo.Replace(",,", ",")), (StiFunctionsStrings.Trim(DirectorActDetailAddressInfo.Replace(",,", ",")) + ".")), true);
         }
 
         public void Text1505__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -461,7 +461,7 @@ namespace StiReports
             // pairs a label with the wrong number. When UseCustomID is set the label is only "(",
             // and the number part is CustomID alone or CustomText plus CustomID. When no branch
             // matches, both parts are left empty.
-            e.Value =this.ToString(sender, (object)((DirectorActDetail.PersonId > 0) ? DirectorActDetail.DirectorName : "               "), true) + " " +this.ToString(sender, (object)this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), (object)"(f)", (object)""), true) + " " +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID, "(", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0), "(NRIC No.:", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0), "(Passport No.:", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0), "(Old I/C No.:"), true) +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch((object)(DirectorActDetail.UseCustomID && StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0), (object)(DirectorActDetail.CustomID + ")"), (object)(DirectorActDetail.UseCustomID && StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0), (object)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0), (object)(ICNumber + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0), (object)(DirectorActDetail.PassportNo + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0), (object)(DirectorActDetail.OldICNo + ")")), true);
+            e.Value =this.ToString(sender, ((DirectorActDetail.PersonId > 0) ? DirectorActDetail.DirectorName : "               "), true) + " " +this.ToString(sender, this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), "(f)", ""), true) + " " +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID, "(", (StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0), "(NRIC No.:", (StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0), "(Passport No.:", (StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0), "(Old I/C No.:"), true) +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0), (DirectorActDetail.CustomID + ")"), (DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0), (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"), (StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0), (ICNumber + ")"), (StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0), (DirectorActDetail.PassportNo + ")"), (StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0), (DirectorActDetail.OldICNo + ")")), true);
         }
 
         private void Footer79_Conditions(object sender, System.EventArgs e)
@@ -515,7 +515,7 @@ namespace StiReports
         {
             // Uses the same label and number rules as the appointed-director line above; the two
             // expressions are kept identical so both lists print names the same way.
-            e.Value =this.ToString(sender, (object)((DirectorActDetail.PersonId > 0) ? DirectorActDetail.DirectorName : "               "), true) + " " +this.ToString(sender, (object)this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), (object)"(f)", (object)""), true) + " " +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID, "(", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0), "(NRIC No.:", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0), "(Passport No.:", (object)(StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0), "(Old I/C No.:"), true) +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch((object)(DirectorActDetail.UseCustomID && StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0), (object)(DirectorActDetail.CustomID + ")"), (object)(DirectorActDetail.UseCustomID && StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0), (object)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0), (object)(ICNumber + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0), (object)(DirectorActDetail.PassportNo + ")"), (object)(StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0), (object)(DirectorActDetail.OldICNo + ")")), true);
+            e.Value =this.ToString(sender, ((DirectorActDetail.PersonId > 0) ? DirectorActDetail.DirectorName : "               "), true) + " " +this.ToString(sender, this.IIF(!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3), "(f)", ""), true) + " " +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID, "(", (StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0), "(NRIC No.:", (StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0), "(Passport No.:", (StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0), "(Old I/C No.:"), true) +this.ToString(sender, StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0), (DirectorActDetail.CustomID + ")"), (DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0), (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"), (StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0), (ICNumber + ")"), (StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0), (DirectorActDetail.PassportNo + ")"), (StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0), (DirectorActDetail.OldICNo + ")")), true);
         }
 
         private void Footer80_Conditions(object sender, System.EventArgs e)

@@ -111,11 +111,11 @@ namespace StiReports
 			// number, then IC number, then passport number. A holder who matches none of these
 			// gets no ID text.
 			e.Value = this.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
-	(MemberActDetailLoss.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)MemberActDetailLoss.CustomText) == 0),MemberActDetailLoss.CustomID,
-	(MemberActDetailLoss.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)MemberActDetailLoss.CustomText) > 0),MemberActDetailLoss.CustomText + "\r\n" + MemberActDetailLoss.CustomID,
+	(MemberActDetailLoss.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) == 0),MemberActDetailLoss.CustomID,
+	(MemberActDetailLoss.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) > 0),MemberActDetailLoss.CustomText + "\r\n" + MemberActDetailLoss.CustomID,
 	(MemberActDetailLoss.IsCompany == true),Loss_BusRegisterNumber,
-	(MemberActDetailLoss.IsCompany == false && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)MemberActDetailLoss.ICNo0) > 0),Loss_ICNumber,
-	(MemberActDetailLoss.IsCompany == false && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)MemberActDetailLoss.PassportNo) > 0),MemberActDetailLoss.PassportNo), true);
+	(MemberActDetailLoss.IsCompany == false && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) > 0),Loss_ICNumber,
+	(MemberActDetailLoss.IsCompany == false && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(MemberActDetailLoss.PassportNo) > 0),MemberActDetailLoss.PassportNo), true);
         }
         public void Text263__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {			
