@@ -93,7 +93,7 @@ namespace StiReports
         {
             // "(f)" is added only when the member is not male and RaceId is neither 1 nor 3. The
             // same rule is used for the fee table, the chairperson and the attendees.
-            e.Value = ((string)(ToString(sender, this.MemberActDetailLoss.MemberName, true)) + " " + ((string)(ToString(sender, IIF((!this.MemberActDetailLoss.IsMale && ((this.MemberActDetailLoss.RaceId != 1) && (this.MemberActDetailLoss.RaceId != 3))), "(f)", ""), true))));
+            e.Value = ((ToString(sender, this.MemberActDetailLoss.MemberName, true)) + " " + ((ToString(sender, IIF((!this.MemberActDetailLoss.IsMale && ((this.MemberActDetailLoss.RaceId != 1) && (this.MemberActDetailLoss.RaceId != 3))), "(f)", ""), true))));
         }
 
         public void Text682__GetValue(object sender, StiGetValueEventArgs e)
@@ -111,7 +111,7 @@ namespace StiReports
             // The branches are tried in order. A custom ID always wins, and any custom text goes
             // on a line above it. Companies then get Loss_BusRegisterNumber. Other holders get
             // Loss_ICNumber when ICNo0 is not empty, or else their passport number.
-            e.Value = ((string)(ToString(sender, StiFunctionsProgrammingShortcut.Switch(((this.MemberActDetailLoss.UseCustomID && (StiFunctionsStrings.Length(this.MemberActDetailLoss.CustomText) == 0))), this.MemberActDetailLoss.CustomID, ((this.MemberActDetailLoss.UseCustomID && (StiFunctionsStrings.Length(this.MemberActDetailLoss.CustomText) > 0))), (this.MemberActDetailLoss.CustomText + "\r\n" + this.MemberActDetailLoss.CustomID), this.MemberActDetailLoss.IsCompany, this.Loss_BusRegisterNumber, ((!this.MemberActDetailLoss.IsCompany && (StiFunctionsStrings.Length(this.MemberActDetailLoss.ICNo0) > 0))), this.Loss_ICNumber, ((!this.MemberActDetailLoss.IsCompany && (StiFunctionsStrings.Length(this.MemberActDetailLoss.PassportNo) > 0))), this.MemberActDetailLoss.PassportNo), true)));
+            e.Value = ((ToString(sender, StiFunctionsProgrammingShortcut.Switch(((this.MemberActDetailLoss.UseCustomID && (StiFunctionsStrings.Length(this.MemberActDetailLoss.CustomText) == 0))), this.MemberActDetailLoss.CustomID, ((this.MemberActDetailLoss.UseCustomID && (StiFunctionsStrings.Length(this.MemberActDetailLoss.CustomText) > 0))), (this.MemberActDetailLoss.CustomText + "\r\n" + this.MemberActDetailLoss.CustomID), this.MemberActDetailLoss.IsCompany, this.Loss_BusRegisterNumber, ((!this.MemberActDetailLoss.IsCompany && (StiFunctionsStrings.Length(this.MemberActDetailLoss.ICNo0) > 0))), this.Loss_ICNumber, ((!this.MemberActDetailLoss.IsCompany && (StiFunctionsStrings.Length(this.MemberActDetailLoss.PassportNo) > 0))), this.MemberActDetailLoss.PassportNo), true)));
         }
 
         public void Text685__GetValue(object sender, StiGetValueEventArgs e)
@@ -234,7 +234,7 @@ namespace StiReports
 
         public void Text1907__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = ((string)(ToString(sender, this.MeetActDetailInfo.PersonName, true)) + " " + ((string)(ToString(sender, IIF((!this.MeetActDetailInfo.PersonIsMale && ((this.MeetActDetailInfo.PersonRaceId != 1) && (this.MeetActDetailInfo.PersonRaceId != 3))), "(f)", ""), true))));
+            e.Value = ((ToString(sender, this.MeetActDetailInfo.PersonName, true)) + " " + ((ToString(sender, IIF((!this.MeetActDetailInfo.PersonIsMale && ((this.MeetActDetailInfo.PersonRaceId != 1) && (this.MeetActDetailInfo.PersonRaceId != 3))), "(f)", ""), true))));
         }
 
         public void Text1908__GetValue(object sender, StiGetValueEventArgs e)
@@ -285,7 +285,7 @@ namespace StiReports
             // The end time and date come from separate header strings. Two spaces separate the day
             // from the month.
             e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 There being no other business, the meeting was terminated at "
-            + ((string)(ToString(this.ActRptHeader.MeetEndTimeStr))) + " on " + ((string)(ToString(this.ActRptHeader.MeetEndDateDayStr))) + "  " + ((string)(ToString(this.ActRptHeader.MeetEndDateMonthStr))) + " " + ((string)(ToString(this.ActRptHeader.MeetEndDateYearStr))) + " with a vote of thanks to the Chair.\\fs22\\par\r\n}\r\n ";
+            + ((ToString(this.ActRptHeader.MeetEndTimeStr))) + " on " + ((ToString(this.ActRptHeader.MeetEndDateDayStr))) + "  " + ((ToString(this.ActRptHeader.MeetEndDateMonthStr))) + " " + ((ToString(this.ActRptHeader.MeetEndDateYearStr))) + " with a vote of thanks to the Chair.\\fs22\\par\r\n}\r\n ";
         }
 
         public void Text1912__GetValue(object sender, StiGetValueEventArgs e)
@@ -300,12 +300,12 @@ namespace StiReports
 
         public void Text1915__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = ((string)(ToString(sender, this.ActRptHeader.MeetChairName, true)) + " " + ((string)(ToString(sender, IIF((!this.ActRptHeader.MeetChairIsMale && ((this.ActRptHeader.MeetChairRaceId != 1) && (this.ActRptHeader.MeetChairRaceId != 3))), "(f)", ""), true))));
+            e.Value = ((ToString(sender, this.ActRptHeader.MeetChairName, true)) + " " + ((ToString(sender, IIF((!this.ActRptHeader.MeetChairIsMale && ((this.ActRptHeader.MeetChairRaceId != 1) && (this.ActRptHeader.MeetChairRaceId != 3))), "(f)", ""), true))));
         }
 
         public void Text1917__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = ((((("Dated : " + ((string)(ToString(sender, this.ActRptHeader.LetterDateDayStr, true)))) + " ") + ((string)(ToString(sender, this.ActRptHeader.LetterDateMonthStr, true)))) + " ") + ((string)(ToString(sender, this.ActRptHeader.LetterDateYearStr, true))));
+            e.Value = ((((("Dated : " + ((ToString(sender, this.ActRptHeader.LetterDateDayStr, true)))) + " ") + ((ToString(sender, this.ActRptHeader.LetterDateMonthStr, true)))) + " ") + ((ToString(sender, this.ActRptHeader.LetterDateYearStr, true))));
         }
 
         private void AttendanceEGMPage_Conditions(object sender, EventArgs e)
@@ -360,7 +360,7 @@ namespace StiReports
             // An address that is blank after trimming prints as nothing. Otherwise each ",,"
             // becomes "," and a full stop is added if one is missing. "1 Main St,, Town" becomes
             // "1 Main St, Town.". Replace makes a single pass, so ",,," becomes ",," and not ",".
-            e.Value = ToString(sender, IIF((StiFunctionsStrings.Trim(this.MeetAddressInfo).Length == 0), "", StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith("."), this.MeetAddressInfo.Replace(",,", ","), (!StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith(".")), (((string)(this.MeetAddressInfo.Replace(",,", ",")))
+            e.Value = ToString(sender, IIF((StiFunctionsStrings.Trim(this.MeetAddressInfo).Length == 0), "", StiFunctionsProgrammingShortcut.Switch(StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith("."), this.MeetAddressInfo.Replace(",,", ","), (!StiFunctionsStrings.Trim(this.MeetAddressInfo).EndsWith(".")), (((this.MeetAddressInfo.Replace(",,", ",")))
             + "."))), true);
         }
 
@@ -457,11 +457,11 @@ namespace StiReports
             // When there is a representative, that name prints first and the represented person is
             // named on the next line. The "(f)" mark still follows the represented person's own
             // gender and race fields.
-            e.Value = ((string)(ToString(sender, IIF((this.AttendanceList.RepresentBy.Trim().Length > 0), this.AttendanceList.RepresentBy, this.AttendanceList.PersonName), true))
+            e.Value = ((ToString(sender, IIF((this.AttendanceList.RepresentBy.Trim().Length > 0), this.AttendanceList.RepresentBy, this.AttendanceList.PersonName), true))
             + " "
-            + ((string)(ToString(sender, IIF((!this.AttendanceList.PersonIsMale && ((this.AttendanceList.PersonRaceId != 1) && (this.AttendanceList.PersonRaceId != 3))), "(f)", ""), true)))
+            + ((ToString(sender, IIF((!this.AttendanceList.PersonIsMale && ((this.AttendanceList.PersonRaceId != 1) && (this.AttendanceList.PersonRaceId != 3))), "(f)", ""), true)))
             + "\r\n"
-            + ((string)(ToString(sender, IIF((this.AttendanceList.RepresentBy.Trim().Length > 0), ("(Authorised Representative of" + Environment.NewLine
+            + ((ToString(sender, IIF((this.AttendanceList.RepresentBy.Trim().Length > 0), ("(Authorised Representative of" + Environment.NewLine
             + this.AttendanceList.PersonName + ")")
             , ""), true))));
         }

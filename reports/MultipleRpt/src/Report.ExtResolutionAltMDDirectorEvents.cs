@@ -73,15 +73,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -148,15 +148,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -219,15 +219,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -290,15 +290,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -362,15 +362,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -433,15 +433,15 @@ namespace StiReports
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomID + ")"),
                 (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
+                (ICNumber + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
+                (DirectorActDetail.PassportNo + ")"),
                 (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
