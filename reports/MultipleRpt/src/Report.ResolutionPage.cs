@@ -45,7 +45,7 @@ namespace StiReports
             // The third argument turns on word wrap, so long text breaks within the 16-unit width
             // instead of being clipped. The same options are repeated on most text boxes below;
             // where that argument is false, single-line text is expected.
-            this.Text751.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text751.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text753 = new Stimulsoft.Report.Components.StiText();
             this.Text753.CanGrow = true;
             // Height 5.2 is the largest fixed block on this page. It starts at 0.9, so it ends at
@@ -63,7 +63,7 @@ namespace StiReports
             this.Text753.Interaction = null;
             this.Text753.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text753.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text753.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text753.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text755 = new Stimulsoft.Report.Components.StiText();
             this.Text755.CanGrow = true;
             this.Text755.ClientRectangle = new RectangleD(0D, 6.1D, 16D, 0.8D);
@@ -80,7 +80,7 @@ namespace StiReports
             this.Text755.Interaction = null;
             this.Text755.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text755.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text755.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text755.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             // RichText109 has an empty DataColumn, so its content comes only from
             // RichText109__GetValue. It begins at 6.9, directly below the heading that ends at
             // 6.9.
@@ -115,7 +115,7 @@ namespace StiReports
             this.Text757.Interaction = null;
             this.Text757.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text757.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text757.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text757.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.HorizontalLine175 = new Stimulsoft.Report.Components.StiHorizontalLinePrimitive();
             // This line is full width (16) and 0.0254 thick; 0.0254 is one hundredth of 2.54, so
             // the stroke is very thin. It sits at Y 0 of whichever container holds it.
@@ -159,7 +159,7 @@ namespace StiReports
             this.TextAppTaxAgentLine.Interaction = null;
             this.TextAppTaxAgentLine.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.TextAppTaxAgentLine.TextBrush = new StiSolidBrush(Color.Black);
-            this.TextAppTaxAgentLine.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.TextAppTaxAgentLine.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.ChildBandAppTaxAgent.Guid = null;
             this.ChildBandAppTaxAgent.Interaction = null;
             // ChildBand16 follows at Y 21. The band above ends at 18.2 + 2 = 20.2, so there is a
@@ -188,7 +188,7 @@ namespace StiReports
             this.Text758.Interaction = null;
             this.Text758.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text758.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text758.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text758.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.ChildBand16.Guid = null;
             this.ChildBand16.Interaction = null;
             this.AppointTaxAgentPage.ExcelSheetValue = null;
@@ -295,7 +295,7 @@ namespace StiReports
             this.Text528.TextBrush = new StiSolidBrush(Color.Black);
             // Word wrap is off for Text528, so its text stays on a single line within the 0.6
             // height.
-            this.Text528.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text528.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.PageHeader1.Interaction = null;
             // Data2 prints one row per record of MultipleExtResolution. For each record it shows
             // the directors' resolution rich text.
@@ -368,7 +368,7 @@ namespace StiReports
             this.Text688.TextBrush = new StiSolidBrush(Color.Black);
             // The title does not wrap and has no CanGrow, so long text is clipped to the 0.71
             // height.
-            this.Text688.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text688.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.RichText255 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText255.BackColor = Color.White;
             this.RichText255.CanGrow = true;
@@ -410,7 +410,7 @@ namespace StiReports
             this.Text3.Interaction = null;
             this.Text3.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text3.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text3.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text3.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.RichText14 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText14.BackColor = Color.White;
             this.RichText14.CanGrow = true;
@@ -452,7 +452,7 @@ namespace StiReports
             this.Text4.Interaction = null;
             this.Text4.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text4.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text4.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text4.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text7 = new Stimulsoft.Report.Components.StiText();
             this.Text7.ClientRectangle = new RectangleD(0D, 0.5D, 2.4D, 0.5D);
             this.Text7.Guid = "cd7b2a696bba43fbb7f0a0729846fdf0";
@@ -466,7 +466,7 @@ namespace StiReports
             this.Text7.Interaction = null;
             this.Text7.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text7.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text7.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text7.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text8 = new Stimulsoft.Report.Components.StiText();
             this.Text8.CanGrow = true;
             // Only the value column can grow and wrap. A long value makes the row taller, while
@@ -484,7 +484,7 @@ namespace StiReports
             this.Text8.Interaction = null;
             this.Text8.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text8.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text8.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text8.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text9 = new Stimulsoft.Report.Components.StiText();
             this.Text9.CanGrow = true;
             // The second-line value also grows. On this line the label and separator are fixed at
@@ -502,7 +502,7 @@ namespace StiReports
             this.Text9.Interaction = null;
             this.Text9.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text9.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text9.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text9.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text10 = new Stimulsoft.Report.Components.StiText();
             // This 0.3-wide cell sits between the label and the value on the first line. Its text
             // comes from Text10__GetValue.
@@ -518,7 +518,7 @@ namespace StiReports
             this.Text10.Interaction = null;
             this.Text10.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text10.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text10.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text10.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text11 = new Stimulsoft.Report.Components.StiText();
             this.Text11.ClientRectangle = new RectangleD(2.4D, 0.5D, 0.3D, 0.5D);
             this.Text11.Guid = "da7403f67622467896340bb7c07c4559";
@@ -532,7 +532,7 @@ namespace StiReports
             this.Text11.Interaction = null;
             this.Text11.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text11.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text11.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text11.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Data3.DataRelationName = null;
             this.Data3.Interaction = null;
             this.Data3.MasterComponent = null;
@@ -566,7 +566,7 @@ namespace StiReports
             this.Text12.Interaction = null;
             this.Text12.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text12.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text12.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text12.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.RichText15 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText15.BackColor = Color.White;
             this.RichText15.CanGrow = true;
@@ -607,7 +607,7 @@ namespace StiReports
             this.Text14.Interaction = null;
             this.Text14.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text14.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text14.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text14.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text18 = new Stimulsoft.Report.Components.StiText();
             this.Text18.ClientRectangle = new RectangleD(0D, 0.5D, 3.1D, 0.5D);
             this.Text18.Guid = "97d80131a675400ab9ad77563ed13430";
@@ -621,7 +621,7 @@ namespace StiReports
             this.Text18.Interaction = null;
             this.Text18.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text18.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text18.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text18.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text20 = new Stimulsoft.Report.Components.StiText();
             this.Text20.ClientRectangle = new RectangleD(3.1D, 0D, 0.3D, 0.5D);
             this.Text20.Guid = "c671058439584583b4f649f83d689dfd";
@@ -635,7 +635,7 @@ namespace StiReports
             this.Text20.Interaction = null;
             this.Text20.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text20.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text20.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text20.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text22 = new Stimulsoft.Report.Components.StiText();
             this.Text22.ClientRectangle = new RectangleD(3.1D, 0.5D, 0.3D, 0.5D);
             this.Text22.Guid = "6703ef2f0be746ffbc3ac826a84febf9";
@@ -649,7 +649,7 @@ namespace StiReports
             this.Text22.Interaction = null;
             this.Text22.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text22.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text22.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text22.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text24 = new Stimulsoft.Report.Components.StiText();
             this.Text24.CanGrow = true;
             // Only this first-line value grows and wraps. The second-line value, Text26, is fixed
@@ -667,7 +667,7 @@ namespace StiReports
             this.Text24.Interaction = null;
             this.Text24.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text24.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text24.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text24.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text26 = new Stimulsoft.Report.Components.StiText();
             this.Text26.ClientRectangle = new RectangleD(3.4D, 0.5D, 13.1D, 0.5D);
             this.Text26.Guid = "a708956f770c441ba6f41826a8a68481";
@@ -681,7 +681,7 @@ namespace StiReports
             this.Text26.Interaction = null;
             this.Text26.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text26.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text26.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text26.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Data4.DataRelationName = null;
             this.Data4.Interaction = null;
             this.Data4.MasterComponent = null;
@@ -715,7 +715,7 @@ namespace StiReports
             this.Text28.Interaction = null;
             this.Text28.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text28.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text28.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text28.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.RichText16 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText16.BackColor = Color.White;
             this.RichText16.CanGrow = true;
@@ -753,7 +753,7 @@ namespace StiReports
             this.Text30.Interaction = null;
             this.Text30.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text30.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text30.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text30.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text32 = new Stimulsoft.Report.Components.StiText();
             this.Text32.ClientRectangle = new RectangleD(0D, 0.5D, 2.4D, 0.5D);
             this.Text32.Guid = "4ebae84cdeb44a5e9e0512736296c62d";
@@ -767,7 +767,7 @@ namespace StiReports
             this.Text32.Interaction = null;
             this.Text32.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text32.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text32.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text32.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text33 = new Stimulsoft.Report.Components.StiText();
             this.Text33.CanGrow = true;
             this.Text33.ClientRectangle = new RectangleD(2.7D, 0D, 13.8D, 0.5D);
@@ -786,7 +786,7 @@ namespace StiReports
             this.Text33.Interaction = null;
             this.Text33.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text33.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text33.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text33.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text34 = new Stimulsoft.Report.Components.StiText();
             this.Text34.CanGrow = true;
             this.Text34.ClientRectangle = new RectangleD(2.7D, 0.5D, 13.8D, 0.5D);
@@ -805,7 +805,7 @@ namespace StiReports
             this.Text34.Interaction = null;
             this.Text34.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text34.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text34.TextOptions = new StiTextOptions(false, false, true, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text34.TextOptions = new StiTextOptions(false, false, true, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text36 = new Stimulsoft.Report.Components.StiText();
             this.Text36.ClientRectangle = new RectangleD(2.4D, 0D, 0.3D, 0.5D);
             this.Text36.Guid = "fe590b76ae874a3880d122ab1fa89237";
@@ -819,7 +819,7 @@ namespace StiReports
             this.Text36.Interaction = null;
             this.Text36.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text36.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text36.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text36.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text38 = new Stimulsoft.Report.Components.StiText();
             this.Text38.ClientRectangle = new RectangleD(2.4D, 0.5D, 0.3D, 0.5D);
             this.Text38.Guid = "a535c2ea263f48a7adf38ff00a850126";
@@ -833,7 +833,7 @@ namespace StiReports
             this.Text38.Interaction = null;
             this.Text38.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text38.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text38.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text38.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Data5.DataRelationName = null;
             this.Data5.Interaction = null;
             this.Data5.MasterComponent = null;
@@ -866,7 +866,7 @@ namespace StiReports
             this.Text42.Interaction = null;
             this.Text42.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text42.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text42.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text42.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.RichText17 = new Stimulsoft.Report.Components.StiRichText();
             this.RichText17.BackColor = Color.White;
             this.RichText17.CanGrow = true;
@@ -905,7 +905,7 @@ namespace StiReports
             this.Text44.Interaction = null;
             this.Text44.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text44.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text44.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text44.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text56 = new Stimulsoft.Report.Components.StiText();
             this.Text56.ClientRectangle = new RectangleD(0D, 0.5D, 3.1D, 0.5D);
             this.Text56.Guid = "facbfd9f700f40d9a0b05734f32b926e";
@@ -919,7 +919,7 @@ namespace StiReports
             this.Text56.Interaction = null;
             this.Text56.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text56.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text56.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text56.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text64 = new Stimulsoft.Report.Components.StiText();
             this.Text64.ClientRectangle = new RectangleD(3.1D, 0D, 0.3D, 0.5D);
             this.Text64.Guid = "c2a6d4a5dc184e78b9f84390937c3ff7";
@@ -933,7 +933,7 @@ namespace StiReports
             this.Text64.Interaction = null;
             this.Text64.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text64.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text64.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text64.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             this.Text73 = new Stimulsoft.Report.Components.StiText();
             this.Text73.ClientRectangle = new RectangleD(3.1D, 0.5D, 0.3D, 0.5D);
             this.Text73.Guid = "0e5c05eed52245e8a5663daeeb32e56b";
@@ -947,7 +947,7 @@ namespace StiReports
             this.Text73.Interaction = null;
             this.Text73.Margins = new StiMargins(0.000, 0.000, 0.000, 0.000);
             this.Text73.TextBrush = new StiSolidBrush(Color.Black);
-            this.Text73.TextOptions = new StiTextOptions(false, false, false, 0x0000, HotkeyPrefix.None, StringTrimming.None);
+            this.Text73.TextOptions = new StiTextOptions(false, false, false, 0F, HotkeyPrefix.None, StringTrimming.None);
             // Text95 is the first-line value cell of the second secretary table. The rest of its
             // setup continues in InitializeComponent48.
             this.Text95 = new Stimulsoft.Report.Components.StiText();
