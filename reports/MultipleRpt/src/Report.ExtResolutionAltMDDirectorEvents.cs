@@ -56,11 +56,10 @@ namespace StiReports
 
         public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // The first Switch picks the label, and the first true condition wins, so the order
             // sets priority: custom ID, then NRIC, then passport, then old I/C. For example, a row
             // with both an NRIC and a passport number prints only the NRIC label.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
@@ -130,12 +129,11 @@ namespace StiReports
 
         public void Text457__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This uses the same name and identity-number formatting as Text21__GetValue, here for
             // rows in the ceased alternate director band. Any change to the format must be copied
             // into every Text*__GetValue handler in this file, so that all sections print
             // directors the same way.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
@@ -203,10 +201,9 @@ namespace StiReports
 
         public void Text23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the revoked alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
@@ -274,10 +271,9 @@ namespace StiReports
 
         public void Text25__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the deceased alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
@@ -346,10 +342,9 @@ namespace StiReports
 
         public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // appointment band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
@@ -417,10 +412,9 @@ namespace StiReports
 
         public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // resignation band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
                 DirectorActDetail.UseCustomID,
                 "(",
