@@ -126,19 +126,18 @@ namespace StiReports
             e.Value = (ToString(SplitTo.UnitShare));
         }
 
-        public void Text1558__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1558__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            StiFormatService f1 = Text1558.TextFormat;
+            StiFormatService format = Text1558.TextFormat;
             // The Switch arguments pair up as condition, value, and the first true condition wins.
             // Zero prints "-", a fractional count keeps two decimals (1234.5 gives "1,234.50") and
             // a whole count drops them (1500 gives "1,500"). Decimal % keeps the sign, so a
             // negative fractional count such as -2.5 leaves -0.5 and meets none of the three
             // conditions.
-            object[] o1 = new object[6] { SplitTo.UnitShare == 0, "-", SplitTo.UnitShare % 1 > 0, SplitTo.UnitShare.ToString("#,###,###,##0.00"), SplitTo.UnitShare % 1 == 0, SplitTo.UnitShare.ToString("#,###,###,##0") };
+            object[] switchArgs = new object[6] { SplitTo.UnitShare == 0, "-", SplitTo.UnitShare % 1 > 0, SplitTo.UnitShare.ToString("#,###,###,##0.00"), SplitTo.UnitShare % 1 == 0, SplitTo.UnitShare.ToString("#,###,###,##0") };
             // The Switch result is already text; it then also passes through the component's own
             // TextFormat.
-            e1.Value = (f1.Format(StiFunctionsProgrammingShortcut.Switch(o1)));
+            e.Value = (format.Format(StiFunctionsProgrammingShortcut.Switch(switchArgs)));
         }
 
         private void Data159_Conditions(object sender, System.EventArgs e)
@@ -162,12 +161,11 @@ namespace StiReports
             e.Value = (ToString(sender, SplitFrom.ItemNo, false) + ToString(sender, SplitFrom.MemberName, false));
         }
 
-        public void Text1562__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1562__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
             // "(f)" is appended unless IsMale is true or RaceId is 1 or 3. When the suffix is
             // empty, the name still ends with the joining space.
-            e1.Value = (ToString(sender, SplitFrom.MemberName, true) + " " + ToString(sender, IIF(SplitFrom.IsMale || SplitFrom.RaceId == 1 || SplitFrom.RaceId == 3, "", "(f)"), true));
+            e.Value = (ToString(sender, SplitFrom.MemberName, true) + " " + ToString(sender, IIF(SplitFrom.IsMale || SplitFrom.RaceId == 1 || SplitFrom.RaceId == 3, "", "(f)"), true));
         }
 
         public void Text1561__GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -177,12 +175,11 @@ namespace StiReports
             e.Value = (ToString(SplitFrom.UnitShare));
         }
 
-        public void Text1561__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1561__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            StiFormatService f1 = Text1561.TextFormat;
-            object[] o1 = new object[6] { SplitFrom.UnitShare == 0, "-", SplitFrom.UnitShare % 1 > 0, SplitFrom.UnitShare.ToString("#,###,###,##0.00"), SplitFrom.UnitShare % 1 == 0, SplitFrom.UnitShare.ToString("#,###,###,##0") };
-            e1.Value = (f1.Format(StiFunctionsProgrammingShortcut.Switch(o1)));
+            StiFormatService format = Text1561.TextFormat;
+            object[] switchArgs = new object[6] { SplitFrom.UnitShare == 0, "-", SplitFrom.UnitShare % 1 > 0, SplitFrom.UnitShare.ToString("#,###,###,##0.00"), SplitFrom.UnitShare % 1 == 0, SplitFrom.UnitShare.ToString("#,###,###,##0") };
+            e.Value = (format.Format(StiFunctionsProgrammingShortcut.Switch(switchArgs)));
         }
 
         private void GroupFooter18_Conditions(object sender, System.EventArgs e)
@@ -233,8 +230,8 @@ namespace StiReports
             // two-decimal text, Sum4 for the whole-number test and Sum5 for the whole-number text.
             // All five total the same column, so they hold the same value, but a reordered
             // expression must keep this mapping.
-            object[] o1 = new object[6] { ((decimal)ChangeType(Text1564_Sum1.GetValue(), typeof(decimal), true)) == 0, "-", ((decimal)ChangeType(Text1564_Sum2.GetValue(), typeof(decimal), true)) % 1 > 0, ((decimal)ChangeType(Text1564_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), ((decimal)ChangeType(Text1564_Sum4.GetValue(), typeof(decimal), true)) % 1 == 0, ((decimal)ChangeType(Text1564_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0") };
-            return (ToString(StiFunctionsProgrammingShortcut.Switch(o1)));
+            object[] switchArgs = new object[6] { ((decimal)ChangeType(Text1564_Sum1.GetValue(), typeof(decimal), true)) == 0, "-", ((decimal)ChangeType(Text1564_Sum2.GetValue(), typeof(decimal), true)) % 1 > 0, ((decimal)ChangeType(Text1564_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), ((decimal)ChangeType(Text1564_Sum4.GetValue(), typeof(decimal), true)) % 1 == 0, ((decimal)ChangeType(Text1564_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0") };
+            return (ToString(StiFunctionsProgrammingShortcut.Switch(switchArgs)));
         }
 
         public void Text1565__GetValue(object sender, StiGetValueEventArgs e)
@@ -326,10 +323,9 @@ namespace StiReports
             }
         }
 
-        public void Text1573__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1573__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            e1.Value = (ToString(sender, MemberActDetailLoss.MemberName, true) + " " + ToString(sender, IIF(MemberActDetailLoss.IsMale || MemberActDetailLoss.RaceId == 1 || MemberActDetailLoss.RaceId == 3, "", "(f)"), true));
+            e.Value = (ToString(sender, MemberActDetailLoss.MemberName, true) + " " + ToString(sender, IIF(MemberActDetailLoss.IsMale || MemberActDetailLoss.RaceId == 1 || MemberActDetailLoss.RaceId == 3, "", "(f)"), true));
         }
 
         public void Text1574__GetValue(object sender, StiGetValueEventArgs e)
@@ -342,27 +338,23 @@ namespace StiReports
             e.Value = (ToString(sender, MemberActDetailLoss.CertNumber, true));
         }
 
-        public void Text1576__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1576__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            object o1 = sender;
             // Conditions are tried in order. A custom ID wins over everything, either alone or
             // under its custom text on a new line. Next comes a company's registration number,
             // then an individual's IC numbers, then the passport number. This branch already
             // requires ICNo0 to be non-empty, so the "-" fallback in Loss_ICNumber is never
             // reached from here.
-            object[] o2 = new object[10] { MemberActDetailLoss.UseCustomID && StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) == 0, MemberActDetailLoss.CustomID, MemberActDetailLoss.UseCustomID && StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) > 0, MemberActDetailLoss.CustomText + "\r\n" + MemberActDetailLoss.CustomID, MemberActDetailLoss.IsCompany, Loss_BusRegisterNumber, !MemberActDetailLoss.IsCompany && StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) > 0, Loss_ICNumber, !MemberActDetailLoss.IsCompany && StiFunctionsStrings.Length(MemberActDetailLoss.PassportNo) > 0, MemberActDetailLoss.PassportNo };
+            object[] switchArgs = new object[10] { MemberActDetailLoss.UseCustomID && StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) == 0, MemberActDetailLoss.CustomID, MemberActDetailLoss.UseCustomID && StiFunctionsStrings.Length(MemberActDetailLoss.CustomText) > 0, MemberActDetailLoss.CustomText + "\r\n" + MemberActDetailLoss.CustomID, MemberActDetailLoss.IsCompany, Loss_BusRegisterNumber, !MemberActDetailLoss.IsCompany && StiFunctionsStrings.Length(MemberActDetailLoss.ICNo0) > 0, Loss_ICNumber, !MemberActDetailLoss.IsCompany && StiFunctionsStrings.Length(MemberActDetailLoss.PassportNo) > 0, MemberActDetailLoss.PassportNo };
             // The chosen identifier is passed through ToString with the sender, like the other
             // cells in this row.
-            e1.Value = (ToString(o1, StiFunctionsProgrammingShortcut.Switch(o2), true));
+            e.Value = (ToString(sender, StiFunctionsProgrammingShortcut.Switch(switchArgs), true));
         }
 
-        public void Text1577__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text1577__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            object o1 = sender;
-            object[] o2 = new object[6] { MemberActDetailLoss.UnitShare == 0, "-", MemberActDetailLoss.UnitShare % 1 > 0, MemberActDetailLoss.UnitShare.ToString("#,###,###,##0.00"), MemberActDetailLoss.UnitShare % 1 == 0, MemberActDetailLoss.UnitShare.ToString("#,###,###,##0") };
-            e1.Value = (ToString(o1, StiFunctionsProgrammingShortcut.Switch(o2), true));
+            object[] switchArgs = new object[6] { MemberActDetailLoss.UnitShare == 0, "-", MemberActDetailLoss.UnitShare % 1 > 0, MemberActDetailLoss.UnitShare.ToString("#,###,###,##0.00"), MemberActDetailLoss.UnitShare % 1 == 0, MemberActDetailLoss.UnitShare.ToString("#,###,###,##0") };
+            e.Value = (ToString(sender, StiFunctionsProgrammingShortcut.Switch(switchArgs), true));
         }
 
         private void Footer111_Conditions(object sender, System.EventArgs e)
@@ -388,10 +380,9 @@ namespace StiReports
 
         public string Text1578_GetValue_End(StiComponent sender)
         {
-            StiComponent s1 = sender;
             // Same slot mapping as Text1564_GetValue_End, over the rows of Data160.
-            object[] o1 = new object[6] { ((decimal)ChangeType(Text1578_Sum1.GetValue(), typeof(decimal), true)) == 0, "-", ((decimal)ChangeType(Text1578_Sum2.GetValue(), typeof(decimal), true)) % 1 > 0, ((decimal)ChangeType(Text1578_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), ((decimal)ChangeType(Text1578_Sum4.GetValue(), typeof(decimal), true)) % 1 == 0, ((decimal)ChangeType(Text1578_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0") };
-            return (ToString(s1, StiFunctionsProgrammingShortcut.Switch(o1), true));
+            object[] switchArgs = new object[6] { ((decimal)ChangeType(Text1578_Sum1.GetValue(), typeof(decimal), true)) == 0, "-", ((decimal)ChangeType(Text1578_Sum2.GetValue(), typeof(decimal), true)) % 1 > 0, ((decimal)ChangeType(Text1578_Sum3.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0.00"), ((decimal)ChangeType(Text1578_Sum4.GetValue(), typeof(decimal), true)) % 1 == 0, ((decimal)ChangeType(Text1578_Sum5.GetValue(), typeof(decimal), true)).ToString("#,###,###,##0") };
+            return (ToString(sender, StiFunctionsProgrammingShortcut.Switch(switchArgs), true));
         }
 
         private void Footer112_Conditions(object sender, System.EventArgs e)
@@ -514,18 +505,15 @@ namespace StiReports
             e.Value = MemberActDetail.UnitShareCash > 0;
         }
 
-        public void Text159__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text159__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            e1.Value = (ToString(sender, MemberActDetail.MemberName, true) + " " + ToString(sender, IIF(MemberActDetail.IsMale || MemberActDetail.RaceId == 1 || MemberActDetail.RaceId == 3, "", "(f)"), true));
+            e.Value = (ToString(sender, MemberActDetail.MemberName, true) + " " + ToString(sender, IIF(MemberActDetail.IsMale || MemberActDetail.RaceId == 1 || MemberActDetail.RaceId == 3, "", "(f)"), true));
         }
 
-        public void Text219__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text219__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            object o1 = sender;
-            object[] o2 = new object[6] { MemberActDetail.UnitShareCash == 0, "-", MemberActDetail.UnitShareCash % 1 > 0, MemberActDetail.UnitShareCash.ToString("#,###,###,##0.00"), MemberActDetail.UnitShareCash % 1 == 0, MemberActDetail.UnitShareCash.ToString("#,###,###,##0") };
-            e1.Value = (ToString(o1, StiFunctionsProgrammingShortcut.Switch(o2), true));
+            object[] switchArgs = new object[6] { MemberActDetail.UnitShareCash == 0, "-", MemberActDetail.UnitShareCash % 1 > 0, MemberActDetail.UnitShareCash.ToString("#,###,###,##0.00"), MemberActDetail.UnitShareCash % 1 == 0, MemberActDetail.UnitShareCash.ToString("#,###,###,##0") };
+            e.Value = (ToString(sender, StiFunctionsProgrammingShortcut.Switch(switchArgs), true));
         }
 
         private void Header164_Conditions(object sender, System.EventArgs e)
@@ -570,18 +558,15 @@ namespace StiReports
             e.Value = MemberActDetail.UnitShareOtherwise > 0;
         }
 
-        public void Text5__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text5__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            e1.Value = (ToString(sender, MemberActDetail.MemberName, true) + " " + ToString(sender, IIF(MemberActDetail.IsMale || MemberActDetail.RaceId == 1 || MemberActDetail.RaceId == 3, "", "(f)"), true));
+            e.Value = (ToString(sender, MemberActDetail.MemberName, true) + " " + ToString(sender, IIF(MemberActDetail.IsMale || MemberActDetail.RaceId == 1 || MemberActDetail.RaceId == 3, "", "(f)"), true));
         }
 
-        public void Text6__GetValue(object sender, StiGetValueEventArgs e2)
+        public void Text6__GetValue(object sender, StiGetValueEventArgs e)
         {
-            StiGetValueEventArgs e1 = e2;
-            object o1 = sender;
-            object[] o2 = new object[6] { MemberActDetail.UnitShareOtherwise == 0, "-", MemberActDetail.UnitShareOtherwise % 1 > 0, MemberActDetail.UnitShareOtherwise.ToString("#,###,###,##0.00"), MemberActDetail.UnitShareOtherwise % 1 == 0, MemberActDetail.UnitShareOtherwise.ToString("#,###,###,##0") };
-            e1.Value = (ToString(o1, StiFunctionsProgrammingShortcut.Switch(o2), true));
+            object[] switchArgs = new object[6] { MemberActDetail.UnitShareOtherwise == 0, "-", MemberActDetail.UnitShareOtherwise % 1 > 0, MemberActDetail.UnitShareOtherwise.ToString("#,###,###,##0.00"), MemberActDetail.UnitShareOtherwise % 1 == 0, MemberActDetail.UnitShareOtherwise.ToString("#,###,###,##0") };
+            e.Value = (ToString(sender, StiFunctionsProgrammingShortcut.Switch(switchArgs), true));
         }
 
         private void Footer114_Conditions(object sender, System.EventArgs e)
