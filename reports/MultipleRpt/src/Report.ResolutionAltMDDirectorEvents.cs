@@ -25,13 +25,12 @@ namespace StiReports
         public void Text131__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // The identity suffix is built from two Switch calls that must stay in step: the first
         // picks the opening label and the second the matching value, both in the order custom ID,
         // NRIC, passport, old IC. With UseCustomID set and CustomText "Reg." and CustomID "A123",
         // the label is "(" and the value "Reg. A123)", giving "Name  ( Reg. A123)". If none of the
         // conditions hold, both Switch calls fall through and the line shows only the name part.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void Footer19_Conditions(object sender, System.EventArgs e)
@@ -66,10 +65,9 @@ namespace StiReports
         public void RichText31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Returns a fixed RTF block holding a single empty bold 12-point paragraph, which serves
         // as spacing under the section heading rather than as text.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
 \viewkind4\uc1\pard\b\f0\fs24\par
 }
  ");
@@ -91,18 +89,16 @@ namespace StiReports
         public void Data21__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // Keeps only DirectorActDetail rows whose EventId is 12; every section reads the same data
         // source and differs only by this filter.
-        variable.Value = (DirectorActDetail.EventId == 12);
+        e.Value = (DirectorActDetail.EventId == 12);
         }
         public void Text134__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same layout as Text131; any change to the name, marker or identity rules has to be
         // copied into all six of these GetValue handlers, since each band has its own copy.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void Footer21_Conditions(object sender, System.EventArgs e)
@@ -131,9 +127,8 @@ namespace StiReports
         public void RichText33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same empty bold paragraph as RichText31, used as spacing in the EventId 26 section.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
 \viewkind4\uc1\pard\b\f0\fs24\par
 }
  ");
@@ -154,16 +149,14 @@ namespace StiReports
         public void Data23__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // Keeps only rows whose EventId is 26.
-        variable.Value = (DirectorActDetail.EventId == 26);
+        e.Value = (DirectorActDetail.EventId == 26);
         }
         public void Text135__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same layout as Text131, used for the rows filtered to EventId 26.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void Footer23_Conditions(object sender, System.EventArgs e)
@@ -191,10 +184,9 @@ namespace StiReports
         public void RichText190__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Unlike the other spacing blocks, this paragraph is justified 8.5-point Microsoft Sans
         // Serif and not bold, so its height differs from the spacers in the other sections.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Microsoft Sans Serif;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Microsoft Sans Serif;}}
 \viewkind4\uc1\pard\qj\f0\fs17\par
 }
  ");
@@ -215,16 +207,14 @@ namespace StiReports
         public void DataDirectorActDetail4__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // Keeps only rows whose EventId is 29.
-        variable.Value = (DirectorActDetail.EventId == 29);
+        e.Value = (DirectorActDetail.EventId == 29);
         }
         public void Text89__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same layout as Text131, used for the rows filtered to EventId 29.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void FooterDirectorActDetail3_Conditions(object sender, System.EventArgs e)
@@ -252,9 +242,8 @@ namespace StiReports
         public void RichText35__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same empty bold paragraph as RichText31, used as spacing in the EventId 23 section.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
 \viewkind4\uc1\pard\b\f0\fs24\par
 }
  ");
@@ -275,16 +264,14 @@ namespace StiReports
         public void Data25__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // Keeps only rows whose EventId is 23.
-        variable.Value = (DirectorActDetail.EventId == 23);
+        e.Value = (DirectorActDetail.EventId == 23);
         }
         public void Text136__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same layout as Text131, used for the rows filtered to EventId 23.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void Footer25_Conditions(object sender, System.EventArgs e)
@@ -312,9 +299,8 @@ namespace StiReports
         public void RichText36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same empty bold paragraph as RichText31, used as spacing in the EventId 28 section.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
 \viewkind4\uc1\pard\b\f0\fs24\par
 }
  ");
@@ -335,16 +321,14 @@ namespace StiReports
         public void Data27__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // Keeps only rows whose EventId is 28.
-        variable.Value = (DirectorActDetail.EventId == 28);
+        e.Value = (DirectorActDetail.EventId == 28);
         }
         public void Text138__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiText reportComponent = ((Stimulsoft.Report.Components.StiText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same layout as Text131, used for the rows filtered to EventId 28.
-        variable.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
+        e.Value = ( this.ToString(sender,this.IIF((DirectorActDetail.PersonId > 0),DirectorActDetail.DirectorName,"               "),true) + " " + this.ToString(sender,this.IIF((DirectorActDetail.IsMale == false && DirectorActDetail.RaceId != 1 && !(DirectorActDetail.RaceId == 3)),"(f)",""),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(DirectorActDetail.UseCustomID,"(",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),"(NRIC No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),"(Passport No.:",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),"(Old I/C No.:"),true) + " " + this.ToString(sender,Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch((DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),DirectorActDetail.CustomID + ")",(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),ICNumber + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),DirectorActDetail.PassportNo + ")",(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),DirectorActDetail.OldICNo + ")"),true));
 	
 		}
         private void Footer27_Conditions(object sender, System.EventArgs e)
@@ -372,10 +356,9 @@ namespace StiReports
         public void RichText37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         StiRichText reportComponent = ((Stimulsoft.Report.Components.StiRichText)(sender));
-        Stimulsoft.Report.Events.StiGetValueEventArgs variable = e;
         // Same empty bold paragraph as RichText31, used as spacing in the managing director
         // section.
-        variable.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
+        e.Value = (@"{\rtf1\ansi\ansicpg1252\deff0\deflang1033{\fonttbl{\f0\fnil\fcharset0 Times New Roman;}}
 \viewkind4\uc1\pard\b\f0\fs24\par
 }
  ");
@@ -396,10 +379,9 @@ namespace StiReports
         public void Data29__GetFilter(object sender, Stimulsoft.Report.Events.StiFilterEventArgs e)
         {
         StiDataBand reportComponent = ((Stimulsoft.Report.Components.StiDataBand)(sender));
-        Stimulsoft.Report.Events.StiFilterEventArgs variable = e;
         // This is the only section that takes two event codes, 13 and 14, so rows with either code
         // are listed together in one band.
-        variable.Value = (DirectorActDetail.EventId == 13 || DirectorActDetail.EventId == 14);
+        e.Value = (DirectorActDetail.EventId == 13 || DirectorActDetail.EventId == 14);
         }
 
         #endregion
