@@ -56,32 +56,31 @@ namespace StiReports
 
         public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // The first Switch picks the label, and the first true condition wins, so the order
             // sets priority: custom ID, then NRIC, then passport, then old I/C. For example, a row
             // with both an NRIC and a passport number prints only the NRIC label.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -130,33 +129,32 @@ namespace StiReports
 
         public void Text457__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This uses the same name and identity-number formatting as Text21__GetValue, here for
             // rows in the ceased alternate director band. Any change to the format must be copied
             // into every Text*__GetValue handler in this file, so that all sections print
             // directors the same way.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -203,31 +201,30 @@ namespace StiReports
 
         public void Text23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the revoked alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -274,31 +271,30 @@ namespace StiReports
 
         public void Text25__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the deceased alternate
             // director band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -346,31 +342,30 @@ namespace StiReports
 
         public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // appointment band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
@@ -417,31 +412,30 @@ namespace StiReports
 
         public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs stiGetValueEventArgs = e;
             // This matches the formatting in Text21__GetValue, for rows in the managing director
             // resignation band.
-            stiGetValueEventArgs.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), (object)DirectorActDetail.DirectorName, (object)"               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), (object)"(f)", (object)""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
+            e.Value = base.ToString(sender, base.IIF((DirectorActDetail.PersonId > 0), DirectorActDetail.DirectorName, "               "), true) + " " + base.ToString(sender, base.IIF((!DirectorActDetail.IsMale && DirectorActDetail.RaceId != 1 && DirectorActDetail.RaceId != 3), "(f)", ""), true) + " " + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[8]
             {
-                (object)DirectorActDetail.UseCustomID,
-                (object)"(",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (object)"(NRIC No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (object)"(Passport No.:",
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (object)"(Old I/C No.:"
+                DirectorActDetail.UseCustomID,
+                "(",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                "(NRIC No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                "(Passport No.:",
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                "(Old I/C No.:"
             }), true) + base.ToString(sender, Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(new object[10]
             {
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) == 0),
-                (string)(DirectorActDetail.CustomID + ")"),
-                (object)(DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.CustomText) > 0),
-                (string)(DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.ICNo0) > 0),
-                (string)(ICNumber + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.PassportNo) > 0),
-                (string)(DirectorActDetail.PassportNo + ")"),
-                (object)(Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length((object)DirectorActDetail.OldICNo) > 0),
-                (string)(DirectorActDetail.OldICNo + ")")
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) == 0),
+                (DirectorActDetail.CustomID + ")"),
+                (DirectorActDetail.UseCustomID && Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.CustomText) > 0),
+                (DirectorActDetail.CustomText + " " + DirectorActDetail.CustomID + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.ICNo0) > 0),
+                (ICNumber + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.PassportNo) > 0),
+                (DirectorActDetail.PassportNo + ")"),
+                (Stimulsoft.Report.Dictionary.StiFunctionsStrings.Length(DirectorActDetail.OldICNo) > 0),
+                (DirectorActDetail.OldICNo + ")")
             }), true);
         }
 
