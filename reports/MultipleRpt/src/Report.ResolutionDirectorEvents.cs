@@ -35,78 +35,62 @@ namespace StiReports
         #region Text98_GetValue
         public void Text98__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_1;
-            result_1 =  "Name";
-            e.Value = result_1;
+            e.Value = "Name";
         }
         #endregion
 
         #region Text99_GetValue
         public void Text99__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_2;
-            result_2 =  "New Passport No";
-            e.Value = result_2;
+            e.Value = "New Passport No";
         }
         #endregion
 
         #region Text100_GetValue
         public void Text100__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_3;
-            result_3 =  ":";
-            e.Value = result_3;
+            e.Value = ":";
         }
         #endregion
 
         #region Text101_GetValue
         public void Text101__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_4;
-            result_4 =  ":";
-            e.Value = result_4;
+            e.Value = ":";
         }
         #endregion
 
         #region Text102_GetValue
         public void Text102__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_5;
             // "(f)" is added only when IsMale is false and RaceId is neither 1 nor 3. In every
             // other case an empty string is added, so the label ends in a trailing space. The same
             // rule appears in every name label in this report, and all copies should stay
             // identical.
-            result_5 =  ToString(sender, this.DirectorActDetail.DirectorName, true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true);
-            e.Value = result_5;
+            e.Value = ToString(sender, this.DirectorActDetail.DirectorName, true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true);
         }
         #endregion
 
         #region Text103_GetValue
         public void Text103__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_6;
-            result_6 =  ToString(sender, this.DirectorActDetail.PassportNo, true);
-            e.Value = result_6;
+            e.Value = ToString(sender, this.DirectorActDetail.PassportNo, true);
         }
         #endregion
 
         #region Text104_GetValue
         public void Text104__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_7;
-            result_7 =  "CHANGE OF RESIDENTIAL ADDRESS";
-            e.Value = result_7;
+            e.Value = "CHANGE OF RESIDENTIAL ADDRESS";
         }
         #endregion
 
         #region RichText19_GetValue
         public void RichText19__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_8;
             // The text uses RTF escapes, so backslashes are doubled for C#. Keep the font table
             // entries matching the \f0 and \f1 references in the body.
-            result_8 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}{\\f1\\fnil\\fcharset0 Microsoft Sans Serif;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following director(s) who has/have change the resident address with immediate effect.\\f1\\fs17\\par\r\n}\r\n ";
-            e.Value = result_8;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}{\\f1\\fnil\\fcharset0 Microsoft Sans Serif;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following director(s) who has/have change the resident address with immediate effect.\\f1\\fs17\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -122,60 +106,48 @@ namespace StiReports
         #region Text105_GetValue
         public void Text105__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_9;
-            result_9 =  "Name";
-            e.Value = result_9;
+            e.Value = "Name";
         }
         #endregion
 
         #region Text106_GetValue
         public void Text106__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_10;
-            result_10 =  "New Address";
-            e.Value = result_10;
+            e.Value = "New Address";
         }
         #endregion
 
         #region Text109_GetValue
         public void Text109__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_11;
             // Same name and "(f)" rule as the passport-change row.
-            result_11 =  ToString(sender, this.DirectorActDetail.DirectorName, true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true);
-            e.Value = result_11;
+            e.Value = ToString(sender, this.DirectorActDetail.DirectorName, true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true);
         }
         #endregion
 
         #region Text112_GetValue
         public void Text112__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_12;
             // Normalises the address before printing. Each ",," becomes ",", the ends are trimmed,
             // and a "." is added unless the text already ends with one. Example: "1 Road,, Town"
             // becomes "1 Road, Town.". Replace makes a single pass, so ",,," becomes ",," and not
             // ",". The EndsWith test looks at the untrimmed text, so trailing spaces change
             // whether the "." is added.
-            result_12 =  ToString(sender, IIF(this.DirectorActDetailAddressInfo.EndsWith("."), StiFunctionsStrings.Trim(this.DirectorActDetailAddressInfo.Replace(",,", ",")), StiFunctionsStrings.Trim(this.DirectorActDetailAddressInfo.Replace(",,", ",")) + "."), true);
-            e.Value = result_12;
+            e.Value = ToString(sender, IIF(this.DirectorActDetailAddressInfo.EndsWith("."), StiFunctionsStrings.Trim(this.DirectorActDetailAddressInfo.Replace(",,", ",")), StiFunctionsStrings.Trim(this.DirectorActDetailAddressInfo.Replace(",,", ",")) + "."), true);
         }
         #endregion
 
         #region Text118_GetValue
         public void Text118__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_13;
-            result_13 =  ":";
-            e.Value = result_13;
+            e.Value = ":";
         }
         #endregion
 
         #region Text120_GetValue
         public void Text120__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_14;
-            result_14 =  ":";
-            e.Value = result_14;
+            e.Value = ":";
         }
         #endregion
 
@@ -196,11 +168,9 @@ namespace StiReports
         #region RichText21_GetValue
         public void RichText21__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_15;
             // This RTF holds a single empty bold paragraph, used as vertical spacing at the top of
             // the section. The closing "}" must stay, or the rich text will not parse.
-            result_15 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
-            e.Value = result_15;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -242,7 +212,6 @@ namespace StiReports
         #region Text123_GetValue
         public void Text123__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_16;
             // Builds the label for one appointed director as name, optional "(f)", an opening tag
             // and a closing number. The tag and the number come from two separate Switch calls.
             // Both test the same cases in the same order: UseCustomID first, then ICNo0, then
@@ -254,8 +223,7 @@ namespace StiReports
             // "(". An empty CustomText gives "( X1)", and CustomText "Reg" gives "( Reg X1)". When
             // PersonId is 0 or below, fifteen spaces stand in for the name so the label keeps its
             // width.
-            result_16 =  ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
-            e.Value = result_16;
+            e.Value = ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
         }
         #endregion
 
@@ -286,9 +254,7 @@ namespace StiReports
         #region RichText23_GetValue
         public void RichText23__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_17;
-            result_17 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
-            e.Value = result_17;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -315,11 +281,9 @@ namespace StiReports
         #region Text128_GetValue
         public void Text128__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_18;
             // Same label rules as the appointment row. The two Switch calls share one priority
             // order, UseCustomID, ICNo0, PassportNo, OldICNo, and must be changed together.
-            result_18 =  ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
-            e.Value = result_18;
+            e.Value = ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
         }
         #endregion
 
@@ -350,9 +314,7 @@ namespace StiReports
         #region RichText25_GetValue
         public void RichText25__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_19;
-            result_19 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
-            e.Value = result_19;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -378,11 +340,9 @@ namespace StiReports
         #region Text129_GetValue
         public void Text129__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_20;
             // Same label rules as the appointment row. The tag and number Switch calls share one
             // priority order and must be changed together.
-            result_20 =  ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
-            e.Value = result_20;
+            e.Value = ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
         }
         #endregion
 
@@ -413,9 +373,7 @@ namespace StiReports
         #region RichText27_GetValue
         public void RichText27__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_21;
-            result_21 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
-            e.Value = result_21;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -441,11 +399,9 @@ namespace StiReports
         #region Text130_GetValue
         public void Text130__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_22;
             // Same label rules as the appointment row. The tag and number Switch calls share one
             // priority order and must be changed together.
-            result_22 =  ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
-            e.Value = result_22;
+            e.Value = ToString(sender, IIF((this.DirectorActDetail.PersonId > 0), this.DirectorActDetail.DirectorName, "               "), true) + " " + ToString(sender, IIF(!this.DirectorActDetail.IsMale && this.DirectorActDetail.RaceId != 1 && this.DirectorActDetail.RaceId != 3, "(f)", ""), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID, "(", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, "(NRIC No.:", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, "(Passport No.:", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, "(Old I/C No.:"), true) + " " + ToString(sender, StiFunctionsProgrammingShortcut.Switch(this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) ==  0, this.DirectorActDetail.CustomID + ")", this.DirectorActDetail.UseCustomID && StiFunctionsStrings.Length(this.DirectorActDetail.CustomText) > 0, this.DirectorActDetail.CustomText + " " + this.DirectorActDetail.CustomID + ")", StiFunctionsStrings.Length(this.DirectorActDetail.ICNo0) > 0, this.ICNumber + ")", StiFunctionsStrings.Length(this.DirectorActDetail.PassportNo) > 0, this.DirectorActDetail.PassportNo + ")", StiFunctionsStrings.Length(this.DirectorActDetail.OldICNo) > 0, this.DirectorActDetail.OldICNo + ")"), true);
         }
         #endregion
 
@@ -475,9 +431,7 @@ namespace StiReports
         #region RichText29_GetValue
         public void RichText29__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_23;
-            result_23 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
-            e.Value = result_23;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\b\\f0\\fs24\\par\r\n}\r\n ";
         }
         #endregion
 
@@ -511,132 +465,104 @@ namespace StiReports
         #region Text532_GetValue
         public void Text532__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_24;
-            result_24 =  "Name";
-            e.Value = result_24;
+            e.Value = "Name";
         }
         #endregion
 
         #region Text533_GetValue
         public void Text533__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_25;
-            result_25 =  "New License Number";
-            e.Value = result_25;
+            e.Value = "New License Number";
         }
         #endregion
 
         #region Text534_GetValue
         public void Text534__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_26;
-            result_26 =  ":";
-            e.Value = result_26;
+            e.Value = ":";
         }
         #endregion
 
         #region Text535_GetValue
         public void Text535__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_27;
-            result_27 =  ":";
-            e.Value = result_27;
+            e.Value = ":";
         }
         #endregion
 
         #region Text536_GetValue
         public void Text536__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_28;
             // Secretary version of the "(f)" rule. It uses the same RaceId exclusions, 1 and 3, as
             // the director labels.
-            result_28 =  ToString(sender, this.SecretaryActDetail.SecretaryName, true) + " " + ToString(sender, IIF(!this.SecretaryActDetail.IsMale && this.SecretaryActDetail.RaceId != 1 && this.SecretaryActDetail.RaceId != 3, "(f)", ""), true);
-            e.Value = result_28;
+            e.Value = ToString(sender, this.SecretaryActDetail.SecretaryName, true) + " " + ToString(sender, IIF(!this.SecretaryActDetail.IsMale && this.SecretaryActDetail.RaceId != 1 && this.SecretaryActDetail.RaceId != 3, "(f)", ""), true);
         }
         #endregion
 
         #region Text537_GetValue
         public void Text537__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_29;
-            result_29 =  ToString(sender, this.SecretaryActDetail.SecretaryLicenseNo, true);
-            e.Value = result_29;
+            e.Value = ToString(sender, this.SecretaryActDetail.SecretaryLicenseNo, true);
         }
         #endregion
 
         #region Text97_GetValue
         public void Text97__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_30;
-            result_30 =  "CHANGE OF PASSPORT NUMBER";
-            e.Value = result_30;
+            e.Value = "CHANGE OF PASSPORT NUMBER";
         }
         #endregion
 
         #region RichText18_GetValue
         public void RichText18__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_31;
             // The same RTF layout as the address notice, with one font. The \qj control justifies
             // the paragraph.
-            result_31 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following director(s) who has/have change the passport number with immediate effect.\\par\r\n}\r\n ";
-            e.Value = result_31;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following director(s) who has/have change the passport number with immediate effect.\\par\r\n}\r\n ";
         }
         #endregion
 
         #region Text44_GetValue
         public void Text44__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_32;
-            result_32 =  "Name";
-            e.Value = result_32;
+            e.Value = "Name";
         }
         #endregion
 
         #region Text56_GetValue
         public void Text56__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_33;
-            result_33 =  "New Passport No";
-            e.Value = result_33;
+            e.Value = "New Passport No";
         }
         #endregion
 
         #region Text64_GetValue
         public void Text64__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_34;
-            result_34 =  ":";
-            e.Value = result_34;
+            e.Value = ":";
         }
         #endregion
 
         #region Text73_GetValue
         public void Text73__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_35;
-            result_35 =  ":";
-            e.Value = result_35;
+            e.Value = ":";
         }
         #endregion
 
         #region Text95_GetValue
         public void Text95__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_36;
             // Secretary version of the "(f)" rule. It uses the same RaceId exclusions as the
             // director labels.
-            result_36 =  ToString(sender, this.SecretaryActDetail.SecretaryName, true) + " " + ToString(sender, IIF(!this.SecretaryActDetail.IsMale && this.SecretaryActDetail.RaceId != 1 && this.SecretaryActDetail.RaceId != 3, "(f)", ""), true);
-            e.Value = result_36;
+            e.Value = ToString(sender, this.SecretaryActDetail.SecretaryName, true) + " " + ToString(sender, IIF(!this.SecretaryActDetail.IsMale && this.SecretaryActDetail.RaceId != 1 && this.SecretaryActDetail.RaceId != 3, "(f)", ""), true);
         }
         #endregion
 
         #region Text96_GetValue
         public void Text96__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_37;
-            result_37 =  ToString(sender, this.SecretaryActDetail.PassportNo, true);
-            e.Value = result_37;
+            e.Value = ToString(sender, this.SecretaryActDetail.PassportNo, true);
         }
         #endregion
 
@@ -652,19 +578,15 @@ namespace StiReports
         #region Text531_GetValue
         public void Text531__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_38;
-            result_38 =  "CHANGE OF SECRETARY LICENSE NUMBER";
-            e.Value = result_38;
+            e.Value = "CHANGE OF SECRETARY LICENSE NUMBER";
         }
         #endregion
 
         #region RichText198_GetValue
         public void RichText198__GetValue(object sender, StiGetValueEventArgs e)
         {
-            String result_39;
             // Secretary licence notice. It keeps the same RTF structure as the director notices.
-            result_39 =  "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following secretary(ies) who has/have change the Secretary License number with immediate effect.\\par\r\n}\r\n ";
-            e.Value = result_39;
+            e.Value = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1033{\\fonttbl{\\f0\\fnil\\fcharset0 Times New Roman;}}\r\n\\viewkind4\\uc1\\pard\\qj\\f0\\fs24 THAT the following secretary(ies) who has/have change the Secretary License number with immediate effect.\\par\r\n}\r\n ";
         }
         #endregion
     }
