@@ -272,8 +272,8 @@ namespace Secretary
 				}
 				if (dsd.WorkingHour[0].IsFromWorkHourNull())
 				{
-					dtFromWorkHour.Checked = false;
 					dtFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+					dtFromWorkHour.Checked = false;
 				}
 				else
 				{
@@ -282,8 +282,8 @@ namespace Secretary
 				}
 				if (dsd.WorkingHour[0].IsToWorkHourNull())
 				{
-					dtToWorkHour.Checked = false;
 					dtToWorkHour.Value = Convert.ToDateTime("17:00:00");
+					dtToWorkHour.Checked = false;
 				}
 				else
 				{
@@ -349,8 +349,8 @@ namespace Secretary
 				panelSecondWorkDay.Visible = dsd.WorkingHour[0].UseSecondWorkDate;
 				if (dsd.WorkingHour[0].IsElrotorFromWorkHourNull())
 				{
-					dtElrotorFromWorkHour.Checked = false;
 					dtElrotorFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+					dtElrotorFromWorkHour.Checked = false;
 				}
 				else
 				{
@@ -359,8 +359,8 @@ namespace Secretary
 				}
 				if (dsd.WorkingHour[0].IsElrotorToWorkHourNull())
 				{
-					dtElrotorToWorkHour.Checked = false;
 					dtElrotorToWorkHour.Value = Convert.ToDateTime("13:00:00");
+					dtElrotorToWorkHour.Checked = false;
 				}
 				else
 				{

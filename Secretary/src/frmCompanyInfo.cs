@@ -35,10 +35,10 @@ namespace Secretary
             txtName.Text = null;
             txtReferenceNo.Text = null;
 
-            // Checked is cleared before Value is set, so the picker ends unchecked and showing
-            // today.
-            dtExDateOfChange.Checked = false;
+            // Checked is cleared after Value is set, since setting Value checks the picker again,
+            // so the picker ends unchecked and showing today.
             dtExDateOfChange.Value = DateTime.Today.Date;
+            dtExDateOfChange.Checked = false;
             txtExCompanyName.Text = null;
             chkIsShowExCompanyNameInRpt.Checked = false;
 
@@ -443,8 +443,8 @@ namespace Secretary
                 //Working Hour
                 if (dsComp.Company[0].IsFromWorkHourNull())
                 {
-                    dtFromWorkHour.Checked = false;
                     dtFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+                    dtFromWorkHour.Checked = false;
                 }
                 else
                 {
@@ -454,8 +454,8 @@ namespace Secretary
 
                 if (dsComp.Company[0].IsToWorkHourNull())
                 {
-                    dtToWorkHour.Checked = false;
                     dtToWorkHour.Value = Convert.ToDateTime("17:00:00");
+                    dtToWorkHour.Checked = false;
                 }
                 else
                 {
@@ -548,8 +548,8 @@ namespace Secretary
                 // the first period's 9:00 to 17:00.
                 if (dsComp.Company[0].IsElrotorFromWorkHourNull())
                 {
-                    dtElrotorFromWorkHour.Checked = false;
                     dtElrotorFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+                    dtElrotorFromWorkHour.Checked = false;
                 }
                 else
                 {
@@ -559,8 +559,8 @@ namespace Secretary
 
                 if (dsComp.Company[0].IsElrotorToWorkHourNull())
                 {
-                    dtElrotorToWorkHour.Checked = false;
                     dtElrotorToWorkHour.Value = Convert.ToDateTime("13:00:00");
+                    dtElrotorToWorkHour.Checked = false;
                 }
                 else
                 {

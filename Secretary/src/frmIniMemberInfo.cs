@@ -3766,8 +3766,8 @@ namespace Secretary
                         dtDateIn.Value = rowMember.DateIn.Date;
                         if (rowMember.IsDateOutNull())
                         {
-                            dtDateOut.Checked = false;
                             dtDateOut.Value = System.DateTime.Now.Date;
+                            dtDateOut.Checked = false;
                         }
                         else
                         {

@@ -116,8 +116,8 @@ namespace Secretary
 				// ticking the checkbox later starts at 9:00 rather than the picker's current time.
 				if (dsWorkHour.WorkingHour[0].IsFromWorkHourNull())
 				{
-					dtFromWorkHour.Checked = false;
 					dtFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+					dtFromWorkHour.Checked = false;
 				}
 				else
 				{
@@ -127,8 +127,8 @@ namespace Secretary
 
 				if (dsWorkHour.WorkingHour[0].IsToWorkHourNull())
 				{
-					dtToWorkHour.Checked = false;
 					dtToWorkHour.Value = Convert.ToDateTime("17:00:00");
+					dtToWorkHour.Checked = false;
 				}
 				else
 				{
@@ -200,8 +200,8 @@ namespace Secretary
 
 				if (dsWorkHour.WorkingHour[0].IsElrotorFromWorkHourNull())
 				{
-					dtElrotorFromWorkHour.Checked = false;
 					dtElrotorFromWorkHour.Value = Convert.ToDateTime("9:00:00");
+					dtElrotorFromWorkHour.Checked = false;
 				}
 				else
 				{
@@ -211,10 +211,10 @@ namespace Secretary
 
 				if (dsWorkHour.WorkingHour[0].IsElrotorToWorkHourNull())
 				{
-					dtElrotorToWorkHour.Checked = false;
 					// The default end for the optional second range is 13:00, not 17:00, so a
 					// newly ticked second range starts as a half day.
 					dtElrotorToWorkHour.Value = Convert.ToDateTime("13:00:00");
+					dtElrotorToWorkHour.Checked = false;
 				}
 				else
 				{
