@@ -74,6 +74,10 @@ namespace Secretary.DataAccess
 		{
 			if (connection == null)
 				connection = new SqlConnection(MyConfiguration.ConnectionString);
+			// A save's using block disposes the connection, which empties its connection string;
+			// the same object, held by the cached commands, is given it again.
+			else if (connection.ConnectionString.Length == 0)
+				connection.ConnectionString = MyConfiguration.ConnectionString;
 			return connection;
 		}
 	}

@@ -823,9 +823,14 @@ namespace Secretary.DataAccess
 			//Return connection if it is found.
 			if (connection == null)
 			{
-				// The connection string is read only once, on first use. Later changes to the
-				// configuration do not reach an instance that already holds a connection.
+				// The connection string is read on first use, and again after a save's using block
+				// has disposed the connection, which empties it.
 				connection = new SqlConnection(MyConfiguration.ConnectionString);
+			}
+			else if (connection.ConnectionString.Length == 0)
+			{
+				// The same object is kept, since the cached commands hold it.
+				connection.ConnectionString = MyConfiguration.ConnectionString;
 			}
 			return connection;
 		}
