@@ -139,8 +139,8 @@ namespace StiReports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text285)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text285_GetValue_End));
         }
         /// <summary>
-        /// Text526's Excel getter relies on Text526_Sum_ExcelValue, which is fed in Data155. Its
-        /// display getter relies on the sums fed in Data288.
+        /// Text526's Excel getter relies on Text526_Sum_ExcelValue, and its display getter on the
+        /// sums; Data288 feeds both.
         /// </summary>
         public void GroupHeader32__EndRender(object sender, System.EventArgs e) {
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text526)).SetExcelText(new Stimulsoft.Report.Components.StiGetExcelValue(this.Text526_GetExcelValue_End));
@@ -238,11 +238,7 @@ namespace StiReports
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text873_Sum2)).CalcItem(this.AGMActDetailInfo.Fee);
         }
         /// <summary>
-        /// The last call here feeds Text526's Excel total from this band's TransferCLTo rows, while
-        /// Text526's displayed totals (Sum1 to Sum5) are fed only by Data288 below. The exported
-        /// and printed figures for Text526 therefore come from different bands and match only when
-        /// both bands iterate the same TransferCLTo rows. Keep the two in step if either band's
-        /// data source or filter changes.
+        /// Transfer units feed Text1548's Excel total and its five display aggregates.
         /// </summary>
         public void Data155__Rendering(object sender, System.EventArgs e) {
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text1548_Sum_ExcelValue)).CalcItem(this.TransferCLTo.UnitShare);
@@ -251,7 +247,6 @@ namespace StiReports
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text1548_Sum3)).CalcItem(this.TransferCLTo.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text1548_Sum4)).CalcItem(this.TransferCLTo.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text1548_Sum5)).CalcItem(this.TransferCLTo.UnitShare);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum_ExcelValue)).CalcItem(this.TransferCLTo.UnitShare);
         }
         /// <summary>
         /// Split units feed Text1564's five aggregates. There is no Excel-value aggregate here,
@@ -453,7 +448,7 @@ namespace StiReports
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text285_Sum10)).CalcItem(this.MemberActDetail.UnitShareOtherwise);
         }
         /// <summary>
-        /// Display totals for Text526. Its Excel total is accumulated in Data155, not here.
+        /// Display and Excel totals for Text526.
         /// </summary>
         public void Data288__Rendering(object sender, System.EventArgs e) {
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum1)).CalcItem(this.TransferCLTo.UnitShare);
@@ -461,6 +456,7 @@ namespace StiReports
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum3)).CalcItem(this.TransferCLTo.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum4)).CalcItem(this.TransferCLTo.UnitShare);
             ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum5)).CalcItem(this.TransferCLTo.UnitShare);
+            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text526_Sum_ExcelValue)).CalcItem(this.TransferCLTo.UnitShare);
         }
         /// <summary>
         /// Split units for Text671, which has display aggregates only.
