@@ -3248,7 +3248,7 @@ namespace Secretary.BusinessFacade
         }
 
         /// <summary>
-        /// Forwards to the data layer's Exist_CertificateNo with the company id.
+        /// Forwards to the data layer's Exist_AGMNo with the company id.
         /// </summary>
         public bool Exist_AGMNo(int compId)
         {
