@@ -497,6 +497,7 @@ namespace Secretary.DataAccess
 					try     {
 						if(this.da == null)
 							throw new ObjectDisposedException(typeof(Companies).FullName);
+						da.AcceptChangesDuringUpdate = false;
 
 						// The company row must be inserted first, so that it has its
 						// server-assigned CompId before the child rows are saved.
@@ -533,8 +534,13 @@ namespace Secretary.DataAccess
 							da.DeleteCommand.Transaction = null;
 						}
 						transaction.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsComp.Company.AcceptChanges();
+						dsComp.CompanyNatureBusiness.AcceptChanges();
 					}
 					catch  {
+						if(this.da != null)
+							da.AcceptChangesDuringUpdate = true;
 						transaction.Rollback();
 						throw;
 					}
@@ -593,6 +599,7 @@ namespace Secretary.DataAccess
 					try     {
 						if(this.da == null)
 							throw new ObjectDisposedException(typeof(Companies).FullName);
+						da.AcceptChangesDuringUpdate = false;
 
 						// Only the company insert command differs here; the nature-of-business
 						// commands are the same cached ones that Add_Company uses.
@@ -623,8 +630,13 @@ namespace Secretary.DataAccess
 							da.DeleteCommand.Transaction = null;
 						}
 						transaction.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsComp.Company.AcceptChanges();
+						dsComp.CompanyNatureBusiness.AcceptChanges();
 					}
 					catch  {
+						if(this.da != null)
+							da.AcceptChangesDuringUpdate = true;
 						transaction.Rollback();
 						throw;
 					}
