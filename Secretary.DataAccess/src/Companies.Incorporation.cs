@@ -59,6 +59,7 @@ namespace Secretary.DataAccess
 						{
 							throw new ObjectDisposedException(typeof(Companies).FullName);
 						}
+						this.da.AcceptChangesDuringUpdate = false;
 
 						try
 						{
@@ -101,9 +102,16 @@ namespace Secretary.DataAccess
 						// Commit only after both tables are saved, so a failure in directorships
 						// also undoes the director rows.
 						trans.Commit();
+						this.da.AcceptChangesDuringUpdate = true;
+						dsComp.IncCompanyDirector.AcceptChanges();
+						dsComp.IncCompanyDirectorship.AcceptChanges();
 					}
 					catch
 					{
+						if (this.da != null)
+						{
+							this.da.AcceptChangesDuringUpdate = true;
+						}
 						// Any failure in either Update rolls back both tables; the exception is
 						// rethrown unchanged for the caller.
 						trans.Rollback();
