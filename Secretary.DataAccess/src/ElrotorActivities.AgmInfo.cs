@@ -816,6 +816,7 @@ namespace Secretary.DataAccess
 					{
 						if (this.da == null)
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						this.da.AcceptChangesDuringUpdate = false;
 						this.da.UpdateCommand = this.GetUpdAGMActCmd();
 						this.da.UpdateCommand.Transaction = trans;
 						da.Update(dsAct, "AGMAct");
@@ -843,9 +844,14 @@ namespace Secretary.DataAccess
 						}
 
 						trans.Commit();
+						this.da.AcceptChangesDuringUpdate = true;
+						dsAct.AGMAct.AcceptChanges();
+						dsAct.AGMActDetailInfoCir.AcceptChanges();
 					}
 					catch
 					{
+						if (this.da != null)
+							this.da.AcceptChangesDuringUpdate = true;
 						// The rollback covers both the AGMAct and the circular-detail updates.
 						trans.Rollback();
 						throw;
