@@ -258,6 +258,7 @@ namespace Secretary.DataAccess
 					{
 						if(da==null)
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						
 						try 
 						{
@@ -309,9 +310,14 @@ namespace Secretary.DataAccess
 
 						// Commit transaction
 						tran.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsIniDir.CompanyDirector.AcceptChanges();
+						dsIniDir.CompanyDirectorship.AcceptChanges();
 					}
 					catch
 					{
+						if(da!=null)
+							da.AcceptChangesDuringUpdate = true;
 						// Rolback transaction
 						tran.Rollback();
 						
