@@ -102,6 +102,7 @@ namespace Secretary.DataAccess
 					{	
 						if (this.da == null) 
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						this.da.AcceptChangesDuringUpdate = false;
 
 						// The detail rows are saved before the directorship rows. The directorship
 						// procedures receive the same CompId, ActId, ActSubId, IsSubSet and
@@ -150,9 +151,14 @@ namespace Secretary.DataAccess
 
 						// Commit is reached only when both tables saved without an exception.
 						trans.Commit();
+						this.da.AcceptChangesDuringUpdate = true;
+						dsDir_act.DirectorActDetail.AcceptChanges();
+						dsDir_act.DirectorActDetailDirectorship.AcceptChanges();
 					}
 					catch
 					{
+						if (this.da != null)
+							this.da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
