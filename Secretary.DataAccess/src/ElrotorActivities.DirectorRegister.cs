@@ -376,6 +376,7 @@ namespace Secretary.DataAccess{
 						if(da == null){
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
 						}
+						da.AcceptChangesDuringUpdate = false;
 						try{	//Insert only DirectorActDetail
 							// Only an insert command is set for this table, so only added rows are
 							// expected to be in it.
@@ -408,8 +409,14 @@ namespace Secretary.DataAccess{
 							da.DeleteCommand.Transaction = null;
 						}
 						tran.Commit();	//commit transaction	
+						da.AcceptChangesDuringUpdate = true;
+						dsDir_act.DirectorActDetail.AcceptChanges();
+						dsDir_act.DirectorActDetailDirectorship.AcceptChanges();
 					}
 					catch{
+						if(da != null){
+							da.AcceptChangesDuringUpdate = true;
+						}
 						tran.Rollback();
 						throw;
 					}
@@ -644,6 +651,7 @@ namespace Secretary.DataAccess{
 						if(da == null){
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
 						}
+						da.AcceptChangesDuringUpdate = false;
 						try{	//Insert only CompanyDirector
 							da.InsertCommand=GetAddCompanyDirectorCmd();
 							da.InsertCommand.Transaction = tran;
@@ -673,8 +681,14 @@ namespace Secretary.DataAccess{
 							da.DeleteCommand.Transaction = null;
 						}
 						tran.Commit();	//commit transaction						
+						da.AcceptChangesDuringUpdate = true;
+						dsIniDir.CompanyDirector.AcceptChanges();
+						dsIniDir.CompanyDirectorship.AcceptChanges();
 					}
 					catch{
+						if(da != null){
+							da.AcceptChangesDuringUpdate = true;
+						}
 						tran.Rollback();
 						throw;
 					}
