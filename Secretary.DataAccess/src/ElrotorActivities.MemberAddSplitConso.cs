@@ -206,6 +206,7 @@ namespace Secretary.DataAccess
 						// leaves.
 						if (da == null)
                             throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 
                         // The "from" rows are written before the "to" rows. If a "to" insert
                         // fails, the "from" inserts made here are undone as well.
@@ -228,13 +229,18 @@ namespace Secretary.DataAccess
 						da.Update(dsAct, "ConsoTo");
 						da.InsertCommand.Transaction = null;
 
-						// Commit is reached only after both Update calls have succeeded.
-						// AcceptChanges has already run on each table's rows at this point, so a
-						// later failure cannot resend them.
+						// Commit is reached only after both Update calls have succeeded. The rows
+						// are accepted only after the commit, so after a failure both tables are
+						// sent again on the next save.
 						tran.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsAct.ConsoFrom.AcceptChanges();
+						dsAct.ConsoTo.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						// Any failure, including the disposed check above, undoes every insert
 						// made in this transaction.
 						tran.Rollback();
