@@ -30,6 +30,7 @@ namespace Secretary.DataAccess
 						// the try block, so the transaction is rolled back before the exception
 						// leaves the method.
 						if (da==null)throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						// ---------------------------
 						da.InsertCommand = this.GetAddMemberActDetailTransferFromCmd();
 						// The command must be enlisted in this transaction before Update runs, or
@@ -46,9 +47,14 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = null;
 						// ---------------------------
 						transaction.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsAct.TransferFrom.AcceptChanges();
+						dsAct.TransferTo.AcceptChanges();
 					}
 					catch
 					{
+						if (da!=null)
+							da.AcceptChangesDuringUpdate = true;
 						// Any failure in either Update or in the commit undoes both sides.
 						transaction.Rollback();
 						// A bare throw rethrows the original exception with its stack trace
@@ -363,6 +369,7 @@ namespace Secretary.DataAccess
 						// Inside the try block so that a disposed instance also rolls back the
 						// open transaction before the exception is rethrown.
 						if (da==null)throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						// insert
 						da.InsertCommand = this.GetAddMemberActDetailSplitFromCmd();
 						// Enlists the split-from command so its inserts commit or roll back
@@ -381,9 +388,14 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = null;
 						// commit
 						transaction.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsAct.SplitFrom.AcceptChanges();
+						dsAct.SplitTo.AcceptChanges();
 					}
 					catch
 					{
+						if (da!=null)
+							da.AcceptChangesDuringUpdate = true;
 						// Undoes both split tables when any step, including the commit, fails.
 						transaction.Rollback();
 						// Rethrows the original exception unchanged to the caller.
