@@ -412,6 +412,7 @@ namespace Secretary.DataAccess
                         {
                             throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
                         }
+                        this.da.AcceptChangesDuringUpdate = false;
                         // SplitFrom rows go first and SplitTo rows second. Swapping the order
                         // changes which procedure runs first inside the transaction.
                         this.da.DeleteCommand = this.GetDelMemberActDetailSplitFromCmd();
@@ -425,9 +426,16 @@ namespace Secretary.DataAccess
                         this.da.Update(dsAct, "SplitTo");
                         this.da.DeleteCommand.Transaction = null;
                         transaction.Commit();
+                        this.da.AcceptChangesDuringUpdate = true;
+                        dsAct.SplitFrom.AcceptChanges();
+                        dsAct.SplitTo.AcceptChanges();
                     }
                     catch
                     {
+                        if (this.da != null)
+                        {
+                            this.da.AcceptChangesDuringUpdate = true;
+                        }
                         transaction.Rollback();
                         throw;
                     }
@@ -452,6 +460,7 @@ namespace Secretary.DataAccess
                         {
                             throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
                         }
+                        this.da.AcceptChangesDuringUpdate = false;
                         this.da.DeleteCommand = this.GetDelMemberActDetailTransferFromCmd();
                         this.da.DeleteCommand.Transaction = transaction;
                         this.da.Update(dsAct, "TransferFrom");
@@ -463,9 +472,16 @@ namespace Secretary.DataAccess
                         this.da.Update(dsAct, "TransferTo");
                         this.da.DeleteCommand.Transaction = null;
                         transaction.Commit();
+                        this.da.AcceptChangesDuringUpdate = true;
+                        dsAct.TransferFrom.AcceptChanges();
+                        dsAct.TransferTo.AcceptChanges();
                     }
                     catch
                     {
+                        if (this.da != null)
+                        {
+                            this.da.AcceptChangesDuringUpdate = true;
+                        }
                         transaction.Rollback();
                         throw;
                     }
