@@ -201,6 +201,7 @@ namespace Secretary.DataAccess
 						if(da == null) {
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
 						}
+						da.AcceptChangesDuringUpdate = false;
 
 						// The TransferFrom rows are written before the TransferTo rows, and both
 						// use the same transaction, so a failure on either side leaves neither
@@ -218,7 +219,13 @@ namespace Secretary.DataAccess
 						da.UpdateCommand.Transaction = null;
 						
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsAct.TransferFrom.AcceptChanges();
+						dsAct.TransferTo.AcceptChanges();
 					} catch {
+						if(da != null) {
+							da.AcceptChangesDuringUpdate = true;
+						}
 						trans.Rollback();
 						throw;
 					}
