@@ -43,6 +43,7 @@ namespace Secretary.DataAccess
                         // ObjectDisposedException.
                         if(da == null)
                             throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+                        da.AcceptChangesDuringUpdate = false;
                         //Delete ConsoFrom
                         da.DeleteCommand = GetDelMemberActDetailConsoFromCmd ();
                         // DataAdapter.Update sends only rows in the Deleted state through
@@ -67,9 +68,14 @@ namespace Secretary.DataAccess
                         // table but none are deleted, nothing is sent to the server for that
                         // table.
                         trans.Commit();
+                        da.AcceptChangesDuringUpdate = true;
+                        dsAct.ConsoFrom.AcceptChanges();
+                        dsAct.ConsoTo.AcceptChanges();
                     }
                     catch
                     {
+                        if(da != null)
+                            da.AcceptChangesDuringUpdate = true;
                         // Rollback covers the deletions from both tables. The original exception
                         // is then rethrown unchanged.
                         trans.Rollback();
