@@ -39,6 +39,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(Personals).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -52,9 +53,14 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = trans;
 						da.Update(dsComp, "PersonalAddress");
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsComp.Personal.AcceptChanges();
+						dsComp.PersonalAddress.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
@@ -137,6 +143,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(Personals).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -161,9 +168,15 @@ namespace Secretary.DataAccess
 						da.DeleteCommand.Transaction = trans;
 						da.Update(dsComp, "AuditorPartner");
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsComp.Personal.AcceptChanges();
+						dsComp.PersonalAddress.AcceptChanges();
+						dsComp.AuditorPartner.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
