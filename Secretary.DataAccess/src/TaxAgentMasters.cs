@@ -39,6 +39,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(TaxAgentMasters).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -52,9 +53,14 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = trans;
 						da.Update(dsTAgentMaster, "TaxAgentMasterAddress");
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsTAgentMaster.TaxAgentMaster.AcceptChanges();
+						dsTAgentMaster.TaxAgentMasterAddress.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
@@ -103,6 +109,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(TaxAgentMasters).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -120,9 +127,14 @@ namespace Secretary.DataAccess
 						da.DeleteCommand.Transaction = trans;
 						da.Update(dsTAgentMaster, "TaxAgentMasterAddress");
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsTAgentMaster.TaxAgentMaster.AcceptChanges();
+						dsTAgentMaster.TaxAgentMasterAddress.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
