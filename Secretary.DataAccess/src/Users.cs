@@ -400,6 +400,7 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(Users).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -417,9 +418,14 @@ namespace Secretary.DataAccess
 						da.DeleteCommand.Transaction = trans;
 						da.Update(dsUserDetails, "EMainNavBar");
 						trans.Commit();
+						da.AcceptChangesDuringUpdate = true;
+						dsUserDetails.EMainMenu.AcceptChanges();
+						dsUserDetails.EMainNavBar.AcceptChanges();
 					}
 					catch
 					{
+						if (da != null)
+							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
 						throw;
 					}
