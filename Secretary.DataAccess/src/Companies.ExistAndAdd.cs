@@ -494,6 +494,10 @@ namespace Secretary.DataAccess
 			using(SqlConnection conn = GetConnection())     {
 				conn.Open();
 				using(SqlTransaction transaction = conn.BeginTransaction())     {
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedCompany = dsComp.Company.Select("", "", DataViewRowState.Added);
+					DataRow[] addedCompanyNatureBusiness = dsComp.CompanyNatureBusiness.Select("", "", DataViewRowState.Added);
 					try     {
 						if(this.da == null)
 							throw new ObjectDisposedException(typeof(Companies).FullName);
@@ -539,6 +543,8 @@ namespace Secretary.DataAccess
 						dsComp.CompanyNatureBusiness.AcceptChanges();
 					}
 					catch  {
+						foreach (DataRow row in addedCompany) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedCompanyNatureBusiness) { row.AcceptChanges(); row.SetAdded(); }
 						if(this.da != null)
 							da.AcceptChangesDuringUpdate = true;
 						transaction.Rollback();
@@ -596,6 +602,10 @@ namespace Secretary.DataAccess
 			using(SqlConnection conn = GetConnection())     {
 				conn.Open();
 				using(SqlTransaction transaction = conn.BeginTransaction())     {
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedCompany = dsComp.Company.Select("", "", DataViewRowState.Added);
+					DataRow[] addedCompanyNatureBusiness = dsComp.CompanyNatureBusiness.Select("", "", DataViewRowState.Added);
 					try     {
 						if(this.da == null)
 							throw new ObjectDisposedException(typeof(Companies).FullName);
@@ -635,6 +645,8 @@ namespace Secretary.DataAccess
 						dsComp.CompanyNatureBusiness.AcceptChanges();
 					}
 					catch  {
+						foreach (DataRow row in addedCompany) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedCompanyNatureBusiness) { row.AcceptChanges(); row.SetAdded(); }
 						if(this.da != null)
 							da.AcceptChangesDuringUpdate = true;
 						transaction.Rollback();

@@ -414,6 +414,9 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using(SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedIncCompanyDirectorship = dsComp.IncCompanyDirectorship.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
@@ -463,6 +466,7 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedIncCompanyDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if (da != null)
 							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();

@@ -51,6 +51,10 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedIncCompanyDirector = dsComp.IncCompanyDirector.Select("", "", DataViewRowState.Added);
+					DataRow[] addedIncCompanyDirectorship = dsComp.IncCompanyDirectorship.Select("", "", DataViewRowState.Added);
 					try
 					{
 						// A null adapter is treated as a disposed instance; the check sits inside
@@ -108,6 +112,8 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedIncCompanyDirector) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedIncCompanyDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if (this.da != null)
 						{
 							this.da.AcceptChangesDuringUpdate = true;

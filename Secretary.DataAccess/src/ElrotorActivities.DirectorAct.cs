@@ -253,6 +253,9 @@ namespace Secretary.DataAccess
 				// Start a local transaction
 				using(SqlTransaction tran = connection.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedCompanyDirectorship = dsIniDir.CompanyDirectorship.Select("", "", DataViewRowState.Added);
 					// Attempt to update the data source.
 					try
 					{
@@ -316,6 +319,7 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedCompanyDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if(da!=null)
 							da.AcceptChangesDuringUpdate = true;
 						// Rolback transaction

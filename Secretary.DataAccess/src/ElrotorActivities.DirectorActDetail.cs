@@ -98,6 +98,9 @@ namespace Secretary.DataAccess
 				conn.Open() ;
 				using (SqlTransaction trans = conn.BeginTransaction()) 
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedDirectorActDetailDirectorship = dsDir_act.DirectorActDetailDirectorship.Select("", "", DataViewRowState.Added);
 					try 
 					{	
 						if (this.da == null) 
@@ -157,6 +160,7 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedDirectorActDetailDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if (this.da != null)
 							this.da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();

@@ -372,6 +372,10 @@ namespace Secretary.DataAccess{
 			using (SqlConnection connection= GetConnection()){
 				connection.Open();
 				using (SqlTransaction tran = connection.BeginTransaction()){
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedDirectorActDetail = dsDir_act.DirectorActDetail.Select("", "", DataViewRowState.Added);
+					DataRow[] addedDirectorActDetailDirectorship = dsDir_act.DirectorActDetailDirectorship.Select("", "", DataViewRowState.Added);
 					try{
 						if(da == null){
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
@@ -414,6 +418,8 @@ namespace Secretary.DataAccess{
 						dsDir_act.DirectorActDetailDirectorship.AcceptChanges();
 					}
 					catch{
+						foreach (DataRow row in addedDirectorActDetail) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedDirectorActDetailDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if(da != null){
 							da.AcceptChangesDuringUpdate = true;
 						}
@@ -647,6 +653,10 @@ namespace Secretary.DataAccess{
 			using (SqlConnection connection= GetConnection()){
 				connection.Open();
 				using (SqlTransaction tran = connection.BeginTransaction()){
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedCompanyDirector = dsIniDir.CompanyDirector.Select("", "", DataViewRowState.Added);
+					DataRow[] addedCompanyDirectorship = dsIniDir.CompanyDirectorship.Select("", "", DataViewRowState.Added);
 					try{
 						if(da == null){
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
@@ -686,6 +696,8 @@ namespace Secretary.DataAccess{
 						dsIniDir.CompanyDirectorship.AcceptChanges();
 					}
 					catch{
+						foreach (DataRow row in addedCompanyDirector) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedCompanyDirectorship) { row.AcceptChanges(); row.SetAdded(); }
 						if(da != null){
 							da.AcceptChangesDuringUpdate = true;
 						}

@@ -199,6 +199,10 @@ namespace Secretary.DataAccess
 				cnn.Open();
 				using (SqlTransaction tran = cnn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedConsoFrom = dsAct.ConsoFrom.Select("", "", DataViewRowState.Added);
+					DataRow[] addedConsoTo = dsAct.ConsoTo.Select("", "", DataViewRowState.Added);
 					try
 					{
 						// A null adapter means this object has been disposed. The check sits
@@ -206,7 +210,6 @@ namespace Secretary.DataAccess
 						// leaves.
 						if (da == null)
                             throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
-						da.AcceptChangesDuringUpdate = false;
 
                         // The "from" rows are written before the "to" rows. If a "to" insert
                         // fails, the "from" inserts made here are undone as well.
@@ -229,18 +232,15 @@ namespace Secretary.DataAccess
 						da.Update(dsAct, "ConsoTo");
 						da.InsertCommand.Transaction = null;
 
-						// Commit is reached only after both Update calls have succeeded. The rows
-						// are accepted only after the commit, so after a failure both tables are
-						// sent again on the next save.
+						// Commit is reached only after both Update calls have succeeded. After a
+						// failure the catch below gives both tables' rows back their Added state,
+						// so the next save sends them again.
 						tran.Commit();
-						da.AcceptChangesDuringUpdate = true;
-						dsAct.ConsoFrom.AcceptChanges();
-						dsAct.ConsoTo.AcceptChanges();
 					}
 					catch
 					{
-						if (da != null)
-							da.AcceptChangesDuringUpdate = true;
+						foreach (DataRow row in addedConsoFrom) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedConsoTo) { row.AcceptChanges(); row.SetAdded(); }
 						// Any failure, including the disposed check above, undoes every insert
 						// made in this transaction.
 						tran.Rollback();

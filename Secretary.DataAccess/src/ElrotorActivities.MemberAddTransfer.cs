@@ -24,13 +24,16 @@ namespace Secretary.DataAccess
 				con.Open();
 				using (SqlTransaction transaction = con.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedTransferFrom = dsAct.TransferFrom.Select("", "", DataViewRowState.Added);
+					DataRow[] addedTransferTo = dsAct.TransferTo.Select("", "", DataViewRowState.Added);
 					try
 					{
 						// A null adapter is treated as a disposed instance. The check sits inside
 						// the try block, so the transaction is rolled back before the exception
 						// leaves the method.
 						if (da==null)throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
-						da.AcceptChangesDuringUpdate = false;
 						// ---------------------------
 						da.InsertCommand = this.GetAddMemberActDetailTransferFromCmd();
 						// The command must be enlisted in this transaction before Update runs, or
@@ -47,14 +50,11 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = null;
 						// ---------------------------
 						transaction.Commit();
-						da.AcceptChangesDuringUpdate = true;
-						dsAct.TransferFrom.AcceptChanges();
-						dsAct.TransferTo.AcceptChanges();
 					}
 					catch
 					{
-						if (da!=null)
-							da.AcceptChangesDuringUpdate = true;
+						foreach (DataRow row in addedTransferFrom) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedTransferTo) { row.AcceptChanges(); row.SetAdded(); }
 						// Any failure in either Update or in the commit undoes both sides.
 						transaction.Rollback();
 						// A bare throw rethrows the original exception with its stack trace
@@ -364,12 +364,15 @@ namespace Secretary.DataAccess
 				con.Open();
 				using (SqlTransaction transaction = con.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedSplitFrom = dsAct.SplitFrom.Select("", "", DataViewRowState.Added);
+					DataRow[] addedSplitTo = dsAct.SplitTo.Select("", "", DataViewRowState.Added);
 					try
 					{
 						// Inside the try block so that a disposed instance also rolls back the
 						// open transaction before the exception is rethrown.
 						if (da==null)throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
-						da.AcceptChangesDuringUpdate = false;
 						// insert
 						da.InsertCommand = this.GetAddMemberActDetailSplitFromCmd();
 						// Enlists the split-from command so its inserts commit or roll back
@@ -388,14 +391,11 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = null;
 						// commit
 						transaction.Commit();
-						da.AcceptChangesDuringUpdate = true;
-						dsAct.SplitFrom.AcceptChanges();
-						dsAct.SplitTo.AcceptChanges();
 					}
 					catch
 					{
-						if (da!=null)
-							da.AcceptChangesDuringUpdate = true;
+						foreach (DataRow row in addedSplitFrom) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedSplitTo) { row.AcceptChanges(); row.SetAdded(); }
 						// Undoes both split tables when any step, including the commit, fails.
 						transaction.Rollback();
 						// Rethrows the original exception unchanged to the caller.

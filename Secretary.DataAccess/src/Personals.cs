@@ -35,11 +35,14 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedPersonal = dsComp.Personal.Select("", "", DataViewRowState.Added);
+					DataRow[] addedPersonalAddress = dsComp.PersonalAddress.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(Personals).FullName);
-						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -53,14 +56,11 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = trans;
 						da.Update(dsComp, "PersonalAddress");
 						trans.Commit();
-						da.AcceptChangesDuringUpdate = true;
-						dsComp.Personal.AcceptChanges();
-						dsComp.PersonalAddress.AcceptChanges();
 					}
 					catch
 					{
-						if (da != null)
-							da.AcceptChangesDuringUpdate = true;
+						foreach (DataRow row in addedPersonal) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedPersonalAddress) { row.AcceptChanges(); row.SetAdded(); }
 						trans.Rollback();
 						throw;
 					}
@@ -139,6 +139,10 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedPersonalAddress = dsComp.PersonalAddress.Select("", "", DataViewRowState.Added);
+					DataRow[] addedAuditorPartner = dsComp.AuditorPartner.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
@@ -175,6 +179,8 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedPersonalAddress) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedAuditorPartner) { row.AcceptChanges(); row.SetAdded(); }
 						if (da != null)
 							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();

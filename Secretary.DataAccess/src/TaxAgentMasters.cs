@@ -35,11 +35,14 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedTaxAgentMaster = dsTAgentMaster.TaxAgentMaster.Select("", "", DataViewRowState.Added);
+					DataRow[] addedTaxAgentMasterAddress = dsTAgentMaster.TaxAgentMasterAddress.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(TaxAgentMasters).FullName);
-						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = null;
 						da.UpdateCommand = null;
 						da.DeleteCommand = null;
@@ -53,14 +56,11 @@ namespace Secretary.DataAccess
 						da.InsertCommand.Transaction = trans;
 						da.Update(dsTAgentMaster, "TaxAgentMasterAddress");
 						trans.Commit();
-						da.AcceptChangesDuringUpdate = true;
-						dsTAgentMaster.TaxAgentMaster.AcceptChanges();
-						dsTAgentMaster.TaxAgentMasterAddress.AcceptChanges();
 					}
 					catch
 					{
-						if (da != null)
-							da.AcceptChangesDuringUpdate = true;
+						foreach (DataRow row in addedTaxAgentMaster) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedTaxAgentMasterAddress) { row.AcceptChanges(); row.SetAdded(); }
 						trans.Rollback();
 						throw;
 					}
@@ -105,6 +105,9 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedTaxAgentMasterAddress = dsTAgentMaster.TaxAgentMasterAddress.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
@@ -133,6 +136,7 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedTaxAgentMasterAddress) { row.AcceptChanges(); row.SetAdded(); }
 						if (da != null)
 							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();

@@ -396,6 +396,10 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
+					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
+					// back their Added state, and sent again by the next save, if this one fails.
+					DataRow[] addedEMainMenu = dsUserDetails.EMainMenu.Select("", "", DataViewRowState.Added);
+					DataRow[] addedEMainNavBar = dsUserDetails.EMainNavBar.Select("", "", DataViewRowState.Added);
 					try
 					{
 						if (da == null)
@@ -424,6 +428,8 @@ namespace Secretary.DataAccess
 					}
 					catch
 					{
+						foreach (DataRow row in addedEMainMenu) { row.AcceptChanges(); row.SetAdded(); }
+						foreach (DataRow row in addedEMainNavBar) { row.AcceptChanges(); row.SetAdded(); }
 						if (da != null)
 							da.AcceptChangesDuringUpdate = true;
 						trans.Rollback();
