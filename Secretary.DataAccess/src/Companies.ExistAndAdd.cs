@@ -494,8 +494,8 @@ namespace Secretary.DataAccess
 			using(SqlConnection conn = GetConnection())     {
 				conn.Open();
 				using(SqlTransaction transaction = conn.BeginTransaction())     {
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedCompany = dsComp.Company.Select("", "", DataViewRowState.Added);
 					DataRow[] addedCompanyNatureBusiness = dsComp.CompanyNatureBusiness.Select("", "", DataViewRowState.Added);
 					try     {
@@ -602,8 +602,8 @@ namespace Secretary.DataAccess
 			using(SqlConnection conn = GetConnection())     {
 				conn.Open();
 				using(SqlTransaction transaction = conn.BeginTransaction())     {
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedCompany = dsComp.Company.Select("", "", DataViewRowState.Added);
 					DataRow[] addedCompanyNatureBusiness = dsComp.CompanyNatureBusiness.Select("", "", DataViewRowState.Added);
 					try     {

@@ -414,8 +414,8 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using(SqlTransaction trans = conn.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedIncCompanyDirectorship = dsComp.IncCompanyDirectorship.Select("", "", DataViewRowState.Added);
 					try
 					{

@@ -253,8 +253,8 @@ namespace Secretary.DataAccess
 				// Start a local transaction
 				using(SqlTransaction tran = connection.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedCompanyDirectorship = dsIniDir.CompanyDirectorship.Select("", "", DataViewRowState.Added);
 					// Attempt to update the data source.
 					try

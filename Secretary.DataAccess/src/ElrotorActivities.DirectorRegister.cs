@@ -372,8 +372,8 @@ namespace Secretary.DataAccess{
 			using (SqlConnection connection= GetConnection()){
 				connection.Open();
 				using (SqlTransaction tran = connection.BeginTransaction()){
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedDirectorActDetail = dsDir_act.DirectorActDetail.Select("", "", DataViewRowState.Added);
 					DataRow[] addedDirectorActDetailDirectorship = dsDir_act.DirectorActDetailDirectorship.Select("", "", DataViewRowState.Added);
 					try{
@@ -653,8 +653,8 @@ namespace Secretary.DataAccess{
 			using (SqlConnection connection= GetConnection()){
 				connection.Open();
 				using (SqlTransaction tran = connection.BeginTransaction()){
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedCompanyDirector = dsIniDir.CompanyDirector.Select("", "", DataViewRowState.Added);
 					DataRow[] addedCompanyDirectorship = dsIniDir.CompanyDirectorship.Select("", "", DataViewRowState.Added);
 					try{

@@ -199,8 +199,8 @@ namespace Secretary.DataAccess
 				cnn.Open();
 				using (SqlTransaction tran = cnn.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedConsoFrom = dsAct.ConsoFrom.Select("", "", DataViewRowState.Added);
 					DataRow[] addedConsoTo = dsAct.ConsoTo.Select("", "", DataViewRowState.Added);
 					try

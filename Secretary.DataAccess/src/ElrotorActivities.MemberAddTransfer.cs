@@ -24,8 +24,8 @@ namespace Secretary.DataAccess
 				con.Open();
 				using (SqlTransaction transaction = con.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedTransferFrom = dsAct.TransferFrom.Select("", "", DataViewRowState.Added);
 					DataRow[] addedTransferTo = dsAct.TransferTo.Select("", "", DataViewRowState.Added);
 					try
@@ -364,8 +364,8 @@ namespace Secretary.DataAccess
 				con.Open();
 				using (SqlTransaction transaction = con.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedSplitFrom = dsAct.SplitFrom.Select("", "", DataViewRowState.Added);
 					DataRow[] addedSplitTo = dsAct.SplitTo.Select("", "", DataViewRowState.Added);
 					try

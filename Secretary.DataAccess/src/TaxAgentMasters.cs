@@ -35,8 +35,8 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedTaxAgentMaster = dsTAgentMaster.TaxAgentMaster.Select("", "", DataViewRowState.Added);
 					DataRow[] addedTaxAgentMasterAddress = dsTAgentMaster.TaxAgentMasterAddress.Select("", "", DataViewRowState.Added);
 					try
@@ -105,8 +105,8 @@ namespace Secretary.DataAccess
 				conn.Open();
 				using (SqlTransaction trans = conn.BeginTransaction())
 				{
-					// An inserted row is accepted as it is sent, so the rows to insert are kept to be given
-					// back their Added state, and sent again by the next save, if this one fails.
+					// The adapter accepts each row it inserts, so the rows to insert are kept, to be
+					// given back their Added state for the next save if this one fails.
 					DataRow[] addedTaxAgentMasterAddress = dsTAgentMaster.TaxAgentMasterAddress.Select("", "", DataViewRowState.Added);
 					try
 					{
