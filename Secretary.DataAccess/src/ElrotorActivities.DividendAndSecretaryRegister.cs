@@ -520,8 +520,9 @@ namespace Secretary.DataAccess
 		#region Secretary - Add update methods
 		#region Add Secretary
 		/// <summary>
-		/// Inserts Added CompanySecretary rows through sp_add_CompanySecretary in one transaction.
-		/// On failure, every row rolls back and the exception is rethrown.
+		/// Inserts Added CompanySecretary rows through sp_add_CompanySecretary, and deletes the rows
+		/// marked Deleted, in one transaction. On failure, every row rolls back, the Deleted rows stay
+		/// marked, and the exception is rethrown.
 		/// </summary>
 		public void Add_Person_Into_CompanySecretary(DsElrotorActivity dsDir_act)
 		{
@@ -539,11 +540,16 @@ namespace Secretary.DataAccess
 					{
 						if (da == null)
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = GetAddCompanySecretaryCmd();
 						da.InsertCommand.Transaction = t;
+						da.DeleteCommand = GetDelCompanySecretaryCmd();
+						da.DeleteCommand.Transaction = t;
 						da.Update(dsDir_act, "CompanySecretary");
 						da.InsertCommand.Transaction = null;
+						da.DeleteCommand.Transaction = null;
 						t.Commit();
+						dsDir_act.CompanySecretary.AcceptChanges();
 					}
 					catch
 					{

@@ -1063,14 +1063,13 @@ namespace Secretary
                     {
                         // Undoes the deletion mark so the register is left as it was when the
                         // overlap check fails.
-                        rowElrotor.RejectChanges();
+                        RestoreRegister();
 
                         return false;
                     }    
                     
-                    // The old row's deletion is persisted here, during validation. SaveRecord then
-                    // adds the replacement row in the haveMakeChange branch.
-                    actInfo.Delete_Person_From_CompanySecretary(dsElrotor);
+                    // The old row stays marked Deleted. SaveRecord sends its deletion with the
+                    // replacement row, in one transaction.
                 }
             }
             
@@ -1540,12 +1539,13 @@ namespace Secretary
                             this.errorProvider.SetError(this.btnSave, "Edit not allow when Activities already created");
                             this.StatusBar_Message("Error : Edit not allow when Activities already created");
                             this.btnSave.Focus();
+                            RestoreRegister();
                         }
                         else
                         { 
-                            // When the term changed, the old row was already deleted and persisted
-                            // by ValidEntry. A new row is added in its place, carrying over the
-                            // post dates captured by BindData.
+                            // When the term changed, the old row was marked Deleted by ValidEntry.
+                            // A new row is added in its place, carrying over the post dates
+                            // captured by BindData, and both are saved in one transaction.
                             if (haveMakeChange == true)
                             {
                                 rowElrotor = dsElrotor.CompanySecretary.NewCompanySecretaryRow();
@@ -1719,10 +1719,25 @@ namespace Secretary
                     }
                     catch (Exception ex)
                     {
+                        RestoreRegister();
                         MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// Takes back the register changes that a save did not store. A row marked Deleted by a
+        /// term change comes back and is made current again, so a retry replaces that row and no
+        /// other. An unsaved replacement row is dropped.
+        /// </summary>
+        private void RestoreRegister()
+        {
+            DataRow[] deleted = dsElrotor.CompanySecretary.Select(null, null, DataViewRowState.Deleted);
+            dsElrotor.CompanySecretary.RejectChanges();
+            for (int i = 0; i < cmElrotor.Count; i++)
+                if (Array.IndexOf(deleted, ((DataRowView)cmElrotor.List[i]).Row) >= 0)
+                    cmElrotor.Position = i;
         }
 
         /// <summary>
