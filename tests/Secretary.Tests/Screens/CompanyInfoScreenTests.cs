@@ -549,6 +549,49 @@ namespace Secretary.Tests.Screens
 		}
 
 		[Fact]
+		public void SecretaryTermChangeThatFailsToSaveKeepsTheRegisterAndItsRetryReplacesTheSameRow()
+		{
+			int compId = SaveNewCompany(Unique("TEST CO"));
+			var act = new ElrotorActivityInfo();
+			var ds = new DsElrotorActivity();
+			foreach (string name in new[] { "Ravi Muthu", "Lee Siew Mei" })
+				MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", name.Length, "SecretaryName", name, "AppointDate", new DateTime(2019, 1, 1),
+					"Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
+			MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", 10, "SecretaryName", "Ravi Muthu", "AppointDate", new DateTime(2017, 1, 1),
+				"IsRR", 1, "RRDate", new DateTime(2017, 12, 31), "Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
+			act.Add_Person_Into_CompanySecretary(ds);
+			using (frmCompanyInfo info = OpenCompany(compId))
+			using (var f = new frmSecretary())
+			using (Answer(DialogResult.OK))
+			{
+				var cm = (CurrencyManager)Screen.Get<object>(info, "cmCompSer");
+				while (((DataRowView)cm.Current)["SecretaryName"].ToString() != "Ravi Muthu") cm.Position++;
+				f.Package = frmSecretary.ActionCode.Edit_FirstTime;
+				f.compId = compId;
+				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsIniElrotor"), cm);
+				f.Show();
+				var appointDate = (DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtAppointDate");
+				var resignDate = (DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtResignDate");
+				// a term in a year SQL Server cannot hold: the replacement row is refused
+				appointDate.DateTime = new DateTime(1700, 3, 1);
+				resignDate.DateTime = new DateTime(1700, 6, 1);
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.NotEqual(DialogResult.OK, f.DialogResult);
+				Assert.Equal(3, act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Count);
+				// inside his earlier term: refused by the overlap check
+				resignDate.DateTime = DateTime.MinValue;
+				appointDate.DateTime = new DateTime(2017, 6, 1);
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.Equal("Invalid Appoint Date", Error(f, "dtAppointDate"));
+				appointDate.DateTime = new DateTime(2018, 3, 1);
+				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				Assert.Equal(DialogResult.OK, f.DialogResult);
+			}
+			var rows = act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Cast<DsElrotorActivity.CompanySecretaryRow>().ToArray();
+			Assert.Equal(new[] { "Lee Siew Mei 2019", "Ravi Muthu 2017", "Ravi Muthu 2018" }, rows.Select(r => r.SecretaryName + " " + r.AppointDate.Year).OrderBy(s => s));
+		}
+
+		[Fact]
 		public void MemberAddedFromCompanyInfoKeepsTheShareDefaultsAndItsCertificateNo()
 		{
 			int compId = SaveNewCompany(Unique("TEST CO"));
