@@ -645,6 +645,8 @@ namespace Secretary.DataAccess{
 
 		/// <summary>
 		/// This method is used to insert people into CompanyDirector during Director Setup module only.
+		/// A CompanyDirector row marked Deleted, the row a term change replaces, is deleted in the
+		/// same transaction.
 		/// </summary>
 		public void Add_Person_Into_CompanyDirector(DsElrotorActivity dsIniDir){
 			if (dsIniDir.CompanyDirector.Count == 0){
@@ -662,9 +664,11 @@ namespace Secretary.DataAccess{
 							throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
 						}
 						da.AcceptChangesDuringUpdate = false;
-						try{	//Insert only CompanyDirector
+						try{	//Insert CompanyDirector, and delete the rows a term change replaces
 							da.InsertCommand=GetAddCompanyDirectorCmd();
 							da.InsertCommand.Transaction = tran;
+							da.DeleteCommand=GetDelCompanyDirectorCmd();
+							da.DeleteCommand.Transaction = tran;
 							// CompanyDirector rows are inserted before the directorship rows. Both
 							// use the same transaction, so the directorship changes never commit
 							// without their directors.
@@ -672,6 +676,7 @@ namespace Secretary.DataAccess{
 						}
 						finally{
 							da.InsertCommand.Transaction = null;
+							da.DeleteCommand.Transaction = null;
 						}	
 						try{	//Insert, update and delete Directorship
 							

@@ -20,9 +20,10 @@ namespace Secretary.DataAccess
 			return selectCmd;
 		}
 		/// <summary>
-		/// Adds every row in the CompanyManager table whose state is Added, all inside one
-		/// transaction. Either all of them are written or none are. An empty table returns before
-		/// any connection is opened.
+		/// Adds every row in the CompanyManager table whose state is Added, and deletes every row
+		/// marked Deleted, all inside one transaction. Either all of them are written or none are,
+		/// and then the Deleted rows stay marked. An empty table returns before any connection is
+		/// opened.
 		/// </summary>
 		public void Add_Person_Into_CompanyManager(DsElrotorActivity dsDir_act){
 			if(dsDir_act.CompanyManager.Count==0) return;
@@ -33,16 +34,21 @@ namespace Secretary.DataAccess
 						// The adapter is null once this object has been disposed. The check is
 						// inside the try so the transaction is still rolled back.
 						if (da == null) throw new ObjectDisposedException(typeof(ElrotorActivities).FullName);
+						da.AcceptChangesDuringUpdate = false;
 						da.InsertCommand = GetAddCompanyManagerCmd();
 						// The adapter runs the command outside the transaction unless the
 						// transaction is set on the command itself.
 						da.InsertCommand.Transaction = trans;
+						da.DeleteCommand = GetDelCompanyManagerCmd();
+						da.DeleteCommand.Transaction = trans;
 						da.Update(dsDir_act, "CompanyManager");
 						// Detaches the transaction again so the reused command does not carry a
 						// committed, disposed transaction into the next call. This line is skipped
 						// when Update throws.
 						da.InsertCommand.Transaction = null;
+						da.DeleteCommand.Transaction = null;
 						trans.Commit();
+						dsDir_act.CompanyManager.AcceptChanges();
 					}
 					catch{
 						// Rolls back every row already sent in this batch. The bare throw keeps

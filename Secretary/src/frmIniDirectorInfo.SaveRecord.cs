@@ -500,10 +500,25 @@ namespace Secretary
                     }
                     catch (Exception ex)
                     {
+                        RestoreRegister();
                         MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// Takes back the director register changes that a save did not store. A row marked
+        /// Deleted by a term change comes back and is made current again, so a retry replaces that
+        /// row and no other. An unsaved replacement row is dropped.
+        /// </summary>
+        private void RestoreRegister()
+        {
+            DataRow[] deleted = dsDir.CompanyDirector.Select(null, null, DataViewRowState.Deleted);
+            dsDir.CompanyDirector.RejectChanges();
+            for (int i = 0; i < cmDir.Count; i++)
+                if (Array.IndexOf(deleted, ((DataRowView)cmDir.List[i]).Row) >= 0)
+                    cmDir.Position = i;
         }
         private void LoadSystemFields()
         {

@@ -479,7 +479,7 @@ namespace Secretary
                         if (cmDir.Position != -1)
                         {
                             // Marks the current director row as deleted before CheckOverLapping
-                            // runs. If the overlap check fails, RejectChanges restores the row so
+                            // runs. If the overlap check fails, RestoreRegister restores the row so
                             // the binding is left as it was.
                             rowDir = (DsElrotorActivity.CompanyDirectorRow)((DataRowView)cmDir.Current).Row;
                             if (rowDir != null)
@@ -490,12 +490,11 @@ namespace Secretary
 
                         if (!CheckOverLapping())
                         {
-                            this.rowDir.RejectChanges();
+                            RestoreRegister();
                             return false;
                         }
-                        // The deletion is only pushed to the store after the overlap check has
-                        // passed. The edited director is written again later as a new record.
-                        actInfo.Delete_Person_From_CompanyDirector(dsDir);
+                        // The row stays marked Deleted. SaveRecord sends its deletion with the
+                        // edited director, written again as a new record, in one transaction.
                     }
                     break;
             }

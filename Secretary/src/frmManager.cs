@@ -1858,7 +1858,7 @@ namespace Secretary
 					if (haveMakeChange)
 					{
 						// The current row is deleted before the overlap check so it does not
-						// collide with itself. RejectChanges restores it when the check fails.
+						// collide with itself. RestoreRegister restores it when the check fails.
 						if (cmMan.Position != -1)
 						{
 							rowMan  = (Common.DsElrotorActivity.CompanyManagerRow)((DataRowView)cmMan.Current).Row;
@@ -1872,7 +1872,7 @@ namespace Secretary
 						// Overlapping with ComElrotor System
 						if (CheckOverLapping() == false)
 						{
-							rowMan.RejectChanges();
+							RestoreRegister();
 							return false;
 						}
 					}
@@ -2316,7 +2316,7 @@ namespace Secretary
 						}
 
 						// A status or date change inserts a fresh row, since ValidEntry already
-						// deleted the old one. Otherwise the loaded row is updated in place.
+						// marked the old one Deleted. Otherwise the loaded row is updated in place.
 						if (haveMakeChange)
 						{
 						
@@ -2396,10 +2396,8 @@ namespace Secretary
 							else rowMan.EventName = "Removal";
 							rowMan.TrackId = Convert.ToString(new Guid());
 
-							// The old row's deletion is written to the store just before the
-							// replacement row is inserted.
-							actInfo.Delete_Person_From_CompanyManager(dsMan);
-
+							// The old row's deletion is written to the store with the replacement
+							// row, in one transaction.
 							dsMan.CompanyManager.AddCompanyManagerRow(rowMan);
 								
 							actInfo.Add_Person_Into_CompanyManager(dsMan);
@@ -2485,10 +2483,25 @@ namespace Secretary
 					}
 					catch (Exception ex)
 					{
+						RestoreRegister();
 						MessageBox.Show(this, ex.Message , "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					}
 					break;
 			}
+		}
+
+		/// <summary>
+		/// Takes back the register changes that a save did not store. A row marked Deleted by a
+		/// term change comes back and is made current again, so a retry replaces that row and no
+		/// other. An unsaved replacement row is dropped.
+		/// </summary>
+		private void RestoreRegister()
+		{
+			DataRow[] deleted = dsMan.CompanyManager.Select(null, null, DataViewRowState.Deleted);
+			dsMan.CompanyManager.RejectChanges();
+			for (int i = 0; i < cmMan.Count; i++)
+				if (Array.IndexOf(deleted, ((DataRowView)cmMan.List[i]).Row) >= 0)
+					cmMan.Position = i;
 		}
 
 		#endregion
