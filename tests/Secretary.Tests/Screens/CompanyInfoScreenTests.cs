@@ -548,47 +548,54 @@ namespace Secretary.Tests.Screens
 			Assert.Contains(act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Cast<DsElrotorActivity.CompanySecretaryRow>(), r => !r.IsHistory && r.AppointDate == new DateTime(2021, 1, 1));
 		}
 
-		[Fact]
-		public void SecretaryTermChangeThatFailsToSaveKeepsTheRegisterAndItsRetryReplacesTheSameRow()
+		// A term change replaces the edited register row. Each register screen, with its table,
+		// name and resign columns, and the data set and grid of Company Info that it edits.
+		[Theory]
+		[InlineData(typeof(frmSecretary), "CompanySecretary", "SecretaryName", "IsRR", "RRDate", "dsIniElrotor", "cmCompSer")]
+		[InlineData(typeof(frmManager), "CompanyManager", "ManagerName", "IsRR", "RRDate", "dsIniMan", "cmCompMan")]
+		[InlineData(typeof(frmIniDirectorInfo), "CompanyDirector", "DirectorName", "IsRRRR", "RRRRDate", "dsIniDir", "cmCompDir")]
+		public void TermChangeThatFailsToSaveKeepsTheRegisterAndItsRetryReplacesTheSameRow(Type screen, string table, string name, string isRR, string rrDate, string dataSet, string grid)
 		{
 			int compId = SaveNewCompany(Unique("TEST CO"));
 			var act = new ElrotorActivityInfo();
+			string register = table.Substring("Company".Length);
+			Func<DataTable> stored = () => ((DataSet)act.GetType().GetMethod("Get_Company" + register + "_Active_n_History").Invoke(act, new object[] { compId })).Tables[table];
 			var ds = new DsElrotorActivity();
-			foreach (string name in new[] { "Ravi Muthu", "Lee Siew Mei" })
-				MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", name.Length, "SecretaryName", name, "AppointDate", new DateTime(2019, 1, 1),
+			foreach (string person in new[] { "Ravi Muthu", "Lee Siew Mei" })
+				MemberEventScreenTests.AddRow(ds.Tables[table], "CompId", compId, "PersonId", person.Length, name, person, "AppointDate", new DateTime(2019, 1, 1),
 					"Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
-			MemberEventScreenTests.AddRow(ds.CompanySecretary, "CompId", compId, "PersonId", 10, "SecretaryName", "Ravi Muthu", "AppointDate", new DateTime(2017, 1, 1),
-				"IsRR", 1, "RRDate", new DateTime(2017, 12, 31), "Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
-			act.Add_Person_Into_CompanySecretary(ds);
+			MemberEventScreenTests.AddRow(ds.Tables[table], "CompId", compId, "PersonId", 10, name, "Ravi Muthu", "AppointDate", new DateTime(2017, 1, 1),
+				isRR, 1, rrDate, new DateTime(2017, 12, 31), "Address", "4 Jalan Kiara", "IsMale", true, "OrderNo", 1, "CreateDateTime", DateTime.Now);
+			act.GetType().GetMethod("Add_Person_Into_Company" + register).Invoke(act, new object[] { ds });
 			using (frmCompanyInfo info = OpenCompany(compId))
-			using (var f = new frmSecretary())
+			using (var f = (Form)Activator.CreateInstance(screen))
 			using (Answer(DialogResult.OK))
 			{
-				var cm = (CurrencyManager)Screen.Get<object>(info, "cmCompSer");
-				while (((DataRowView)cm.Current)["SecretaryName"].ToString() != "Ravi Muthu") cm.Position++;
-				f.Package = frmSecretary.ActionCode.Edit_FirstTime;
-				f.compId = compId;
-				f.BindData((DsElrotorActivity)Screen.Get<object>(info, "dsIniElrotor"), cm);
+				var cm = (CurrencyManager)Screen.Get<object>(info, grid);
+				while (((DataRowView)cm.Current)[name].ToString() != "Ravi Muthu") cm.Position++;
+				screen.GetProperty("Package").SetValue(f, Enum.Parse(screen.GetProperty("Package").PropertyType, "Edit_FirstTime"));
+				screen.GetField("compId").SetValue(f, compId);
+				screen.GetMethod("BindData").Invoke(f, new object[] { Screen.Get<object>(info, dataSet), cm });
 				f.Show();
 				var appointDate = (DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtAppointDate");
 				var resignDate = (DevExpress.XtraEditors.DateEdit)Screen.Get<object>(f, "dtResignDate");
 				// a term in a year SQL Server cannot hold: the replacement row is refused
 				appointDate.DateTime = new DateTime(1700, 3, 1);
 				resignDate.DateTime = new DateTime(1700, 6, 1);
-				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				screen.GetMethod("SaveRecord", All).Invoke(f, null);
 				Assert.NotEqual(DialogResult.OK, f.DialogResult);
-				Assert.Equal(3, act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Count);
+				Assert.Equal(3, stored().Rows.Count);
 				// inside his earlier term: refused by the overlap check
 				resignDate.DateTime = DateTime.MinValue;
 				appointDate.DateTime = new DateTime(2017, 6, 1);
-				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				screen.GetMethod("SaveRecord", All).Invoke(f, null);
 				Assert.Equal("Invalid Appoint Date", Error(f, "dtAppointDate"));
 				appointDate.DateTime = new DateTime(2018, 3, 1);
-				f.GetType().GetMethod("SaveRecord", All).Invoke(f, null);
+				screen.GetMethod("SaveRecord", All).Invoke(f, null);
 				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
-			var rows = act.Get_CompanySecretary_Active_n_History(compId).CompanySecretary.Cast<DsElrotorActivity.CompanySecretaryRow>().ToArray();
-			Assert.Equal(new[] { "Lee Siew Mei 2019", "Ravi Muthu 2017", "Ravi Muthu 2018" }, rows.Select(r => r.SecretaryName + " " + r.AppointDate.Year).OrderBy(s => s));
+			Assert.Equal(new[] { "Lee Siew Mei 2019", "Ravi Muthu 2017", "Ravi Muthu 2018" },
+				stored().Rows.Cast<DataRow>().Select(r => r[name] + " " + ((DateTime)r["AppointDate"]).Year).OrderBy(s => s));
 		}
 
 		[Fact]
