@@ -520,6 +520,7 @@ namespace Secretary
                 if (Array.IndexOf(deleted, ((DataRowView)cmDir.List[i]).Row) >= 0)
                     cmDir.Position = i;
         }
+
         private void LoadSystemFields()
         {
             int YY = 0;
